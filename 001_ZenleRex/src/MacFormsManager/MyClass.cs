@@ -1,0 +1,12 @@
+namespace MacFormsManager
+{
+    /// <summary>
+    /// Has no members and only a default constructor.
+    /// </summary>
+    public class MyClass
+    {
+        public MyClass()
+        {
+        }
+    }
+}

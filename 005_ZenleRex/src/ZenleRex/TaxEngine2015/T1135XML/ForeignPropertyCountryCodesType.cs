@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+namespace ZenleRex.TaxEngine2015.T1135XML
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2016/1-0-0")]
+	[System.Xml.Serialization.XmlRootAttribute("ForeignPropertyCountryCodes", Namespace="http://www.cra-arc.gc.ca/xmlns/t1135/2016/1-0-0", IsNullable=false)]
+	public class ForeignPropertyCountryCodesType {
+	    private string[] maximumCostForeignCountryCodeField;
+	    
+	    [System.Xml.Serialization.XmlElementAttribute("MaximumCostForeignCountryCode", DataType="token")]
+	    public string[] MaximumCostForeignCountryCode {
+	        get {
+	            return this.maximumCostForeignCountryCodeField;
+	        }
+	        set {
+	            this.maximumCostForeignCountryCodeField = value;
+	        }
+	    }
+	}
+}

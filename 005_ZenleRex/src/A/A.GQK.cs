@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Xml;
 using System.Xml.Schema;
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

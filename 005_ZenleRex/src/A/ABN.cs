@@ -1,6 +1,6 @@
 using System;
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

@@ -1,9 +1,10 @@
+using ZenleRex.TaxEngine2015;
 namespace A
 {
  using System;
  using System.Collections.Specialized;
  using System.Data;
- using ZenleRex.TaxEngine2015.TaxDataRep;
+ using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 
  public class AHU: TGK

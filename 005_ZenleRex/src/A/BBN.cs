@@ -2,7 +2,7 @@ using System;
 using System.Collections.Specialized;
 using ZenleRex.TaxEngine2015.CRAXML;
 using ZenleRex.TaxEngine2015.MRQXML;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

@@ -1,7 +1,8 @@
+using ZenleRex.TaxEngine2015;
 namespace A
 {
-    using ZenleRex.TaxEngine2015.TaxDataRep;
-    using ZenleRex.TaxEngine2015.TaxQCDataRep;
+    using static ZenleRex.TaxEngine2015.TaxDataRep;
+    using static ZenleRex.TaxEngine2015.TaxQCDataRep;
     using System;
     using System.Data;
 

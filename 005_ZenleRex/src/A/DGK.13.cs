@@ -1,3 +1,4 @@
+using ZenleRex.TaxEngine2015;
 namespace A
 {
   public partial class DGK:TGK{ 

@@ -6,8 +6,8 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.TaxDataRep;
-using ZenleRex.TaxEngine2015.TaxQCDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxQCDataRep;
 using ZenleRex.TaxEngine2015.MRQXML;
 
 namespace A

@@ -1,3 +1,4 @@
+using ZenleRex.TaxEngine2015;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

@@ -9,7 +9,7 @@ using System.Text;
 using System.Xml;
 using ZenleRex.TaxEngine2015;
 using ZenleRex.TaxEngine2015.T1135XML;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 
 public abstract partial class GQK : QQK

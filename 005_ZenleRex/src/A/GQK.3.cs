@@ -1,5 +1,5 @@
 using ZenleRex.TaxEngine2015.T1135XML;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System;
 using System.Data;
 using System.Linq;

@@ -8,7 +8,7 @@ using System.Security;
 using System.Reflection.Emit;
 using Microsoft.Win32;
 
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

@@ -1,4 +1,4 @@
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System;
 using System.Collections;
 using System.Collections.Specialized;

@@ -1,10 +1,11 @@
+using ZenleRex.TaxEngine2015;
 using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.Management;
 using SeriousBit.Licensing;
 
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

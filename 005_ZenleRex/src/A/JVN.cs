@@ -1,3 +1,4 @@
+using ZenleRex.TaxEngine2015.TaxDocuments;
 using System;
 using System.IO;
 using System.Data;

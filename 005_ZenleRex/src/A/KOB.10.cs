@@ -5,7 +5,7 @@ using System.Text;
 using System.Xml;
 using System.IO;
 using System.Xml.Serialization;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 namespace A
 {
     public abstract partial class KOB : HOB

@@ -4,7 +4,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using ZenleRex.TaxEngine2015.T1135XML;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 namespace A {
 	public abstract partial class KOB : HOB {
 		/// <summary>

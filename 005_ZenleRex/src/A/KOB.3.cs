@@ -7,7 +7,7 @@ using ZenleRex.TaxEngine2015;
 using SeriousBit.Licensing;
 using ZenleRex.TaxEngine2015.T1135XML;
 using System.Text;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;

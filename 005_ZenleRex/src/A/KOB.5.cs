@@ -11,7 +11,7 @@ using System.IO;
 
 using System.Management;
 
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using ZenleRex.TaxEngine2015.TaxSchemaRep;
 using ZenleRex.TaxEngine2015.CRAXML;
 #endregion

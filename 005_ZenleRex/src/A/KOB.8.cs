@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Collections.Specialized;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

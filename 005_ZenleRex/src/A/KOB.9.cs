@@ -6,7 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Reflection;
 using ZenleRex.TaxEngine2015.CRAXML;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using codeProvince = ZenleRex.TaxEngine2015.MRQXML.codeProvince;
 
 namespace A

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using ZenleRex.TaxEngine2015;
 using System.Collections.Specialized;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using ZenleRex.TaxEngine2015.CRAXML;
 
 namespace A

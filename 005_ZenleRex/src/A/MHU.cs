@@ -1,6 +1,7 @@
+using ZenleRex.TaxEngine2015;
 using System;
 using System.Collections.Specialized;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

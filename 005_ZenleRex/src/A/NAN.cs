@@ -1,7 +1,7 @@
 using System;
 using ZenleRex.TaxEngine2015;
 using NativeDatabase;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

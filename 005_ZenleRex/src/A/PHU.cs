@@ -1,4 +1,5 @@
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using ZenleRex.TaxEngine2015;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System;
 using System.Collections.Specialized;
 using System.Data;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using NativeDatabase;
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 namespace A
 {
     public static class QAN

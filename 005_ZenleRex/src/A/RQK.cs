@@ -1,6 +1,6 @@
 namespace A
 {
-    using ZenleRex.TaxEngine2015.TaxDataRep;
+    using static ZenleRex.TaxEngine2015.TaxDataRep;
     using System;
     using System.Collections.Specialized;
     using System.Data;

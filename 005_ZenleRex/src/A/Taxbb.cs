@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

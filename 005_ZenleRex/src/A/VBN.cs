@@ -1,5 +1,5 @@
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {

@@ -1,7 +1,8 @@
+using ZenleRex.TaxEngine2015;
 using System;
 using System.Collections.Specialized;
 
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using ZenleRex.TaxEngine2015.TaxCalc;
 
 namespace A {

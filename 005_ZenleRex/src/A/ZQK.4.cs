@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A {
 	public abstract partial class ZQK:RQK {

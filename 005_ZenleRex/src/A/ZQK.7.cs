@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using ZenleRex.TaxEngine2015.Answer;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using ZenleRex.TaxEngine2015;
 using NativeDatabase;
 

@@ -1,3 +1,4 @@
+using A;
 namespace ZenleRex.TaxEngine2015
 
 {
@@ -11,7 +12,7 @@ namespace ZenleRex.TaxEngine2015
 
     using ZenleRex.TaxEngine2015.Utility;
 
-    using ZenleRex.TaxEngine2015.TaxDataRep;
+    using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 
 

@@ -1,12 +1,13 @@
 using System;
+using ZenleRex.TaxEngine2015;
 using System.Data;
 using System.Reflection;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
-namespace ZenleRex.TaxEngine2015
+namespace A
 {
     /// <summary>
     /// Abstract class for all engines
@@ -16,7 +17,6 @@ namespace ZenleRex.TaxEngine2015
     //-------------------------------------
     {
         //-------------------------------------
-        public abstract string OF();
         //-------------------------------------
 
         #region XML VALIDATION

@@ -1,14 +1,15 @@
 using System;
+using ZenleRex.TaxEngine2015;
 using System.Data;
 using System.Linq;
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System.Collections.Specialized;
 using System.Reflection;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
-namespace ZenleRex.TaxEngine2015
+namespace A
 {
     public abstract partial class KOB : HOB
     {

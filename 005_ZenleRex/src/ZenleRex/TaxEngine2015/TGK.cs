@@ -1,4 +1,5 @@
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using A;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System;
 using System.Data;
 using SeriousBit.Licensing;

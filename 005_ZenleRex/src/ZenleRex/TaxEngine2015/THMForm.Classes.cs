@@ -1,10 +1,11 @@
 #region Using
 
+using A;
 using System;
 using System.IO;
 using System.Data;
 using ZenleRex.TaxEngine2015.CRAXML;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 #endregion
 

@@ -1,7 +1,8 @@
+using A;
 using System;
 using System.Collections.Specialized;
 using System.Data;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace ZenleRex.TaxEngine2015
 {

@@ -1,11 +1,11 @@
 using System;
 
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System.Data;
 using Microsoft.Win32;
 
-namespace ZenleRex.TaxEngine2015
+namespace A
 {
     public abstract partial class ZQK : RQK
     {

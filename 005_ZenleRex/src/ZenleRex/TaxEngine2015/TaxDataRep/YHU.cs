@@ -1,8 +1,9 @@
+using A;
 using System;
 using System.Collections.Specialized;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
-namespace ZenleRex.TaxEngine2015.TaxDataRep
+namespace ZenleRex.TaxEngine2015
 {
     public class YHU : TGK
     {

@@ -1,3 +1,4 @@
+using A;
 using System;
 using System.Collections.Specialized;
 using System.IO;
@@ -5,7 +6,7 @@ using System.Data;
 
 using System.Xml;
 using System.Xml.Serialization;
-using ZenleRex.TaxEngine2015.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using ZenleRex.TaxEngine2015.Calc;
 using ZenleRex.TaxEngine2015.TaxpayerData;
 using ZenleRex.TaxEngine2015.Calc.GST;

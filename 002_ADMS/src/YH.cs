@@ -34,7 +34,7 @@ namespace ADMS
 				return null;
 			}
 			System.IO.Stream sd = asmb.GetManifestResourceStream(text);
-			byte[] se = AH.U(97L, sd);
+			byte[] se = A.HU.M(97L, sd);
 
 			return System.Reflection.Assembly.Load(se);
 		}

@@ -20,7 +20,7 @@ namespace A
 	public class BJ : System.Windows.Forms.UserControl
 	{
         private string[,] definitions;
-        private YYB store;
+        private SBN store;
 
         private int currentColumn;
         private int currentRow;
@@ -50,7 +50,7 @@ namespace A
         public BJ()
         {
             this.InitializeComponent();
-            this.store = DYB.UX;
+            this.store = QAN.YW;
 
             this.grid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_CellContentClick);
             this.grid.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.Grid_DataError);
@@ -79,7 +79,7 @@ namespace A
         /// </summary>
         private bool IsAlternateVersion
         {
-            get { return DYB.D == IMB.IB; }
+            get { return QAN.L == LAN.D; }
         }
 
         /// <summary>
@@ -91,11 +91,11 @@ namespace A
             switch (this.definitions[e.ColumnIndex, 4])
             {
                 case "B":
-                    DialogResult dialogResult = MessageBox.Show(this.IsAlternateVersion ? " Hay que ingresar un S (sí) ó un N (no) en las columnas 'N½' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya." : " Hay que ingresar un S (sí) ó un N (no) en las columnas 'Plan.' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya.", "Programa ZenleRex " + YYB.B, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    DialogResult dialogResult = MessageBox.Show(this.IsAlternateVersion ? " Hay que ingresar un S (sí) ó un N (no) en las columnas 'N½' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya." : " Hay que ingresar un S (sí) ó un N (no) en las columnas 'Plan.' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya.", "Programa ZenleRex " + SBN.K, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
 
                 default:
-                    DialogResult dialogresult0 = MessageBox.Show((this.IsAlternateVersion ? "Se ha producido el siguiente error mientras se trataba de introducir datos en a(s) 'Planilla Principal' : \r\r  columna : " : "Se ha producido el siguiente error mientras se trataba de introducir datos en la(s) 'Planilla Principal' : \r\r  columna : ") + e.ColumnIndex + ";  fila : " + e.RowIndex + ";\r\r Causa del error : " + e.Exception.Message, "Programa ZenleRex " + YYB.B, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);	
+                    DialogResult dialogresult0 = MessageBox.Show((this.IsAlternateVersion ? "Se ha producido el siguiente error mientras se trataba de introducir datos en a(s) 'Planilla Principal' : \r\r  columna : " : "Se ha producido el siguiente error mientras se trataba de introducir datos en la(s) 'Planilla Principal' : \r\r  columna : ") + e.ColumnIndex + ";  fila : " + e.RowIndex + ";\r\r Causa del error : " + e.Exception.Message, "Programa ZenleRex " + SBN.K, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);	
                     break;
             }
 

@@ -21,7 +21,7 @@ using A;
 namespace A
 {
     /// <summary>
-    /// About and license dialog whose captions depend on the edition in DYB.D.
+    /// About and license dialog whose captions depend on the edition in QAN.L.
     /// </summary>
     public class BA : Form
     {
@@ -31,7 +31,7 @@ namespace A
         private RichTextBox _licenseTextBox;
         private Label _versionLabel;
         private PictureBox _bannerPictureBox;
-        private XM _buttonPanel;
+        private ZenleRex.OkCancelBar _buttonPanel;
         private Label _buildDateLabel;
         private Label _runtimeLabel;
         private Label _architectureLabel;
@@ -42,13 +42,13 @@ namespace A
             InitializeComponent();
 
             ShowInTaskbar = false;
-            _buttonPanel.M = true;
+            _buttonPanel.OkOnly = true;
             
             _versionLabel.Text = IT.L( 702635 )+VO.QE;
 
             // Each edition reads its captions from its own IT.L keys, while the appended VO values
             // are shared.
-            if (DYB.D == IMB.Dfe)
+            if (QAN.L == LAN.D)
             {
                 _versionLabel.Text = IT.L( 702635 )+VO.QE;
                 _buildDateLabel.Text = IT.L( 702674 )+VO.D;
@@ -90,7 +90,7 @@ namespace A
             this._termsLabel = new System.Windows.Forms.Label();
             this._buildDateLabel = new System.Windows.Forms.Label();
             this._bannerPictureBox = new System.Windows.Forms.PictureBox();
-            this._buttonPanel = new A.XM();
+            this._buttonPanel = new ZenleRex.OkCancelBar();
             this._architectureLabel = new System.Windows.Forms.Label();
             this._groupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this._bannerPictureBox)).BeginInit();
@@ -209,17 +209,17 @@ namespace A
 
         }
         /// <summary>
-        /// The runtime is shown on every load. The IMB.Dfe edition keeps the designer title, terms
+        /// The runtime is shown on every load. The LAN.D edition keeps the designer title, terms
         /// and license, and other editions replace all three.
         /// </summary>
         private void BA_Load(object sender, EventArgs e)
         {
             _runtimeLabel.Text = IT.L( 701037 ) + Environment.Version.ToString();
-            if (DYB.D == IMB.Dfe)
+            if (QAN.L == LAN.D)
             {
                 return;
             }
-            Text = IT.L( 701074 ) + YYB.B;
+            Text = IT.L( 701074 ) + SBN.K;
             this._termsLabel.Text = IT.L( 701119 );
             this._licenseTextBox.Text = IT.L( 701242 );
         }

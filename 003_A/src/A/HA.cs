@@ -315,11 +315,11 @@ namespace A
         /// </summary>
         private void UpdateProvinceNodeUrl()
         {
-            var isLite = DYB.D == IMB.Lite;
+            var isLite = QAN.L == LAN.D;
 
-            var profile = DYB.UX;
+            var profile = QAN.YW;
 
-            var province = profile.DB;
+            var province = profile.KK;
 
             var urlFormat = _defaultUrlFormat;
 
@@ -395,7 +395,7 @@ namespace A
 
         private void UpdateEditionNodeUrl()
         {
-            var isLite = DYB.D == IMB.Lite;
+            var isLite = QAN.L == LAN.D;
 
             if( isLite )
             {

@@ -23,7 +23,7 @@ namespace A
 
 		private IContainer components;
 
-		private XM buttonBar;
+		private ZenleRex.OkCancelBar buttonBar;
 
 		private GroupBox mainGroupBox;
 
@@ -45,7 +45,7 @@ namespace A
 
 		private Label feeLabel;
 
-		private IP generateButton;
+		private ZenleRex.ZenleRexButton generateButton;
 
 		private CheckBox alternateOutputCheckBox;
 
@@ -100,7 +100,7 @@ namespace A
 		public HF()
 		{
 			InitializeComponent();
-			buttonBar.M = true;
+			buttonBar.OkOnly = true;
 		}
 
 		private void LocalizeTexts()
@@ -243,7 +243,7 @@ namespace A
 
 		private void OnGenerateClicked(object sender, EventArgs e)
 		{
-			bool isPrimaryLanguage = DYB.D == IMB.L;
+			bool isPrimaryLanguage = QAN.L == LAN.W;
 			// Reusing the invoice number from the last generation asks for confirmation, and
 			// answering No stops here.
 			if (invoiceNumberTextBox.Text.Equals(BF.YX.KX) && MessageBox.Show(this, isPrimaryLanguage ? IT.L(657394) : IT.L(657289), IT.L(657497), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
@@ -259,10 +259,10 @@ namespace A
 			}
 			if (!File.Exists(templatePath))
 			{
-				MessageBox.Show(isPrimaryLanguage ? IT.L(657593) : IT.L(657526), IT.L(22767) + YYB.B, MessageBoxButtons.OK);
+				MessageBox.Show(isPrimaryLanguage ? IT.L(657593) : IT.L(657526), IT.L(22767) + SBN.K, MessageBoxButtons.OK);
 				return;
 			}
-			string document = AU.VL(templatePath);
+			string document = DocumentViewer.VL(templatePath);
 			document = document.Replace(IT.L(657664), invoiceNumberTextBox.Text);
 			document = document.Replace(IT.L(657685), feeTextBox.Text);
 			bool excluded = firstItemExcludeCheckBox.Checked;
@@ -295,22 +295,22 @@ namespace A
 			{
 				outputMode = IT.L(24859);
 			}
-			AU viewer = new AU(document, outputMode);
+			DocumentViewer viewer = new DocumentViewer(document, outputMode);
 			// Entries are saved only after the viewer closes, so a declined confirmation or a
 			// missing template saves nothing.
 			viewer.ShowDialog();
 			BF.YX.KX = invoiceNumberTextBox.Text;
 			BF.YX.ZX = feeTextBox.Text;
 			BF.YX.JX = taxRateTextBox.Text;
-			ApplicationStorage.XL(IT.L(658069), firstItemQuantityTextBox.Text);
-			ApplicationStorage.XL(IT.L(658090), secondItemQuantityTextBox.Text);
-			ApplicationStorage.XL(IT.L(658111), thirdItemQuantityTextBox.Text);
-			ApplicationStorage.XL(IT.L(658132), firstItemDescriptionTextBox.Text);
-			ApplicationStorage.XL(IT.L(658153), secondItemDescriptionTextBox.Text);
-			ApplicationStorage.XL(IT.L(658174), thirdItemDescriptionTextBox.Text);
-			ApplicationStorage.XL(IT.L(658195), firstItemPriceTextBox.Text);
-			ApplicationStorage.XL(IT.L(658216), secondItemPriceTextBox.Text);
-			ApplicationStorage.XL(IT.L(658237), thirdItemPriceTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658069), firstItemQuantityTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658090), secondItemQuantityTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658111), thirdItemQuantityTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658132), firstItemDescriptionTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658153), secondItemDescriptionTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658174), thirdItemDescriptionTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658195), firstItemPriceTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658216), secondItemPriceTextBox.Text);
+			ApplicationStorage.SetProperty(IT.L(658237), thirdItemPriceTextBox.Text);
 		}
 
 		/// <summary>
@@ -319,7 +319,7 @@ namespace A
 		/// </summary>
 		private string GetStoredValue(string key)
 		{
-			string text = ApplicationStorage.VL(key);
+			string text = ApplicationStorage.GetProperty(key);
 			if (text == null || text.Equals(string.Empty))
 			{
 				return "";
@@ -329,7 +329,7 @@ namespace A
 
 		private void OnFormLoad(object sender, EventArgs e)
 		{
-			if (!DYB.UX.XB)
+			if (!QAN.YW.ZW)
 			{
 				alternateOutputCheckBox.Visible = false;
 			}
@@ -351,7 +351,7 @@ namespace A
 			// Setting the boxes above already raises TextChanged, but this call covers the case
 			// where no text changed.
 			RecalculateTotals();
-			if (DYB.D == IMB.D)
+			if (QAN.L == LAN.D)
 			{
 				LocalizeTexts();
 			}
@@ -424,8 +424,8 @@ namespace A
 			this.firstItemExcludeCheckBox = new CheckBox();
 			this.secondItemExcludeCheckBox = new CheckBox();
 			this.thirdItemExcludeCheckBox = new CheckBox();
-			this.generateButton = new IP();
-			this.buttonBar = new XM();
+			this.generateButton = new ZenleRex.ZenleRexButton();
+			this.buttonBar = new ZenleRex.OkCancelBar();
 			this.mainGroupBox.SuspendLayout();
 			this.firstItemGroupBox.SuspendLayout();
 			this.secondItemGroupBox.SuspendLayout();
@@ -780,10 +780,10 @@ namespace A
 			this.thirdItemExcludeCheckBox.Text = IT.L(659094);
 			this.thirdItemExcludeCheckBox.UseVisualStyleBackColor = false;
 			this.thirdItemExcludeCheckBox.CheckedChanged += this.OnExcludeChanged;
-			this.generateButton.RX = Color.FromArgb(0, 64, 64);
-			this.generateButton.DX = Color.Black;
-			this.generateButton.EX = Color.Red;
-			this.generateButton.CX = Color.White;
+			this.generateButton.GradientColor = Color.FromArgb(0, 64, 64);
+			this.generateButton.TextColor = Color.Black;
+			this.generateButton.HoverTextColor = Color.Red;
+			this.generateButton.FaceColor = Color.White;
 			this.generateButton.Location = new Point(331, 525);
 			this.generateButton.Margin = new Padding(4, 5, 4, 5);
 			this.generateButton.Name = IT.L(16818);
@@ -799,8 +799,8 @@ namespace A
 			this.buttonBar.Name = IT.L(287);
 			this.buttonBar.Size = new Size(922, 70);
 			this.buttonBar.TabIndex = 2;
-			this.buttonBar.O += this.OnOkClicked;
-			this.buttonBar.W += this.OnCancelClicked;
+			this.buttonBar.OkClick += this.OnOkClicked;
+			this.buttonBar.CancelClick += this.OnCancelClicked;
 			base.AutoScaleDimensions = new SizeF(9f, 20f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.ClientSize = new Size(922, 651);

@@ -99,7 +99,7 @@ namespace A
 				{
 					// This is the same test as IsEnglish. The English columns are used when it
 					// holds, the French ones otherwise.
-					if (DYB.D == default(IMB))
+					if (QAN.L == LAN.W)
 					{
 						str = string.Concat(dataRowArray[0]["Description"], "^", dataRowArray[0]["EnglishFormula"], "^", dataRowArray[0]["Code"]);
 					}
@@ -334,13 +334,13 @@ namespace A
 
 		/// <summary>
 		/// Chooses the language for AgentPrefix, the T4A payer prefix and S's column choice. It is
-		/// true only when DYB.D holds IMB's default value.
+		/// true only when QAN.L holds LAN.W.
 		/// </summary>
 		private bool IsEnglish
 		{
 			get
 			{
-				return DYB.D == default(IMB);
+				return QAN.L == LAN.W;
 			}
 		}
 

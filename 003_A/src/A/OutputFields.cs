@@ -43,7 +43,7 @@ namespace A
         private CheckBox rbOtherName;
         private CheckBox rbFieldType;
         private CheckBox rbYear;
-        private HeaderFooter _headerFooter;
+        private OkCancelBar _headerFooter;
         private GroupBox groupBox1;
         private RadioButton rbFixed;
         private RadioButton rbDelimited;
@@ -60,7 +60,7 @@ namespace A
         /// <summary>
         /// Indicates the program runs in French
         /// </summary>
-        private bool _frenchVersion = (ZenleRexDataApplication.CurrentLanguage == LanguageType.French);
+        private bool _frenchVersion = (QAN.L == LAN.D);
 
         /// <summary>
         /// Initialises a new instance of the <see cref="OutputFields"/> class
@@ -344,7 +344,7 @@ namespace A
                  && !page.ToUpper().Contains(LanguageTable.GetLocalisedString(376722))
                  && !page.ToUpper().Contains(LanguageTable.GetLocalisedString(574101)))
                 {
-                    if (ZenleRexDataApplication.CurrentLanguage == LanguageType.French)
+                    if (QAN.L == LAN.D)
                         page = LanguageTable.GetLocalisedString(574106) + page;
                     else
                         page = LanguageTable.GetLocalisedString(574113) + page;
@@ -781,7 +781,7 @@ namespace A
             List<OutputRecord> list = new List<OutputRecord>();
             // The year part is HomeYearString without its first two characters, so "2023" gives
             // "23". HomeYearString must have at least two characters.
-            string searchPattern = LanguageTable.GetLocalisedString(673104) + DataApplication.HomeYearString.Substring(2) + LanguageTable.GetLocalisedString(673109);
+            string searchPattern = LanguageTable.GetLocalisedString(673104) + SBN.K.Substring(2) + LanguageTable.GetLocalisedString(673109);
             try
             {
                 // Only the top level of the folder is searched. A missing or empty folder path
@@ -899,7 +899,7 @@ namespace A
             this.btnDestFolder = new System.Windows.Forms.Button();
             this.tbDestDir = new System.Windows.Forms.TextBox();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
-            this._headerFooter = new HeaderFooter();
+            this._headerFooter = new OkCancelBar();
             this.rbFields.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -1169,7 +1169,7 @@ namespace A
             this._headerFooter.Name = "_headerFooter";
             this._headerFooter.Size = new System.Drawing.Size(858, 70);
             this._headerFooter.TabIndex = 1;
-            this._headerFooter.Generate += customOutputHeaderFooter_Generate;
+            this._headerFooter.OkClick += customOutputHeaderFooter_Generate;
             // 
             // OutputFields
             // 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System.Drawing;
 
 namespace A
@@ -19,7 +19,7 @@ namespace A
         private System.ComponentModel.IContainer components = null;
         private WebBrowser changesBrowser;
         private GroupBox changesGroupBox;
-        private XM commandBar;
+        private ZenleRex.OkCancelBar commandBar;
         private TextBox secondValueTextBox;
         private TextBox firstValueTextBox;
         private Label secondValueLabel;
@@ -28,7 +28,7 @@ namespace A
         private CheckBox thirdAcknowledgeCheckBox;
         private CheckBox secondAcknowledgeCheckBox;
         private CheckBox firstAcknowledgeCheckBox;        
-        private YYB taxData;
+        private SBN taxData;
         private int filingId;
         private WT filingData;
         private bool hasOtherChanges = false;
@@ -68,12 +68,12 @@ namespace A
 
         private void QK_Load(object sender, EventArgs e)
         {
-            bool english = DYB.D == IMB.en;                        
+            bool english = QAN.L == LAN.W;                        
             fixCulture();
             
             // Continue stays disabled until all three acknowledgements are ticked. The
             // CheckedChanged handlers recompute this.
-            this.commandBar.N = false;
+            this.commandBar.OkEnabled = false;
             
             // Init dictionaries with the strings here since we need the correct
             // language.
@@ -110,7 +110,7 @@ namespace A
                 codeExplanations.Add(IT.L(39078), english ? IT.L(39124) : IT.L(39085));
             }
             
-            taxData = DYB.UX;
+            taxData = QAN.YW;
             filingData = taxData.LX;
             filingId = taxData.TK(IT.L(39167), IT.L(39192));            
             firstValueTextBox.Text = taxData.LZ(IT.L(39209), IT.L(12183), filingId);
@@ -128,7 +128,7 @@ namespace A
 
         private void fixCulture()
         {
-            if (DYB.D == IMB.fr)
+            if (QAN.L == LAN.D)
             {
                 Text = IT.L(41029);
                 changesGroupBox.Text = IT.L(41056);
@@ -151,19 +151,19 @@ namespace A
         {
             
             // All three must be checked. Unticking any box disables continuing again.
-            this.commandBar.N = firstAcknowledgeCheckBox.Checked && secondAcknowledgeCheckBox.Checked && thirdAcknowledgeCheckBox.Checked;
+            this.commandBar.OkEnabled = firstAcknowledgeCheckBox.Checked && secondAcknowledgeCheckBox.Checked && thirdAcknowledgeCheckBox.Checked;
         }
 
         private void secondAcknowledgeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             
-            this.commandBar.N = firstAcknowledgeCheckBox.Checked && secondAcknowledgeCheckBox.Checked && thirdAcknowledgeCheckBox.Checked;
+            this.commandBar.OkEnabled = firstAcknowledgeCheckBox.Checked && secondAcknowledgeCheckBox.Checked && thirdAcknowledgeCheckBox.Checked;
         }
 
         private void thirdAcknowledgeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             
-            this.commandBar.N = firstAcknowledgeCheckBox.Checked && secondAcknowledgeCheckBox.Checked && thirdAcknowledgeCheckBox.Checked;
+            this.commandBar.OkEnabled = firstAcknowledgeCheckBox.Checked && secondAcknowledgeCheckBox.Checked && thirdAcknowledgeCheckBox.Checked;
         }
         #endregion UI
 
@@ -281,9 +281,9 @@ namespace A
 
         private string BuildChangesHtml()
         {
-            bool english = DYB.D == IMB.en;
+            bool english = QAN.L == LAN.W;
 
-            YYB data = DYB.UX;
+            SBN data = QAN.YW;
 
             string html = "";
 
@@ -438,7 +438,7 @@ namespace A
             thirdAcknowledgeCheckBox = new CheckBox();
             secondAcknowledgeCheckBox = new CheckBox();
             firstAcknowledgeCheckBox = new CheckBox();
-            commandBar = new XM();
+            commandBar = new ZenleRex.OkCancelBar();
             changesGroupBox.SuspendLayout();
             acknowledgeGroupBox.SuspendLayout();
             SuspendLayout();
@@ -536,7 +536,7 @@ namespace A
             commandBar.Name = IT.L(287);
             commandBar.Size = new Size(910, 70);
             commandBar.TabIndex = 3;
-            commandBar.O += new EventHandler(this.commandBar_Click);
+            commandBar.OkClick += new EventHandler(this.commandBar_Click);
 
             AutoScaleDimensions = new SizeF(9F, 20F);
             AutoScaleMode = AutoScaleMode.Font;

@@ -57,7 +57,7 @@ namespace A
             // language active at build time. Each Build*Report method reads it again when it
             // renders, so a later language switch changes the report text but not the registered
             // titles.
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             foreach (DataRow row in dataRep.T4.Rows)
             {
                 // Each table must hold its typed row class. With any other row type, `as` yields
@@ -560,7 +560,7 @@ namespace A
 
         private static string BuildRrspReport(DataRow row)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             string m_Str = L;
             m_Str += IT.L(145101);
             m_Str += IT.L(145202);
@@ -582,7 +582,7 @@ namespace A
         private static string BuildRentalReport(DataRow row)
         {
             TDDDataRep.AG rental = row as TDDDataRep.AG;
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             string m_Str = L;
             m_Str += IT.L(145101);
             m_Str += IT.L(146388);
@@ -599,7 +599,7 @@ namespace A
         /// </summary>
         private static string BuildCarryOverReport(DataRow row)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             TDDDataRep.SG carryOver = row as TDDDataRep.SG;
             string m_Str = L;
             if (!carryOver.GL())
@@ -621,7 +621,7 @@ namespace A
         }
         private static string BuildFirstNationCarryOverReport(DataRow row)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             TDDDataRep.SG carryOver = row as TDDDataRep.SG;
             string m_Str = L;
             if (!carryOver.W())
@@ -636,7 +636,7 @@ namespace A
         }
         private static string BuildOntarioCarryOverReport(DataRow row)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             TDDDataRep.SG carryOver = row as TDDDataRep.SG;
             string m_Str = L;
             if (!carryOver.HL())
@@ -651,7 +651,7 @@ namespace A
         }
         private static string BuildPriorCapitalGainCarryOverReport(DataRow row)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             TDDDataRep.SG carryOver = row as TDDDataRep.SG;
             string m_Str = L;
             if (!carryOver.RL())
@@ -670,7 +670,7 @@ namespace A
         private static string BuildTuitionReport(DataRowCollection rows)
         {
             string m_Str = L;
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             m_Str += IT.L(145101);
             m_Str += IT.L(148570);
             m_Str += string.Format(IT.L(146636), (isEnglish ? "INFORMATION FROM TUITION, EDUCATION AND TEXTBOOK" : "DÉTAILS DE FRAIS DE SCOLARITÉ, ÉTUDES ET MANUELS SCOLAIRES"));
@@ -692,7 +692,7 @@ namespace A
         /// </summary>
         private static string BuildChildCareReport(DataRow row)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             TDDDataRep.NG client = row as TDDDataRep.NG;
             string m_Str = L;
             m_Str += IT.L(149278);
@@ -886,7 +886,7 @@ namespace A
             {
                 if (client.GL.StartsWith(IT.L(7978)))
                 {
-                    m_Str += FormatItem("Second spouse deceased" + YYB.B, "2e conjoint(e) décédé(e)" + YYB.B, "");
+                    m_Str += FormatItem("Second spouse deceased" + SBN.K, "2e conjoint(e) décédé(e)" + SBN.K, "");
                 }
             }
             if (!client.FB())
@@ -907,7 +907,7 @@ namespace A
         /// </summary>
         private static string FormatItem(string english, string french, string value)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             return string.Format(IT.L(155154), (isEnglish ? english : french) + IT.L(147551) + value);
         }
         /// <summary>
@@ -919,7 +919,7 @@ namespace A
         {
             // The title test below always uses the English title, whatever the current language.
             string title = fields[0, 0];
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             string m_Str = L;
             m_Str += IT.L(145101);
             m_Str += IT.L(146388);
@@ -1019,7 +1019,7 @@ namespace A
         }
         private static string BuildCapitalGainDeductionReport(DataRowCollection rows)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             string m_Str = L;
             m_Str += IT.L(145101);
             m_Str += IT.L(155971);
@@ -1039,7 +1039,7 @@ namespace A
         }
         private static string BuildCapitalGainLossReport(DataRowCollection rows)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             string m_Str = L;
             m_Str += IT.L(145101);
             m_Str += IT.L(157717);
@@ -1074,7 +1074,7 @@ namespace A
         }
         private static string BuildNonCapitalLossReport(DataRowCollection rows)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             string m_Str = L;
             m_Str += IT.L(145101);
             m_Str += IT.L(159870);
@@ -1094,7 +1094,7 @@ namespace A
         }
         private static string BuildComparisonReport(DataRowCollection rows)
         {
-            bool isEnglish = DYB.D == IMB.main;
+            bool isEnglish = QAN.L == LAN.W;
             string m_Str = L;
             m_Str += IT.L(145101);
             m_Str += IT.L(146388);

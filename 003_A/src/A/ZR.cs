@@ -4,7 +4,7 @@ using System.Data;
 using System.IO;
 
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxDataRep;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A
 {
@@ -14,10 +14,10 @@ namespace A
     public class ZR
     {
         /// <summary>
-        /// Read from DYB.UX on every access and never cached, so each use sees whichever return
-        /// DYB.UX holds at that moment.
+        /// Read from QAN.YW on every access and never cached, so each use sees whichever return
+        /// QAN.YW holds at that moment.
         /// </summary>
-        private static YYB CurrentReturn { get { return DYB.UX; } }
+        private static SBN CurrentReturn { get { return QAN.YW; } }
 
         private static bool IsZero(double value)
         {
@@ -32,11 +32,11 @@ namespace A
         /// exception, including an empty FS12 or target table, is swallowed. Rows written before
         /// the failure stay written, and Z and R are then not copied.
         /// </summary>
-        public static void B(YYB source)
+        public static void B(SBN source)
         {
             try
             {
-                YYB target = source.HB;
+                SBN target = source.HB;
                 QHL sourceInfo = source.GH.FS12.Rows[0] as QHL;
                 QHL targetInfo = target.GH.FS12.Rows[0] as QHL;
                 foreach (PHL row in source.GH.FS12Att.Rows)
@@ -65,11 +65,11 @@ namespace A
         /// Same pattern as B, but for PS12Att. On the info row, the target's D receives the
         /// source's C.
         /// </summary>
-        public static void K(YYB source)
+        public static void K(SBN source)
         {
             try
             {
-                YYB target = source.HB;
+                SBN target = source.HB;
                 FZL sourceInfo = source.GH.PS12.Rows[0] as FZL;
                 FZL targetInfo = target.GH.PS12.Rows[0] as FZL;
                 foreach (QZL row in source.GH.PS12Att.Rows)
@@ -97,7 +97,7 @@ namespace A
         /// Unlike B, this stays within one return. FS12Att rows are written under the same key that
         /// K uses for PS12Att rows. Exceptions are swallowed after a partial write.
         /// </summary>
-        public static void Z(YYB data)
+        public static void Z(SBN data)
         {
             try
             {
@@ -229,8 +229,8 @@ namespace A
                 {
                     page.GB(true);
                     string question = IT.L(270192);
-                    // The confirmation text depends on DYB.D. B and K run only after VH confirms.
-                    if (DYB.D == IMB.N)
+                    // The confirmation text depends on QAN.L. B and K run only after VH confirms.
+                    if (QAN.L == LAN.D)
                         question = IT.L(270211);
                     if (page.VH(question))
                         B(CurrentReturn);
@@ -246,7 +246,7 @@ namespace A
                 {
                     page.GB(true);
                     string question = IT.L(270192);
-                    if (DYB.D == IMB.N)
+                    if (QAN.L == LAN.D)
                         question = IT.L(270211);
                     if (page.VH(question))
                         K(CurrentReturn);
@@ -711,7 +711,7 @@ namespace A
                 page.GK();
             else if (command == IT.L(270110))
             {
-                if (DYB.D == IMB.N)
+                if (QAN.L == LAN.D)
                     page.TK(IT.L(270878));
                 else
                     page.TK(IT.L(271118));
@@ -765,14 +765,14 @@ namespace A
         }
 
         /// <summary>
-        /// DYB.D equal to IMB.E picks the first title and text pair. Any other value picks the
+        /// QAN.L equal to LAN.W picks the first title and text pair. Any other value picks the
         /// second. ShowNote2 to ShowNote6 follow the same rule with their own strings.
         /// </summary>
         private static void ShowNote1(AK page)
         {
             string title = "";
             string text = "";
-            if (DYB.D == IMB.E)
+            if (QAN.L == LAN.W)
             {
                 title = IT.L(271413);
                 text = IT.L(271454);
@@ -789,7 +789,7 @@ namespace A
         {
             string title = "";
             string text = "";
-            if (DYB.D == IMB.E)
+            if (QAN.L == LAN.W)
             {
                 title = IT.L(274033);
                 text = IT.L(274064);
@@ -806,7 +806,7 @@ namespace A
         {
             string title = "";
             string text = "";
-            if (DYB.D == IMB.E)
+            if (QAN.L == LAN.W)
             {
                 title = IT.L(277421);
                 text = IT.L(277450);
@@ -823,7 +823,7 @@ namespace A
         {
             string title = "";
             string text = "";
-            if (DYB.D == IMB.E)
+            if (QAN.L == LAN.W)
             {
                 title = IT.L(278991);
                 text = IT.L(279030);
@@ -840,7 +840,7 @@ namespace A
         {
             string title = "";
             string text = "";
-            if (DYB.D == IMB.E)
+            if (QAN.L == LAN.W)
             {
                 title = IT.L(280319);
                 text = IT.L(280396);
@@ -856,7 +856,7 @@ namespace A
         {
             string title = "";
             string text = "";
-            if (DYB.D == IMB.E)
+            if (QAN.L == LAN.W)
             {
                 title = IT.L(281437);
                 text = IT.L(281524);

@@ -18,8 +18,8 @@ namespace ZenleRex
         private TextBox tbEmail;
         private TextBox tbEmailConfirm;
         private GroupBox gbxInformation;
-        private Analytics analytics;
-        private FormsManager.IEButton btnValidate;
+        private OkCancelBar analytics;
+        private ZenleRexButton btnValidate;
         private RichTextBox tbInfo;
 
         public EmailBox()
@@ -59,7 +59,7 @@ namespace ZenleRex
         private void InitializeComponent()
         {
             this.gbxEmail = new GroupBox();
-            this.btnValidate = new FormsManager.IEButton();
+            this.btnValidate = new ZenleRexButton();
             this.tbInfo = new RichTextBox();
             this.gbxInformation = new GroupBox();
 
@@ -67,7 +67,7 @@ namespace ZenleRex
             this.lbConfirmEmail = new Label();
             this.tbEmail = new TextBox();
             this.lbEmailAddress = new Label();
-            this.analytics = new Analytics();
+            this.analytics = new OkCancelBar();
 
             this.gbxEmail.SuspendLayout();
             this.gbxInformation.SuspendLayout();
@@ -174,7 +174,7 @@ namespace ZenleRex
 			this.analytics.Name = "analytics";
 			this.analytics.Size = new System.Drawing.Size(696, 46);
 			this.analytics.TabIndex = 1;
-			this.analytics.OKEvent += new System.EventHandler(this.AnalyticsOK);
+			this.analytics.OkClick += new System.EventHandler(this.AnalyticsOK);
 			//
 			// frmEmailBox
 			//
@@ -325,7 +325,7 @@ namespace ZenleRex
         {
             // The flag starts false. EmailOK sets it true only after a full validation, and
             // Texts_TextChanged sets it true only while both boxes are empty.
-            this.analytics.CancelButtonEnabled = false;
+            this.analytics.OkEnabled = false;
             this.LoadInfo();
 
             if (Constants.VAL == MainMenuScreen.ENGLISH)
@@ -342,14 +342,14 @@ namespace ZenleRex
 		private void EmailOK(object sender, EventArgs e)
 		{
 			if(this.validateEmail())
-				this.analytics.CancelButtonEnabled=true;
+				this.analytics.OkEnabled=true;
         }
 
         private void Texts_TextChanged(object sender, EventArgs e)
         {
             // Any edit clears the flag unless both boxes are empty, so a changed address has to be
             // validated again.
-            this.analytics.CancelButtonEnabled = this.tbEmail.Text.Length == 0 && this.tbEmailConfirm.Text.Length == 0;
+            this.analytics.OkEnabled = this.tbEmail.Text.Length == 0 && this.tbEmailConfirm.Text.Length == 0;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace ZenleRex
                 dataLength = System.Text.Encoding.UTF8.GetString(data, 0, data.Length);
 
                 Stream resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(dataLength);
-                LoadData = Program.Decrypt(97, resource);
+                LoadData = A.HU.M(97, resource);
             }
         }
         /// <summary>

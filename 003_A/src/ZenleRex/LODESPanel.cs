@@ -3,18 +3,17 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 
-using FormsManager;
 
 namespace ZenleRex
 {
 	public class LODESPanel : Form
 	{
 		private System.ComponentModel.IContainer components = null;
-		private Analytics analytics;
+		private OkCancelBar analytics;
 		private WebBrowser sites;
 		private GroupBox gbxLodesLinks;
-		private IEButton btnPrint;
-		private IEButton btnSave;
+		private ZenleRexButton btnPrint;
+		private ZenleRexButton btnSave;
 
         public LODESPanel()
 		{
@@ -110,7 +109,7 @@ namespace ZenleRex
 
         private void OpenWebSites(object sender, System.EventArgs e)
 		{
-			this.analytics.HideCancel = true;
+			this.analytics.OkOnly = true;
 			TreeNodeHelper.Rebuild(this.btnPrint);
 			TreeNodeHelper.Rebuild(this.btnSave);
 		}
@@ -134,11 +133,11 @@ namespace ZenleRex
 
 		private void InitializeComponent()
 		{
-            this.analytics = new ZenleRex.Analytics();
+            this.analytics = new ZenleRex.OkCancelBar();
             this.sites = new System.Windows.Forms.WebBrowser();
             this.gbxLodesLinks = new System.Windows.Forms.GroupBox();
-            this.btnSave = new FormsManager.IEButton();
-            this.btnPrint = new FormsManager.IEButton();
+            this.btnSave = new ZenleRexButton();
+            this.btnPrint = new ZenleRexButton();
             this.gbxLodesLinks.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -23,7 +23,7 @@ namespace ZenleRex
         private System.Windows.Forms.TreeView tvServices;
         private System.Windows.Forms.GroupBox panel11;
         private System.Windows.Forms.RichTextBox rtbDescription;
-        private Analytics analytics;
+        private OkCancelBar analytics;
 		private System.ComponentModel.IContainer components = null;
         public LocationPanel()
 		{
@@ -233,7 +233,7 @@ namespace ZenleRex
             this.tvServices = new System.Windows.Forms.TreeView();
             this.panel11 = new System.Windows.Forms.GroupBox();
             this.rtbDescription = new System.Windows.Forms.RichTextBox();
-            this.analytics = new ZenleRex.Analytics();
+            this.analytics = new ZenleRex.OkCancelBar();
             this.gbxLocationInfo.SuspendLayout();
             this.panel11.SuspendLayout();
             this.SuspendLayout();
@@ -287,8 +287,8 @@ namespace ZenleRex
             this.analytics.Name = "analytics";
             this.analytics.Size = new System.Drawing.Size(551, 46);
             this.analytics.TabIndex = 2;
-            this.analytics.OKEvent += new System.EventHandler(this.SelectOK);
-            this.analytics.ResetEvent += new System.EventHandler(this.Cancel);
+            this.analytics.OkClick += new System.EventHandler(this.SelectOK);
+            this.analytics.ResetClick += new System.EventHandler(this.Cancel);
             // 
             // LocationPanel
             // 

@@ -1,6 +1,7 @@
 using System;
-using ZenleRex.TaxEngine.TaxQCDataRep;
+using static ZenleRex.TaxEngine2015.TaxQCDataRep;
 using System.Windows.Forms;
+using A;
 
 namespace ZenleRex
 {
@@ -21,10 +22,10 @@ namespace ZenleRex
 		private string	savedDescription;
 		private double	savedAllocation;
 		private double	userAllocation;
-		private YYB		taxpayerReturn;
-		private YYB		spouseReturn;
-		private YYB		primaryReturn;
-		private YYB		coupledReturn;
+		private SBN		taxpayerReturn;
+		private SBN		spouseReturn;
+		private SBN		primaryReturn;
+		private SBN		coupledReturn;
 		private HJB		tip_calc;
 		private HJB		tipCoupled_calc;
 		private double	spouse_refund;
@@ -46,17 +47,17 @@ namespace ZenleRex
 		/// </summary>
 		private	void TaxPaySplitCalculator_Load(object sender, EventArgs e)
 		{
-			YYB		taxQC = DYB.UX;
-			YYB		taxQCCoupled = DYB.MX(taxQC.BB);
+			SBN		taxQC = QAN.YW;
+			SBN		taxQCCoupled = taxQC.JW;
 			taxpayerReturn	= taxQC;
 			spouseReturn	= taxQCCoupled;
 			
-			taxpayer		= taxQC.UH["HCG"].Rows[0] as HRB;
-			spouse			= taxQCCoupled.UH["HCG"].Rows[0] as HRB;
+			taxpayer		= taxQC.IS("HCG").Rows[0] as HRB;
+			spouse			= taxQCCoupled.IS("HCG").Rows[0] as HRB;
 			// When the loaded return has wasSpouse set, the two roles swap, so tip_calc always
 			// reads the primary return. taxpayerCalc below stays tied to the loaded return either
 			// way.
-			if (taxQC.VB("HCG", "wasSpouse"))
+			if (taxQC.RW("HCG", "wasSpouse"))
 			{
 				primaryReturn = taxQCCoupled;
 				coupledReturn = taxQC;
@@ -66,11 +67,11 @@ namespace ZenleRex
 				primaryReturn = taxQC;
 				coupledReturn = taxQCCoupled;
 			}
-			tip_calc	= primaryReturn.UH["HCF"].Rows[0] as HJB;
-			tipCoupled_calc = coupledReturn.UH["HCF"].Rows[0] as HJB;
+			tip_calc	= primaryReturn.IS("HCF").Rows[0] as HJB;
+			tipCoupled_calc = coupledReturn.IS("HCF").Rows[0] as HJB;
 			
-			isOver65	= primaryReturn.CB() >= 65;
-			isOfAge = coupledReturn.CB() >= 65;
+			isOver65	= primaryReturn.UK() >= 65;
+			isOfAge = coupledReturn.UK() >= 65;
 			if (isOver65 && isOfAge)
 				ageAmount=BO.MX;
 			else if (isOver65 || isOfAge)
@@ -80,13 +81,13 @@ namespace ZenleRex
 			spouse_refund	= tipCoupled_calc.QH;
 			orignalRefund	= tip_calc.QH;
 
-			taxpayerCalc	= taxQC.UH["HCF"].Rows[0] as HJB;
-			spouseCalc		= taxQCCoupled.UH["HCF"].Rows[0] as HJB;
+			taxpayerCalc	= taxQC.IS("HCF").Rows[0] as HJB;
+			spouseCalc		= taxQCCoupled.IS("HCF").Rows[0] as HJB;
 			
-			groupBoxTaxpayer.Text = taxQC.LZ(IT.L(7707), IT.L(7724)) + " "+
-				taxQC.LZ(IT.L(7707), IT.L(7746));
-			groupBoxSpouse.Text = taxQCCoupled.LZ(IT.L(7707), IT.L(7724)) + " " +
-				taxQCCoupled.LZ(IT.L(7707), IT.L(7746));
+			groupBoxTaxpayer.Text = taxQC.BU(IT.L(7707), IT.L(7724)) + " "+
+				taxQC.BU(IT.L(7707), IT.L(7746));
+			groupBoxSpouse.Text = taxQCCoupled.BU(IT.L(7707), IT.L(7724)) + " " +
+				taxQCCoupled.BU(IT.L(7707), IT.L(7746));
 
 			// When DX() holds, the saved description stays empty, and RestoreSavedEntry writes
 			// back an empty text.
@@ -108,7 +109,7 @@ namespace ZenleRex
 			spouseRefund	-= spouseCalc.OC;
 			// Must run after the group box titles are set above, because it overwrites
 			// groupBoxTaxpayer.Text.
-			if(DYB.D==IMB.AZ)//Multiple state uses different labels
+			if(QAN.L==LAN.D)//Multiple state uses different labels
 			{
 				ApplyMultipleStateLabels();
 			}
@@ -138,7 +139,7 @@ namespace ZenleRex
 
 			double diff = RecalculatedRefund;
 			// Same test as the one in Load that applies ApplyMultipleStateLabels.
-			bool  single_state = (DYB.D==IMB.AZ);
+			bool  single_state = (QAN.L==LAN.D);
 			if (diff<0.0)
 			{
 				labelCombinedRefund.Text=single_state?"Additional Payment":"Additional Tax";
@@ -245,8 +246,8 @@ namespace ZenleRex
 		{
 			get
 			{
-				taxpayerReturn.XK("HCG");
-				spouseReturn.XK("HCG");
+				taxpayerReturn.FS("HCG");
+				spouseReturn.FS("HCG");
 				return CombinedRefund;
 			}
 		}
@@ -290,8 +291,8 @@ namespace ZenleRex
 			// OH here and IH in the finally block are paired on both returns whenever the try is
 			// entered, even if a trial throws.
 			try	{
-				taxpayerReturn.OH();
-				spouseReturn.OH();
+				taxpayerReturn.BS();
+				spouseReturn.BS();
 						
 				int progress = 0;
 				Cursor = Cursors.WaitCursor;
@@ -503,8 +504,8 @@ namespace ZenleRex
 			} // try
 			finally
 			{
-				taxpayerReturn.IH();
-				spouseReturn.IH();
+				taxpayerReturn.OS();
+				spouseReturn.OS();
 
 				Cursor = Cursors.Default;
 			}

@@ -180,9 +180,9 @@ namespace A
 			double total = 0;
 			int line;
 			for (line = 6; line <= 17; line++)
-				total += this.RH(this.NON.W(16225), this.NON.W(7778) + Convert.ToString(line));
-			total += this.RH(this.NON.W(16225), this.NON.W(38172));
-			total += this.RH(this.NON.W(7905), this.NON.W(12872));
+				total += this.RH(NON.W(16225), NON.W(7778) + Convert.ToString(line));
+			total += this.RH(NON.W(16225), NON.W(38172));
+			total += this.RH(NON.W(7905), NON.W(12872));
 			total += this.TD.SW;
 			return total;
 		}
@@ -192,37 +192,37 @@ namespace A
 			if (this.R.ZW)
 			{
 				if (flag)
-					this.HJ(this.R.KS.PS2, this.NON.W(5066), this.XWD.PU(this.XWD.KS.P428, this.NON.W(4608)));
+					this.HJ(this.R.KS.PS2, NON.W(5066), this.XWD.PU(this.XWD.KS.P428, NON.W(4608)));
 				else
-					this.HJ(this.R.KS.PS2, this.NON.W(5066), 0);
+					this.HJ(this.R.KS.PS2, NON.W(5066), 0);
 			}
 		}
 
 		protected override double WR()
 		{
-			return this.XWD.PU(this.XWD.KS.P428, this.NON.W(4847));
+			return this.XWD.PU(this.XWD.KS.P428, NON.W(4847));
 		}
 
 		protected override double KR()
 		{
-			return this.XWD.PU(this.XWD.KS.P428, this.NON.W(3808));
+			return this.XWD.PU(this.XWD.KS.P428, NON.W(3808));
 		}
 
 		protected override double NR()
 		{
-			return this.XWD.PU(this.XWD.KS.UserTaxableIncome, this.NON.W(12073));
+			return this.XWD.PU(this.XWD.KS.UserTaxableIncome, NON.W(12073));
 		}
 
 		protected override double IR()
 		{
-			return this.XWD.PU(this.XWD.KS.P428, this.NON.W(4721))
-				 + this.XWD.PU(this.XWD.KS.P428, this.NON.W(4223))
-				 + this.XWD.PU(this.XWD.KS.P428, this.NON.W(4732))
-				 + this.XWD.PU(this.XWD.KS.P428, this.NON.W(4858))
-				 + this.XWD.PU(this.XWD.KS.P428, this.NON.W(38172))
-				 + this.XWD.PU(this.XWD.KS.P428, this.NON.W(4699))
-				 + this.XWD.PU(this.XWD.KS.UserFederalTax, this.NON.W(14256))
-				 + this.XWD.PU(this.XWD.KS.RC269, this.NON.W(12872));
+			return this.XWD.PU(this.XWD.KS.P428, NON.W(4721))
+				 + this.XWD.PU(this.XWD.KS.P428, NON.W(4223))
+				 + this.XWD.PU(this.XWD.KS.P428, NON.W(4732))
+				 + this.XWD.PU(this.XWD.KS.P428, NON.W(4858))
+				 + this.XWD.PU(this.XWD.KS.P428, NON.W(38172))
+				 + this.XWD.PU(this.XWD.KS.P428, NON.W(4699))
+				 + this.XWD.PU(this.XWD.KS.UserFederalTax, NON.W(14256))
+				 + this.XWD.PU(this.XWD.KS.RC269, NON.W(12872));
 		}
 
 		public override void YQ(bool flag)
@@ -231,12 +231,12 @@ namespace A
 
 		public override string TQ
 		{
-			get { return this.NON.W(7207); }
+			get { return NON.W(7207); }
 		}
 
 		protected override string CF
 		{
-			get { return this.NON.W(1649721); }
+			get { return NON.W(1649721); }
 		}
 
 		protected override double MR
@@ -400,11 +400,11 @@ namespace A
 			else
 				row.LW = row.NW = 0;
 			row.IW = this.CJ(this.dependantAmount, epsilon);
-			if (this.ZH(this.NON.W(3583), this.NON.W(7787)).Length > 0)
+			if (this.ZH(NON.W(3583), NON.W(7787)).Length > 0)
 			{
 				if (this.JQ)
 				{
-					row.EW = this.RH(this.NON.W(3583), this.NON.W(3590));
+					row.EW = this.RH(NON.W(3583), NON.W(3590));
 					row.XW = this.JJ(row.IW, row.EW);
 				}
 				else
@@ -420,7 +420,7 @@ namespace A
 				row.XW = 0;
 			// A value the user did not override is forced to YD.WD. An overridden value is capped
 			// at YD.WD only while R.WS is false.
-			if (!this.SC(row, this.NON.W(38085)))
+			if (!this.SC(row, NON.W(38085)))
 			{
 				if (!this.WJ(row.YW, this.YD.WD))
 					row.YW = this.YD.WD;
@@ -435,7 +435,7 @@ namespace A
 
 			row.YK = this.PensionAmount();
 
-			if (!this.SC(row, this.NON.W(38104)))
+			if (!this.SC(row, NON.W(38104)))
 			{
 				if (!this.WJ(row.PK, this.YD.OD))
 					row.PK = this.YD.OD;
@@ -448,7 +448,7 @@ namespace A
 			// at all.
 			if (this.AH() < 18)
 			{
-				amount = this.RH(this.NON.W(17244), this.NON.W(41377));
+				amount = this.RH(NON.W(17244), NON.W(41377));
 				if (amount > 0)
 				{
 					amount += this.YD.JD;
@@ -464,7 +464,7 @@ namespace A
 					row.MK = 0;
 
 			row.MK = CJ(row.MK, this.TKD);
-			if (!this.SC(row, this.NON.W(38123)))
+			if (!this.SC(row, NON.W(38123)))
 			{
 				if (!this.WJ(row.VK, this.YD.XW))
 					row.VK = this.YD.XW;
@@ -474,8 +474,8 @@ namespace A
 					row.VK = this.YD.XW;
 			row.AK = this.TD.HW;
 			row.HK = this.TD.UK;
-			row.FK = RH(this.NON.W(6139), this.NON.W(4858));
-			row.ZK = CJ(RH(this.NON.W(5059), this.NON.W(7334)), (R.OW ? epsilon : 1));
+			row.FK = RH(NON.W(6139), NON.W(4858));
+			row.ZK = CJ(RH(NON.W(5059), NON.W(7334)), (R.OW ? epsilon : 1));
 			amount = C.LW;
 			if (UD.ND < 0)
 				amount -= UD.ND;
@@ -484,12 +484,12 @@ namespace A
 			amount = CJ(amount, 0.030000);
 			row.JK = amount > medicalExpenseLimit ? medicalExpenseLimit : amount;
 			row.TS = this.JJ(row.HK, row.JK);
-			row.WS = this.RH(this.NON.W(17244), this.NON.W(41746));
+			row.WS = this.RH(NON.W(17244), NON.W(41746));
 			row.KS = row.TS + row.WS;
 			amount = 0;
 			int line;
 			for (line = 6; line <= 19; line++)
-				amount += Convert.ToDouble(row[this.NON.W(7778) + line]);
+				amount += Convert.ToDouble(row[NON.W(7778) + line]);
 			amount += row.EK;
 			amount += row.ZK;
 
@@ -502,7 +502,7 @@ namespace A
 			try
 			{
 				// GLD is skipped only when this value is user-set and DC holds.
-				if (!this.SC(row, this.NON.W(38183)) || !this.DC)
+				if (!this.SC(row, NON.W(38183)) || !this.DC)
 				{
 					this.GLD(row, this.RLD());
 					if (R.ZW)
@@ -519,12 +519,12 @@ namespace A
 
 			amount += row.CW;
 			amount += row.KS;
-			amount += RH(this.NON.W(7905), this.NON.W(12872));
+			amount += RH(NON.W(7905), NON.W(12872));
 			row.SS = amount;
 			// Non-refundable credits are taken at the 10% lowest rate.
 			row.IS = this.CJ(row.SS, 0.100000);
-			row.LS = this.CJ(this.RH(this.NON.W(4983), this.NON.W(79024)), 0.100000);
-			row.XS = this.CJ(this.RH(this.NON.W(4983), this.NON.W(79039)), 0.210000);
+			row.LS = this.CJ(this.RH(NON.W(4983), NON.W(79024)), 0.100000);
+			row.XS = this.CJ(this.RH(NON.W(4983), NON.W(79039)), 0.210000);
 			row.MS = row.LS + row.XS;
 			row.AS = row.IS + row.MS;
 
@@ -551,7 +551,7 @@ namespace A
 
 			row.KU = row.CS + row.DU;
 			QUD(row.QS + row.RS + row.KU);
-			row.UU = this.RH(this.NON.W(3736), this.NON.W(63118));
+			row.UU = this.RH(NON.W(3736), NON.W(63118));
 			row.IU = this.JJ(row.KU, row.UU);
 			// YU and AU are computed only for positive inputs. Otherwise they stay zero, so DID
 			// never runs with a zero or negative base.

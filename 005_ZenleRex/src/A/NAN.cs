@@ -1,6 +1,5 @@
 using System;
 using ZenleRex.TaxEngine2015;
-using NativeDatabase;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 namespace A

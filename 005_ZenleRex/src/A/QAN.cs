@@ -2,9 +2,9 @@ using System;
 using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Data;
-using NativeDatabase;
 using ZenleRex.TaxEngine2015;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
+using ApplicationStorage = ZenleRex.TaxEngine.ApplicationStorage;
 namespace A
 {
     public static class QAN

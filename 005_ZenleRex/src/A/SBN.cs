@@ -1,3 +1,4 @@
+using ZenleRex.TaxEngine2015.TaxDocuments;
 namespace A {
 	public class SBN {
 		public enum KBN : int
@@ -356,7 +357,7 @@ namespace A {
 				string firstPart = FU(NON.W(799),NON.W(73373)).ToString(),secondPart = FU(NON.W(799),NON.W(73392)).ToString(),fileName = firstPart + secondPart + NON.W(1943326);
 				fileName = fileName.Replace(NON.W(116),NON.W(12568));
 				fileName = fileName.Replace(NON.W(219),NON.W(12568));
-				string saveDirectory = ZenleRex.TaxEngine2015.ApplicationStorage.TaxFileSaveDir;
+				string saveDirectory = ZenleRex.TaxEngine.ApplicationStorage.TaxFileSaveDir;
 				string path = fileName;
 				if (saveDirectory != null) {
 					if (System.IO.Directory.Exists(saveDirectory)) {

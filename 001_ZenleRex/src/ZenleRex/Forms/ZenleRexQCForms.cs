@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using ZenleRex.TaxEngine;
 using ZenleRex.Graphics;
-using Hashing;
 
 namespace ZenleRex.Forms
 {

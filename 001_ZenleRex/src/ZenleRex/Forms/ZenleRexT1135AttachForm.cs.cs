@@ -2,7 +2,7 @@ using System;
 using ZenleRex.Graphics;
 using System.Collections.Specialized;
 
-using TaxEngine;
+using ZenleRex.TaxEngine;
 
 namespace ZenleRex.Forms
 {

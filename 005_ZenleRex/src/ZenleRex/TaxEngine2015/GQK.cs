@@ -58,10 +58,10 @@ namespace A
         }
         #endregion
         //---------------------------------------
-        private void AddOutputItems(System.Collections.ArrayList items, DataTable table)
+        private void WH(System.Collections.ArrayList items, DataTable table)
         //---------------------------------------
         {
-            // AddOutputItems reads ZD through IsLineEnabled, so EnableLines must have run on the
+            // WH reads ZD through PH, so XH must have run on the
             // current values first. Otherwise lines whose codes are in the map are dropped as
             // disabled.
             double value;
@@ -84,13 +84,13 @@ namespace A
                     if (row[NON.W(4380)].Equals(NON.W(4401)))
                         value = FJ(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     else
-                        value = GetDouble(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
+                        value = RH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     value = Math.Round(value, 2);
                     // Integer-amount lines are rounded to cents, then truncated toward zero. For
                     // example, 12.99 is sent as 12, and 0.75 truncates to 0 and is skipped.
                     if ((int)value == 0)
                         continue;
-                    if (!IsLineEnabled(System.Int32.Parse(row[NON.W(4421)].ToString())))
+                    if (!PH(System.Int32.Parse(row[NON.W(4421)].ToString())))
                         continue;
                     items.Add(VTD(row[NON.W(4421)].ToString(), (double)(int)value));
                 }
@@ -99,9 +99,9 @@ namespace A
                     if (row[NON.W(4380)].Equals(NON.W(4401)))
                         value = FJ(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     else
-                        value = GetDouble(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
+                        value = RH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     value = Math.Round(value, 2);
-                    if (!IsNonZero(value))
+                    if (!JH(value))
                         continue;
                     // Amounts of 0.02 or less, including all negative amounts, are sent only when
                     // ETD accepts the line code.
@@ -110,7 +110,7 @@ namespace A
                         if (!ETD(row[NON.W(4421)].ToString()))
                             continue;
                     }
-                    if (!IsLineEnabled(System.Int32.Parse(row[NON.W(4421)].ToString())))
+                    if (!PH(System.Int32.Parse(row[NON.W(4421)].ToString())))
                         continue;
                     // The amount is sent in cents: 12.34 becomes 1234.
                     items.Add(VTD(row[NON.W(4421)].ToString(), value * 100));
@@ -120,11 +120,11 @@ namespace A
                     if (row[NON.W(4380)].Equals(NON.W(4401)))
                         number = (int)FJ(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     else
-                        number = GetInt(row[NON.W(4410)].ToString(),
+                        number = HH(row[NON.W(4410)].ToString(),
                         row[NON.W(4354)].ToString());
                     if (number == 0)
                         continue;
-                    if (!IsLineEnabled(System.Int32.Parse(row[NON.W(4421)].ToString())))
+                    if (!PH(System.Int32.Parse(row[NON.W(4421)].ToString())))
                         continue;
                     string code = row[NON.W(4421)].ToString();
                     // For the codes NON.W(4109) and NON.W(4116), a single-digit number is
@@ -151,7 +151,7 @@ namespace A
                 }
                 else if (calcType == NON.W(6889))
                 {
-                    text = GetString(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
+                    text = ZH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     if (text.Length == 0)
                         continue;
                     // Empty text is skipped before the line-enabled check. Occurrences of
@@ -160,9 +160,9 @@ namespace A
                 }
                 else if (calcType == NON.W(1756))
                 {
-                    if (IsLineEnabled(System.Int32.Parse(row[NON.W(4421)].ToString())))
+                    if (PH(System.Int32.Parse(row[NON.W(4421)].ToString())))
                     {
-                        string upper = GetString(row[NON.W(4410)].ToString(),
+                        string upper = ZH(row[NON.W(4410)].ToString(),
                             row[NON.W(4354)].ToString()).ToUpper();
 
                         // A checkbox line sends 1 when SC is true. Otherwise it sends 2 when the
@@ -184,7 +184,7 @@ namespace A
         }
 
         //-------------------------------------------------------
-        protected void AddFinancialData(CRAXML.SelectedFinancialDataType[] data, NBN progress,
+        protected void KH(CRAXML.SelectedFinancialDataType[] data, NBN progress,
         //-------------------------------------------------------
             bool ecp, ref int index)
         {
@@ -381,7 +381,7 @@ namespace A
         }        
 
         //-----------------------------
-        protected void LoadLineMap()
+        protected void IH()
         //-----------------------------
         {
             Assembly assembly = Assembly.GetExecutingAssembly();
@@ -428,7 +428,7 @@ namespace A
 
             for (int i = 0; i < RD.Length; i++)
             {
-                // -1 marks a free slot. Both the slot search here and the scan in IsLineEnabled
+                // -1 marks a free slot. Both the slot search here and the scan in PH
                 // stop at it.
                 RD[i] = -1;
                 ZD[i] = false;
@@ -466,7 +466,7 @@ namespace A
                 // Populate reference
                 QD[rowIndex] = lineId;
                 // GD links this row to its output-code slot. EnableLine relies on this link to set
-                // ZD, and IsLineEnabled relies on it to read ZD.
+                // ZD, and PH relies on it to read ZD.
                 GD[rowIndex] = position;                
                 rowIndex++;
             }
@@ -477,19 +477,19 @@ namespace A
         }
 
         //-------------------------------------
-        protected void ResetEnabledLines()
+        protected void EH()
         //-------------------------------------
         {
             for (int i = 0; i < RD.Length; i++)
             {
                 // Turns off every output-code slot but keeps the map. This is normally needed
-                // before EnableLines recomputes the enabled state for a new set of values.
+                // before XH recomputes the enabled state for a new set of values.
                 ZD[i] = false;
             }
         }
 
         //------------------------------
-        protected void EnableLines(DataTable table)
+        protected void XH(DataTable table)
         //------------------------------
         {
             double value;
@@ -508,11 +508,11 @@ namespace A
                     if (row[NON.W(4380)].Equals(NON.W(4401)))
                         value = FJ(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     else
-                        value = GetDouble(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
+                        value = RH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     value = Math.Round(value, 2);
                     // A line is turned on when its rounded amount is non-zero, matching the test
-                    // AddOutputItems uses to decide whether to send it.
-                    if (IsNonZero(value) || (int)value != 0)
+                    // WH uses to decide whether to send it.
+                    if (JH(value) || (int)value != 0)
                         EnableLine(int.Parse(row[NON.W(4421)].ToString())); 
                 }
                 else if (calcType.Equals(NON.W(4373)))
@@ -520,11 +520,11 @@ namespace A
                     if (row[NON.W(4380)].Equals(NON.W(4401)))
                         value = FJ(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     else                        
-                        value = GetDouble(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
-                    if (IsNonZero(value))
+                        value = RH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
+                    if (JH(value))
                     {
                         // Small or negative amounts enable the line only when ETD accepts its
-                        // code, the same rule AddOutputItems applies when sending.
+                        // code, the same rule WH applies when sending.
                         if (!(value > 0.02))
                         {
                             if (!ETD(row[NON.W(4421)].ToString()))
@@ -538,15 +538,15 @@ namespace A
                     if (row[NON.W(4380)].Equals(NON.W(4401)))
                         number = (int)FJ(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     else
-                        number = GetInt(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
+                        number = HH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString());
                     if (number != 0)
                         EnableLine(int.Parse(row[NON.W(4421)].ToString()));
                 }
                 else if (calcType.Equals(NON.W(1756)))
                 {
-                    text = GetString(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString()).ToUpper();
+                    text = ZH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString()).ToUpper();
                     // The checkbox is turned on under the same two conditions that make
-                    // AddOutputItems emit a 1 or a 2.
+                    // WH emit a 1 or a 2.
                     if (!SC(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString()))
                     {
                         if (!text.Equals(NON.W(6892)))
@@ -556,7 +556,7 @@ namespace A
                 }
                 else if (calcType.Equals(NON.W(6889)))
                 {
-                    if (GetString(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString()).Length != 0)
+                    if (ZH(row[NON.W(4410)].ToString(), row[NON.W(4354)].ToString()).Length != 0)
                         EnableLine(int.Parse(row[NON.W(4421)].ToString()));
                 }
             }            
@@ -580,7 +580,7 @@ namespace A
         }
 
         //-----------------------------
-        protected bool IsLineEnabled(int code)
+        protected bool PH(int code)
         //-----------------------------
         {
             // Codes that never appear in RD are reported as enabled. Only codes loaded into the
@@ -618,7 +618,7 @@ namespace A
         }
 
         //-----------------------------------
-        protected int GetDependantIndex(string firstName, string lastName)
+        protected int VH(string firstName, string lastName)
         //-----------------------------------
         {
             // The index is 1-based and counts only dependants for which both MW and YW are false.
@@ -692,7 +692,7 @@ namespace A
         }
 
         //------------------------------------------
-        protected double UserT3Amount(string column)
+        protected double OH(string column)
         //------------------------------------------
         {
             double total = 0;
@@ -719,7 +719,7 @@ namespace A
                     
                     // After that check for negative or overflow
                     if (share < 0) { share = 0; }
-                    else if (AreEqualPrecise(share, 0) || share > 1)
+                    else if (SJ(share, 0) || share > 1)
                     { share = 1; }
 
                     // Multiply the percent with the value we need
@@ -735,7 +735,7 @@ namespace A
         }
 
         //----------------------------------------------
-        protected double UserT3Amount(string column, int index)
+        protected double OH(string column, int index)
         //----------------------------------------------
         {
             double total = 0;
@@ -761,7 +761,7 @@ namespace A
 
                 // After that check for negative or overflow
                 if (share < 0) { share = 0; }
-                else if (AreEqualPrecise(share, 0) || share > 1)
+                else if (SJ(share, 0) || share > 1)
                 { share = 1; }
 
                 // Multiply the percent with the value we need
@@ -826,7 +826,7 @@ namespace A
 
                         // After that check for negative or overflow
                         if (share < 0) { share = 0; }
-                        else if (AreEqualPrecise(share, 0) || share > 1)
+                        else if (SJ(share, 0) || share > 1)
                         { share = 1; }
                     }
 
@@ -911,7 +911,7 @@ namespace A
 
                         // After that check for negative or overflow
                         if (share < 0) { share = 0; }
-                        else if (AreEqualPrecise(share, 0) || share > 1)
+                        else if (SJ(share, 0) || share > 1)
                         { share = 1; }
                     }
 
@@ -926,7 +926,7 @@ namespace A
 
                             // A row qualifies when its adjusted otherColumn is non-zero and its
                             // adjusted column amount is at least 1.
-                            if (!AreEqual(otherAmount, 0))
+                            if (!WJ(otherAmount, 0))
                             {
                                 if (amount >= 1)
                                 {
@@ -949,14 +949,14 @@ namespace A
         }
 
         //----------------------------------------
-        protected double T5Amount(string column)
+        protected double GH(string column)
         //----------------------------------------
         {
             return R.KN(column);
         }
 
         //-------------------------------------
-        protected double T5Amount(string column, int index)
+        protected double GH(string column, int index)
         //-------------------------------------
         {
             double total = 0;
@@ -981,7 +981,7 @@ namespace A
 
                 // After that check for negative or overflow
                 if (share < 0) { share = 0; }
-                else if (AreEqualPrecise(share, 0) || share > 1)
+                else if (SJ(share, 0) || share > 1)
                 { share = 1; }
 
                 // Multiply the percent with the value we need
@@ -997,7 +997,7 @@ namespace A
         #region Data Mappings
 
         //-------------------------------------------
-        protected double GetDouble(DataTable table, string column)
+        protected double RH(DataTable table, string column)
         //-------------------------------------------
         {
             // if table has no rows, this property will return 0
@@ -1016,7 +1016,7 @@ namespace A
         }
 
         //-----------------------------------
-        protected double GetDouble(string tableName, string column)
+        protected double RH(string tableName, string column)
         //-----------------------------------
         {
             try
@@ -1038,20 +1038,20 @@ namespace A
         }
         
         //-----------------------------------
-        protected string GetString(string tableName, string column)
+        protected string ZH(string tableName, string column)
         //-----------------------------------
         {
-            return GetString(tableName, column, 0);
+            return ZH(tableName, column, 0);
         }
 
         //-----------------------------------
-        protected string GetString(string tableName, string column, int index)
+        protected string ZH(string tableName, string column, int index)
         //-----------------------------------
         {
             try
             {
                 DataTable table = R.IS(tableName);
-                return GetString(table, column, index);
+                return ZH(table, column, index);
             }
             catch (System.Exception)
             {
@@ -1060,7 +1060,7 @@ namespace A
         }
         
         //-----------------------------------
-        protected string GetString(DataTable table, string column, int index)
+        protected string ZH(DataTable table, string column, int index)
         //-----------------------------------
         {
             try
@@ -1081,7 +1081,7 @@ namespace A
         }
 
         //-----------------------------------
-        protected string GetString(DataRow row, string column)
+        protected string ZH(DataRow row, string column)
         //-----------------------------------
         {
             try
@@ -1095,14 +1095,14 @@ namespace A
         }
 
         //-----------------------------------
-        protected double GetDouble(string tableName, string column, int index)
+        protected double RH(string tableName, string column, int index)
         //-----------------------------------
         {
-            return GetDouble(R.IS(tableName), column, index);
+            return RH(R.IS(tableName), column, index);
         }
 
         //-----------------------------------
-        protected double GetDouble(DataTable table, string column, int index)
+        protected double RH(DataTable table, string column, int index)
         //-----------------------------------
         {
             try
@@ -1121,28 +1121,28 @@ namespace A
         }
 
         //-----------------------------------
-        protected int GetInt(string tableName, string column)
+        protected int HH(string tableName, string column)
         //-----------------------------------
         {
-            return GetInt(tableName, column, 0);
+            return HH(tableName, column, 0);
         }
         
         //-----------------------------------
-        protected int GetInt(DataTable table, string column)
+        protected int HH(DataTable table, string column)
         //-----------------------------------
         {
-            return GetInt(table, column, 0);
+            return HH(table, column, 0);
         }
 
         //-----------------------------------
-        protected int GetInt(string tableName, string column, int index)
+        protected int HH(string tableName, string column, int index)
         //-----------------------------------
         {
-            return GetInt(R.IS(tableName), column, index);
+            return HH(R.IS(tableName), column, index);
         }
 
         //-----------------------------------
-        protected int GetInt(DataTable table, string column, int index)
+        protected int HH(DataTable table, string column, int index)
         //-----------------------------------
         {
             try
@@ -1174,16 +1174,16 @@ namespace A
         #endregion
 
         //-----------------------------------
-        protected bool IsNonZero(double value)
+        protected bool JH(double value)
         //-----------------------------------
         {
-            // Values within 0.001 of zero, with both bounds excluded, count as zero. IsZero is the
+            // Values within 0.001 of zero, with both bounds excluded, count as zero. TJ is the
             // exact complement of this test.
             return !(value > -0.001) || !(value < 0.001);
         }
 
         //-----------------------------------
-        protected bool IsIntegerNonZero(double value)
+        protected bool CH(double value)
         //-----------------------------------
         {
             // Truncates toward zero, so 0.99 and -0.99 both count as zero here.
@@ -1191,21 +1191,21 @@ namespace A
         }
 
         //-----------------------------------
-        protected bool IsZero(double value)
+        protected bool TJ(double value)
         //-----------------------------------
         {
             return value > -0.001 && value < 0.001;
         }
 
         //-----------------------------------
-        protected bool IsIntegerZero(double value)
+        protected bool DJ(double value)
         //-----------------------------------
         {
             return (int)value == 0;
         }
 
         //-----------------------------------
-        protected bool AreEqual(object value, double target)
+        protected bool WJ(object value, double target)
         //-----------------------------------
         {
             double number = 0;
@@ -1215,27 +1215,27 @@ namespace A
                 number = (double)value;
             }
             catch (System.Exception) { }
-            return AreEqual(number, target);
+            return WJ(number, target);
         }
 
         //-----------------------------------
-        protected bool AreEqual(double value, double target)
+        protected bool WJ(double value, double target)
         //-----------------------------------
         {
-            // Equality means within 0.001 either side, with both bounds excluded. IsLess,
-            // IsGreater and IsGreaterOrEqual all use this tolerance.
+            // Equality means within 0.001 either side, with both bounds excluded. UJ,
+            // NJ and IJ all use this tolerance.
             return value > target - 0.001 && value < target + 0.001;
         }
 
         //-----------------------------------
-        protected bool AreWithinOne(double value, double target)
+        protected bool KJ(double value, double target)
         //-----------------------------------
         {
             return value > target - 1 && value < target + 1;
         }
 
         //-----------------------------------
-        protected bool AreEqualPrecise(double value, double target)
+        protected bool SJ(double value, double target)
         //-----------------------------------
         {
             // A much tighter 0.00001 tolerance is used to detect a stored share of exactly zero.
@@ -1243,28 +1243,28 @@ namespace A
         }
 
         //-----------------------------------
-        protected bool IsLess(double value, double target)
+        protected bool UJ(double value, double target)
         //-----------------------------------
         {
-            return !AreEqual(value, target) && value < target;
+            return !WJ(value, target) && value < target;
         }
 
         //-----------------------------------
-        protected bool IsGreater(double value, double target)
+        protected bool NJ(double value, double target)
         //-----------------------------------
         {
-            return !AreEqual(value, target) && value > target;
+            return !WJ(value, target) && value > target;
         }
 
         //-----------------------------------
-        protected bool IsGreaterOrEqual(double value, double target)
+        protected bool IJ(double value, double target)
         //-----------------------------------
         {
-            return AreEqual(value, target) || value > target;
+            return WJ(value, target) || value > target;
         }
 
         //-----------------------------------
-        protected string GetDigits(DataRow row, string column)
+        protected string EJ(DataRow row, string column)
         //-----------------------------------
         {
             try
@@ -1287,7 +1287,7 @@ namespace A
         }
 
         //-----------------------------------
-        protected bool IsPostalCodeFormat(string postalCode)
+        protected bool XJ(string postalCode)
         //-----------------------------------
         {
             // The code must be letter, digit, letter, digit, letter, digit, with no space, exactly
@@ -1311,14 +1311,14 @@ namespace A
         }
         
         //-----------------------------------
-        protected bool IsPostalCodeInProvince(string postalCode)
+        protected bool YJ(string postalCode)
         //-----------------------------------
         {
-            return IsPostalCodeInProvince(R.KK, postalCode);
+            return YJ(R.KK, postalCode);
         }
 
         //-----------------------------------
-        protected bool IsPostalCodeInProvince(string province, string postalCode)
+        protected bool YJ(string province, string postalCode)
         //-----------------------------------
         {
             // Length must be 6
@@ -1373,7 +1373,7 @@ namespace A
 
 
         //----------------------------------
-        protected bool HasValidCheckDigit(string number)
+        protected bool MJ(string number)
         //----------------------------------
         {
             int index = 0;

@@ -3,7 +3,7 @@ namespace ZenleRex.TaxEngine2015 {
         public partial class P428DataTable : global::System.Data.TypedTableBase<YKS> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            internal void InitVars() {
+            internal void N() {
                 columnSIN = base.Columns[A.NON.W(7217)];
                 columnLine1 = base.Columns[A.NON.W(4895)];
                 columnLine2 = base.Columns[A.NON.W(5066)];

@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine2015 {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class TaxDataRep : global::System.Data.DataSet {
-        public partial class T2124P3DataTable : global::System.Data.TypedTableBase<T2124P3Row> {
+        public partial class T2124P3DataTable : global::System.Data.TypedTableBase<HUS> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

@@ -1,12 +1,12 @@
-using A;
+using ZenleRex.TaxEngine2015;
 using System;
 using System.Collections.Specialized;
 using System.Data;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 
-namespace ZenleRex.TaxEngine2015
+namespace A
 {
-	public abstract partial class TaxEngine : RQK
+	public abstract partial class ZQK : RQK
 	{
 		private int _TaxYear;
 
@@ -48,21 +48,21 @@ namespace ZenleRex.TaxEngine2015
 		private bool _IsReported;
 		private StringCollection _Messages;
 
-		public abstract void SetWorkPaper(bool IsPreparerIsSpouse);
-		public abstract bool SetPrintStatus(string FtbStatusCode);
-		public abstract void SetOptional3803();
-		public abstract void SetPreparerOptions(bool value);
+		public abstract void IQ(bool IsPreparerIsSpouse);
+		public abstract bool EQ(string FtbStatusCode);
+		public abstract void XQ();
+		public abstract void YQ(bool value);
 
-		public abstract double Fed_o71pdf_Line_e { get; set; }
-		public abstract double CalculatedCredit { get; }
+		public abstract double VQ { get; set; }
+		public abstract double AQ { get; }
 
-		protected abstract void CalculateForIndex(int index);
-		protected abstract double IncomeAmount { get; }
-		protected abstract double ResultAmount { set; }
-		protected abstract double DeductionAmount { get; }
-		protected abstract double CreditAmount { get; }
-		protected abstract double PaymentAmount { get; }
-		protected abstract double BalanceAmount { get; }
+		protected abstract void CQ(int index);
+		protected abstract double WG { get; }
+		protected abstract double KG { set; }
+		protected abstract double SG { get; }
+		protected abstract double NG { get; }
+		protected abstract double IG { get; }
+		protected abstract double EG { get; }
 
 		protected bool m_autoRefresh = true;
 		private double _LastValue = -1d;
@@ -78,7 +78,7 @@ namespace ZenleRex.TaxEngine2015
 		protected string m_fieldName = "";
 		protected int m_selectedIndex = -1;
 
-		public TaxEngine(SBN tax, int iYear) : base(tax)
+		public ZQK(SBN tax, int iYear) : base(tax)
 		{
 			this._ProcessCalculation = true;
 			this._IsAMTEligible = false;
@@ -263,8 +263,8 @@ namespace ZenleRex.TaxEngine2015
 			{
 				summary.NW = 0d;
 				summary.BW = 0d;
-				summary.LW = this.SpouseTaxData.PU(this.SpouseTaxData.KS.Summery, NON.W(11974));
-				summary.OW = this.SpouseTaxData.PU(this.SpouseTaxData.KS.Summery, NON.W(11985));
+				summary.LW = this.XWD.PU(this.XWD.KS.Summery, NON.W(11974));
+				summary.OW = this.XWD.PU(this.XWD.KS.Summery, NON.W(11985));
 				summary.FW = (summary.LW + summary.MW + summary.AW + summary.OW) / 12d;
 			}
 
@@ -279,7 +279,7 @@ namespace ZenleRex.TaxEngine2015
 				this.WD.SW = this.WD.V / this.KD.AD * 100d;
 			else
 				this.WD.SW = 0d;
-			this.WD.KW = this.GetMarginalRate(this.KD.AD);
+			this.WD.KW = this.NQ(this.KD.AD);
 
 			if (hasSpouse)
 			{
@@ -398,7 +398,7 @@ namespace ZenleRex.TaxEngine2015
 			summary.YW = this.CJ(gstCredit, 0.25);
 		}
 
-		protected virtual double GetMarginalRate(double taxableIncome)
+		protected virtual double NQ(double taxableIncome)
 		{
 			double firstBracket = 43953d;
 			double secondBracket = 87907d;
@@ -831,7 +831,7 @@ namespace ZenleRex.TaxEngine2015
 			}
 		}
 
-		protected SBN SpouseTaxData
+		protected SBN XWD
 		{
 			get
 			{
@@ -866,12 +866,12 @@ namespace ZenleRex.TaxEngine2015
 
 		protected double GetSpouseValue(string tableName, string columnName)
 		{
-			return this.SpouseTaxData.PU(tableName, columnName);
+			return this.XWD.PU(tableName, columnName);
 		}
 
 		protected double GetSpouseValue(string tableName, string columnName, int index)
 		{
-			return this.SpouseTaxData.PU(tableName, columnName, index);
+			return this.XWD.PU(tableName, columnName, index);
 		}
 
 		public virtual void CalculateFederalTax(bool isCalculateMAG)
@@ -913,9 +913,9 @@ namespace ZenleRex.TaxEngine2015
 			set { this._IsElderPerson = value; }
 		}
 
-		public virtual bool SetPrintStatus(string FtbStatusCode, string FtbSpouseStatusCode, int _generic_ChildrenCount)
+		public virtual bool EQ(string FtbStatusCode, string FtbSpouseStatusCode, int _generic_ChildrenCount)
 		{
-			return this.SetPrintStatus(FtbStatusCode);
+			return this.EQ(FtbStatusCode);
 		}
 
 		public virtual void ClearOtherCredits()

@@ -2,7 +2,7 @@ namespace ZenleRex.TaxEngine2015 {
     
     
     public partial class TaxQCDataRep : global::System.Data.DataSet {
-        public partial class TP1086_23_12DataTable : global::System.Data.TypedTableBase<TP1086_23_12Row> {
+        public partial class TP1086_23_12DataTable : global::System.Data.TypedTableBase<NSN> {
             
             private global::System.Data.DataColumn columnSIN;
 

@@ -210,7 +210,7 @@ namespace ZenleRex.TaxEngine2015 {
             this.tableTP_D = ((TP_DDataTable)(base.Tables[global::StringDecryptor.Decrypt(5705)]));
             if ((initTable == true)) {
                 if ((this.tableTP_D != null)) {
-                    this.tableTP_D.InitVars();
+                    this.tableTP_D.N();
                 }
             }
             this.tableTP_D_Y1 = ((TP_D_Y1DataTable)(base.Tables[global::StringDecryptor.Decrypt(959351)]));
@@ -546,7 +546,7 @@ namespace ZenleRex.TaxEngine2015 {
             this.tableTP78 = ((TP78DataTable)(base.Tables[global::StringDecryptor.Decrypt(19995)]));
             if ((initTable == true)) {
                 if ((this.tableTP78 != null)) {
-                    this.tableTP78.InitVars();
+                    this.tableTP78.N();
                 }
             }
             this.tableTP78_4 = ((TP78_4DataTable)(base.Tables[global::StringDecryptor.Decrypt(24213)]));

@@ -6,7 +6,7 @@ namespace ZenleRex.TaxEngine2015 {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        public partial class TP1086_23_12_pDataTable : global::System.Data.TypedTableBase<TP1086_23_12_pRow> {
+        public partial class TP1086_23_12_pDataTable : global::System.Data.TypedTableBase<LSN> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -357,11 +357,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public TP1086_23_12_pRow NewTP1086_23_12_pRow() {
+            public LSN NewTP1086_23_12_pRow() {
                 // The cast cannot fail because NewRowFromBuilder below always builds a
-                // TP1086_23_12_pRow. The row is created detached and still has to be added to
+                // LSN. The row is created detached and still has to be added to
                 // Rows.
-                return ((TP1086_23_12_pRow)(this.NewRow()));
+                return ((LSN)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -369,14 +369,14 @@ namespace ZenleRex.TaxEngine2015 {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 // DataTable calls this factory for every new row, which is why every row in this
                 // table is of the typed class and the casts in the event handlers hold.
-                return new TP1086_23_12_pRow(builder);
+                return new LSN(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Type GetRowType() {
                 // Tells the base table which row type to use when it creates typed arrays of rows.
-                return typeof(TP1086_23_12_pRow);
+                return typeof(LSN);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -387,7 +387,7 @@ namespace ZenleRex.TaxEngine2015 {
                 // argument when nobody has subscribed.
                 base.OnRowChanged(e);
                 if ((this.TP1086_23_12_pRowChanged != null)) {
-                    this.TP1086_23_12_pRowChanged(this, new TP1086_23_12_pRowChangeEvent(((TP1086_23_12_pRow)(e.Row)), e.Action));
+                    this.TP1086_23_12_pRowChanged(this, new TP1086_23_12_pRowChangeEvent(((LSN)(e.Row)), e.Action));
                 }
             }
             
@@ -398,7 +398,7 @@ namespace ZenleRex.TaxEngine2015 {
                 // either event propagates and aborts the change.
                 base.OnRowChanging(e);
                 if ((this.TP1086_23_12_pRowChanging != null)) {
-                    this.TP1086_23_12_pRowChanging(this, new TP1086_23_12_pRowChangeEvent(((TP1086_23_12_pRow)(e.Row)), e.Action));
+                    this.TP1086_23_12_pRowChanging(this, new TP1086_23_12_pRowChangeEvent(((LSN)(e.Row)), e.Action));
                 }
             }
             
@@ -410,7 +410,7 @@ namespace ZenleRex.TaxEngine2015 {
                 // should use DataRowVersion.Original.
                 base.OnRowDeleted(e);
                 if ((this.TP1086_23_12_pRowDeleted != null)) {
-                    this.TP1086_23_12_pRowDeleted(this, new TP1086_23_12_pRowChangeEvent(((TP1086_23_12_pRow)(e.Row)), e.Action));
+                    this.TP1086_23_12_pRowDeleted(this, new TP1086_23_12_pRowChangeEvent(((LSN)(e.Row)), e.Action));
                 }
             }
             
@@ -421,13 +421,13 @@ namespace ZenleRex.TaxEngine2015 {
                 // can inspect current values or throw to cancel the delete.
                 base.OnRowDeleting(e);
                 if ((this.TP1086_23_12_pRowDeleting != null)) {
-                    this.TP1086_23_12_pRowDeleting(this, new TP1086_23_12_pRowChangeEvent(((TP1086_23_12_pRow)(e.Row)), e.Action));
+                    this.TP1086_23_12_pRowDeleting(this, new TP1086_23_12_pRowChangeEvent(((LSN)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public void RemoveTP1086_23_12_pRow(TP1086_23_12_pRow row) {
+            public void RemoveTP1086_23_12_pRow(LSN row) {
                 // Rows.Remove deletes the row and then accepts the change at once, so the row is
                 // detached rather than left in the Deleted state. GetChanges and a later update
                 // never see it as a deletion. Remove also throws if the row does not belong to

@@ -2,7 +2,7 @@ namespace ZenleRex.TaxEngine2015 {
     
     
     public partial class TaxQCDataRep : global::System.Data.DataSet {
-        public partial class TP_IDataTable : global::System.Data.TypedTableBase<TP_IRow> {
+        public partial class TP_IDataTable : global::System.Data.TypedTableBase<YKN> {
             
             private global::System.Data.DataColumn columnSIN;
             

@@ -5,7 +5,7 @@ namespace ZenleRex.TaxEngine2015 {
     
     public partial class TaxQCDataRep : global::System.Data.DataSet {
 
-        public partial class TP_KDataTable : global::System.Data.TypedTableBase<TP_KRow> {
+        public partial class TP_KDataTable : global::System.Data.TypedTableBase<MKN> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -403,14 +403,14 @@ namespace ZenleRex.TaxEngine2015 {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public TP_KRow NewTP_KRow() {
-                return ((TP_KRow)(this.NewRow()));
+            public MKN NewTP_KRow() {
+                return ((MKN)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new TP_KRow(builder);
+                return new MKN(builder);
             }
 		}
     }

@@ -5,7 +5,7 @@ using System.Diagnostics;
 
 namespace ZenleRex.TaxEngine2015 {
 	public partial class ZenleRexDB : DataSet {
-		public partial class UUU : DataRow {
+		public partial class T1135Row : DataRow {
 
 			[global::System.Diagnostics.DebuggerNonUserCode]
             [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

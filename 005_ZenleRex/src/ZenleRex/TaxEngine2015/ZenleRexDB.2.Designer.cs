@@ -479,7 +479,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             this.tableT1135 = ((T1135DataTable)(base.Tables["T1135"]));
             if ((ok && (this.tableT1135 != null))) {
-                this.tableT1135.check();
+                this.tableT1135.InitVars();
             }
             this.tableT1135_AT1 = ((T1135_AT1DataTable)(base.Tables["T1135_AT1"]));
             if ((ok && (this.tableT1135_AT1 != null))) {
@@ -519,11 +519,11 @@ namespace ZenleRex.TaxEngine2015 {
             }
             this.tableT1163P2 = ((T1163P2DataTable)(base.Tables["T1163P2"]));
             if ((ok && (this.tableT1163P2 != null))) {
-                this.tableT1163P2.check();
+                this.tableT1163P2.InitVars();
             }
             this.tableT1163P3 = ((T1163P3DataTable)(base.Tables["T1163P3"]));
             if ((ok && (this.tableT1163P3 != null))) {
-                this.tableT1163P3.check();
+                this.tableT1163P3.InitVars();
             }
             this.tableT1170 = ((T1170DataTable)(base.Tables["T1170"]));
             if ((ok && (this.tableT1170 != null))) {
@@ -691,7 +691,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             this.tableT776P1 = ((T776P1DataTable)(base.Tables["T776P1"]));
             if ((ok && (this.tableT776P1 != null))) {
-                this.tableT776P1.check();
+                this.tableT776P1.N();
             }
             this.tableT776P2 = ((T776P2DataTable)(base.Tables["T776P2"]));
             if ((ok && (this.tableT776P2 != null))) {
@@ -759,7 +759,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             this.tableTP_D_Y1 = ((TP_D_Y1DataTable)(base.Tables["TP_D_Y1"]));
             if ((ok && (this.tableTP_D_Y1 != null))) {
-                this.tableTP_D_Y1.check();
+                this.tableTP_D_Y1.InitVars();
             }
             this.tableTP_D148 = ((TP_D148DataTable)(base.Tables["TP_D148"]));
             if ((ok && (this.tableTP_D148 != null))) {
@@ -827,7 +827,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             this.tableTP_J = ((TP_JDataTable)(base.Tables["TP_J"]));
             if ((ok && (this.tableTP_J != null))) {
-                this.tableTP_J.check();
+                this.tableTP_J.InitVars();
             }
             this.tableTP_K = ((TP_KDataTable)(base.Tables["TP_K"]));
             if ((ok && (this.tableTP_K != null))) {

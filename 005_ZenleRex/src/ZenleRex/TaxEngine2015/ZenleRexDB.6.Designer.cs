@@ -1,6 +1,6 @@
 namespace ZenleRex.TaxEngine2015 {
     public partial class ZenleRexDB : global::System.Data.DataSet {
-        public partial class T1163P3DataTable : global::System.Data.TypedTableBase<BUU> {
+        public partial class T1163P3DataTable : global::System.Data.TypedTableBase<T1163P3Row> {
         
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]

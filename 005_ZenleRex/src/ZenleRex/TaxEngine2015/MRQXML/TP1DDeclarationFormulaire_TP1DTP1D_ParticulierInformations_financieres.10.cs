@@ -3,12 +3,312 @@ namespace ZenleRex.TaxEngine2015.MRQXML {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.revenuquebec.ca/T3", AnonymousType=true)]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private string v80Field;
+        
+        private bool v80FieldSpecified;
+        
+        private string v1Field;
+        
+        private bool v1FieldSpecified;
+        
+        private string v2Field;
+        
+        private bool v2FieldSpecified;
+        
+        private string v3Field;
+        
+        private bool v3FieldSpecified;
+        
+        private string v4Field;
+        
+        private bool v4FieldSpecified;
+        
+        private string v5AField;
+        
+        private bool v5AFieldSpecified;
+        
+        private string v5Field;
+        
+        private bool v5FieldSpecified;
+        
+        private string v6Field;
+        
+        private bool v6FieldSpecified;
+        
+        private string v7Field;
+        
+        private bool v7FieldSpecified;
+        
+        private string v8Field;
+        
+        private bool v8FieldSpecified;
+        
+        private string v9Field;
+        
+        private bool v9FieldSpecified;
+        
+        private string v10Field;
+        
+        private bool v10FieldSpecified;
+        
+        private string v11Field;
+        
+        private bool v11FieldSpecified;
+        
+        private string v12Field;
+        
+        private bool v12FieldSpecified;
+        
+        private string v13Field;
+        
+        private bool v13FieldSpecified;
+        
+        private string v14Field;
+        
+        private bool v14FieldSpecified;
+        
+        private string v17Field;
+        
+        private bool v17FieldSpecified;
+        
+        private indicateur v20AField;
+        
+        private bool v20AFieldSpecified;
+        
+        private string v20Field;
+        
+        private bool v20FieldSpecified;
+        
+        private string v21Field;
+        
+        private bool v21FieldSpecified;
+        
+        private string v22Field;
+        
+        private bool v22FieldSpecified;
+        
+        private string v23Field;
+        
+        private bool v23FieldSpecified;
+        
+        private string v25Field;
+        
+        private bool v25FieldSpecified;
+        
+        private string v26Field;
+        
+        private bool v26FieldSpecified;
+        
+        private string v27Field;
+        
+        private bool v27FieldSpecified;
+        
+        private string v28Field;
+        
+        private bool v28FieldSpecified;
+        
+        private string v29Field;
+        
+        private bool v29FieldSpecified;
+        
+        private string v30Field;
+        
+        private bool v30FieldSpecified;
+        
+        private string v31Field;
+        
+        private bool v31FieldSpecified;
+        
+        private string v33Field;
+        
+        private bool v33FieldSpecified;
+        
+        private string v34Field;
+        
+        private bool v34FieldSpecified;
+        
+        private string v35Field;
+        
+        private bool v35FieldSpecified;
+        
+        private string v36Field;
+        
+        private bool v36FieldSpecified;
+        
+        private string v37Field;
+        
+        private bool v37FieldSpecified;
+        
+        private string v39Field;
+        
+        private bool v39FieldSpecified;
+        
+        private string v40Field;
+        
+        private bool v40FieldSpecified;
+        
+        private string v411Field;
+        
+        private string v41Field;
+        
+        private bool v41FieldSpecified;
+        
+        private string v43Field;
+        
+        private bool v43FieldSpecified;
+        
+        private string v42Field;
+        
+        private bool v42FieldSpecified;
+        
+        private string v44Field;
+        
+        private bool v44FieldSpecified;
+        
+        private string v50Field;
+        
+        private bool v50FieldSpecified;
+        
+        private string v511Field;
+        
+        private string v512Field;
+        
+        private string v513Field;
+        
+        private bool v513FieldSpecified;
+        
+        private string v51Field;
+        
+        private bool v51FieldSpecified;
+        
+        private string v59Field;
+        
+        private bool v59FieldSpecified;
+        
+        private string v61Field;
+        
+        private bool v61FieldSpecified;
+        
+        private string v62Field;
+        
+        private bool v62FieldSpecified;
+        
+        private string v63Field;
+        
+        private bool v63FieldSpecified;
+        
+        private string xB011Field;
+        
+        private string xB012Field;
+        
+        private string xB021Field;
+        
+        private string xB022Field;
+        
+        private string x11Field;
+        
+        private bool x11FieldSpecified;
+        
+        private string x12Field;
+        
+        private bool x12FieldSpecified;
+        
+        private string x21Field;
+        
+        private bool x21FieldSpecified;
+        
+        private string x22Field;
+        
+        private bool x22FieldSpecified;
+        
+        private string x31Field;
+        
+        private bool x31FieldSpecified;
+        
+        private string x32Field;
+        
+        private bool x32FieldSpecified;
+        
+        private string x41Field;
+        
+        private bool x41FieldSpecified;
+        
+        private string x42Field;
+        
+        private bool x42FieldSpecified;
+        
+        private string x61Field;
+        
+        private bool x61FieldSpecified;
+        
+        private string x62Field;
+        
+        private bool x62FieldSpecified;
+        
+        private string x71Field;
+        
+        private bool x71FieldSpecified;
+        
+        private string x72Field;
+        
+        private bool x72FieldSpecified;
+        
+        private string x81Field;
+        
+        private bool x81FieldSpecified;
+        
+        private string x82Field;
+        
+        private bool x82FieldSpecified;
+        
+        private string x91Field;
+        
+        private bool x91FieldSpecified;
+        
+        private string x92Field;
+        
+        private bool x92FieldSpecified;
+        
+        private string x101Field;
+        
+        private bool x101FieldSpecified;
+        
+        private string x102Field;
+        
+        private bool x102FieldSpecified;
+        
+        private string x1011Field;
+        
+        private string x1012Field;
+        
+        private string x111Field;
+        
+        private bool x111FieldSpecified;
+        
+        private string x112Field;
+        
+        private bool x112FieldSpecified;
+        
+        private string x1111Field;
+        
+        private string x1112Field;
+        
+        private string x121Field;
+        
+        private bool x121FieldSpecified;
+        
+        private string x122Field;
+        
+        private bool x122FieldSpecified;
+        
+        private string x161Field;
+        
+        private bool x161FieldSpecified;
+        
+        private string x162Field;
+        
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -7,13 +7,305 @@ using System.Xml.Serialization;
 
 namespace ZenleRex.TaxEngine2015.MRQXML
 {
-    [GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-    [SerializableAttribute()]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(Namespace="http://www.revenuquebec.ca/T3", AnonymousType=true)]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres
     {
+        
+        private bool x162FieldSpecified;
+        
+        private string x251Field;
+        
+        private string x252Field;
+        
+        private string x261Field;
+        
+        private string x262Field;
+        
+        private ulong x271Field;
+        
+        private bool x271FieldSpecified;
+        
+        private ulong x272Field;
+        
+        private bool x272FieldSpecified;
+        
+        private ulong x281Field;
+        
+        private bool x281FieldSpecified;
+        
+        private ulong x282Field;
+        
+        private bool x282FieldSpecified;
+        
+        private string x291Field;
+        
+        private bool x291FieldSpecified;
+        
+        private string x292Field;
+        
+        private bool x292FieldSpecified;
+        
+        private string x301Field;
+        
+        private bool x301FieldSpecified;
+        
+        private string x302Field;
+        
+        private bool x302FieldSpecified;
+        
+        private string x311Field;
+        
+        private bool x311FieldSpecified;
+        
+        private string x312Field;
+        
+        private bool x312FieldSpecified;
+        
+        private string x321Field;
+        
+        private bool x321FieldSpecified;
+        
+        private string x322Field;
+        
+        private bool x322FieldSpecified;
+        
+        private string x331Field;
+        
+        private bool x331FieldSpecified;
+        
+        private string x332Field;
+        
+        private bool x332FieldSpecified;
+        
+        private string x341Field;
+        
+        private bool x341FieldSpecified;
+        
+        private string x342Field;
+        
+        private bool x342FieldSpecified;
+        
+        private string x351Field;
+        
+        private bool x351FieldSpecified;
+        
+        private string x352Field;
+        
+        private bool x352FieldSpecified;
+        
+        private string x361Field;
+        
+        private bool x361FieldSpecified;
+        
+        private string x362Field;
+        
+        private bool x362FieldSpecified;
+        
+        private string x371Field;
+        
+        private bool x371FieldSpecified;
+        
+        private string x372Field;
+        
+        private bool x372FieldSpecified;
+        
+        private string x3711Field;
+        
+        private string x3712Field;
+        
+        private string x391Field;
+        
+        private bool x391FieldSpecified;
+        
+        private string x392Field;
+        
+        private bool x392FieldSpecified;
+        
+        private string x401Field;
+        
+        private bool x401FieldSpecified;
+        
+        private string x402Field;
+        
+        private bool x402FieldSpecified;
+        
+        private string xEA21Field;
+        
+        private bool xEA21FieldSpecified;
+        
+        private string xEA22Field;
+        
+        private bool xEA22FieldSpecified;
+        
+        private string xEA31Field;
+        
+        private bool xEA31FieldSpecified;
+        
+        private string xEA32Field;
+        
+        private bool xEA32FieldSpecified;
+        
+        private string xEA41Field;
+        
+        private bool xEA41FieldSpecified;
+        
+        private string xEA42Field;
+        
+        private bool xEA42FieldSpecified;
+        
+        private string xEB21Field;
+        
+        private bool xEB21FieldSpecified;
+        
+        private string xEB22Field;
+        
+        private bool xEB22FieldSpecified;
+        
+        private string xEB31Field;
+        
+        private bool xEB31FieldSpecified;
+        
+        private string xEB32Field;
+        
+        private bool xEB32FieldSpecified;
+        
+        private string xEB41Field;
+        
+        private bool xEB41FieldSpecified;
+        
+        private string xEB42Field;
+        
+        private bool xEB42FieldSpecified;
+        
+        private string xEC21Field;
+        
+        private bool xEC21FieldSpecified;
+        
+        private string xEC22Field;
+        
+        private bool xEC22FieldSpecified;
+        
+        private string xEC31Field;
+        
+        private bool xEC31FieldSpecified;
+        
+        private string xEC32Field;
+        
+        private bool xEC32FieldSpecified;
+        
+        private string xEC41Field;
+        
+        private bool xEC41FieldSpecified;
+        
+        private string xEC42Field;
+        
+        private bool xEC42FieldSpecified;
+        
+        private string x501Field;
+        
+        private bool x501FieldSpecified;
+        
+        private string x502Field;
+        
+        private bool x502FieldSpecified;
+        
+        private string x511Field;
+        
+        private bool x511FieldSpecified;
+        
+        private string x512Field;
+        
+        private bool x512FieldSpecified;
+        
+        private string x521Field;
+        
+        private bool x521FieldSpecified;
+        
+        private string x522Field;
+        
+        private bool x522FieldSpecified;
+        
+        private string x531Field;
+        
+        private bool x531FieldSpecified;
+        
+        private string x532Field;
+        
+        private bool x532FieldSpecified;
+        
+        private string x541Field;
+        
+        private bool x541FieldSpecified;
+        
+        private string x542Field;
+        
+        private bool x542FieldSpecified;
+        
+        private string x5411Field;
+        
+        private string x5412Field;
+        
+        private string x561Field;
+        
+        private bool x561FieldSpecified;
+        
+        private string x562Field;
+        
+        private bool x562FieldSpecified;
+        
+        private string x581Field;
+        
+        private bool x581FieldSpecified;
+        
+        private string x582Field;
+        
+        private bool x582FieldSpecified;
+        
+        private string x641Field;
+        
+        private bool x641FieldSpecified;
+        
+        private string x642Field;
+        
+        private bool x642FieldSpecified;
+        
+        private string x661Field;
+        
+        private bool x661FieldSpecified;
+        
+        private string x662Field;
+        
+        private bool x662FieldSpecified;
+        
+        private string x681Field;
+        
+        private bool x681FieldSpecified;
+        
+        private string x682Field;
+        
+        private bool x682FieldSpecified;
+        
+        private string x751Field;
+        
+        private bool x751FieldSpecified;
+        
+        private string x752Field;
+        
+        private bool x752FieldSpecified;
+        
+        private string yA1Field;
+        
+        private string yA2Field;
+        
+        private string yB1Field;
+        
+        private string yB2Field;
+        
+        private string yC1Field;
+        
+        private string yC2Field;
+        
+        private string yD1Field;
+        
         [XmlIgnoreAttribute()]
         public bool X162Specified
         {

@@ -3,12 +3,296 @@ namespace ZenleRex.TaxEngine2015.MRQXML {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool tP295FieldSpecified;
+        
+        private string tP296Field;
+        
+        private string tP2971Field;
+        
+        private string tP2965Field;
+        
+        private string tP2967Field;
+        
+        private string tP297Field;
+        
+        private bool tP297FieldSpecified;
+        
+        private string tP299Field;
+        
+        private bool tP299FieldSpecified;
+        
+        private string tP358Field;
+        
+        private bool tP358FieldSpecified;
+        
+        private string tP376Field;
+        
+        private bool tP376FieldSpecified;
+        
+        private string tP378Field;
+        
+        private bool tP378FieldSpecified;
+        
+        private string tP381Field;
+        
+        private bool tP381FieldSpecified;
+        
+        private string tP385Field;
+        
+        private bool tP385FieldSpecified;
+        
+        private string tP388Field;
+        
+        private bool tP388FieldSpecified;
+        
+        private string tP389Field;
+        
+        private bool tP389FieldSpecified;
+        
+        private string tP390Field;
+        
+        private bool tP390FieldSpecified;
+        
+        private uint tP3901Field;
+        
+        private bool tP3901FieldSpecified;
+        
+        private string tP391Field;
+        
+        private bool tP391FieldSpecified;
+        
+        private string tP3911Field;
+        
+        private bool tP3911FieldSpecified;
+        
+        private string tP392Field;
+        
+        private bool tP392FieldSpecified;
+        
+        private string nD21Field;
+        
+        private string nD211Field;
+        
+        private string nD22Field;
+        
+        private string nD23Field;
+        
+        private indicateur nD24Field;
+        
+        private bool nD24FieldSpecified;
+        
+        private indicateur nD25Field;
+        
+        private bool nD25FieldSpecified;
+        
+        private string nD26Field;
+        
+        private string nD27Field;
+        
+        private string nD31Field;
+        
+        private string nD32Field;
+        
+        private string nD33Field;
+        
+        private string nD34Field;
+        
+        private string nD35Field;
+        
+        private indicateur nD41Field;
+        
+        private bool nD41FieldSpecified;
+        
+        private indicateur nD42Field;
+        
+        private bool nD42FieldSpecified;
+        
+        private string nD5216Field;
+        
+        private bool nD5216FieldSpecified;
+        
+        private string nD52212Field;
+        
+        private bool nD52212FieldSpecified;
+        
+        private string tP393Field;
+        
+        private bool tP393FieldSpecified;
+        
+        private string f340Field;
+        
+        private bool f340FieldSpecified;
+        
+        private string f342Field;
+        
+        private bool f342FieldSpecified;
+        
+        private string tP395Field;
+        
+        private bool tP395FieldSpecified;
+        
+        private string tP3971Field;
+        
+        private bool tP3971FieldSpecified;
+        
+        private string tP397Field;
+        
+        private bool tP397FieldSpecified;
+        
+        private string tP397AField;
+        
+        private string tP399Field;
+        
+        private bool tP399FieldSpecified;
+        
+        private string tP401Field;
+        
+        private bool tP401FieldSpecified;
+        
+        private indicateur tP401AField;
+        
+        private bool tP401AFieldSpecified;
+        
+        private indicateur tP403Field;
+        
+        private bool tP403FieldSpecified;
+        
+        private string tP221AField;
+        
+        private bool tP221AFieldSpecified;
+        
+        private string tP222AField;
+        
+        private bool tP222AFieldSpecified;
+        
+        private string tP223AField;
+        
+        private bool tP223AFieldSpecified;
+        
+        private string tP226AField;
+        
+        private bool tP226AFieldSpecified;
+        
+        private string tP2218AField;
+        
+        private bool tP2218AFieldSpecified;
+        
+        private string tP251AField;
+        
+        private bool tP251AFieldSpecified;
+        
+        private string tP252AField;
+        
+        private bool tP252AFieldSpecified;
+        
+        private string tP255AField;
+        
+        private bool tP255AFieldSpecified;
+        
+        private string tP2519AField;
+        
+        private bool tP2519AFieldSpecified;
+        
+        private string tP2524AField;
+        
+        private bool tP2524AFieldSpecified;
+        
+        private indicateur tP404Field;
+        
+        private bool tP404FieldSpecified;
+        
+        private indicateur tP405Field;
+        
+        private bool tP405FieldSpecified;
+        
+        private string tP413Field;
+        
+        private bool tP413FieldSpecified;
+        
+        private string tP4141Field;
+        
+        private bool tP4141FieldSpecified;
+        
+        private string tP4142Field;
+        
+        private bool tP4142FieldSpecified;
+        
+        private string tP4144Field;
+        
+        private bool tP4144FieldSpecified;
+        
+        private string tP4145Field;
+        
+        private bool tP4145FieldSpecified;
+        
+        private string tP415Field;
+        
+        private bool tP415FieldSpecified;
+        
+        private string tP422Field;
+        
+        private bool tP422FieldSpecified;
+        
+        private string tP424Field;
+        
+        private bool tP424FieldSpecified;
+        
+        private string f413Field;
+        
+        private bool f413FieldSpecified;
+        
+        private string tP425Field;
+        
+        private bool tP425FieldSpecified;
+        
+        private string tP430Field;
+        
+        private bool tP430FieldSpecified;
+        
+        private string tP432Field;
+        
+        private bool tP432FieldSpecified;
+        
+        private string tP434Field;
+        
+        private bool tP434FieldSpecified;
+        
+        private string tP437Field;
+        
+        private indicateur tP436Field;
+        
+        private bool tP436FieldSpecified;
+        
+        private string tP438Field;
+        
+        private bool tP438FieldSpecified;
+        
+        private string tP439Field;
+        
+        private bool tP439FieldSpecified;
+        
+        private indicateur tP4391Field;
+        
+        private bool tP4391FieldSpecified;
+        
+        private string tP441Field;
+        
+        private bool tP441FieldSpecified;
+        
+        private string tP442Field;
+        
+        private string tP44201Field;
+        
+        private bool tP44201FieldSpecified;
+        
+        private string tP44202Field;
+        
+        private bool tP44202FieldSpecified;
+        
+        private string tP44203Field;
+        
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

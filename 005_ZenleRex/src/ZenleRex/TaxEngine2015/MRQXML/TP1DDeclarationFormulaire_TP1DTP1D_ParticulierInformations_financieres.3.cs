@@ -2,6 +2,295 @@
 
 namespace ZenleRex.TaxEngine2015.MRQXML {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool tP44203FieldSpecified;
+        
+        private string tP44204Field;
+        
+        private bool tP44204FieldSpecified;
+        
+        private string tP44205Field;
+        
+        private bool tP44205FieldSpecified;
+        
+        private string tP44206Field;
+        
+        private bool tP44206FieldSpecified;
+        
+        private string tP443Field;
+        
+        private bool tP443FieldSpecified;
+        
+        private string tP4431Field;
+        
+        private indicateur tP444Field;
+        
+        private bool tP444FieldSpecified;
+        
+        private string tP445Field;
+        
+        private bool tP445FieldSpecified;
+        
+        private string tP446Field;
+        
+        private bool tP446FieldSpecified;
+        
+        private string tP449Field;
+        
+        private string tP448Field;
+        
+        private bool tP448FieldSpecified;
+        
+        private byte tP4481Field;
+        
+        private bool tP4481FieldSpecified;
+        
+        private string tP4482Field;
+        
+        private string tP450Field;
+        
+        private bool tP450FieldSpecified;
+        
+        private string tP451Field;
+        
+        private bool tP451FieldSpecified;
+        
+        private string tP452Field;
+        
+        private bool tP452FieldSpecified;
+        
+        private string tP453Field;
+        
+        private bool tP453FieldSpecified;
+        
+        private string tP454Field;
+        
+        private bool tP454FieldSpecified;
+        
+        private string tP457Field;
+        
+        private bool tP457FieldSpecified;
+        
+        private string tP458Field;
+        
+        private bool tP458FieldSpecified;
+        
+        private string tP459Field;
+        
+        private bool tP459FieldSpecified;
+        
+        private string tP4591Field;
+        
+        private bool tP4591FieldSpecified;
+        
+        private string tP4592Field;
+        
+        private bool tP4592FieldSpecified;
+        
+        private string tP4593Field;
+        
+        private bool tP4593FieldSpecified;
+        
+        private string tP4595Field;
+        
+        private string tP461Field;
+        
+        private string tP4611Field;
+        
+        private string tP462Field;
+        
+        private bool tP462FieldSpecified;
+        
+        private string tP4621Field;
+        
+        private string tP4622Field;
+        
+        private string tP4623Field;
+        
+        private bool tP4623FieldSpecified;
+        
+        private string tP46206Field;
+        
+        private bool tP46206FieldSpecified;
+        
+        private string tP46206AField;
+        
+        private bool tP46206AFieldSpecified;
+        
+        private string tP46207Field;
+        
+        private bool tP46207FieldSpecified;
+        
+        private string tP46207AField;
+        
+        private bool tP46207AFieldSpecified;
+        
+        private string tP46207BField;
+        
+        private bool tP46207BFieldSpecified;
+        
+        private string tP46209Field;
+        
+        private bool tP46209FieldSpecified;
+        
+        private string tP46210Field;
+        
+        private bool tP46210FieldSpecified;
+        
+        private string tP46211Field;
+        
+        private bool tP46211FieldSpecified;
+        
+        private string tP46211AField;
+        
+        private bool tP46211AFieldSpecified;
+        
+        private string tP46211BField;
+        
+        private bool tP46211BFieldSpecified;
+        
+        private string tP46215Field;
+        
+        private bool tP46215FieldSpecified;
+        
+        private string tP46218Field;
+        
+        private bool tP46218FieldSpecified;
+        
+        private string tP46219Field;
+        
+        private bool tP46219FieldSpecified;
+        
+        private string tP46220Field;
+        
+        private bool tP46220FieldSpecified;
+        
+        private string tP46225AField;
+        
+        private bool tP46225AFieldSpecified;
+        
+        private string tP46225BField;
+        
+        private bool tP46225BFieldSpecified;
+        
+        private string tP46228AField;
+        
+        private bool tP46228AFieldSpecified;
+        
+        private string tP46228BField;
+        
+        private bool tP46228BFieldSpecified;
+        
+        private string tP46230Field;
+        
+        private bool tP46230FieldSpecified;
+        
+        private string tP465Field;
+        
+        private bool tP465FieldSpecified;
+        
+        private string tP466Field;
+        
+        private bool tP466FieldSpecified;
+        
+        private string tP468Field;
+        
+        private bool tP468FieldSpecified;
+        
+        private string tP470TField;
+        
+        private bool tP470TFieldSpecified;
+        
+        private string tP478Field;
+        
+        private bool tP478FieldSpecified;
+        
+        private string tP480Field;
+        
+        private bool tP480FieldSpecified;
+        
+        private string tP515Field;
+        
+        private string tP516Field;
+        
+        private string tP517Field;
+        
+        private string tP479Field;
+        
+        private bool tP479FieldSpecified;
+        
+        private string tP481Field;
+        
+        private bool tP481FieldSpecified;
+        
+        private indicateur tP4811Field;
+        
+        private bool tP4811FieldSpecified;
+        
+        private indicateur tP4812Field;
+        
+        private bool tP4812FieldSpecified;
+        
+        private string tP4813Field;
+        
+        private indicateur tP1971Field;
+        
+        private bool tP1971FieldSpecified;
+        
+        private indicateur tP1975Field;
+        
+        private bool tP1975FieldSpecified;
+        
+        private string a01Field;
+        
+        private string a22Field;
+        
+        private bool a22FieldSpecified;
+        
+        private string a29Field;
+        
+        private bool a29FieldSpecified;
+        
+        private string a30Field;
+        
+        private string a56Field;
+        
+        private bool a56FieldSpecified;
+        
+        private string a70Field;
+        
+        private bool a70FieldSpecified;
+        
+        private string b20Field;
+        
+        private bool b20FieldSpecified;
+        
+        private string b21Field;
+        
+        private bool b21FieldSpecified;
+        
+        private string b22Field;
+        
+        private bool b22FieldSpecified;
+        
+        private string b34Field;
+        
+        private bool b34FieldSpecified;
+        
+        private string b342Field;
+        
+        private bool b342FieldSpecified;
+        
+        private string b343Field;
+        
+        private bool b343FieldSpecified;
+        
+        private string b344Field;
+        
+        private bool b344FieldSpecified;
+        
+        private string b345Field;
+        
 
         /// <summary>
         /// XmlSerializer pairs this flag with TP44203 by the "Specified" suffix. When the flag is

@@ -1,6 +1,303 @@
 namespace ZenleRex.TaxEngine2015.MRQXML {
     using System.Xml.Serialization;
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool b345FieldSpecified;
+        
+        private string b348Field;
+        
+        private bool b348FieldSpecified;
+        
+        private string b36Field;
+        
+        private bool b36FieldSpecified;
+        
+        private string b361Field;
+        
+        private bool b361FieldSpecified;
+        
+        private string b40Field;
+        
+        private bool b40FieldSpecified;
+        
+        private string b41Field;
+        
+        private bool b41FieldSpecified;
+        
+        private string b42Field;
+        
+        private bool b42FieldSpecified;
+        
+        private string b50Field;
+        
+        private bool b50FieldSpecified;
+        
+        private string b60Field;
+        
+        private bool b60FieldSpecified;
+        
+        private string b66Field;
+        
+        private bool b66FieldSpecified;
+        
+        private string b69Field;
+        
+        private bool b69FieldSpecified;
+        
+        private indicateur c10Field;
+        
+        private bool c10FieldSpecified;
+        
+        private indicateur c11Field;
+        
+        private bool c11FieldSpecified;
+        
+        private indicateur c12Field;
+        
+        private bool c12FieldSpecified;
+        
+        private indicateur c13Field;
+        
+        private bool c13FieldSpecified;
+        
+        private indicateur c14Field;
+        
+        private bool c14FieldSpecified;
+        
+        private indicateur c15Field;
+        
+        private bool c15FieldSpecified;
+        
+        private indicateur c16Field;
+        
+        private bool c16FieldSpecified;
+        
+        private indicateur c17Field;
+        
+        private bool c17FieldSpecified;
+        
+        private indicateur c20Field;
+        
+        private bool c20FieldSpecified;
+        
+        private string c39Field;
+        
+        private bool c39FieldSpecified;
+        
+        private string c40Field;
+        
+        private bool c40FieldSpecified;
+        
+        private string c41Field;
+        
+        private bool c41FieldSpecified;
+        
+        private byte c42Field;
+        
+        private bool c42FieldSpecified;
+        
+        private string f9972Field;
+        
+        private bool f9972FieldSpecified;
+        
+        private byte c44Field;
+        
+        private bool c44FieldSpecified;
+        
+        private string f9903Field;
+        
+        private bool f9903FieldSpecified;
+        
+        private byte c46Field;
+        
+        private bool c46FieldSpecified;
+        
+        private string f9971Field;
+        
+        private bool f9971FieldSpecified;
+        
+        private byte c92Field;
+        
+        private bool c92FieldSpecified;
+        
+        private string c98Field;
+        
+        private bool c98FieldSpecified;
+        
+        private string d1Field;
+        
+        private string d2Field;
+        
+        private string d6Field;
+        
+        private string d11Field;
+        
+        private string d13Field;
+        
+        private string d1401Field;
+        
+        private string d1402Field;
+        
+        private string d1403Field;
+        
+        private string d1501Field;
+        
+        private codeProvince d1502Field;
+        
+        private bool d1502FieldSpecified;
+        
+        private string d16Field;
+        
+        private string d20Field;
+        
+        private string d21Field;
+        
+        private string d22Field;
+        
+        private string d23Field;
+        
+        private string d24Field;
+        
+        private string d25Field;
+        
+        private string d26Field;
+        
+        private string d27Field;
+        
+        private string d28Field;
+        
+        private string d29Field;
+        
+        private indicateur d30Field;
+        
+        private bool d30FieldSpecified;
+        
+        private indicateur d3101Field;
+        
+        private bool d3101FieldSpecified;
+        
+        private indicateur d3102Field;
+        
+        private bool d3102FieldSpecified;
+        
+        private string d32Field;
+        
+        private byte d33Field;
+        
+        private bool d33FieldSpecified;
+        
+        private indicateur d3401Field;
+        
+        private bool d3401FieldSpecified;
+        
+        private indicateur d3402Field;
+        
+        private bool d3402FieldSpecified;
+        
+        private string d35Field;
+        
+        private string e402Field;
+        
+        private bool e402FieldSpecified;
+        
+        private string e409Field;
+        
+        private bool e409FieldSpecified;
+        
+        private string e4091Field;
+        
+        private bool e4091FieldSpecified;
+        
+        private indicateur e4092Field;
+        
+        private bool e4092FieldSpecified;
+        
+        private string f431Field;
+        
+        private bool f431FieldSpecified;
+        
+        private string f433Field;
+        
+        private bool f433FieldSpecified;
+        
+        private string f434Field;
+        
+        private bool f434FieldSpecified;
+        
+        private string f439Field;
+        
+        private bool f439FieldSpecified;
+        
+        private string e411Field;
+        
+        private bool e411FieldSpecified;
+        
+        private string e13Field;
+        
+        private bool e13FieldSpecified;
+        
+        private string e15Field;
+        
+        private bool e15FieldSpecified;
+        
+        private string f6782Field;
+        
+        private bool f6782FieldSpecified;
+        
+        private string f6786Field;
+        
+        private bool f6786FieldSpecified;
+        
+        private string e17Field;
+        
+        private bool e17FieldSpecified;
+        
+        private string e18Field;
+        
+        private bool e18FieldSpecified;
+        
+        private string eS01Field;
+        
+        private bool eS01FieldSpecified;
+        
+        private string eS10Field;
+        
+        private bool eS10FieldSpecified;
+        
+        private string eS16Field;
+        
+        private bool eS16FieldSpecified;
+        
+        private string eS18Field;
+        
+        private bool eS18FieldSpecified;
+        
+        private string eS22Field;
+        
+        private bool eS22FieldSpecified;
+        
+        private string eS31Field;
+        
+        private bool eS31FieldSpecified;
+        
+        private string eS32Field;
+        
+        private bool eS32FieldSpecified;
+        
+        private string eS34Field;
+        
+        private bool eS34FieldSpecified;
+        
+        private string eS42Field;
+        
+        private bool eS42FieldSpecified;
+        
+        private string eS49Field;
+        
+        private bool eS49FieldSpecified;
+        
+        private string eS50Field;
+        
         #region B345
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -4,12 +4,310 @@ namespace ZenleRex.TaxEngine2015.MRQXML
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.revenuquebec.ca/T3")]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private bool eS50FieldSpecified;
+        
+        private string eS62Field;
+        
+        private bool eS62FieldSpecified;
+        
+        private string eS63Field;
+        
+        private bool eS63FieldSpecified;
+        
+        private string eS85Field;
+        
+        private bool eS85FieldSpecified;
+        
+        private string eS95Field;
+        
+        private bool eS95FieldSpecified;
+        
+        private string eS96Field;
+        
+        private bool eS96FieldSpecified;
+        
+        private string eS98Field;
+        
+        private bool eS98FieldSpecified;
+        
+        private string eS99Field;
+        
+        private bool eS99FieldSpecified;
+        
+        private string eS100Field;
+        
+        private bool eS100FieldSpecified;
+        
+        private string eS103Field;
+        
+        private bool eS103FieldSpecified;
+        
+        private string eS104Field;
+        
+        private bool eS104FieldSpecified;
+        
+        private string eS107Field;
+        
+        private bool eS107FieldSpecified;
+        
+        private string eS108Field;
+        
+        private bool eS108FieldSpecified;
+        
+        private string eS112Field;
+        
+        private bool eS112FieldSpecified;
+        
+        private string eS113Field;
+        
+        private bool eS113FieldSpecified;
+        
+        private string eS116Field;
+        
+        private bool eS116FieldSpecified;
+        
+        private string eS117Field;
+        
+        private bool eS117FieldSpecified;
+        
+        private string eS118Field;
+        
+        private bool eS118FieldSpecified;
+        
+        private string eS122Field;
+        
+        private bool eS122FieldSpecified;
+        
+        private string eS124Field;
+        
+        private bool eS124FieldSpecified;
+        
+        private string eS126Field;
+        
+        private bool eS126FieldSpecified;
+        
+        private string eS127Field;
+        
+        private bool eS127FieldSpecified;
+        
+        private string eS128Field;
+        
+        private bool eS128FieldSpecified;
+        
+        private string eS129Field;
+        
+        private bool eS129FieldSpecified;
+        
+        private string eS131Field;
+        
+        private bool eS131FieldSpecified;
+        
+        private string eS135Field;
+        
+        private bool eS135FieldSpecified;
+        
+        private string eS136Field;
+        
+        private bool eS136FieldSpecified;
+        
+        private string eS137Field;
+        
+        private bool eS137FieldSpecified;
+        
+        private string eS138Field;
+        
+        private bool eS138FieldSpecified;
+        
+        private string eS146Field;
+        
+        private bool eS146FieldSpecified;
+        
+        private string eS150Field;
+        
+        private bool eS150FieldSpecified;
+        
+        private string eS151Field;
+        
+        private bool eS151FieldSpecified;
+        
+        private string eS153Field;
+        
+        private bool eS153FieldSpecified;
+        
+        private string eS154Field;
+        
+        private bool eS154FieldSpecified;
+        
+        private string eS155Field;
+        
+        private bool eS155FieldSpecified;
+        
+        private string eS156Field;
+        
+        private bool eS156FieldSpecified;
+        
+        private string eS158Field;
+        
+        private bool eS158FieldSpecified;
+        
+        private string eS159Field;
+        
+        private bool eS159FieldSpecified;
+        
+        private string eS160Field;
+        
+        private bool eS160FieldSpecified;
+        
+        private string eS162Field;
+        
+        private bool eS162FieldSpecified;
+        
+        private string eS168Field;
+        
+        private bool eS168FieldSpecified;
+        
+        private string eS171Field;
+        
+        private bool eS171FieldSpecified;
+        
+        private string eS172Field;
+        
+        private bool eS172FieldSpecified;
+        
+        private string eS183Field;
+        
+        private bool eS183FieldSpecified;
+        
+        private string eS190Field;
+        
+        private bool eS190FieldSpecified;
+        
+        private string eS201Field;
+        
+        private bool eS201FieldSpecified;
+        
+        private string eS20AField;
+        
+        private bool eS20AFieldSpecified;
+        
+        private string eS213Field;
+        
+        private bool eS213FieldSpecified;
+        
+        private string eS215Field;
+        
+        private bool eS215FieldSpecified;
+        
+        private string eS224Field;
+        
+        private bool eS224FieldSpecified;
+        
+        private string eS233Field;
+        
+        private bool eS233FieldSpecified;
+        
+        private string eS234Field;
+        
+        private bool eS234FieldSpecified;
+        
+        private string eS235Field;
+        
+        private bool eS235FieldSpecified;
+        
+        private string eS244Field;
+        
+        private bool eS244FieldSpecified;
+        
+        private string e21Field;
+        
+        private bool e21FieldSpecified;
+        
+        private string e211Field;
+        
+        private bool e211FieldSpecified;
+        
+        private string e22Field;
+        
+        private bool e22FieldSpecified;
+        
+        private string e221Field;
+        
+        private bool e221FieldSpecified;
+        
+        private string e241Field;
+        
+        private bool e241FieldSpecified;
+        
+        private string e26Field;
+        
+        private bool e26FieldSpecified;
+        
+        private string e261Field;
+        
+        private bool e261FieldSpecified;
+        
+        private string e27Field;
+        
+        private bool e27FieldSpecified;
+        
+        private string e271Field;
+        
+        private bool e271FieldSpecified;
+        
+        private string e28Field;
+        
+        private bool e28FieldSpecified;
+        
+        private string e281Field;
+        
+        private bool e281FieldSpecified;
+        
+        private string e32Field;
+        
+        private bool e32FieldSpecified;
+        
+        private string e60Field;
+        
+        private bool e60FieldSpecified;
+        
+        private string f18Field;
+        
+        private bool f18FieldSpecified;
+        
+        private string f20Field;
+        
+        private bool f20FieldSpecified;
+        
+        private string f26Field;
+        
+        private bool f26FieldSpecified;
+        
+        private string f30Field;
+        
+        private bool f30FieldSpecified;
+        
+        private string f31Field;
+        
+        private bool f31FieldSpecified;
+        
+        private string f33Field;
+        
+        private bool f33FieldSpecified;
+        
+        private string f36Field;
+        
+        private bool f36FieldSpecified;
+        
+        private string f41Field;
+        
+        private bool f41FieldSpecified;
+        
+        private string f42Field;
+        
+        private bool f42FieldSpecified;
+        
 
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]

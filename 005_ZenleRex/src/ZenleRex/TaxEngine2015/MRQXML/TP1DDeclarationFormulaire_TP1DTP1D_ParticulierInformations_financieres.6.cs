@@ -3,12 +3,312 @@ using System.Xml.Serialization;
 namespace ZenleRex.TaxEngine2015.MRQXML {
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.17929")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.revenuquebec.ca/T3", AnonymousType=true)]
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private string f44Field;
+        
+        private bool f44FieldSpecified;
+        
+        private string f45Field;
+        
+        private bool f45FieldSpecified;
+        
+        private string f60Field;
+        
+        private bool f60FieldSpecified;
+        
+        private string f62Field;
+        
+        private bool f62FieldSpecified;
+        
+        private string f70Field;
+        
+        private bool f70FieldSpecified;
+        
+        private string f76Field;
+        
+        private bool f76FieldSpecified;
+        
+        private string f80Field;
+        
+        private bool f80FieldSpecified;
+        
+        private string f82Field;
+        
+        private bool f82FieldSpecified;
+        
+        private string f761Field;
+        
+        private bool f761FieldSpecified;
+        
+        private string f801Field;
+        
+        private bool f801FieldSpecified;
+        
+        private string f821Field;
+        
+        private bool f821FieldSpecified;
+        
+        private string gA01Field;
+        
+        private bool gA01FieldSpecified;
+        
+        private string g10Field;
+        
+        private bool g10FieldSpecified;
+        
+        private string gA02Field;
+        
+        private bool gA02FieldSpecified;
+        
+        private string g12Field;
+        
+        private bool g12FieldSpecified;
+        
+        private string gA03Field;
+        
+        private bool gA03FieldSpecified;
+        
+        private string gA04Field;
+        
+        private bool gA04FieldSpecified;
+        
+        private string gA05Field;
+        
+        private bool gA05FieldSpecified;
+        
+        private string gA06Field;
+        
+        private bool gA06FieldSpecified;
+        
+        private string gA07Field;
+        
+        private bool gA07FieldSpecified;
+        
+        private string g14Field;
+        
+        private bool g14FieldSpecified;
+        
+        private string g15Field;
+        
+        private bool g15FieldSpecified;
+        
+        private string g16Field;
+        
+        private bool g16FieldSpecified;
+        
+        private string g18Field;
+        
+        private bool g18FieldSpecified;
+        
+        private string g19Field;
+        
+        private bool g19FieldSpecified;
+        
+        private string g22Field;
+        
+        private bool g22FieldSpecified;
+        
+        private string g24Field;
+        
+        private bool g24FieldSpecified;
+        
+        private string g28Field;
+        
+        private bool g28FieldSpecified;
+        
+        private string g32Field;
+        
+        private bool g32FieldSpecified;
+        
+        private string g36Field;
+        
+        private bool g36FieldSpecified;
+        
+        private string g38Field;
+        
+        private bool g38FieldSpecified;
+        
+        private string gB01Field;
+        
+        private bool gB01FieldSpecified;
+        
+        private string g46Field;
+        
+        private bool g46FieldSpecified;
+        
+        private string g47Field;
+        
+        private bool g47FieldSpecified;
+        
+        private string g48Field;
+        
+        private bool g48FieldSpecified;
+        
+        private indicateur g51Field;
+        
+        private bool g51FieldSpecified;
+        
+        private string gC01Field;
+        
+        private bool gC01FieldSpecified;
+        
+        private string gC02Field;
+        
+        private bool gC02FieldSpecified;
+        
+        private indicateur g52Field;
+        
+        private bool g52FieldSpecified;
+        
+        private string gC03Field;
+        
+        private bool gC03FieldSpecified;
+        
+        private string gC04Field;
+        
+        private bool gC04FieldSpecified;
+        
+        private indicateur g53Field;
+        
+        private bool g53FieldSpecified;
+        
+        private string gC05Field;
+        
+        private bool gC05FieldSpecified;
+        
+        private string gC06Field;
+        
+        private bool gC06FieldSpecified;
+        
+        private string g54Field;
+        
+        private bool g54FieldSpecified;
+        
+        private string g56Field;
+        
+        private bool g56FieldSpecified;
+        
+        private string g58Field;
+        
+        private bool g58FieldSpecified;
+        
+        private string g63Field;
+        
+        private bool g63FieldSpecified;
+        
+        private string g71Field;
+        
+        private bool g71FieldSpecified;
+        
+        private string g72Field;
+        
+        private bool g72FieldSpecified;
+        
+        private string g75Field;
+        
+        private string g74Field;
+        
+        private bool g74FieldSpecified;
+        
+        private string g77Field;
+        
+        private bool g77FieldSpecified;
+        
+        private string g86Field;
+        
+        private bool g86FieldSpecified;
+        
+        private string g94Field;
+        
+        private bool g94FieldSpecified;
+        
+        private string g98Field;
+        
+        private bool g98FieldSpecified;
+        
+        private string g981Field;
+        
+        private bool g981FieldSpecified;
+        
+        private indicateur h0211Field;
+        
+        private bool h0211FieldSpecified;
+        
+        private indicateur h0221Field;
+        
+        private bool h0221FieldSpecified;
+        
+        private indicateur h0231Field;
+        
+        private bool h0231FieldSpecified;
+        
+        private indicateur h0241Field;
+        
+        private bool h0241FieldSpecified;
+        
+        private indicateur h0251Field;
+        
+        private bool h0251FieldSpecified;
+        
+        private ushort h641Field;
+        
+        private bool h641FieldSpecified;
+        
+        private ushort h661Field;
+        
+        private bool h661FieldSpecified;
+        
+        private ushort h681Field;
+        
+        private bool h681FieldSpecified;
+        
+        private indicateur h801Field;
+        
+        private bool h801FieldSpecified;
+        
+        private string h841Field;
+        
+        private bool h841FieldSpecified;
+        
+        private string h11Field;
+        
+        private string h53Field;
+        
+        private bool h53FieldSpecified;
+        
+        private string i10Field;
+        
+        private bool i10FieldSpecified;
+        
+        private string i12Field;
+        
+        private bool i12FieldSpecified;
+        
+        private string i14Field;
+        
+        private bool i14FieldSpecified;
+        
+        private string i16Field;
+        
+        private bool i16FieldSpecified;
+        
+        private string i18Field;
+        
+        private bool i18FieldSpecified;
+        
+        private string i20Field;
+        
+        private bool i20FieldSpecified;
+        
+        private indicateur i50Field;
+        
+        private bool i50FieldSpecified;
+        
+        private ushort i51Field;
+        
+        private bool i51FieldSpecified;
+        
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

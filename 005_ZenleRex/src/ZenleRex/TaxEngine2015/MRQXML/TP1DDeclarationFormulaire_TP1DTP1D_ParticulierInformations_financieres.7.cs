@@ -2,6 +2,309 @@ namespace ZenleRex.TaxEngine2015.MRQXML
 {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
         
+        private string j165Field;
+        
+        private bool j165FieldSpecified;
+        
+        private string j166Field;
+        
+        private bool j166FieldSpecified;
+        
+        private string j167Field;
+        
+        private bool j167FieldSpecified;
+        
+        private string j17Field;
+        
+        private bool j17FieldSpecified;
+        
+        private string j171Field;
+        
+        private bool j171FieldSpecified;
+        
+        private string j172Field;
+        
+        private bool j172FieldSpecified;
+        
+        private string j173Field;
+        
+        private bool j173FieldSpecified;
+        
+        private string j174Field;
+        
+        private bool j174FieldSpecified;
+        
+        private string j175Field;
+        
+        private bool j175FieldSpecified;
+        
+        private string j176Field;
+        
+        private bool j176FieldSpecified;
+        
+        private string j177Field;
+        
+        private bool j177FieldSpecified;
+        
+        private string j18Field;
+        
+        private bool j18FieldSpecified;
+        
+        private string j181Field;
+        
+        private bool j181FieldSpecified;
+        
+        private string j182Field;
+        
+        private bool j182FieldSpecified;
+        
+        private string j183Field;
+        
+        private bool j183FieldSpecified;
+        
+        private string j184Field;
+        
+        private bool j184FieldSpecified;
+        
+        private string j185Field;
+        
+        private bool j185FieldSpecified;
+        
+        private string j186Field;
+        
+        private bool j186FieldSpecified;
+        
+        private string j187Field;
+        
+        private bool j187FieldSpecified;
+        
+        private string j19Field;
+        
+        private bool j19FieldSpecified;
+        
+        private string j191Field;
+        
+        private bool j191FieldSpecified;
+        
+        private string j192Field;
+        
+        private bool j192FieldSpecified;
+        
+        private string j193Field;
+        
+        private bool j193FieldSpecified;
+        
+        private string j194Field;
+        
+        private bool j194FieldSpecified;
+        
+        private string j195Field;
+        
+        private bool j195FieldSpecified;
+        
+        private string j196Field;
+        
+        private bool j196FieldSpecified;
+        
+        private string j197Field;
+        
+        private bool j197FieldSpecified;
+        
+        private string j20Field;
+        
+        private bool j20FieldSpecified;
+        
+        private string j201Field;
+        
+        private bool j201FieldSpecified;
+        
+        private string j202Field;
+        
+        private bool j202FieldSpecified;
+        
+        private string j203Field;
+        
+        private bool j203FieldSpecified;
+        
+        private string j204Field;
+        
+        private bool j204FieldSpecified;
+        
+        private string j205Field;
+        
+        private bool j205FieldSpecified;
+        
+        private string j206Field;
+        
+        private bool j206FieldSpecified;
+        
+        private string j207Field;
+        
+        private bool j207FieldSpecified;
+        
+        private string j21Field;
+        
+        private bool j21FieldSpecified;
+        
+        private string j211Field;
+        
+        private bool j211FieldSpecified;
+        
+        private string j212Field;
+        
+        private bool j212FieldSpecified;
+        
+        private string j213Field;
+        
+        private bool j213FieldSpecified;
+        
+        private string j214Field;
+        
+        private bool j214FieldSpecified;
+        
+        private string j215Field;
+        
+        private bool j215FieldSpecified;
+        
+        private string j216Field;
+        
+        private bool j216FieldSpecified;
+        
+        private string j217Field;
+        
+        private bool j217FieldSpecified;
+        
+        private string j222Field;
+        
+        private bool j222FieldSpecified;
+        
+        private string j223Field;
+        
+        private bool j223FieldSpecified;
+        
+        private string j224Field;
+        
+        private bool j224FieldSpecified;
+        
+        private string j225Field;
+        
+        private bool j225FieldSpecified;
+        
+        private string j226Field;
+        
+        private bool j226FieldSpecified;
+        
+        private string j227Field;
+        
+        private bool j227FieldSpecified;
+        
+        private string j24Field;
+        
+        private bool j24FieldSpecified;
+        
+        private string j301Field;
+        
+        private bool j301FieldSpecified;
+        
+        private string j302Field;
+        
+        private bool j302FieldSpecified;
+        
+        private byte j321Field;
+        
+        private bool j321FieldSpecified;
+        
+        private byte j322Field;
+        
+        private bool j322FieldSpecified;
+        
+        private string j331Field;
+        
+        private bool j331FieldSpecified;
+        
+        private string j332Field;
+        
+        private bool j332FieldSpecified;
+        
+        private string j34Field;
+        
+        private bool j34FieldSpecified;
+        
+        private string j36Field;
+        
+        private bool j36FieldSpecified;
+        
+        private string j50Field;
+        
+        private bool j50FieldSpecified;
+        
+        private string j52Field;
+        
+        private bool j52FieldSpecified;
+        
+        private string j54Field;
+        
+        private bool j54FieldSpecified;
+        
+        private string j56Field;
+        
+        private bool j56FieldSpecified;
+        
+        private string j84Field;
+        
+        private bool j84FieldSpecified;
+        
+        private string j88Field;
+        
+        private bool j88FieldSpecified;
+        
+        private string j89Field;
+        
+        private bool j89FieldSpecified;
+        
+        private string j90Field;
+        
+        private bool j90FieldSpecified;
+        
+        private string mD61Field;
+        
+        private string mD62Field;
+        
+        private string mD63Field;
+        
+        private ulong mD71Field;
+        
+        private bool mD71FieldSpecified;
+        
+        private ulong mD72Field;
+        
+        private bool mD72FieldSpecified;
+        
+        private ulong mD73Field;
+        
+        private bool mD73FieldSpecified;
+        
+        private string mD81Field;
+        
+        private string mD82Field;
+        
+        private string mD83Field;
+        
+        private string mD91Field;
+        
+        private string mD92Field;
+        
+        private string mD93Field;
+        
+        private string mD101Field;
+        
+        private string mD102Field;
+        
+        private string mD103Field;
+        
+        private string mD111Field;
+        
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string J165 {

@@ -2,6 +2,315 @@ using System.Xml.Serialization;
 namespace ZenleRex.TaxEngine2015.MRQXML
 {
     public partial class TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres {
+        
+        private string n26Field;
+        
+        private bool n26FieldSpecified;
+        
+        private string n28Field;
+        
+        private bool n28FieldSpecified;
+        
+        private string n30Field;
+        
+        private bool n30FieldSpecified;
+        
+        private string n32Field;
+        
+        private bool n32FieldSpecified;
+        
+        private string n34Field;
+        
+        private bool n34FieldSpecified;
+        
+        private string n40Field;
+        
+        private bool n40FieldSpecified;
+        
+        private string n50Field;
+        
+        private bool n50FieldSpecified;
+        
+        private string n52Field;
+        
+        private bool n52FieldSpecified;
+        
+        private string n64Field;
+        
+        private bool n64FieldSpecified;
+        
+        private string n70Field;
+        
+        private bool n70FieldSpecified;
+        
+        private string n80Field;
+        
+        private bool n80FieldSpecified;
+        
+        private string o30Field;
+        
+        private bool o30FieldSpecified;
+        
+        private string o35Field;
+        
+        private bool o35FieldSpecified;
+        
+        private string p10Field;
+        
+        private bool p10FieldSpecified;
+        
+        private string p13Field;
+        
+        private bool p13FieldSpecified;
+        
+        private string p14Field;
+        
+        private bool p14FieldSpecified;
+        
+        private string p15Field;
+        
+        private bool p15FieldSpecified;
+        
+        private string p22Field;
+        
+        private bool p22FieldSpecified;
+        
+        private string p29Field;
+        
+        private bool p29FieldSpecified;
+        
+        private string p54Field;
+        
+        private bool p54FieldSpecified;
+        
+        private byte p57Field;
+        
+        private bool p57FieldSpecified;
+        
+        private byte p58Field;
+        
+        private bool p58FieldSpecified;
+        
+        private string p661Field;
+        
+        private bool p661FieldSpecified;
+        
+        private string p662Field;
+        
+        private bool p662FieldSpecified;
+        
+        private string p701Field;
+        
+        private bool p701FieldSpecified;
+        
+        private string p74Field;
+        
+        private bool p74FieldSpecified;
+        
+        private string p75Field;
+        
+        private bool p75FieldSpecified;
+        
+        private string p761Field;
+        
+        private bool p761FieldSpecified;
+        
+        private string p762Field;
+        
+        private bool p762FieldSpecified;
+        
+        private string p801Field;
+        
+        private bool p801FieldSpecified;
+        
+        private string p802Field;
+        
+        private bool p802FieldSpecified;
+        
+        private string p831Field;
+        
+        private bool p831FieldSpecified;
+        
+        private string p832Field;
+        
+        private bool p832FieldSpecified;
+        
+        private string p841Field;
+        
+        private bool p841FieldSpecified;
+        
+        private string p842Field;
+        
+        private bool p842FieldSpecified;
+        
+        private string p85Field;
+        
+        private bool p85FieldSpecified;
+        
+        private string p87Field;
+        
+        private bool p87FieldSpecified;
+        
+        private string p90Field;
+        
+        private bool p90FieldSpecified;
+        
+        private string q10Field;
+        
+        private bool q10FieldSpecified;
+        
+        private string q12Field;
+        
+        private bool q12FieldSpecified;
+        
+        private string q13Field;
+        
+        private bool q13FieldSpecified;
+        
+        private string q14Field;
+        
+        private bool q14FieldSpecified;
+        
+        private string q16Field;
+        
+        private bool q16FieldSpecified;
+        
+        private string q20Field;
+        
+        private bool q20FieldSpecified;
+        
+        private string q50Field;
+        
+        private bool q50FieldSpecified;
+        
+        private string r14Field;
+        
+        private bool r14FieldSpecified;
+        
+        private string r24Field;
+        
+        private bool r24FieldSpecified;
+        
+        private string r26Field;
+        
+        private bool r26FieldSpecified;
+        
+        private string r30Field;
+        
+        private bool r30FieldSpecified;
+        
+        private string f377Field;
+        
+        private bool f377FieldSpecified;
+        
+        private string r31Field;
+        
+        private bool r31FieldSpecified;
+        
+        private string r34Field;
+        
+        private bool r34FieldSpecified;
+        
+        private string r37Field;
+        
+        private bool r37FieldSpecified;
+        
+        private string r38Field;
+        
+        private bool r38FieldSpecified;
+        
+        private string f450Field;
+        
+        private bool f450FieldSpecified;
+        
+        private string r40Field;
+        
+        private bool r40FieldSpecified;
+        
+        private string f451Field;
+        
+        private bool f451FieldSpecified;
+        
+        private string r44Field;
+        
+        private bool r44FieldSpecified;
+        
+        private string s4Field;
+        
+        private bool s4FieldSpecified;
+        
+        private string s6Field;
+        
+        private bool s6FieldSpecified;
+        
+        private string s8Field;
+        
+        private bool s8FieldSpecified;
+        
+        private string s101Field;
+        
+        private bool s101FieldSpecified;
+        
+        private string s10Field;
+        
+        private bool s10FieldSpecified;
+        
+        private string s16Field;
+        
+        private bool s16FieldSpecified;
+        
+        private string t34Field;
+        
+        private bool t34FieldSpecified;
+        
+        private string t38Field;
+        
+        private bool t38FieldSpecified;
+        
+        private string t40Field;
+        
+        private bool t40FieldSpecified;
+        
+        private string t41Field;
+        
+        private bool t41FieldSpecified;
+        
+        private string f320Field;
+        
+        private bool f320FieldSpecified;
+        
+        private string t42Field;
+        
+        private bool t42FieldSpecified;
+        
+        private string t44Field;
+        
+        private bool t44FieldSpecified;
+        
+        private string t46Field;
+        
+        private bool t46FieldSpecified;
+        
+        private string t48Field;
+        
+        private bool t48FieldSpecified;
+        
+        private string t51Field;
+        
+        private bool t51FieldSpecified;
+        
+        private string t54Field;
+        
+        private bool t54FieldSpecified;
+        
+        private string t58Field;
+        
+        private bool t58FieldSpecified;
+        
+        private string t66Field;
+        
+        private bool t66FieldSpecified;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string N26 {

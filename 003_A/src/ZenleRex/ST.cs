@@ -1,0 +1,5 @@
+namespace ZenleRex
+{
+	/// <summary>Progress report of TaxPaySplitCalculator.MaximizeSharedRefund: the trial number.</summary>
+	public delegate void ST(object sender, int progress);
+}

@@ -1,0 +1,242 @@
+using System;
+using A;
+
+namespace ZenleRex.TaxEngine
+{
+	/// <summary>
+	/// The forms' and screens' view of one return: table/column reads and writes, transactions,
+	/// refreshes and errors, all on the engine's return (an SBN of QAN).
+	/// </summary>
+	public class TaxEngineManager
+	{
+		public static int TAX_YEAR = 2015;
+		/// <summary>The last two digits of the tax year ("20" + TAX_YEARST is the year).</summary>
+		public static string TAX_YEARST = "15";
+
+		/// <summary>Raised for every ReportError, with the severity and the message text.</summary>
+		public static event Action<TaxEngineManager, TaxEngineSeverity, string> ErrorReported;
+
+		private readonly SBN ret;
+
+		public TaxEngineManager(SBN ret)
+		{
+			this.ret = ret;
+		}
+
+		/// <summary>The engine's return this manager reads and writes.</summary>
+		public SBN Return
+		{
+			get { return ret; }
+		}
+
+		public object GetData(string tab, string col)
+		{
+			return ret.FU(tab, col);
+		}
+
+		public object GetData(string tab, string col, int row)
+		{
+			return ret.FU(tab, col, row);
+		}
+
+		public double GetValue(string tab, string col)
+		{
+			return ret.PU(tab, col);
+		}
+
+		public double GetValue(string tab, string col, int row)
+		{
+			return ret.PU(tab, col, row);
+		}
+
+		public string GetString(string tab, string col)
+		{
+			return ret.BU(tab, col);
+		}
+
+		public string GetString(string tab, string col, int row)
+		{
+			return ret.BU(tab, col, row);
+		}
+
+		public int GetInt(string tab, string col)
+		{
+			return ret.OU(tab, col);
+		}
+
+		public int GetInt(string tab, string col, int row)
+		{
+			return ret.OU(tab, col, row);
+		}
+
+		public int GetNumber(string tab, string col, int row)
+		{
+			return ret.OU(tab, col, row);
+		}
+
+		public void SetData(string tab, string col, object value)
+		{
+			ret.RS(tab, col, value);
+		}
+
+		public void SetData(string tab, string col, int row, object value)
+		{
+			ret.RS(tab, col, row, value);
+		}
+
+		/// <summary>Writes into another open return, named by its id (e.g. the spouse's).</summary>
+		public void SetData(int returnId, string tab, string col, int row, object value)
+		{
+			ret.RS(returnId, tab, col, row, value);
+		}
+
+		/// <summary>Rows of the table that belong to this return.</summary>
+		public int RowCount(string tab)
+		{
+			return ret.HS(tab);
+		}
+
+		public void StartTransaction()
+		{
+			ret.BS();
+		}
+
+		public void CommitTransaction()
+		{
+			ret.OS();
+		}
+
+		/// <summary>Tells the screens showing the table to reload it.</summary>
+		public void RefreshTable(string tab)
+		{
+			ret.FS(tab);
+		}
+
+		/// <summary>While true, changes raise no notifications.</summary>
+		public bool DisableNotification
+		{
+			get { return ret.WS; }
+			set { ret.WS = value; }
+		}
+
+		public void SuspendProcessing(bool notify)
+		{
+			ret.MS(notify);
+		}
+
+		public void ResumeProcessing()
+		{
+			ret.VS();
+		}
+
+		/// <summary>The excluded table reads as empty until the return's exclusions are cleared.</summary>
+		public void ExcludeTable(string tab)
+		{
+			ret.ZU(tab);
+		}
+
+		public void ReportError(TaxEngineSeverity severity, MSGID id)
+		{
+			if (ErrorReported != null)
+				ErrorReported(this, severity, TaxEngineNLS.ErrorMessage(id));
+		}
+
+		public bool CanBeNegative(string tab, string col)
+		{
+			return ret.GS(tab, col);
+		}
+
+		/// <summary>Total of a detailed-amount list table.</summary>
+		public double GetDetailedAmount(string tab)
+		{
+			return ret.MU(tab);
+		}
+
+		public bool IsChecked(string tab, string col)
+		{
+			return ret.RW(tab, col);
+		}
+
+		/// <summary>1-based position of the named dependant in the dependant list; 0 when absent.</summary>
+		public int FindT778Index(string name, string id)
+		{
+			return ret.GW(name, id);
+		}
+
+		public void Save()
+		{
+			ret.KW();
+		}
+
+		public bool IsLinkedReturns
+		{
+			get { return ret.ZW; }
+		}
+
+		public int SpouseReturnId
+		{
+			get { return ret.HW; }
+		}
+
+		public TaxEngineManager SpouseEngineMgr
+		{
+			get
+			{
+				SBN spouse = ret.JW;
+				return spouse == null ? null : new TaxEngineManager(spouse);
+			}
+		}
+
+		/// <summary>True when the return holds a bankruptcy date.</summary>
+		public bool IsBankrupt
+		{
+			get { return ret.OW; }
+		}
+
+		/// <summary>The province code of the return.</summary>
+		public string ProvSymbol
+		{
+			get { return ret.KK; }
+		}
+
+		public NetfileEfileHandlerInterface NetfileEfileHandler
+		{
+			get { return new TaxProcessor(this); }
+		}
+
+		/// <summary>
+		/// The engine's processor of a form: a readable form name ("TP128") is the name of the
+		/// return's table; index 0 is the form itself, 1.. its copies. Null when the engine has none.
+		/// </summary>
+		public TaxFormProcessor GetProcessor(string name, int index)
+		{
+			GQK calc = ret.YN(TableName(name), index);
+			if (calc == null)
+				return null;
+			if (calc is LEN)
+				return new TP128Processor(this, (LEN)calc);
+			if (calc is JVN)
+				return new TP80Processor(this, (JVN)calc);
+			return new TaxFormProcessor(this, calc);
+		}
+
+		/// <summary>
+		/// The return's DataSets name their tables through the hidden-string accessor; a typed
+		/// table property of that name gives the engine's table name. Names that are not a table
+		/// property are used as they are.
+		/// </summary>
+		internal string TableName(string name)
+		{
+			foreach (object ds in new object[] { ret.KS, ret.NW })
+			{
+				if (ds == null)
+					continue;
+				System.Reflection.PropertyInfo p = ds.GetType().GetProperty(name);
+				System.Data.DataTable t = p == null ? null : p.GetValue(ds, null) as System.Data.DataTable;
+				if (t != null)
+					return t.TableName;
+			}
+			return name;
+		}
+	}
+}

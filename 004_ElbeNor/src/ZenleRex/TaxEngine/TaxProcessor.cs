@@ -1,0 +1,192 @@
+using System;
+using System.Collections;
+using System.Collections.Specialized;
+using A;
+
+namespace ZenleRex.TaxEngine
+{
+	/// <summary>
+	/// The return-level processor: NETFILE preparation and the 2-D barcode data, done by the
+	/// engine's main calculator of the return (QAN.ZW).
+	/// </summary>
+	public class TaxProcessor : NetfileEfileHandlerInterface
+	{
+		/// <summary>Set by the Mac print view.</summary>
+		public static bool IsMAC;
+
+		protected readonly TaxEngineManager mgr;
+
+		public TaxProcessor(TaxEngineManager mgr)
+		{
+			this.mgr = mgr;
+		}
+
+		/// <summary>The engine's main calculator of the return.</summary>
+		protected ZQK Main
+		{
+			get { return QAN.ZW(mgr.Return, 0); }
+		}
+
+		/// <summary>
+		/// A dependant of 18 or over can be claimed only when the dependant list marks the
+		/// dependant infirm or disabled.
+		/// </summary>
+		public static bool EligibleDepend(TaxEngineManager mgr, string name)
+		{
+			for (int i = 0; i < mgr.RowCount(TaxGlobalContants.Table_Children); i++)
+			{
+				if (mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_FirstName, i).Equals(name))
+				{
+					string level = mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_DesabiltyLevel, i);
+					return level.Length > 0 && !level.Equals(TaxGlobalContants.DependentNotInfirm);
+				}
+			}
+			return false;
+		}
+
+		public virtual bool IsEligibleForWITB()
+		{
+			return mgr.GetValue(TaxGlobalContants.Form_BaseTaxPayer, TaxGlobalContants.EmploymentIncomeAmount) > 0;
+		}
+
+		public virtual StringCollection EligibleForNetfile(bool silent)
+		{
+			return Main.PF(silent);
+		}
+
+		public virtual StringCollection GetNetfileWarnings()
+		{
+			return new StringCollection();
+		}
+
+		public virtual ArrayList GetNetfilePrompts()
+		{
+			return new ArrayList();
+		}
+
+		public virtual StringCollection ValidateForNetfile(bool isQCNetfile)
+		{
+			return Main.PF(isQCNetfile);
+		}
+
+		/// <summary>Lines kept only while a NETFILE file or barcode is made are held back by a batch.</summary>
+		public virtual void ProcessNetfileOnlyLines()
+		{
+			mgr.StartTransaction();
+		}
+
+		public virtual void PostProcessNetfile()
+		{
+			mgr.CommitTransaction();
+		}
+
+		public void GenNetFile(string fileName, NetfileProgress progress)
+		{
+			Main.CZ(fileName, new NBN());
+			if (progress != null)
+				progress.NewStep();
+		}
+
+		public void GenQCNetFile(string fileName, NetfileProgress progress, bool flag)
+		{
+			Main.IF(fileName, new NBN(), flag);
+			if (progress != null)
+				progress.NewStep();
+		}
+
+		public string GenBarCodeData()
+		{
+			return Main.IZ();
+		}
+
+		public string GenBarCodeDataForSFD(bool first)
+		{
+			return Main.LZ(first);
+		}
+
+		public int SFDBarCodeCount
+		{
+			get { return Main.SZ; }
+		}
+
+		public bool canGenBarCode()
+		{
+			return Main.KZ();
+		}
+	}
+
+	/// <summary>
+	/// The engine's calculator of one form (a GQK) as the forms see it.
+	/// </summary>
+	public class TaxFormProcessor
+	{
+		public static bool IsMAC;
+
+		protected readonly TaxEngineManager mgr;
+		protected readonly GQK calc;
+
+		public TaxFormProcessor(TaxEngineManager mgr, GQK calc)
+		{
+			this.mgr = mgr;
+			this.calc = calc;
+		}
+
+		/// <summary>The form is to be filed and printed.</summary>
+		public bool ShouldPrint
+		{
+			get { return calc.FF; }
+		}
+	}
+
+	public class TaxFormT776Processor
+	{
+		/// <summary>Rental statements (T776 / TP-128) a return holds.</summary>
+		public static int T776COUNT = NEN.EB;
+	}
+
+	/// <summary>A TP-128 rental statement (the engine's LEN) and its keying summary rows.</summary>
+	public class TP128Processor : TaxFormProcessor
+	{
+		public TP128Processor(TaxEngineManager mgr, LEN calc) : base(mgr, calc)
+		{
+		}
+
+		public static void ClearKeyingSummaryData()
+		{
+			LEN.XFD();
+		}
+
+		public bool HasSFDRecords
+		{
+			get { return calc.FF; }
+		}
+
+		public void SetKeyingSummaryData(int slot)
+		{
+			((LEN)calc).YFD(slot);
+		}
+	}
+
+	/// <summary>A TP-80 business statement (the engine's JVN) and its keying summary rows.</summary>
+	public class TP80Processor : TaxFormProcessor
+	{
+		public TP80Processor(TaxEngineManager mgr, JVN calc) : base(mgr, calc)
+		{
+		}
+
+		public static void ClearKeyingSummaryData()
+		{
+			JVN.XFD();
+		}
+
+		public bool HasSFDRecords
+		{
+			get { return calc.FF; }
+		}
+
+		public void SetKeyingSummaryData(int slot)
+		{
+			((JVN)calc).YFD(slot);
+		}
+	}
+}

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using A;
 
 namespace ZenleRex
 {
@@ -222,7 +223,7 @@ namespace ZenleRex
 			//They must re-type the email address
             if (this.tbEmail.Text.Length != 0 && this.tbEmailConfirm.Text.Length == 0)
             {
-                if (Constants.VAL == MainMenuScreen.ENGLISH)
+                if (QAN.L == LAN.W)
                 {
                     DialogResult result = MessageBox.Show(this, "You must enter Your Email Address.",
                                         "Required Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -244,7 +245,7 @@ namespace ZenleRex
             //The two email entries are different
             if (!this.tbEmail.Text.Equals(this.tbEmailConfirm.Text))
             {
-                if (Constants.VAL == MainMenuScreen.ENGLISH)
+                if (QAN.L == LAN.W)
                 {
                     MessageBox.Show(this, "The two Email Address entries are different." + 
                         " Your second one should be a carbon copy of your first entry.", 
@@ -262,7 +263,7 @@ namespace ZenleRex
             //The email address must be well formed
             if (!this.validateEmail(this.tbEmail.Text))
             {
-                if (Constants.VAL == MainMenuScreen.ENGLISH)
+                if (QAN.L == LAN.W)
                 {
                     DialogResult result = MessageBox.Show(this, "Your email address is invalid.  Please try again.",
                                         "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -303,7 +304,7 @@ namespace ZenleRex
             {
                 string lang = "en";
 
-                if (Constants.VAL == MainMenuScreen.PORTUGUESE)
+                if (QAN.L == LAN.D)
                     lang = "pt";
 
                 System.Reflection.Assembly myAssembly = System.Reflection.Assembly.GetExecutingAssembly();
@@ -328,14 +329,14 @@ namespace ZenleRex
             this.analytics.OkEnabled = false;
             this.LoadInfo();
 
-            if (Constants.VAL == MainMenuScreen.ENGLISH)
+            if (QAN.L == LAN.W)
                 return;
 
             this.gbxInformation.Text = "Informação necessária:";
             this.lbConfirmEmail.Text = "Digite seu e-mail novamente:";
             this.lbEmailAddress.Text = "E-mail";
-            // The title joins a fixed Portuguese prefix with AppInfo.UILANGUAGE.
-            this.Text = "Por favor, forne\u00e7a seus dados" + AppInfo.UILANGUAGE + ":";
+            // The title is a fixed Portuguese text (the suffix AppInfo.UILANGUAGE of another version is absent here).
+            this.Text = "Por favor, forne\u00e7a seus dados" + ":";
 
         }
 

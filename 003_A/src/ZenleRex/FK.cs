@@ -14,7 +14,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using PrintEngine;
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.TaxQCDataRep;
+using A;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 
@@ -77,8 +77,8 @@ namespace ZenleRex
 
             buttonBar.OkOnly = true;
 
-            string TPFN = TaxSession.Current.GetValue(StringTable.Get(7707), StringTable.Get(7724)).ToString();
-            string TPLN = TaxSession.Current.GetValue(StringTable.Get(7707), StringTable.Get(7746)).ToString();
+            string TPFN = TaxApplication.CurrentEngineManager.GetData(StringTable.Get(7707), StringTable.Get(7724)).ToString();
+            string TPLN = TaxApplication.CurrentEngineManager.GetData(StringTable.Get(7707), StringTable.Get(7746)).ToString();
             // The save file name uses at most the first 8 characters of each name. For example, a
             // first name of "Alexandria" contributes "Alexandr".
             int tpfn = TPFN.Length > 8 ? 8 : TPFN.Length;
@@ -146,7 +146,7 @@ namespace ZenleRex
                 fileList[0] = StringTable.Get(37424);
                 fileList[1] = StringTable.Get(37497);
                 // The last layout file depends on the edition.
-                if (TaxSession.Current.Edition.Equals(StringTable.Get(37570)))
+                if (TaxApplication.ProductVersion.ToString().Equals(StringTable.Get(37570)))
                 {
                     fileList[2] = StringTable.Get(37575);
                 }
@@ -163,7 +163,7 @@ namespace ZenleRex
                 formType = NetFileType.NetFileEFS;
                 Text = gb1.Text = StringTable.Get(37389);
                 fileList = new string[1];
-                if (TaxSession.Current.Edition.Equals(StringTable.Get(37570)))
+                if (TaxApplication.ProductVersion.ToString().Equals(StringTable.Get(37570)))
                 {
                     fileList[0] = StringTable.Get(37721);
                 }
@@ -191,7 +191,7 @@ namespace ZenleRex
        
             // Runs last so the French titles overwrite the English ones set above. Tax547 has no
             // French title branch, so its title is not changed.
-            if (TaxSession.Language == UiLanguage.French)
+            if (QAN.L == LAN.D)
             {
                 TranslateToFrench();
             }
@@ -314,10 +314,10 @@ namespace ZenleRex
         {
             get
             {
-                TaxReturnData app = TaxSession.Current;
+                TaxEngineManager app = TaxApplication.CurrentEngineManager;
                 string netFileHeader = StringTable.Get(24746);
 
-                string TRACE_ID = app.TraceID.ToString().TrimEnd();
+                string TRACE_ID = QAN.HD.ToString().TrimEnd();
                 // An 8-character trace ID is brought up to full length by adding a prefix. Other
                 // lengths are used unchanged. NetFileBarcode applies the same rule and must stay
                 // consistent with this one.
@@ -330,14 +330,14 @@ namespace ZenleRex
                 string Applicationcheckdigit = Convert.ToString(CalculateCheckDigit(StringTable.Get(10123) + TRACE_ID));
 
 
-                double totalrefund = app.DoubleValue(StringTable.Get(7698), StringTable.Get(24815));
+                double totalrefund = app.GetValue(StringTable.Get(7698), StringTable.Get(24815));
                 string strTotalrefund = String.Format(StringTable.Get(24830), totalrefund);
                 strTotalrefund = strTotalrefund.Replace(StringTable.Get(22529), "");
                 // Refund text is zero-padded on the left to 13 characters. Longer values are left
                 // as they are, not cut.
                 strTotalrefund = strTotalrefund.PadLeft(13, '0');
 
-                string NetFileHeader = String.Format(netFileHeader, TRACE_ID + Applicationcheckdigit, TaxReturnData.ReturnTypeCode, strTotalrefund);
+                string NetFileHeader = String.Format(netFileHeader, TRACE_ID + Applicationcheckdigit, NetFileSettings.ReturnTypeCode, strTotalrefund);
 
                 // The trailing check digit covers the finished header with every separator removed
                 // and its first two characters dropped. Changing the format string therefore
@@ -376,8 +376,8 @@ namespace ZenleRex
                     StringTable.Get(13194)
                 };
 
-                TaxReturnData app = TaxSession.Current;
-                string traceId = app.TraceID.ToString().TrimEnd();
+                TaxEngineManager app = TaxApplication.CurrentEngineManager;
+                string traceId = QAN.HD.ToString().TrimEnd();
                 if (traceId.Length == 8)
                     traceId = StringTable.Get(10123) + traceId;
 
@@ -387,7 +387,7 @@ namespace ZenleRex
                 string checkDigit = Convert.ToString(CalculateCheckDigit(netFileBarcode));
                 // One code per tax year, starting at 2014. The array holds 22 entries, so only tax
                 // years 2014 to 2035 are accepted. Any other year throws IndexOutOfRangeException.
-                string tcode = yearArray[TaxReturnData.TaxYear - 2014];
+                string tcode = yearArray[TaxEngineManager.TAX_YEAR - 2014];
 
                 netFileBarcode = tcode + netFileBarcode + checkDigit;
 
@@ -408,42 +408,42 @@ namespace ZenleRex
         /// </summary>
         private static void AddAttestationToXMLData()
         {
-            TaxReturnData app = TaxSession.Current;
+            TaxEngineManager app = TaxApplication.CurrentEngineManager;
 
             string firstEntry = "";
             string secondEntry = "";
             if (NetFileSettings.IsPreparerMode)
             {
-                firstEntry = app.GetStringValue(StringTable.Get(7698), StringTable.Get(24921));
-                secondEntry = TaxSession.PreparerName;
+                firstEntry = app.GetString(StringTable.Get(7698), StringTable.Get(24921));
+                secondEntry = NetFileSettings.PreparerName;
             }
             else
             {
-                firstEntry = TaxSession.Language == UiLanguage.English ? StringTable.Get(24981) : StringTable.Get(24936);
-                secondEntry = app.GetStringValue(StringTable.Get(7698), StringTable.Get(24921));
+                firstEntry = QAN.L == LAN.W ? StringTable.Get(24981) : StringTable.Get(24936);
+                secondEntry = app.GetString(StringTable.Get(7698), StringTable.Get(24921));
             }
 
-            app.SetValue(StringTable.Get(25024), StringTable.Get(25049), firstEntry);
-            app.SetValue(StringTable.Get(25024), StringTable.Get(25060), secondEntry);
-            app.SetValue(StringTable.Get(25024), StringTable.Get(25071), StringTable.Get(25082));
+            app.SetData(StringTable.Get(25024), StringTable.Get(25049), firstEntry);
+            app.SetData(StringTable.Get(25024), StringTable.Get(25060), secondEntry);
+            app.SetData(StringTable.Get(25024), StringTable.Get(25071), StringTable.Get(25082));
 
-            string code = app.GetStringValue(StringTable.Get(7707), StringTable.Get(25109));
+            string code = app.GetString(StringTable.Get(7707), StringTable.Get(25109));
             // Which pair of values is written depends only on how the code starts.
             if (code.StartsWith(StringTable.Get(24856)) || code.StartsWith(StringTable.Get(24859)))
             {
-                app.SetValue(StringTable.Get(25024), StringTable.Get(25130), StringTable.Get(25141));
-                app.SetValue(StringTable.Get(25024), StringTable.Get(25220), StringTable.Get(25231));
+                app.SetData(StringTable.Get(25024), StringTable.Get(25130), StringTable.Get(25141));
+                app.SetData(StringTable.Get(25024), StringTable.Get(25220), StringTable.Get(25231));
             }
             else
             {
-                app.SetValue(StringTable.Get(25024), StringTable.Get(25130), StringTable.Get(25282));
-                app.SetValue(StringTable.Get(25024), StringTable.Get(25220), StringTable.Get(25347));
+                app.SetData(StringTable.Get(25024), StringTable.Get(25130), StringTable.Get(25282));
+                app.SetData(StringTable.Get(25024), StringTable.Get(25220), StringTable.Get(25347));
             }
 
-            app.SetValue(StringTable.Get(25024), StringTable.Get(25394), app.GetStringValue(StringTable.Get(7707), StringTable.Get(25405)));
-            app.SetValue(StringTable.Get(25024), StringTable.Get(25418), app.GetStringValue(StringTable.Get(7707), StringTable.Get(25429)) + StringTable.Get(25438) + app.GetStringValue(StringTable.Get(7707), StringTable.Get(25443)) + StringTable.Get(25460));
+            app.SetData(StringTable.Get(25024), StringTable.Get(25394), app.GetString(StringTable.Get(7707), StringTable.Get(25405)));
+            app.SetData(StringTable.Get(25024), StringTable.Get(25418), app.GetString(StringTable.Get(7707), StringTable.Get(25429)) + StringTable.Get(25438) + app.GetString(StringTable.Get(7707), StringTable.Get(25443)) + StringTable.Get(25460));
             // Stored with the last name first, then the separator, then the first name.
-            app.SetValue(StringTable.Get(25024), StringTable.Get(25463), app.GetStringValue(StringTable.Get(7707), StringTable.Get(7746)) + StringTable.Get(7743) + app.GetStringValue(StringTable.Get(7707), StringTable.Get(7724)));
+            app.SetData(StringTable.Get(25024), StringTable.Get(25463), app.GetString(StringTable.Get(7707), StringTable.Get(7746)) + StringTable.Get(7743) + app.GetString(StringTable.Get(7707), StringTable.Get(7724)));
         }
 
         private static void PrintPageNetFile(XGraphics gfx)
@@ -459,8 +459,10 @@ namespace ZenleRex
             Marshal.Copy(fontData, 0, fontPtr, fontData.Length);
             uint fontCount = 0;
             // Registers the font data with GDI as well as with the private collection, so both
-            // rendering paths can use it.
-            AddFontMemResourceEx(fontPtr, (uint)fontData.Length, IntPtr.Zero, ref fontCount);
+            // rendering paths can use it. GDI (gdi32) exists only on Windows; elsewhere (Mono) the
+            // private collection alone serves.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                AddFontMemResourceEx(fontPtr, (uint)fontData.Length, IntPtr.Zero, ref fontCount);
             fonts.AddMemoryFont(fontPtr, fontData.Length);
             Marshal.FreeCoTaskMem(fontPtr);
         }
@@ -537,7 +539,7 @@ namespace ZenleRex
             int pageWidth = 612;
             int pageHeight = 792;
 
-            bool isEnglish = TaxSession.Language == UiLanguage.English;
+            bool isEnglish = QAN.L == LAN.W;
 
             PdfDocument pdfDoc = new PdfDocument();
             PdfSharp.Drawing.XGraphics gfx = null;
@@ -552,7 +554,7 @@ namespace ZenleRex
                 }
                 gfx = XGraphics.FromPdfPage(thisPage);
                 string fileSpec = ApplicationStorage.InstallDir + fn;
-                DesignerLayoutGfx layout = new DesignerLayoutGfx(TaxSession.Current, -1, pageWidth, pageHeight, 0, fileSpec, true);
+                DesignerLayoutGfx layout = new DesignerLayoutGfx(TaxApplication.CurrentEngineManager, -1, pageWidth, pageHeight, 0, fileSpec, true);
                 layout.Parse();
                 layout.RenderAllPdf(gfx, 0, 0);
                 if (formType == NetFileType.FTB398)
@@ -582,7 +584,7 @@ namespace ZenleRex
                     return;
             }
 
-            bool isEnglish = TaxSession.Language == UiLanguage.English;
+            bool isEnglish = QAN.L == LAN.W;
             filesPrinted = 0;
             if (rb2.Checked) //save
             {
@@ -601,7 +603,7 @@ namespace ZenleRex
 
                 catch (Exception ex)
                 {
-                    TaxSession.Current.ReportError(ErrorLevel.Error, ErrorSource.NetFilePrint, ex.Message);
+                    QAN.UW(ex.Message, DHU.K);
                 }
                 return;
             }
@@ -627,7 +629,7 @@ namespace ZenleRex
 
                 catch (Exception ex)
                 {
-                    TaxSession.Current.ReportError(ErrorLevel.Error, ErrorSource.NetFilePrint, ex.Message);
+                    QAN.UW(ex.Message, DHU.K);
                 }
 
             }
@@ -647,7 +649,7 @@ namespace ZenleRex
   
             string fileSpec = ApplicationStorage.InstallDir + fileList[filesPrinted];
 
-            DesignerLayoutGfx layout = new DesignerLayoutGfx(TaxSession.Current, -1, pageWidth, pageHeight, 0, fileSpec, true);
+            DesignerLayoutGfx layout = new DesignerLayoutGfx(TaxApplication.CurrentEngineManager, -1, pageWidth, pageHeight, 0, fileSpec, true);
             // Layouts are drawn in 850 by 1100 units, 100 per inch on a letter page, and scaled to
             // the printable area reported by PageMetrics.
             float scaleX = CoordTransform.Width / 850f; // i.e 850 is the 8.5 inch page
@@ -693,9 +695,9 @@ namespace ZenleRex
                 StringCollection sc = new StringCollection();
                 // The table must contain a first row of type NetFileRow. Otherwise the index or
                 // the as-cast fails, and the first member access throws.
-                DataTable dt = TaxSession.Current.GetTable(StringTable.Get(25694));
+                DataTable dt = TaxApplication.CurrentEngineManager.Return.IS(StringTable.Get(25694));
                 NetFileRow myRow = dt.Rows[0] as NetFileRow;
-                bool english = TaxSession.Language == UiLanguage.English;
+                bool english = QAN.L == LAN.W;
                 string mark = StringTable.Get(7978);
 
                 // validate the fields
@@ -1205,7 +1207,7 @@ namespace ZenleRex
             {
                 return true;
             }
-            bool english = TaxSession.Language == UiLanguage.English;
+            bool english = QAN.L == LAN.W;
             string html = qcMsg;
             html = html + StringTable.Get(15248) + (english ? StringTable.Get(36477) : StringTable.Get(36295)) + StringTable.Get(15631);
             html += StringTable.Get(15646);

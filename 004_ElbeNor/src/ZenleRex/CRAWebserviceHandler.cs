@@ -9,7 +9,6 @@ using System.Net.Http.Headers;
 using CFNetwork;
 
 using ZenleRex.TaxEngine;
-using ZenleRex.TaxEngine.XMLFormHandling;
 
 using System.Xml;
 
@@ -53,7 +52,10 @@ namespace ZenleRex
 		{
 			get
 			{
-				return AU.D(166369);
+				// A server named in the settings (e.g. a test server on this machine) is used in
+				// place of the agency's.
+				string server = ApplicationStorage.GetProperty("CRAWebServiceServer");
+				return server.Length > 0 ? server : AU.D(166369);
 			}
 
 		}

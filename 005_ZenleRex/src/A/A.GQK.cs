@@ -7,6 +7,7 @@ using System.Xml;
 using System.Xml.Schema;
 using ZenleRex.TaxEngine2015;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
+using ApplicationStorage = ZenleRex.TaxEngine.ApplicationStorage;
 
 namespace A
 {

@@ -17,6 +17,13 @@ namespace ZenleRex.TaxEngine
 		public const string PROFILE_DATA_FALSE = "No";
 	}
 
+	public partial class TaxEngineManager
+	{
+		public static int TAX_YEAR = 2015;
+		/// <summary>The last two digits of the tax year ("20" + TAX_YEARST is the year).</summary>
+		public static string TAX_YEARST = "15";
+	}
+
 	public enum ProductVersionType { Free, STANDARD }
 
 	public enum TaxEngineSeverity { Information, Warning, Error }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using A;
 
 namespace ZenleRex.TaxEngine
 {
@@ -9,39 +8,13 @@ namespace ZenleRex.TaxEngine
 	/// The running application as the forms and screens see it: the engine of the return being
 	/// worked on, the form language and the edition.
 	/// </summary>
-	public class TaxApplication
+	public partial class TaxApplication
 	{
-		private static TaxEngineManager current;
-
-		/// <summary>
-		/// The manager over the engine's current return (QAN.YW). A new manager is made only when
-		/// the engine's current return has changed.
-		/// </summary>
-		public static TaxEngineManager CurrentEngineManager
-		{
-			get
-			{
-				SBN ret = QAN.YW;
-				if (current == null || current.Return != ret)
-					current = new TaxEngineManager(ret);
-				return current;
-			}
-		}
-
 		public static TaxFormLanguage taxFormLanguage = TaxFormLanguage.English;
 
 		public static ProductVersionType ProductVersion = ProductVersionType.Free;
 
 		public static EfileSettingsInfo EfileSettings = new EfileSettingsInfo();
-
-		/// <summary>
-		/// After the dependants were edited, the screens that list them are told to reload the
-		/// dependant table.
-		/// </summary>
-		public static void InitListOfdependants()
-		{
-			CurrentEngineManager.RefreshTable(TaxGlobalContants.Table_Children);
-		}
 
 		public class EfileSettingsInfo
 		{
@@ -85,12 +58,7 @@ namespace ZenleRex.TaxEngine
 
 		public static string GetProperty(string key)
 		{
-			string value;
-			Load();
-			lock (properties)
-			{
-				return properties.TryGetValue(key, out value) ? value : "";
-			}
+			return Z(key) ?? "";
 		}
 
 		public static void SetProperty(string key, string value)
@@ -114,14 +82,20 @@ namespace ZenleRex.TaxEngine
 			}
 		}
 
+		/// <summary>The stored value, or null when the key is not set.</summary>
 		public static string Z(string key)
 		{
-			return GetProperty(key);
+			string value;
+			Load();
+			lock (properties)
+			{
+				return properties.TryGetValue(key, out value) ? value : null;
+			}
 		}
 
 		public static string Z(string section, string key)
 		{
-			return GetProperty(section + "/" + key);
+			return Z(section + "/" + key);
 		}
 
 		public static void C(string key, string value)

@@ -3,16 +3,41 @@ using A;
 
 namespace ZenleRex.TaxEngine
 {
+	public partial class TaxApplication
+	{
+		private static TaxEngineManager current;
+
+		/// <summary>
+		/// The manager over the engine's current return (QAN.YW). A new manager is made only when
+		/// the engine's current return has changed.
+		/// </summary>
+		public static TaxEngineManager CurrentEngineManager
+		{
+			get
+			{
+				SBN ret = QAN.YW;
+				if (current == null || current.Return != ret)
+					current = new TaxEngineManager(ret);
+				return current;
+			}
+		}
+
+		/// <summary>
+		/// After the dependants were edited, the screens that list them are told to reload the
+		/// dependant table.
+		/// </summary>
+		public static void InitListOfdependants()
+		{
+			CurrentEngineManager.RefreshTable(TaxGlobalContants.Table_Children);
+		}
+	}
+
 	/// <summary>
 	/// The forms' and screens' view of one return: table/column reads and writes, transactions,
 	/// refreshes and errors, all on the engine's return (an SBN of QAN).
 	/// </summary>
-	public class TaxEngineManager
+	public partial class TaxEngineManager
 	{
-		public static int TAX_YEAR = 2015;
-		/// <summary>The last two digits of the tax year ("20" + TAX_YEARST is the year).</summary>
-		public static string TAX_YEARST = "15";
-
 		/// <summary>Raised for every ReportError, with the severity and the message text.</summary>
 		public static event Action<TaxEngineManager, TaxEngineSeverity, string> ErrorReported;
 
@@ -163,9 +188,10 @@ namespace ZenleRex.TaxEngine
 			return ret.GW(name, id);
 		}
 
+		/// <summary>Saves the return to the database it was opened from.</summary>
 		public void Save()
 		{
-			ret.KW();
+			ret.FK();
 		}
 
 		public bool IsLinkedReturns

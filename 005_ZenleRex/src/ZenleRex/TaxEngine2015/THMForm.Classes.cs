@@ -17,7 +17,7 @@ namespace ZenleRex.TaxEngine2015
     /// Computes one row of the T777 table: expense limits and caps, then the query string, printed
     /// lines and XML return lines for that row.
     /// </summary>
-    public class THMForm : TaxFormV2
+    public class THMForm : GQK
     {
         private BNS row;
 
@@ -48,7 +48,7 @@ namespace ZenleRex.TaxEngine2015
             row = R.KS.T777.Rows[rowIndex] as BNS;
         }
 
-        public override string ComputeForm()
+        public override string OF()
         {
             if (row == null)
                 return Resources.CanonFunctions.IL(8);
@@ -313,26 +313,32 @@ namespace ZenleRex.TaxEngine2015
             return Resources.CanonFunctions.IL(9);
         }
 
-        public override bool ProcessingPrerequisites
+        // The override flag of the row, read like the program's other yes/no fields.
+        private bool CalculateField(DataRow dataRow, string column)
+        {
+            return SC(dataRow, column);
+        }
+
+        public override bool FF
         {
             // The printed and query output is skipped for a row whose KD total fails JH.
             get { return JH(row.KD); }
         }
 
-        protected override System.Collections.Specialized.StringCollection CachedMessages
+        protected override System.Collections.Specialized.StringCollection GF
         {
             get
             {
                 System.Collections.Specialized.StringCollection returnedMessages = new System.Collections.Specialized.StringCollection();
 
-                if (ProcessingPrerequisites == false)
+                if (FF == false)
                     return returnedMessages;
 
                 return returnedMessages;
             }
         }
 
-        public override string ComputeQueryString()
+        public override string BF()
         {
 	        string buffer = "";
             buffer += System.Convert.ToChar(9);
@@ -400,10 +406,10 @@ namespace ZenleRex.TaxEngine2015
 		    return buffer;
         }
 
-        public override int Generate(StreamWriter sw, int nLines, int formCount)
+        public override int SQ(StreamWriter sw, int nLines, int formCount)
         {
             char cLineFeed = Convert.ToChar(13);
-            if (ProcessingPrerequisites == false)
+            if (FF == false)
                 return nLines;
 
             double ArrayValue;
@@ -440,7 +446,7 @@ namespace ZenleRex.TaxEngine2015
             return nLines;
         }
 
-        public override void GenerateXML(SelectedFinancialDataType MyField, int nCounter)
+        public override void UQ(SelectedFinancialDataType MyField, int nCounter)
         {
             EmploymentExpenseDataType xFEmpExp = new EmploymentExpenseDataType();
 

@@ -26,13 +26,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["K"] = value; }
             }
             
-            public int KD {
-                get { return ((int)(this["KD"])); }
+            public double KD {
+                get { return ((double)(this["KD"])); }
                 set { this["KD"] = value; }
             }
             
-            public double L {
-                get { return ((double)(this["L"])); }
+            public int L {
+                get { return ((int)(this["L"])); }
                 set { this["L"] = value; }
             }
             
@@ -86,8 +86,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["VD"] = value; }
             }
             
-            public int WD {
-                get { return ((int)(this["WD"])); }
+            public double WD {
+                get { return ((double)(this["WD"])); }
                 set { this["WD"] = value; }
             }
             
@@ -456,8 +456,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["A"] = value; }
             }
             
-            public int AD {
-                get { return ((int)(this["AD"])); }
+            public double AD {
+                get { return ((double)(this["AD"])); }
                 set { this["AD"] = value; }
             }
             
@@ -506,8 +506,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["MD"] = value; }
             }
             
-            public int N {
-                get { return ((int)(this["N"])); }
+            public double N {
+                get { return ((double)(this["N"])); }
                 set { this["N"] = value; }
             }
             
@@ -536,8 +536,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["Q"] = value; }
             }
             
-            public int QD {
-                get { return ((int)(this["QD"])); }
+            public double QD {
+                get { return ((double)(this["QD"])); }
                 set { this["QD"] = value; }
             }
             
@@ -546,8 +546,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["R"] = value; }
             }
             
-            public double RD {
-                get { return ((double)(this["RD"])); }
+            public int RD {
+                get { return ((int)(this["RD"])); }
                 set { this["RD"] = value; }
             }
             
@@ -556,8 +556,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["S"] = value; }
             }
             
-            public int U {
-                get { return ((int)(this["U"])); }
+            public double U {
+                get { return ((double)(this["U"])); }
                 set { this["U"] = value; }
             }
             
@@ -576,13 +576,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["XD"] = value; }
             }
             
-            public int YD {
-                get { return ((int)(this["YD"])); }
+            public double YD {
+                get { return ((double)(this["YD"])); }
                 set { this["YD"] = value; }
             }
             
-            public double Z {
-                get { return ((double)(this["Z"])); }
+            public int Z {
+                get { return ((int)(this["Z"])); }
                 set { this["Z"] = value; }
             }
         }
@@ -691,8 +691,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["RD"] = value; }
             }
             
-            public double S {
-                get { return ((double)(this["S"])); }
+            public string S {
+                get { return ((string)(this["S"])); }
                 set { this["S"] = value; }
             }
             
@@ -804,6 +804,63 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
+        public partial class ADS : global::System.Data.DataRow {
+            
+            private DependExpDataTable tableDependExp;
+            
+            internal ADS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDependExp = ((DependExpDataTable)(this.Table));
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool DD() {
+                return this.IsNull("S");
+            }
+            
+            public bool QD() {
+                return this.IsNull("O");
+            }
+            
+            public bool UD() {
+                return this.IsNull("S");
+            }
+        }
+        
         public partial class BDS : global::System.Data.DataRow {
             
             private EfileInfoDataTable tableEfileInfo;
@@ -856,6 +913,66 @@ namespace ZenleRex.TaxEngine2015 {
             
             public bool RW() {
                 return this.IsNull("WD");
+            }
+        }
+        
+        public partial class ODS : global::System.Data.DataRow {
+            
+            private FCCA1972DataTable tableFCCA1972;
+            
+            internal ODS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFCCA1972 = ((FCCA1972DataTable)(this.Table));
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double B {
+                get { return ((double)(this["B"])); }
+                set { this["B"] = value; }
+            }
+            
+            public double C {
+                get { return ((double)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public double DD {
+                get { return ((double)(this["DD"])); }
+                set { this["DD"] = value; }
+            }
+            
+            public int K {
+                get { return ((int)(this["K"])); }
+                set { this["K"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public double Q {
+                get { return ((double)(this["Q"])); }
+                set { this["Q"] = value; }
+            }
+            
+            public double R {
+                get { return ((double)(this["R"])); }
+                set { this["R"] = value; }
+            }
+            
+            public double TD {
+                get { return ((double)(this["TD"])); }
+                set { this["TD"] = value; }
+            }
+            
+            public double Z {
+                get { return ((double)(this["Z"])); }
+                set { this["Z"] = value; }
             }
         }
         
@@ -988,8 +1105,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["U"] = value; }
             }
             
-            public int V {
-                get { return ((int)(this["V"])); }
+            public double V {
+                get { return ((double)(this["V"])); }
                 set { this["V"] = value; }
             }
             
@@ -1552,8 +1669,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["BD"] = value; }
             }
             
-            public double DD {
-                get { return ((double)(this["DD"])); }
+            public string DD {
+                get { return ((string)(this["DD"])); }
                 set { this["DD"] = value; }
             }
             
@@ -1592,8 +1709,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["N"] = value; }
             }
             
-            public double O {
-                get { return ((double)(this["O"])); }
+            public string O {
+                get { return ((string)(this["O"])); }
                 set { this["O"] = value; }
             }
             
@@ -2141,8 +2258,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["CD"] = value; }
             }
             
-            public int DD {
-                get { return ((int)(this["DD"])); }
+            public double DD {
+                get { return ((double)(this["DD"])); }
                 set { this["DD"] = value; }
             }
             
@@ -2344,6 +2461,181 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
+        public partial class DWS : global::System.Data.DataRow {
+            
+            private FS8QDataTable tableFS8Q;
+            
+            internal DWS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFS8Q = ((FS8QDataTable)(this.Table));
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double AD {
+                get { return ((double)(this["AD"])); }
+                set { this["AD"] = value; }
+            }
+            
+            public double B {
+                get { return ((double)(this["B"])); }
+                set { this["B"] = value; }
+            }
+            
+            public double BD {
+                get { return ((double)(this["BD"])); }
+                set { this["BD"] = value; }
+            }
+            
+            public double C {
+                get { return ((double)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public double DD {
+                get { return ((double)(this["DD"])); }
+                set { this["DD"] = value; }
+            }
+            
+            public double ED {
+                get { return ((double)(this["ED"])); }
+                set { this["ED"] = value; }
+            }
+            
+            public double FD {
+                get { return ((double)(this["FD"])); }
+                set { this["FD"] = value; }
+            }
+            
+            public double GD {
+                get { return ((double)(this["GD"])); }
+                set { this["GD"] = value; }
+            }
+            
+            public int K {
+                get { return ((int)(this["K"])); }
+                set { this["K"] = value; }
+            }
+            
+            public double KD {
+                get { return ((double)(this["KD"])); }
+                set { this["KD"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double MD {
+                get { return ((double)(this["MD"])); }
+                set { this["MD"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double ND {
+                get { return ((double)(this["ND"])); }
+                set { this["ND"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public double OD {
+                get { return ((double)(this["OD"])); }
+                set { this["OD"] = value; }
+            }
+            
+            public double PD {
+                get { return ((double)(this["PD"])); }
+                set { this["PD"] = value; }
+            }
+            
+            public double Q {
+                get { return ((double)(this["Q"])); }
+                set { this["Q"] = value; }
+            }
+            
+            public double QD {
+                get { return ((double)(this["QD"])); }
+                set { this["QD"] = value; }
+            }
+            
+            public double R {
+                get { return ((double)(this["R"])); }
+                set { this["R"] = value; }
+            }
+            
+            public double S {
+                get { return ((double)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public double SD {
+                get { return ((double)(this["SD"])); }
+                set { this["SD"] = value; }
+            }
+            
+            public double TD {
+                get { return ((double)(this["TD"])); }
+                set { this["TD"] = value; }
+            }
+            
+            public double U {
+                get { return ((double)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double UD {
+                get { return ((double)(this["UD"])); }
+                set { this["UD"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public double VD {
+                get { return ((double)(this["VD"])); }
+                set { this["VD"] = value; }
+            }
+            
+            public double WD {
+                get { return ((double)(this["WD"])); }
+                set { this["WD"] = value; }
+            }
+            
+            public double XD {
+                get { return ((double)(this["XD"])); }
+                set { this["XD"] = value; }
+            }
+            
+            public double YD {
+                get { return ((double)(this["YD"])); }
+                set { this["YD"] = value; }
+            }
+            
+            public double Z {
+                get { return ((double)(this["Z"])); }
+                set { this["Z"] = value; }
+            }
+        }
+        
         public partial class WWS : global::System.Data.DataRow {
             
             private GST370DataTable tableGST370;
@@ -2453,8 +2745,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["JL"] = value; }
             }
             
-            public double K {
-                get { return ((double)(this["K"])); }
+            public string K {
+                get { return ((string)(this["K"])); }
                 set { this["K"] = value; }
             }
             
@@ -3332,8 +3624,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["L"] = value; }
             }
             
-            public double M {
-                get { return ((double)(this["M"])); }
+            public int M {
+                get { return ((int)(this["M"])); }
                 set { this["M"] = value; }
             }
             
@@ -3377,8 +3669,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["A"] = value; }
             }
             
-            public int L {
-                get { return ((int)(this["L"])); }
+            public double L {
+                get { return ((double)(this["L"])); }
                 set { this["L"] = value; }
             }
             
@@ -3442,8 +3734,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["M"] = value; }
             }
             
-            public double N {
-                get { return ((double)(this["N"])); }
+            public int N {
+                get { return ((int)(this["N"])); }
                 set { this["N"] = value; }
             }
             
@@ -3547,8 +3839,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["M"] = value; }
             }
             
-            public int N {
-                get { return ((int)(this["N"])); }
+            public double N {
+                get { return ((double)(this["N"])); }
                 set { this["N"] = value; }
             }
             
@@ -4010,8 +4302,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["M"] = value; }
             }
             
-            public int N {
-                get { return ((int)(this["N"])); }
+            public double N {
+                get { return ((double)(this["N"])); }
                 set { this["N"] = value; }
             }
             
@@ -4090,8 +4382,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["M"] = value; }
             }
             
-            public int N {
-                get { return ((int)(this["N"])); }
+            public double N {
+                get { return ((double)(this["N"])); }
                 set { this["N"] = value; }
             }
             
@@ -4203,6 +4495,116 @@ namespace ZenleRex.TaxEngine2015 {
             public double V {
                 get { return ((double)(this["V"])); }
                 set { this["V"] = value; }
+            }
+            
+            public double Z {
+                get { return ((double)(this["Z"])); }
+                set { this["Z"] = value; }
+            }
+        }
+        
+        public partial class NKS : global::System.Data.DataRow {
+            
+            private NUT1317DataTable tableNUT1317;
+            
+            internal NKS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableNUT1317 = ((NUT1317DataTable)(this.Table));
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double B {
+                get { return ((double)(this["B"])); }
+                set { this["B"] = value; }
+            }
+            
+            public double C {
+                get { return ((double)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public double DD {
+                get { return ((double)(this["DD"])); }
+                set { this["DD"] = value; }
+            }
+            
+            public double ED {
+                get { return ((double)(this["ED"])); }
+                set { this["ED"] = value; }
+            }
+            
+            public double KD {
+                get { return ((double)(this["KD"])); }
+                set { this["KD"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double ND {
+                get { return ((double)(this["ND"])); }
+                set { this["ND"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public double Q {
+                get { return ((double)(this["Q"])); }
+                set { this["Q"] = value; }
+            }
+            
+            public double R {
+                get { return ((double)(this["R"])); }
+                set { this["R"] = value; }
+            }
+            
+            public double SD {
+                get { return ((double)(this["SD"])); }
+                set { this["SD"] = value; }
+            }
+            
+            public double TD {
+                get { return ((double)(this["TD"])); }
+                set { this["TD"] = value; }
+            }
+            
+            public double UD {
+                get { return ((double)(this["UD"])); }
+                set { this["UD"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public double WD {
+                get { return ((double)(this["WD"])); }
+                set { this["WD"] = value; }
+            }
+            
+            public double XD {
+                get { return ((double)(this["XD"])); }
+                set { this["XD"] = value; }
             }
             
             public double Z {
@@ -5137,8 +5539,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["EK"] = value; }
             }
             
-            public int ES {
-                get { return ((int)(this["ES"])); }
+            public double ES {
+                get { return ((double)(this["ES"])); }
                 set { this["ES"] = value; }
             }
             
@@ -5447,8 +5849,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["UW"] = value; }
             }
             
-            public int V {
-                get { return ((int)(this["V"])); }
+            public double V {
+                get { return ((double)(this["V"])); }
                 set { this["V"] = value; }
             }
             
@@ -5517,8 +5919,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["YK"] = value; }
             }
             
-            public int YS {
-                get { return ((int)(this["YS"])); }
+            public double YS {
+                get { return ((double)(this["YS"])); }
                 set { this["YS"] = value; }
             }
             
@@ -5806,8 +6208,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["AD"] = value; }
             }
             
-            public int AK {
-                get { return ((int)(this["AK"])); }
+            public double AK {
+                get { return ((double)(this["AK"])); }
                 set { this["AK"] = value; }
             }
             
@@ -5856,8 +6258,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["CW"] = value; }
             }
             
-            public int DD {
-                get { return ((int)(this["DD"])); }
+            public double DD {
+                get { return ((double)(this["DD"])); }
                 set { this["DD"] = value; }
             }
             
@@ -6191,8 +6593,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["XK"] = value; }
             }
             
-            public int XS {
-                get { return ((int)(this["XS"])); }
+            public double XS {
+                get { return ((double)(this["XS"])); }
                 set { this["XS"] = value; }
             }
             
@@ -6231,8 +6633,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["ZD"] = value; }
             }
             
-            public int ZK {
-                get { return ((int)(this["ZK"])); }
+            public double ZK {
+                get { return ((double)(this["ZK"])); }
                 set { this["ZK"] = value; }
             }
             
@@ -6811,8 +7213,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["NK"] = value; }
             }
             
-            public int NW {
-                get { return ((int)(this["NW"])); }
+            public double NW {
+                get { return ((double)(this["NW"])); }
                 set { this["NW"] = value; }
             }
             
@@ -6866,8 +7268,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["QD"] = value; }
             }
             
-            public int QK {
-                get { return ((int)(this["QK"])); }
+            public double QK {
+                get { return ((double)(this["QK"])); }
                 set { this["QK"] = value; }
             }
             
@@ -6906,8 +7308,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["RW"] = value; }
             }
             
-            public double S {
-                get { return ((double)(this["S"])); }
+            public int S {
+                get { return ((int)(this["S"])); }
                 set { this["S"] = value; }
             }
             
@@ -7141,13 +7543,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["KD"] = value; }
             }
             
-            public double L {
-                get { return ((double)(this["L"])); }
+            public string L {
+                get { return ((string)(this["L"])); }
                 set { this["L"] = value; }
             }
             
-            public double N {
-                get { return ((double)(this["N"])); }
+            public string N {
+                get { return ((string)(this["N"])); }
                 set { this["N"] = value; }
             }
             
@@ -7166,8 +7568,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["R"] = value; }
             }
             
-            public double S {
-                get { return ((double)(this["S"])); }
+            public string S {
+                get { return ((string)(this["S"])); }
                 set { this["S"] = value; }
             }
             
@@ -7321,8 +7723,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["C"] = value; }
             }
             
-            public double CD {
-                get { return ((double)(this["CD"])); }
+            public int CD {
+                get { return ((int)(this["CD"])); }
                 set { this["CD"] = value; }
             }
             
@@ -7331,18 +7733,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["DD"] = value; }
             }
             
-            public int DW {
-                get { return ((int)(this["DW"])); }
+            public double DW {
+                get { return ((double)(this["DW"])); }
                 set { this["DW"] = value; }
             }
             
-            public double HD {
-                get { return ((double)(this["HD"])); }
+            public int HD {
+                get { return ((int)(this["HD"])); }
                 set { this["HD"] = value; }
             }
             
-            public double JD {
-                get { return ((double)(this["JD"])); }
+            public int JD {
+                get { return ((int)(this["JD"])); }
                 set { this["JD"] = value; }
             }
             
@@ -7356,8 +7758,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["KD"] = value; }
             }
             
-            public int KW {
-                get { return ((int)(this["KW"])); }
+            public double KW {
+                get { return ((double)(this["KW"])); }
                 set { this["KW"] = value; }
             }
             
@@ -7401,8 +7803,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["SD"] = value; }
             }
             
-            public int SW {
-                get { return ((int)(this["SW"])); }
+            public double SW {
+                get { return ((double)(this["SW"])); }
                 set { this["SW"] = value; }
             }
             
@@ -7411,8 +7813,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["TD"] = value; }
             }
             
-            public double TW {
-                get { return ((double)(this["TW"])); }
+            public int TW {
+                get { return ((int)(this["TW"])); }
                 set { this["TW"] = value; }
             }
             
@@ -7431,8 +7833,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["WD"] = value; }
             }
             
-            public int WW {
-                get { return ((int)(this["WW"])); }
+            public double WW {
+                get { return ((double)(this["WW"])); }
                 set { this["WW"] = value; }
             }
             
@@ -7677,8 +8079,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["JW"] = value; }
             }
             
-            public double K {
-                get { return ((double)(this["K"])); }
+            public string K {
+                get { return ((string)(this["K"])); }
                 set { this["K"] = value; }
             }
             
@@ -7942,13 +8344,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["FD"] = value; }
             }
             
-            public int GD {
-                get { return ((int)(this["GD"])); }
+            public double GD {
+                get { return ((double)(this["GD"])); }
                 set { this["GD"] = value; }
             }
             
-            public int HD {
-                get { return ((int)(this["HD"])); }
+            public double HD {
+                get { return ((double)(this["HD"])); }
                 set { this["HD"] = value; }
             }
             
@@ -7972,8 +8374,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["L"] = value; }
             }
             
-            public int M {
-                get { return ((int)(this["M"])); }
+            public double M {
+                get { return ((double)(this["M"])); }
                 set { this["M"] = value; }
             }
             
@@ -8017,13 +8419,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["RD"] = value; }
             }
             
-            public double S {
-                get { return ((double)(this["S"])); }
+            public string S {
+                get { return ((string)(this["S"])); }
                 set { this["S"] = value; }
             }
             
-            public double SD {
-                get { return ((double)(this["SD"])); }
+            public int SD {
+                get { return ((int)(this["SD"])); }
                 set { this["SD"] = value; }
             }
             
@@ -8047,8 +8449,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["U"] = value; }
             }
             
-            public int UD {
-                get { return ((int)(this["UD"])); }
+            public double UD {
+                get { return ((double)(this["UD"])); }
                 set { this["UD"] = value; }
             }
             
@@ -8077,8 +8479,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["XD"] = value; }
             }
             
-            public int YD {
-                get { return ((int)(this["YD"])); }
+            public double YD {
+                get { return ((double)(this["YD"])); }
                 set { this["YD"] = value; }
             }
             
@@ -9020,6 +9422,454 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
+        public partial class ASS : global::System.Data.DataRow {
+            
+            private T1135_AT1DataTable tableT1135_AT1;
+            
+            internal ASS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1135_AT1 = ((T1135_AT1DataTable)(this.Table));
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public bool Q() {
+                return this.IsNull("S");
+            }
+            
+            public bool SD() {
+                return this.IsNull("M");
+            }
+            
+            public bool TD() {
+                return this.IsNull("N");
+            }
+            
+            public bool WD() {
+                return this.IsNull("L");
+            }
+            
+            public bool Z() {
+                return this.IsNull("U");
+            }
+        }
+        
+        public partial class BSS : global::System.Data.DataRow {
+            
+            private T1135_AT2DataTable tableT1135_AT2;
+            
+            internal BSS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1135_AT2 = ((T1135_AT2DataTable)(this.Table));
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool C() {
+                return this.IsNull("U");
+            }
+            
+            public bool DD() {
+                return this.IsNull("N");
+            }
+            
+            public bool ED() {
+                return this.IsNull("V");
+            }
+            
+            public bool KD() {
+                return this.IsNull("L");
+            }
+            
+            public bool R() {
+                return this.IsNull("S");
+            }
+            
+            public bool UD() {
+                return this.IsNull("M");
+            }
+        }
+        
+        public partial class OSS : global::System.Data.DataRow {
+            
+            private T1135_AT3DataTable tableT1135_AT3;
+            
+            internal OSS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1135_AT3 = ((T1135_AT3DataTable)(this.Table));
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool C() {
+                return this.IsNull("U");
+            }
+            
+            public bool DD() {
+                return this.IsNull("N");
+            }
+            
+            public bool ED() {
+                return this.IsNull("V");
+            }
+            
+            public bool KD() {
+                return this.IsNull("L");
+            }
+            
+            public bool R() {
+                return this.IsNull("S");
+            }
+            
+            public bool UD() {
+                return this.IsNull("M");
+            }
+        }
+        
+        public partial class FSS : global::System.Data.DataRow {
+            
+            private T1135_AT4DataTable tableT1135_AT4;
+            
+            internal FSS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1135_AT4 = ((T1135_AT4DataTable)(this.Table));
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool ND() {
+                return this.IsNull("M");
+            }
+            
+            public bool PD() {
+                return this.IsNull("A");
+            }
+            
+            public bool SD() {
+                return this.IsNull("L");
+            }
+            
+            public bool TD() {
+                return this.IsNull("U");
+            }
+            
+            public bool WD() {
+                return this.IsNull("N");
+            }
+            
+            public bool XD() {
+                return this.IsNull("V");
+            }
+            
+            public bool Z() {
+                return this.IsNull("S");
+            }
+        }
+        
+        public partial class QSS : global::System.Data.DataRow {
+            
+            private T1135_AT5DataTable tableT1135_AT5;
+            
+            internal QSS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1135_AT5 = ((T1135_AT5DataTable)(this.Table));
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool C() {
+                return this.IsNull("U");
+            }
+            
+            public bool DD() {
+                return this.IsNull("N");
+            }
+            
+            public bool ED() {
+                return this.IsNull("V");
+            }
+            
+            public bool KD() {
+                return this.IsNull("L");
+            }
+            
+            public bool R() {
+                return this.IsNull("S");
+            }
+            
+            public bool UD() {
+                return this.IsNull("M");
+            }
+        }
+        
+        public partial class GSS : global::System.Data.DataRow {
+            
+            private T1135_AT6DataTable tableT1135_AT6;
+            
+            internal GSS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1135_AT6 = ((T1135_AT6DataTable)(this.Table));
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool C() {
+                return this.IsNull("U");
+            }
+            
+            public bool DD() {
+                return this.IsNull("N");
+            }
+            
+            public bool ED() {
+                return this.IsNull("V");
+            }
+            
+            public bool KD() {
+                return this.IsNull("L");
+            }
+            
+            public bool R() {
+                return this.IsNull("S");
+            }
+            
+            public bool UD() {
+                return this.IsNull("M");
+            }
+        }
+        
+        public partial class RSS : global::System.Data.DataRow {
+            
+            private T1135_AT7DataTable tableT1135_AT7;
+            
+            internal RSS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1135_AT7 = ((T1135_AT7DataTable)(this.Table));
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public string S {
+                get { return ((string)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool C() {
+                return this.IsNull("U");
+            }
+            
+            public bool DD() {
+                return this.IsNull("N");
+            }
+            
+            public bool ED() {
+                return this.IsNull("V");
+            }
+            
+            public bool KD() {
+                return this.IsNull("L");
+            }
+            
+            public bool R() {
+                return this.IsNull("S");
+            }
+            
+            public bool UD() {
+                return this.IsNull("M");
+            }
+        }
+        
         public partial class ZSS : global::System.Data.DataRow {
             
             private T1163P1DataTable tableT1163P1;
@@ -9049,8 +9899,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["BW"] = value; }
             }
             
-            public double C {
-                get { return ((double)(this["C"])); }
+            public string C {
+                get { return ((string)(this["C"])); }
                 set { this["C"] = value; }
             }
             
@@ -9069,13 +9919,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["DD"] = value; }
             }
             
-            public int DK {
-                get { return ((int)(this["DK"])); }
+            public double DK {
+                get { return ((double)(this["DK"])); }
                 set { this["DK"] = value; }
             }
             
-            public int EW {
-                get { return ((int)(this["EW"])); }
+            public double EW {
+                get { return ((double)(this["EW"])); }
                 set { this["EW"] = value; }
             }
             
@@ -9149,8 +9999,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["PD"] = value; }
             }
             
-            public int PW {
-                get { return ((int)(this["PW"])); }
+            public double PW {
+                get { return ((double)(this["PW"])); }
                 set { this["PW"] = value; }
             }
             
@@ -9169,8 +10019,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["R"] = value; }
             }
             
-            public int RW {
-                get { return ((int)(this["RW"])); }
+            public double RW {
+                get { return ((double)(this["RW"])); }
                 set { this["RW"] = value; }
             }
             
@@ -9209,8 +10059,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["WD"] = value; }
             }
             
-            public int WK {
-                get { return ((int)(this["WK"])); }
+            public double WK {
+                get { return ((double)(this["WK"])); }
                 set { this["WK"] = value; }
             }
             
@@ -9501,8 +10351,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["JU"] = value; }
             }
             
-            public int KI {
-                get { return ((int)(this["KI"])); }
+            public double KI {
+                get { return ((double)(this["KI"])); }
                 set { this["KI"] = value; }
             }
             
@@ -10001,8 +10851,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["C"] = value; }
             }
             
-            public double K {
-                get { return ((double)(this["K"])); }
+            public string K {
+                get { return ((string)(this["K"])); }
                 set { this["K"] = value; }
             }
             
@@ -10131,8 +10981,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["RK"] = value; }
             }
             
-            public int TS {
-                get { return ((int)(this["TS"])); }
+            public double TS {
+                get { return ((double)(this["TS"])); }
                 set { this["TS"] = value; }
             }
             
@@ -11006,8 +11856,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["GD"] = value; }
             }
             
-            public int HD {
-                get { return ((int)(this["HD"])); }
+            public double HD {
+                get { return ((double)(this["HD"])); }
                 set { this["HD"] = value; }
             }
             
@@ -11136,8 +11986,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["WD"] = value; }
             }
             
-            public int WW {
-                get { return ((int)(this["WW"])); }
+            public double WW {
+                get { return ((double)(this["WW"])); }
                 set { this["WW"] = value; }
             }
             
@@ -11406,8 +12256,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["RW"] = value; }
             }
             
-            public double S {
-                get { return ((double)(this["S"])); }
+            public string S {
+                get { return ((string)(this["S"])); }
                 set { this["S"] = value; }
             }
             
@@ -11536,9 +12386,43 @@ namespace ZenleRex.TaxEngine2015 {
                 this.tableT1ADJ = ((T1ADJDataTable)(this.Table));
             }
             
-            public double U {
-                get { return ((double)(this["U"])); }
+            public string U {
+                get { return ((string)(this["U"])); }
                 set { this["U"] = value; }
+            }
+        }
+        
+        public partial class YUS : global::System.Data.DataRow {
+            
+            private T1ADJ_CDataTable tableT1ADJ_C;
+            
+            internal YUS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT1ADJ_C = ((T1ADJ_CDataTable)(this.Table));
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool KD() {
+                return this.IsNull("L");
             }
         }
         
@@ -11581,13 +12465,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["PW"] = value; }
             }
             
-            public double S {
-                get { return ((double)(this["S"])); }
+            public string S {
+                get { return ((string)(this["S"])); }
                 set { this["S"] = value; }
             }
             
-            public double U {
-                get { return ((double)(this["U"])); }
+            public string U {
+                get { return ((string)(this["U"])); }
                 set { this["U"] = value; }
             }
             
@@ -11861,8 +12745,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["HD"] = value; }
             }
             
-            public int HK {
-                get { return ((int)(this["HK"])); }
+            public double HK {
+                get { return ((double)(this["HK"])); }
                 set { this["HK"] = value; }
             }
             
@@ -12016,8 +12900,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["TK"] = value; }
             }
             
-            public int TS {
-                get { return ((int)(this["TS"])); }
+            public double TS {
+                get { return ((double)(this["TS"])); }
                 set { this["TS"] = value; }
             }
             
@@ -12668,8 +13552,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["TK"] = value; }
             }
             
-            public int TW {
-                get { return ((int)(this["TW"])); }
+            public double TW {
+                get { return ((double)(this["TW"])); }
                 set { this["TW"] = value; }
             }
             
@@ -13420,8 +14304,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["AK"] = value; }
             }
             
-            public int AS {
-                get { return ((int)(this["AS"])); }
+            public double AS {
+                get { return ((double)(this["AS"])); }
                 set { this["AS"] = value; }
             }
             
@@ -13430,8 +14314,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["AU"] = value; }
             }
             
-            public int AW {
-                get { return ((int)(this["AW"])); }
+            public double AW {
+                get { return ((double)(this["AW"])); }
                 set { this["AW"] = value; }
             }
             
@@ -13445,8 +14329,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["BK"] = value; }
             }
             
-            public int BS {
-                get { return ((int)(this["BS"])); }
+            public double BS {
+                get { return ((double)(this["BS"])); }
                 set { this["BS"] = value; }
             }
             
@@ -13455,8 +14339,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["BU"] = value; }
             }
             
-            public int BW {
-                get { return ((int)(this["BW"])); }
+            public double BW {
+                get { return ((double)(this["BW"])); }
                 set { this["BW"] = value; }
             }
             
@@ -13510,8 +14394,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["EU"] = value; }
             }
             
-            public int EW {
-                get { return ((int)(this["EW"])); }
+            public double EW {
+                get { return ((double)(this["EW"])); }
                 set { this["EW"] = value; }
             }
             
@@ -13565,8 +14449,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["HS"] = value; }
             }
             
-            public int HW {
-                get { return ((int)(this["HW"])); }
+            public double HW {
+                get { return ((double)(this["HW"])); }
                 set { this["HW"] = value; }
             }
             
@@ -13580,8 +14464,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["IU"] = value; }
             }
             
-            public int IW {
-                get { return ((int)(this["IW"])); }
+            public double IW {
+                get { return ((double)(this["IW"])); }
                 set { this["IW"] = value; }
             }
             
@@ -13600,8 +14484,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["JS"] = value; }
             }
             
-            public int JW {
-                get { return ((int)(this["JW"])); }
+            public double JW {
+                get { return ((double)(this["JW"])); }
                 set { this["JW"] = value; }
             }
             
@@ -13610,8 +14494,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["K"] = value; }
             }
             
-            public double KD {
-                get { return ((double)(this["KD"])); }
+            public string KD {
+                get { return ((string)(this["KD"])); }
                 set { this["KD"] = value; }
             }
             
@@ -13650,8 +14534,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["LU"] = value; }
             }
             
-            public int LW {
-                get { return ((int)(this["LW"])); }
+            public double LW {
+                get { return ((double)(this["LW"])); }
                 set { this["LW"] = value; }
             }
             
@@ -13770,8 +14654,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["S"] = value; }
             }
             
-            public double SD {
-                get { return ((double)(this["SD"])); }
+            public string SD {
+                get { return ((string)(this["SD"])); }
                 set { this["SD"] = value; }
             }
             
@@ -13810,8 +14694,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["U"] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this["UD"])); }
+            public string UD {
+                get { return ((string)(this["UD"])); }
                 set { this["UD"] = value; }
             }
             
@@ -14112,8 +14996,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["ND"] = value; }
             }
             
-            public int O {
-                get { return ((int)(this["O"])); }
+            public double O {
+                get { return ((double)(this["O"])); }
                 set { this["O"] = value; }
             }
             
@@ -14172,8 +15056,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["UW"] = value; }
             }
             
-            public int V {
-                get { return ((int)(this["V"])); }
+            public double V {
+                get { return ((double)(this["V"])); }
                 set { this["V"] = value; }
             }
             
@@ -15020,6 +15904,88 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
+        public partial class KNS : global::System.Data.DataRow {
+            
+            private T4DataTable tableT4;
+            
+            internal KNS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT4 = ((T4DataTable)(this.Table));
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public string FD {
+                get { return ((string)(this["FD"])); }
+                set { this["FD"] = value; }
+            }
+            
+            public string GD {
+                get { return ((string)(this["GD"])); }
+                set { this["GD"] = value; }
+            }
+            
+            public string L {
+                get { return ((string)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double NW {
+                get { return ((double)(this["NW"])); }
+                set { this["NW"] = value; }
+            }
+            
+            public double R {
+                get { return ((double)(this["R"])); }
+                set { this["R"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public bool CW() {
+                return this.IsNull("V");
+            }
+            
+            public bool DK() {
+                return this.IsNull("A");
+            }
+            
+            public bool DU() {
+                return this.IsNull("FD");
+            }
+            
+            public bool HW() {
+                return this.IsNull("M");
+            }
+            
+            public bool IN() {
+                return this.IsNull("NW");
+            }
+            
+            public bool RW() {
+                return this.IsNull("L");
+            }
+            
+            public bool UU() {
+                return this.IsNull("GD");
+            }
+            
+            public bool YK() {
+                return this.IsNull("R");
+            }
+        }
+        
         public partial class NNS : global::System.Data.DataRow {
             
             private T5004DataTable tableT5004;
@@ -15082,6 +16048,164 @@ namespace ZenleRex.TaxEngine2015 {
             public double ZD {
                 get { return ((double)(this["ZD"])); }
                 set { this["ZD"] = value; }
+            }
+        }
+        
+        public partial class INS : global::System.Data.DataRow {
+            
+            private T5013DataTable tableT5013;
+            
+            internal INS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT5013 = ((T5013DataTable)(this.Table));
+            }
+            
+            public string A {
+                get { return ((string)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double AW {
+                get { return ((double)(this["AW"])); }
+                set { this["AW"] = value; }
+            }
+            
+            public double BD {
+                get { return ((double)(this["BD"])); }
+                set { this["BD"] = value; }
+            }
+            
+            public double BW {
+                get { return ((double)(this["BW"])); }
+                set { this["BW"] = value; }
+            }
+            
+            public double ED {
+                get { return ((double)(this["ED"])); }
+                set { this["ED"] = value; }
+            }
+            
+            public double FD {
+                get { return ((double)(this["FD"])); }
+                set { this["FD"] = value; }
+            }
+            
+            public double GD {
+                get { return ((double)(this["GD"])); }
+                set { this["GD"] = value; }
+            }
+            
+            public double GW {
+                get { return ((double)(this["GW"])); }
+                set { this["GW"] = value; }
+            }
+            
+            public double HD {
+                get { return ((double)(this["HD"])); }
+                set { this["HD"] = value; }
+            }
+            
+            public string L {
+                get { return ((string)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double MD {
+                get { return ((double)(this["MD"])); }
+                set { this["MD"] = value; }
+            }
+            
+            public string N {
+                get { return ((string)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double OW {
+                get { return ((double)(this["OW"])); }
+                set { this["OW"] = value; }
+            }
+            
+            public string Q {
+                get { return ((string)(this["Q"])); }
+                set { this["Q"] = value; }
+            }
+            
+            public double QD {
+                get { return ((double)(this["QD"])); }
+                set { this["QD"] = value; }
+            }
+            
+            public string R {
+                get { return ((string)(this["R"])); }
+                set { this["R"] = value; }
+            }
+            
+            public double RD {
+                get { return ((double)(this["RD"])); }
+                set { this["RD"] = value; }
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double UD {
+                get { return ((double)(this["UD"])); }
+                set { this["UD"] = value; }
+            }
+            
+            public double VW {
+                get { return ((double)(this["VW"])); }
+                set { this["VW"] = value; }
+            }
+            
+            public double XD {
+                get { return ((double)(this["XD"])); }
+                set { this["XD"] = value; }
+            }
+            
+            public double YD {
+                get { return ((double)(this["YD"])); }
+                set { this["YD"] = value; }
+            }
+            
+            public string Z {
+                get { return ((string)(this["Z"])); }
+                set { this["Z"] = value; }
+            }
+            
+            public double ZD {
+                get { return ((double)(this["ZD"])); }
+                set { this["ZD"] = value; }
+            }
+            
+            public bool AS() {
+                return this.IsNull("R");
+            }
+            
+            public bool GK() {
+                return this.IsNull("U");
+            }
+            
+            public bool JK() {
+                return this.IsNull("L");
+            }
+            
+            public bool MS() {
+                return this.IsNull("Q");
+            }
+            
+            public bool OS() {
+                return this.IsNull("Z");
+            }
+            
+            public bool UU() {
+                return this.IsNull("UD");
+            }
+            
+            public bool ZK() {
+                return this.IsNull("N");
             }
         }
         
@@ -15284,8 +16408,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["KD"] = value; }
             }
             
-            public int L {
-                get { return ((int)(this["L"])); }
+            public double L {
+                get { return ((double)(this["L"])); }
                 set { this["L"] = value; }
             }
             
@@ -15324,8 +16448,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["PD"] = value; }
             }
             
-            public int Q {
-                get { return ((int)(this["Q"])); }
+            public double Q {
+                get { return ((double)(this["Q"])); }
                 set { this["Q"] = value; }
             }
             
@@ -15544,8 +16668,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["N"] = value; }
             }
             
-            public int ND {
-                get { return ((int)(this["ND"])); }
+            public double ND {
+                get { return ((double)(this["ND"])); }
                 set { this["ND"] = value; }
             }
             
@@ -15584,8 +16708,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["QD"] = value; }
             }
             
-            public int R {
-                get { return ((int)(this["R"])); }
+            public double R {
+                get { return ((double)(this["R"])); }
                 set { this["R"] = value; }
             }
             
@@ -15814,8 +16938,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["AS"] = value; }
             }
             
-            public int AU {
-                get { return ((int)(this["AU"])); }
+            public double AU {
+                get { return ((double)(this["AU"])); }
                 set { this["AU"] = value; }
             }
             
@@ -15849,8 +16973,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["BS"] = value; }
             }
             
-            public int BU {
-                get { return ((int)(this["BU"])); }
+            public double BU {
+                get { return ((double)(this["BU"])); }
                 set { this["BU"] = value; }
             }
             
@@ -16004,8 +17128,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["GK"] = value; }
             }
             
-            public int GL {
-                get { return ((int)(this["GL"])); }
+            public double GL {
+                get { return ((double)(this["GL"])); }
                 set { this["GL"] = value; }
             }
             
@@ -16274,8 +17398,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["OW"] = value; }
             }
             
-            public int PD {
-                get { return ((int)(this["PD"])); }
+            public double PD {
+                get { return ((double)(this["PD"])); }
                 set { this["PD"] = value; }
             }
             
@@ -16479,8 +17603,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["V"] = value; }
             }
             
-            public int VD {
-                get { return ((int)(this["VD"])); }
+            public double VD {
+                get { return ((double)(this["VD"])); }
                 set { this["VD"] = value; }
             }
             
@@ -16549,8 +17673,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["WW"] = value; }
             }
             
-            public int XD {
-                get { return ((int)(this["XD"])); }
+            public double XD {
+                get { return ((double)(this["XD"])); }
                 set { this["XD"] = value; }
             }
             
@@ -16664,8 +17788,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["AK"] = value; }
             }
             
-            public int AW {
-                get { return ((int)(this["AW"])); }
+            public double AW {
+                get { return ((double)(this["AW"])); }
                 set { this["AW"] = value; }
             }
             
@@ -16789,8 +17913,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["MK"] = value; }
             }
             
-            public int MS {
-                get { return ((int)(this["MS"])); }
+            public double MS {
+                get { return ((double)(this["MS"])); }
                 set { this["MS"] = value; }
             }
             
@@ -17363,8 +18487,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["FK"] = value; }
             }
             
-            public int FW {
-                get { return ((int)(this["FW"])); }
+            public double FW {
+                get { return ((double)(this["FW"])); }
                 set { this["FW"] = value; }
             }
             
@@ -17423,8 +18547,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["KK"] = value; }
             }
             
-            public int KS {
-                get { return ((int)(this["KS"])); }
+            public double KS {
+                get { return ((double)(this["KS"])); }
                 set { this["KS"] = value; }
             }
             
@@ -17438,8 +18562,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["L"] = value; }
             }
             
-            public int LS {
-                get { return ((int)(this["LS"])); }
+            public double LS {
+                get { return ((double)(this["LS"])); }
                 set { this["LS"] = value; }
             }
             
@@ -17513,8 +18637,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["PW"] = value; }
             }
             
-            public int QD {
-                get { return ((int)(this["QD"])); }
+            public double QD {
+                get { return ((double)(this["QD"])); }
                 set { this["QD"] = value; }
             }
             
@@ -17523,8 +18647,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["QK"] = value; }
             }
             
-            public int QW {
-                get { return ((int)(this["QW"])); }
+            public double QW {
+                get { return ((double)(this["QW"])); }
                 set { this["QW"] = value; }
             }
             
@@ -17558,8 +18682,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["SD"] = value; }
             }
             
-            public int SS {
-                get { return ((int)(this["SS"])); }
+            public double SS {
+                get { return ((double)(this["SS"])); }
                 set { this["SS"] = value; }
             }
             
@@ -17789,8 +18913,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["ND"] = value; }
             }
             
-            public int PD {
-                get { return ((int)(this["PD"])); }
+            public double PD {
+                get { return ((double)(this["PD"])); }
                 set { this["PD"] = value; }
             }
             
@@ -17809,8 +18933,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["UD"] = value; }
             }
             
-            public int VD {
-                get { return ((int)(this["VD"])); }
+            public double VD {
+                get { return ((double)(this["VD"])); }
                 set { this["VD"] = value; }
             }
             
@@ -17949,13 +19073,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["O"] = value; }
             }
             
-            public int OD {
-                get { return ((int)(this["OD"])); }
+            public double OD {
+                get { return ((double)(this["OD"])); }
                 set { this["OD"] = value; }
             }
             
-            public int PD {
-                get { return ((int)(this["PD"])); }
+            public double PD {
+                get { return ((double)(this["PD"])); }
                 set { this["PD"] = value; }
             }
             
@@ -18014,8 +19138,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["V"] = value; }
             }
             
-            public int VD {
-                get { return ((int)(this["VD"])); }
+            public double VD {
+                get { return ((double)(this["VD"])); }
                 set { this["VD"] = value; }
             }
             
@@ -18799,8 +19923,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["IW"] = value; }
             }
             
-            public int JD {
-                get { return ((int)(this["JD"])); }
+            public double JD {
+                get { return ((double)(this["JD"])); }
                 set { this["JD"] = value; }
             }
             
@@ -18904,8 +20028,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["O"] = value; }
             }
             
-            public int OD {
-                get { return ((int)(this["OD"])); }
+            public double OD {
+                get { return ((double)(this["OD"])); }
                 set { this["OD"] = value; }
             }
             
@@ -19173,8 +20297,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["C"] = value; }
             }
             
-            public int CD {
-                get { return ((int)(this["CD"])); }
+            public double CD {
+                get { return ((double)(this["CD"])); }
                 set { this["CD"] = value; }
             }
             
@@ -19223,8 +20347,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["GD"] = value; }
             }
             
-            public int GK {
-                get { return ((int)(this["GK"])); }
+            public double GK {
+                get { return ((double)(this["GK"])); }
                 set { this["GK"] = value; }
             }
             
@@ -19373,8 +20497,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["QD"] = value; }
             }
             
-            public int QK {
-                get { return ((int)(this["QK"])); }
+            public double QK {
+                get { return ((double)(this["QK"])); }
                 set { this["QK"] = value; }
             }
             
@@ -19597,13 +20721,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["GW"] = value; }
             }
             
-            public double HD {
-                get { return ((double)(this["HD"])); }
+            public string HD {
+                get { return ((string)(this["HD"])); }
                 set { this["HD"] = value; }
             }
             
-            public double JD {
-                get { return ((double)(this["JD"])); }
+            public string JD {
+                get { return ((string)(this["JD"])); }
                 set { this["JD"] = value; }
             }
             
@@ -19677,6 +20801,11 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["R"] = value; }
             }
             
+            public string RD {
+                get { return ((string)(this["RD"])); }
+                set { this["RD"] = value; }
+            }
+            
             public double RW {
                 get { return ((double)(this["RW"])); }
                 set { this["RW"] = value; }
@@ -19707,8 +20836,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["TK"] = value; }
             }
             
-            public double U {
-                get { return ((double)(this["U"])); }
+            public string U {
+                get { return ((string)(this["U"])); }
                 set { this["U"] = value; }
             }
             
@@ -19717,8 +20846,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["UD"] = value; }
             }
             
-            public double UK {
-                get { return ((double)(this["UK"])); }
+            public string UK {
+                get { return ((string)(this["UK"])); }
                 set { this["UK"] = value; }
             }
             
@@ -19815,6 +20944,10 @@ namespace ZenleRex.TaxEngine2015 {
             
             public bool JK() {
                 return this.IsNull("A");
+            }
+            
+            public bool KN() {
+                return this.IsNull("KN");
             }
             
             public bool KS() {
@@ -20492,8 +21625,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["EK"] = value; }
             }
             
-            public int EN {
-                get { return ((int)(this["EN"])); }
+            public double EN {
+                get { return ((double)(this["EN"])); }
                 set { this["EN"] = value; }
             }
             
@@ -20612,8 +21745,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["JN"] = value; }
             }
             
-            public int JU {
-                get { return ((int)(this["JU"])); }
+            public double JU {
+                get { return ((double)(this["JU"])); }
                 set { this["JU"] = value; }
             }
             
@@ -20887,8 +22020,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["ZK"] = value; }
             }
             
-            public int ZN {
-                get { return ((int)(this["ZN"])); }
+            public double ZN {
+                get { return ((double)(this["ZN"])); }
                 set { this["ZN"] = value; }
             }
             
@@ -21237,8 +22370,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["U"] = value; }
             }
             
-            public int UD {
-                get { return ((int)(this["UD"])); }
+            public double UD {
+                get { return ((double)(this["UD"])); }
                 set { this["UD"] = value; }
             }
             
@@ -21352,8 +22485,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["AD"] = value; }
             }
             
-            public int DD {
-                get { return ((int)(this["DD"])); }
+            public double DD {
+                get { return ((double)(this["DD"])); }
                 set { this["DD"] = value; }
             }
             
@@ -21532,8 +22665,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["B"] = value; }
             }
             
-            public int C {
-                get { return ((int)(this["C"])); }
+            public double C {
+                get { return ((double)(this["C"])); }
                 set { this["C"] = value; }
             }
             
@@ -21557,8 +22690,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["FD"] = value; }
             }
             
-            public int GD {
-                get { return ((int)(this["GD"])); }
+            public double GD {
+                get { return ((double)(this["GD"])); }
                 set { this["GD"] = value; }
             }
             
@@ -21702,8 +22835,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["WW"] = value; }
             }
             
-            public int XW {
-                get { return ((int)(this["XW"])); }
+            public double XW {
+                get { return ((double)(this["XW"])); }
                 set { this["XW"] = value; }
             }
             
@@ -21717,8 +22850,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["Z"] = value; }
             }
             
-            public int ZD {
-                get { return ((int)(this["ZD"])); }
+            public double ZD {
+                get { return ((double)(this["ZD"])); }
                 set { this["ZD"] = value; }
             }
         }
@@ -21916,8 +23049,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["DD"] = value; }
             }
             
-            public double DW {
-                get { return ((double)(this["DW"])); }
+            public string DW {
+                get { return ((string)(this["DW"])); }
                 set { this["DW"] = value; }
             }
             
@@ -22036,8 +23169,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["TD"] = value; }
             }
             
-            public double TW {
-                get { return ((double)(this["TW"])); }
+            public string TW {
+                get { return ((string)(this["TW"])); }
                 set { this["TW"] = value; }
             }
             
@@ -22066,8 +23199,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["WD"] = value; }
             }
             
-            public double WW {
-                get { return ((double)(this["WW"])); }
+            public string WW {
+                get { return ((string)(this["WW"])); }
                 set { this["WW"] = value; }
             }
             

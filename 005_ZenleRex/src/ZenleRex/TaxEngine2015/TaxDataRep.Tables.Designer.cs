@@ -35,6 +35,10 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(21129), typeof(string));
+                base.Columns.Add(global::A.NON.W(21140), typeof(int));
+                base.Columns.Add(global::A.NON.W(21118), typeof(string));
+                base.Columns.Add(global::A.NON.W(5066), typeof(double));
             }
         }
         
@@ -79,11 +83,17 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(28219), typeof(string));
+                base.Columns.Add(global::A.NON.W(28232), typeof(string));
+                base.Columns.Add(global::A.NON.W(28256), typeof(string));
+                base.Columns.Add(global::A.NON.W(28280), typeof(string));
+                base.Columns.Add(global::A.NON.W(28310), typeof(string));
+                base.Columns.Add(global::A.NON.W(28351), typeof(string));
                 base.Columns.Add("B", typeof(int));
                 base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("K", typeof(int));
-                base.Columns.Add("KD", typeof(int));
-                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("KD", typeof(double));
+                base.Columns.Add("L", typeof(int));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("ND", typeof(double));
                 base.Columns.Add("PD", typeof(double));
@@ -94,7 +104,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("V", typeof(int));
                 base.Columns.Add("VD", typeof(double));
-                base.Columns.Add("WD", typeof(int));
+                base.Columns.Add("WD", typeof(double));
                 base.Columns.Add("YD", typeof(double));
             }
         }
@@ -123,6 +133,7 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("K", typeof(double));
+                base.Columns.Add(global::A.NON.W(4930), typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("U", typeof(double));
@@ -153,6 +164,7 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("K", typeof(double));
+                base.Columns.Add(global::A.NON.W(4930), typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("U", typeof(double));
@@ -288,7 +300,7 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("A", typeof(double));
-                base.Columns.Add("AD", typeof(int));
+                base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("C", typeof(double));
@@ -298,22 +310,22 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
-                base.Columns.Add("N", typeof(int));
+                base.Columns.Add("N", typeof(double));
                 base.Columns.Add("ND", typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("OD", typeof(double));
                 base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("Q", typeof(double));
-                base.Columns.Add("QD", typeof(int));
+                base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(double));
-                base.Columns.Add("RD", typeof(double));
+                base.Columns.Add("RD", typeof(int));
                 base.Columns.Add("S", typeof(double));
-                base.Columns.Add("U", typeof(int));
+                base.Columns.Add("U", typeof(double));
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("XD", typeof(double));
-                base.Columns.Add("YD", typeof(int));
-                base.Columns.Add("Z", typeof(double));
+                base.Columns.Add("YD", typeof(double));
+                base.Columns.Add("Z", typeof(int));
             }
         }
         
@@ -358,12 +370,22 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(14650), typeof(string));
+                base.Columns.Add(global::A.NON.W(17184), typeof(double));
+                base.Columns.Add(global::A.NON.W(17193), typeof(double));
+                base.Columns.Add(global::A.NON.W(17202), typeof(double));
+                base.Columns.Add(global::A.NON.W(17211), typeof(double));
+                base.Columns.Add(global::A.NON.W(17220), typeof(double));
+                base.Columns.Add(global::A.NON.W(3622), typeof(double));
+                base.Columns.Add(global::A.NON.W(5923), typeof(string));
+                base.Columns.Add(global::A.NON.W(5930), typeof(string));
                 base.Columns.Add("A", typeof(string));
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("HD", typeof(double));
+                base.Columns.Add(global::A.NON.W(3629), typeof(string));
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("JK", typeof(double));
                 base.Columns.Add("KD", typeof(double));
@@ -378,7 +400,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(string));
                 base.Columns.Add("RD", typeof(double));
-                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(string));
@@ -389,7 +411,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class DependExpDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class DependExpDataTable : global::System.Data.TypedTableBase<ADS> {
             
             
             public DependExpDataTable() {
@@ -399,11 +421,32 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ADS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(ADS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(21182), typeof(string));
+                base.Columns.Add(global::A.NON.W(21193), typeof(double));
+                base.Columns.Add(global::A.NON.W(21200), typeof(string));
+                base.Columns.Add(global::A.NON.W(21211), typeof(double));
+                base.Columns.Add(global::A.NON.W(21226), typeof(string));
+                base.Columns.Add(global::A.NON.W(5923), typeof(string));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
@@ -430,6 +473,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(3953), typeof(string));
+                base.Columns.Add(global::A.NON.W(6468), typeof(string));
                 base.Columns.Add("DD", typeof(string));
                 base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KD", typeof(string));
@@ -438,7 +483,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class FCCA1972DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class FCCA1972DataTable : global::System.Data.TypedTableBase<ODS> {
             
             
             public FCCA1972DataTable() {
@@ -448,11 +493,30 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ODS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(ODS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("B", typeof(double));
+                base.Columns.Add("C", typeof(double));
+                base.Columns.Add("DD", typeof(double));
+                base.Columns.Add("K", typeof(int));
+                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("Q", typeof(double));
+                base.Columns.Add("R", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add("TD", typeof(double));
+                base.Columns.Add("Z", typeof(double));
             }
         }
         
@@ -479,6 +543,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(15414), typeof(double));
+                base.Columns.Add(global::A.NON.W(1772), typeof(double));
+                base.Columns.Add(global::A.NON.W(6770), typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("UD", typeof(double));
@@ -509,6 +576,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(5196), typeof(string));
+                base.Columns.Add(global::A.NON.W(5207), typeof(string));
+                base.Columns.Add(global::A.NON.W(5218), typeof(string));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
@@ -559,6 +629,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(15097), typeof(string));
+                base.Columns.Add(global::A.NON.W(15434), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("L", typeof(double));
@@ -569,7 +641,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("U", typeof(double));
-                base.Columns.Add("V", typeof(int));
+                base.Columns.Add("V", typeof(double));
                 base.Columns.Add("Z", typeof(double));
             }
         }
@@ -597,6 +669,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11948), typeof(double));
+                base.Columns.Add(global::A.NON.W(12883), typeof(string));
+                base.Columns.Add(global::A.NON.W(5346), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
@@ -725,11 +800,25 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12461), typeof(string));
+                base.Columns.Add(global::A.NON.W(12590), typeof(double));
+                base.Columns.Add(global::A.NON.W(12603), typeof(double));
+                base.Columns.Add(global::A.NON.W(12633), typeof(double));
+                base.Columns.Add(global::A.NON.W(12765), typeof(double));
+                base.Columns.Add(global::A.NON.W(14697), typeof(string));
+                base.Columns.Add(global::A.NON.W(14781), typeof(string));
+                base.Columns.Add(global::A.NON.W(14798), typeof(string));
+                base.Columns.Add(global::A.NON.W(3590), typeof(double));
+                base.Columns.Add(global::A.NON.W(4062), typeof(double));
+                base.Columns.Add(global::A.NON.W(4073), typeof(double));
+                base.Columns.Add(global::A.NON.W(4145), typeof(string));
+                base.Columns.Add(global::A.NON.W(7787), typeof(string));
+                base.Columns.Add(global::A.NON.W(7800), typeof(string));
                 base.Columns.Add("A", typeof(string));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(string));
                 base.Columns.Add("BD", typeof(double));
-                base.Columns.Add("DD", typeof(double));
+                base.Columns.Add("DD", typeof(string));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("K", typeof(string));
@@ -737,7 +826,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(int));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
-                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("O", typeof(string));
                 base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("Q", typeof(string));
                 base.Columns.Add("R", typeof(double));
@@ -776,6 +865,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(14712), typeof(double));
+                base.Columns.Add(global::A.NON.W(14725), typeof(double));
+                base.Columns.Add(global::A.NON.W(14738), typeof(double));
+                base.Columns.Add(global::A.NON.W(14751), typeof(double));
+                base.Columns.Add(global::A.NON.W(14764), typeof(string));
                 base.Columns.Add("A", typeof(string));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(string));
@@ -825,6 +919,19 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(14815), typeof(double));
+                base.Columns.Add(global::A.NON.W(14824), typeof(double));
+                base.Columns.Add(global::A.NON.W(14833), typeof(double));
+                base.Columns.Add(global::A.NON.W(14842), typeof(double));
+                base.Columns.Add(global::A.NON.W(14851), typeof(double));
+                base.Columns.Add(global::A.NON.W(14860), typeof(double));
+                base.Columns.Add(global::A.NON.W(14869), typeof(double));
+                base.Columns.Add(global::A.NON.W(14880), typeof(double));
+                base.Columns.Add(global::A.NON.W(14947), typeof(string));
+                base.Columns.Add(global::A.NON.W(14971), typeof(string));
+                base.Columns.Add(global::A.NON.W(5287), typeof(string));
+                base.Columns.Add(global::A.NON.W(5303), typeof(string));
+                base.Columns.Add(global::A.NON.W(6095), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(string));
                 base.Columns.Add("AW", typeof(double));
@@ -907,10 +1014,17 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1762), typeof(double));
+                base.Columns.Add(global::A.NON.W(1767), typeof(double));
+                base.Columns.Add(global::A.NON.W(4091), typeof(int));
+                base.Columns.Add(global::A.NON.W(4100), typeof(int));
+                base.Columns.Add(global::A.NON.W(4123), typeof(string));
+                base.Columns.Add(global::A.NON.W(4134), typeof(string));
+                base.Columns.Add(global::A.NON.W(5688), typeof(string));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("CD", typeof(double));
-                base.Columns.Add("DD", typeof(int));
+                base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("DW", typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("EW", typeof(double));
@@ -951,7 +1065,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class FS8QDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class FS8QDataTable : global::System.Data.TypedTableBase<DWS> {
             
             
             public FS8QDataTable() {
@@ -961,11 +1075,52 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DWS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(DWS);
+            }
+            
             internal void L() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("AD", typeof(double));
+                base.Columns.Add("B", typeof(double));
+                base.Columns.Add("BD", typeof(double));
+                base.Columns.Add("C", typeof(double));
+                base.Columns.Add("DD", typeof(double));
+                base.Columns.Add("ED", typeof(double));
+                base.Columns.Add("FD", typeof(double));
+                base.Columns.Add("GD", typeof(double));
+                base.Columns.Add("K", typeof(int));
+                base.Columns.Add("KD", typeof(double));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("MD", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("ND", typeof(double));
+                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("OD", typeof(double));
+                base.Columns.Add("PD", typeof(double));
+                base.Columns.Add("Q", typeof(double));
+                base.Columns.Add("QD", typeof(double));
+                base.Columns.Add("R", typeof(double));
+                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("SD", typeof(double));
+                base.Columns.Add("TD", typeof(double));
+                base.Columns.Add("U", typeof(double));
+                base.Columns.Add("UD", typeof(double));
+                base.Columns.Add("V", typeof(double));
+                base.Columns.Add("VD", typeof(double));
+                base.Columns.Add("WD", typeof(double));
+                base.Columns.Add("XD", typeof(double));
+                base.Columns.Add("YD", typeof(double));
+                base.Columns.Add("Z", typeof(double));
             }
         }
         
@@ -1182,7 +1337,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("IW", typeof(double));
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("JL", typeof(double));
-                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KU", typeof(double));
                 base.Columns.Add("KW", typeof(double));
@@ -1556,6 +1711,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(28687), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(double));
@@ -1666,6 +1822,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(350), typeof(string));
+                base.Columns.Add(global::A.NON.W(5276), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(double));
@@ -1707,6 +1865,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(35993), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
@@ -1747,7 +1906,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
-                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("M", typeof(int));
                 base.Columns.Add("N", typeof(int));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("Q", typeof(double));
@@ -1780,7 +1939,7 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("A", typeof(double));
-                base.Columns.Add("L", typeof(int));
+                base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(int));
@@ -1817,7 +1976,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("N", typeof(int));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("R", typeof(double));
@@ -1904,7 +2063,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(int));
+                base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("R", typeof(double));
@@ -1938,6 +2097,17 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1003), typeof(string));
+                base.Columns.Add(global::A.NON.W(1040), typeof(string));
+                base.Columns.Add(global::A.NON.W(14119), typeof(string));
+                base.Columns.Add(global::A.NON.W(14956), typeof(string));
+                base.Columns.Add(global::A.NON.W(17053), typeof(string));
+                base.Columns.Add(global::A.NON.W(375), typeof(string));
+                base.Columns.Add(global::A.NON.W(4017), typeof(string));
+                base.Columns.Add(global::A.NON.W(5729), typeof(string));
+                base.Columns.Add(global::A.NON.W(6104), typeof(string));
+                base.Columns.Add(global::A.NON.W(7528), typeof(string));
+                base.Columns.Add(global::A.NON.W(979), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -1967,6 +2137,8 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KS", typeof(string));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(string));
+                base.Columns.Add(global::A.NON.W(959), typeof(string));
+                base.Columns.Add(global::A.NON.W(6702), typeof(string));
                 base.Columns.Add("LS", typeof(string));
                 base.Columns.Add("LW", typeof(int));
                 base.Columns.Add("M", typeof(double));
@@ -2067,7 +2239,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(int));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(int));
+                base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("R", typeof(double));
@@ -2107,7 +2279,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(int));
+                base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("R", typeof(double));
@@ -2158,7 +2330,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class NUT1317DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class NUT1317DataTable : global::System.Data.TypedTableBase<NKS> {
             
             
             public NUT1317DataTable() {
@@ -2168,11 +2340,40 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NKS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(NKS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(37426), typeof(string));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("B", typeof(double));
+                base.Columns.Add("C", typeof(double));
+                base.Columns.Add("DD", typeof(double));
+                base.Columns.Add("ED", typeof(double));
+                base.Columns.Add("KD", typeof(double));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("ND", typeof(double));
+                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("Q", typeof(double));
+                base.Columns.Add("R", typeof(double));
+                base.Columns.Add("SD", typeof(double));
+                base.Columns.Add("TD", typeof(double));
+                base.Columns.Add("UD", typeof(double));
+                base.Columns.Add("V", typeof(double));
+                base.Columns.Add("WD", typeof(double));
+                base.Columns.Add("XD", typeof(double));
+                base.Columns.Add("Z", typeof(double));
             }
         }
         
@@ -2425,6 +2626,8 @@ namespace ZenleRex.TaxEngine2015 {
                 this.TableName = global::A.NON.W(16225);
                 this.BeginInit();
                 this.InitClass();
+                base.Columns.Add(global::A.NON.W(7762), typeof(double));
+                base.Columns.Add(global::A.NON.W(7778), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
@@ -2623,6 +2826,21 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(37854), typeof(double));
+                base.Columns.Add(global::A.NON.W(38809), typeof(string));
+                base.Columns.Add(global::A.NON.W(38824), typeof(string));
+                base.Columns.Add(global::A.NON.W(38837), typeof(string));
+                base.Columns.Add(global::A.NON.W(38850), typeof(string));
+                base.Columns.Add(global::A.NON.W(39371), typeof(string));
+                base.Columns.Add(global::A.NON.W(39382), typeof(string));
+                base.Columns.Add(global::A.NON.W(5196), typeof(string));
+                base.Columns.Add(global::A.NON.W(5207), typeof(string));
+                base.Columns.Add(global::A.NON.W(5218), typeof(string));
+                base.Columns.Add(global::A.NON.W(5229), typeof(string));
+                base.Columns.Add(global::A.NON.W(5257), typeof(double));
+                base.Columns.Add(global::A.NON.W(7231), typeof(string));
+                base.Columns.Add(global::A.NON.W(7736), typeof(string));
+                base.Columns.Add(global::A.NON.W(7758), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(string));
@@ -2640,7 +2858,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("DW", typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("EK", typeof(double));
-                base.Columns.Add("ES", typeof(int));
+                base.Columns.Add("ES", typeof(double));
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("FK", typeof(double));
@@ -2667,6 +2885,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("LS", typeof(double));
                 base.Columns.Add("LW", typeof(double));
+                base.Columns.Add(global::A.NON.W(4721), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("MW", typeof(double));
@@ -2702,7 +2921,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("UD", typeof(string));
                 base.Columns.Add("UK", typeof(double));
                 base.Columns.Add("UW", typeof(double));
-                base.Columns.Add("V", typeof(int));
+                base.Columns.Add("V", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("VK", typeof(double));
                 base.Columns.Add("WD", typeof(string));
@@ -2716,7 +2935,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("XW", typeof(double));
                 base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("YK", typeof(double));
-                base.Columns.Add("YS", typeof(int));
+                base.Columns.Add("YS", typeof(double));
                 base.Columns.Add("YW", typeof(double));
                 base.Columns.Add("Z", typeof(string));
                 base.Columns.Add("ZD", typeof(int));
@@ -2759,6 +2978,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12009), typeof(double));
             }
         }
         
@@ -2777,6 +2997,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(5867), typeof(double));
+                base.Columns.Add(global::A.NON.W(11994), typeof(double));
+                base.Columns.Add(global::A.NON.W(12043), typeof(double));
             }
         }
         
@@ -2795,6 +3018,13 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12088), typeof(double));
+                base.Columns.Add(global::A.NON.W(12103), typeof(double));
+                base.Columns.Add(global::A.NON.W(12118), typeof(double));
+                base.Columns.Add(global::A.NON.W(12148), typeof(double));
+                base.Columns.Add(global::A.NON.W(12163), typeof(double));
+                base.Columns.Add(global::A.NON.W(12178), typeof(double));
+                base.Columns.Add(global::A.NON.W(12133), typeof(double));
             }
         }
         
@@ -2813,6 +3043,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12058), typeof(double));
+                base.Columns.Add(global::A.NON.W(12073), typeof(double));
             }
         }
         
@@ -2831,6 +3063,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(40524), typeof(string));
             }
         }
         
@@ -2865,6 +3098,9 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(4895), typeof(double));
+                base.Columns.Add(global::A.NON.W(4858), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -2914,6 +3150,15 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(4895), typeof(double));
+                base.Columns.Add(global::A.NON.W(5357), typeof(double));
+                base.Columns.Add(global::A.NON.W(4223), typeof(double));
+                base.Columns.Add(global::A.NON.W(5066), typeof(double));
+                base.Columns.Add(global::A.NON.W(5155), typeof(double));
+                base.Columns.Add(global::A.NON.W(4930), typeof(double));
+                base.Columns.Add(global::A.NON.W(5144), typeof(double));
+                base.Columns.Add(global::A.NON.W(4836), typeof(double));
+                base.Columns.Add(global::A.NON.W(7334), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
@@ -2948,8 +3193,10 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(41377), typeof(double));
+                base.Columns.Add(global::A.NON.W(41746), typeof(double));
                 base.Columns.Add("AD", typeof(double));
-                base.Columns.Add("AK", typeof(int));
+                base.Columns.Add("AK", typeof(double));
                 base.Columns.Add("AS", typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -2959,7 +3206,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("CD", typeof(double));
                 base.Columns.Add("CW", typeof(double));
-                base.Columns.Add("DD", typeof(int));
+                base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("DK", typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("EK", typeof(double));
@@ -3026,7 +3273,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("WW", typeof(double));
                 base.Columns.Add("XD", typeof(double));
                 base.Columns.Add("XK", typeof(double));
-                base.Columns.Add("XS", typeof(int));
+                base.Columns.Add("XS", typeof(double));
                 base.Columns.Add("XW", typeof(double));
                 base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("YK", typeof(double));
@@ -3034,7 +3281,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("YW", typeof(double));
                 base.Columns.Add("Z", typeof(double));
                 base.Columns.Add("ZD", typeof(double));
-                base.Columns.Add("ZK", typeof(int));
+                base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
             }
         }
@@ -3138,6 +3385,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12872), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(double));
@@ -3203,6 +3451,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13211), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("M", typeof(double));
@@ -3288,7 +3537,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("ND", typeof(double));
                 base.Columns.Add("NK", typeof(double));
-                base.Columns.Add("NW", typeof(int));
+                base.Columns.Add("NW", typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("OD", typeof(double));
                 base.Columns.Add("OS", typeof(double));
@@ -3299,7 +3548,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("PW", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("QD", typeof(double));
-                base.Columns.Add("QK", typeof(int));
+                base.Columns.Add("QK", typeof(double));
                 base.Columns.Add("QS", typeof(double));
                 base.Columns.Add("QW", typeof(double));
                 base.Columns.Add("R", typeof(double));
@@ -3307,7 +3556,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RK", typeof(double));
                 base.Columns.Add("RS", typeof(double));
                 base.Columns.Add("RW", typeof(double));
-                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("S", typeof(int));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SS", typeof(double));
                 base.Columns.Add("SW", typeof(double));
@@ -3363,6 +3612,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(5043), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("K", typeof(double));
@@ -3390,6 +3640,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(5357), typeof(double));
+                base.Columns.Add(global::A.NON.W(4732), typeof(double));
             }
         }
         
@@ -3416,16 +3668,20 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1429), typeof(string));
+                base.Columns.Add(global::A.NON.W(1442), typeof(string));
+                base.Columns.Add(global::A.NON.W(1455), typeof(string));
+                base.Columns.Add(global::A.NON.W(319), typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("KD", typeof(double));
-                base.Columns.Add("L", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("L", typeof(string));
+                base.Columns.Add("N", typeof(string));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("R", typeof(double));
-                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("WD", typeof(double));
@@ -3456,11 +3712,28 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(16329), typeof(double));
+                base.Columns.Add(global::A.NON.W(16362), typeof(double));
+                base.Columns.Add(global::A.NON.W(16373), typeof(double));
+                base.Columns.Add(global::A.NON.W(16395), typeof(double));
+                base.Columns.Add(global::A.NON.W(23093), typeof(double));
+                base.Columns.Add(global::A.NON.W(23820), typeof(double));
+                base.Columns.Add(global::A.NON.W(5133), typeof(double));
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("GD", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(23811), typeof(double));
+                base.Columns.Add(global::A.NON.W(5122), typeof(double));
+                base.Columns.Add(global::A.NON.W(15170), typeof(double));
+                base.Columns.Add(global::A.NON.W(15181), typeof(double));
+                base.Columns.Add(global::A.NON.W(16340), typeof(double));
+                base.Columns.Add(global::A.NON.W(5111), typeof(double));
+                base.Columns.Add(global::A.NON.W(16351), typeof(double));
+                base.Columns.Add(global::A.NON.W(16384), typeof(double));
+                base.Columns.Add(global::A.NON.W(1152), typeof(double));
+                base.Columns.Add(global::A.NON.W(22695), typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(double));
@@ -3554,14 +3827,14 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("A", typeof(int));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(double));
-                base.Columns.Add("CD", typeof(double));
+                base.Columns.Add("CD", typeof(int));
                 base.Columns.Add("DD", typeof(double));
-                base.Columns.Add("DW", typeof(int));
-                base.Columns.Add("HD", typeof(double));
-                base.Columns.Add("JD", typeof(double));
+                base.Columns.Add("DW", typeof(double));
+                base.Columns.Add("HD", typeof(int));
+                base.Columns.Add("JD", typeof(int));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
-                base.Columns.Add("KW", typeof(int));
+                base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(int));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -3570,13 +3843,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("S", typeof(int));
                 base.Columns.Add("SD", typeof(double));
-                base.Columns.Add("SW", typeof(int));
+                base.Columns.Add("SW", typeof(double));
                 base.Columns.Add("TD", typeof(double));
-                base.Columns.Add("TW", typeof(double));
+                base.Columns.Add("TW", typeof(int));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("WD", typeof(double));
-                base.Columns.Add("WW", typeof(int));
+                base.Columns.Add("WW", typeof(double));
                 base.Columns.Add("Z", typeof(double));
             }
         }
@@ -3608,6 +3881,8 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("K", typeof(string));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(4895), typeof(double));
+                base.Columns.Add(global::A.NON.W(5066), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
@@ -3643,6 +3918,14 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11974), typeof(double));
+                base.Columns.Add(global::A.NON.W(11985), typeof(double));
+                base.Columns.Add(global::A.NON.W(12024), typeof(double));
+                base.Columns.Add(global::A.NON.W(12223), typeof(double));
+                base.Columns.Add(global::A.NON.W(12244), typeof(double));
+                base.Columns.Add(global::A.NON.W(12284), typeof(double));
+                base.Columns.Add(global::A.NON.W(12346), typeof(double));
+                base.Columns.Add(global::A.NON.W(12357), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AW", typeof(double));
@@ -3666,7 +3949,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("IW", typeof(double));
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("JW", typeof(double));
-                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
@@ -3753,6 +4036,24 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13004), typeof(double));
+                base.Columns.Add(global::A.NON.W(13021), typeof(double));
+                base.Columns.Add(global::A.NON.W(13038), typeof(double));
+                base.Columns.Add(global::A.NON.W(13055), typeof(double));
+                base.Columns.Add(global::A.NON.W(13072), typeof(double));
+                base.Columns.Add(global::A.NON.W(13749), typeof(double));
+                base.Columns.Add(global::A.NON.W(15300), typeof(string));
+                base.Columns.Add(global::A.NON.W(15311), typeof(string));
+                base.Columns.Add(global::A.NON.W(15339), typeof(double));
+                base.Columns.Add(global::A.NON.W(15354), typeof(double));
+                base.Columns.Add(global::A.NON.W(15369), typeof(double));
+                base.Columns.Add(global::A.NON.W(4474), typeof(string));
+                base.Columns.Add(global::A.NON.W(4487), typeof(double));
+                base.Columns.Add(global::A.NON.W(4496), typeof(double));
+                base.Columns.Add(global::A.NON.W(4507), typeof(double));
+                base.Columns.Add(global::A.NON.W(4518), typeof(double));
+                base.Columns.Add(global::A.NON.W(4529), typeof(string));
+                base.Columns.Add(global::A.NON.W(5326), typeof(int));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("C", typeof(double));
@@ -3761,13 +4062,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("DW", typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("FD", typeof(double));
-                base.Columns.Add("GD", typeof(int));
-                base.Columns.Add("HD", typeof(int));
+                base.Columns.Add("GD", typeof(double));
+                base.Columns.Add("HD", typeof(double));
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
-                base.Columns.Add("M", typeof(int));
+                base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(string));
                 base.Columns.Add("NW", typeof(double));
@@ -3776,19 +4077,19 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("RD", typeof(double));
-                base.Columns.Add("S", typeof(double));
-                base.Columns.Add("SD", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("SD", typeof(int));
                 base.Columns.Add("SW", typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(string));
-                base.Columns.Add("UD", typeof(int));
+                base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("UW", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("WD", typeof(double));
                 base.Columns.Add("WW", typeof(double));
                 base.Columns.Add("XD", typeof(double));
-                base.Columns.Add("YD", typeof(int));
+                base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("Z", typeof(double));
             }
         }
@@ -4211,7 +4512,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class T1135_AT1DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1135_AT1DataTable : global::System.Data.TypedTableBase<ASS> {
             
             
             public T1135_AT1DataTable() {
@@ -4221,15 +4522,28 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ASS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(ASS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
             }
         }
         
-        public partial class T1135_AT2DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1135_AT2DataTable : global::System.Data.TypedTableBase<BSS> {
             
             
             public T1135_AT2DataTable() {
@@ -4239,15 +4553,29 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BSS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(BSS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
-        public partial class T1135_AT3DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1135_AT3DataTable : global::System.Data.TypedTableBase<OSS> {
             
             
             public T1135_AT3DataTable() {
@@ -4257,15 +4585,29 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new OSS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(OSS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
-        public partial class T1135_AT4DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1135_AT4DataTable : global::System.Data.TypedTableBase<FSS> {
             
             
             public T1135_AT4DataTable() {
@@ -4275,15 +4617,30 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FSS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(FSS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
-        public partial class T1135_AT5DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1135_AT5DataTable : global::System.Data.TypedTableBase<QSS> {
             
             
             public T1135_AT5DataTable() {
@@ -4293,15 +4650,29 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new QSS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(QSS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
-        public partial class T1135_AT6DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1135_AT6DataTable : global::System.Data.TypedTableBase<GSS> {
             
             
             public T1135_AT6DataTable() {
@@ -4311,15 +4682,29 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GSS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(GSS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
-        public partial class T1135_AT7DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1135_AT7DataTable : global::System.Data.TypedTableBase<RSS> {
             
             
             public T1135_AT7DataTable() {
@@ -4329,11 +4714,25 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RSS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(RSS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
@@ -4360,16 +4759,55 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11845), typeof(int));
+                base.Columns.Add(global::A.NON.W(11867), typeof(int));
+                base.Columns.Add(global::A.NON.W(11878), typeof(int));
+                base.Columns.Add(global::A.NON.W(11893), typeof(int));
+                base.Columns.Add(global::A.NON.W(13932), typeof(string));
+                base.Columns.Add(global::A.NON.W(1648352), typeof(string));
+                base.Columns.Add(global::A.NON.W(1649150), typeof(double));
+                base.Columns.Add(global::A.NON.W(49860), typeof(string));
+                base.Columns.Add(global::A.NON.W(49875), typeof(string));
+                base.Columns.Add(global::A.NON.W(49890), typeof(string));
+                base.Columns.Add(global::A.NON.W(49905), typeof(string));
+                base.Columns.Add(global::A.NON.W(49916), typeof(string));
+                base.Columns.Add(global::A.NON.W(49929), typeof(string));
+                base.Columns.Add(global::A.NON.W(49938), typeof(string));
+                base.Columns.Add(global::A.NON.W(49995), typeof(string));
+                base.Columns.Add(global::A.NON.W(50006), typeof(string));
+                base.Columns.Add(global::A.NON.W(50017), typeof(string));
+                base.Columns.Add(global::A.NON.W(50028), typeof(string));
+                base.Columns.Add(global::A.NON.W(50037), typeof(string));
+                base.Columns.Add(global::A.NON.W(50046), typeof(string));
+                base.Columns.Add(global::A.NON.W(50062), typeof(string));
+                base.Columns.Add(global::A.NON.W(50092), typeof(string));
+                base.Columns.Add(global::A.NON.W(50109), typeof(string));
+                base.Columns.Add(global::A.NON.W(50126), typeof(string));
+                base.Columns.Add(global::A.NON.W(50160), typeof(string));
+                base.Columns.Add(global::A.NON.W(50205), typeof(string));
+                base.Columns.Add(global::A.NON.W(50220), typeof(string));
+                base.Columns.Add(global::A.NON.W(50233), typeof(string));
+                base.Columns.Add(global::A.NON.W(50246), typeof(string));
+                base.Columns.Add(global::A.NON.W(50259), typeof(string));
+                base.Columns.Add(global::A.NON.W(50270), typeof(string));
+                base.Columns.Add(global::A.NON.W(50281), typeof(string));
+                base.Columns.Add(global::A.NON.W(50300), typeof(string));
+                base.Columns.Add(global::A.NON.W(50313), typeof(string));
+                base.Columns.Add(global::A.NON.W(50322), typeof(string));
+                base.Columns.Add(global::A.NON.W(50559), typeof(string));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("BD", typeof(double));
+                base.Columns.Add(global::A.NON.W(50071), typeof(string));
+                base.Columns.Add(global::A.NON.W(50078), typeof(string));
+                base.Columns.Add(global::A.NON.W(50085), typeof(string));
                 base.Columns.Add("BW", typeof(double));
-                base.Columns.Add("C", typeof(double));
+                base.Columns.Add("C", typeof(string));
                 base.Columns.Add("CD", typeof(string));
                 base.Columns.Add("CW", typeof(double));
                 base.Columns.Add("DD", typeof(double));
-                base.Columns.Add("DK", typeof(int));
-                base.Columns.Add("EW", typeof(int));
+                base.Columns.Add("DK", typeof(double));
+                base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FW", typeof(double));
                 base.Columns.Add("GK", typeof(double));
                 base.Columns.Add("GW", typeof(int));
@@ -4384,11 +4822,12 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("NK", typeof(string));
                 base.Columns.Add("OW", typeof(double));
                 base.Columns.Add("PD", typeof(string));
-                base.Columns.Add("PW", typeof(int));
+                base.Columns.Add("PW", typeof(double));
                 base.Columns.Add("Q", typeof(string));
                 base.Columns.Add("QW", typeof(double));
                 base.Columns.Add("R", typeof(string));
-                base.Columns.Add("RW", typeof(int));
+                base.Columns.Add("RW", typeof(double));
+                base.Columns.Add(global::A.NON.W(50190), typeof(string));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(int));
                 base.Columns.Add("TW", typeof(string));
@@ -4396,7 +4835,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("VW", typeof(double));
                 base.Columns.Add("WD", typeof(double));
-                base.Columns.Add("WK", typeof(int));
+                base.Columns.Add("WK", typeof(double));
                 base.Columns.Add("WW", typeof(string));
                 base.Columns.Add("XD", typeof(string));
                 base.Columns.Add("XW", typeof(double));
@@ -4429,6 +4868,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649150), typeof(double));
+                base.Columns.Add(global::A.NON.W(22141), typeof(int));
                 base.Columns.Add("CK", typeof(double));
                 base.Columns.Add("ES", typeof(double));
                 base.Columns.Add("GS", typeof(int));
@@ -4639,11 +5080,15 @@ namespace ZenleRex.TaxEngine2015 {
                 this.TableName = global::A.NON.W(6800);
                 this.BeginInit();
                 this.InitClass();
+                base.Columns.Add(global::A.NON.W(1649161), typeof(double));
+                base.Columns.Add(global::A.NON.W(1944371), typeof(int));
+                base.Columns.Add(global::A.NON.W(1944378), typeof(int));
                 base.Columns.Add("AU", typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("BL", typeof(double));
                 base.Columns.Add("BU", typeof(double));
                 base.Columns.Add("BW", typeof(double));
+                base.Columns.Add(global::A.NON.W(22141), typeof(int));
                 base.Columns.Add("CS", typeof(double));
                 base.Columns.Add("CU", typeof(double));
                 base.Columns.Add("DN", typeof(double));
@@ -4662,7 +5107,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("IW", typeof(double));
                 base.Columns.Add("JL", typeof(int));
                 base.Columns.Add("JU", typeof(double));
-                base.Columns.Add("KI", typeof(int));
+                base.Columns.Add("KI", typeof(double));
                 base.Columns.Add("KN", typeof(double));
                 base.Columns.Add("KU", typeof(double));
                 base.Columns.Add("LU", typeof(double));
@@ -4822,8 +5267,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(double));
-                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("K", typeof(string));
                 base.Columns.Add("L", typeof(int));
+                base.Columns.Add(global::A.NON.W(4895), typeof(double));
+                base.Columns.Add(global::A.NON.W(4223), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
@@ -4859,10 +5306,21 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649176), typeof(double));
+                base.Columns.Add(global::A.NON.W(54357), typeof(double));
+                base.Columns.Add(global::A.NON.W(65344), typeof(double));
+                base.Columns.Add(global::A.NON.W(65349), typeof(double));
+                base.Columns.Add(global::A.NON.W(65354), typeof(double));
+                base.Columns.Add(global::A.NON.W(65359), typeof(double));
+                base.Columns.Add(global::A.NON.W(65364), typeof(double));
+                base.Columns.Add(global::A.NON.W(65369), typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
                 base.Columns.Add("BK", typeof(double));
                 base.Columns.Add("CK", typeof(double));
+                base.Columns.Add(global::A.NON.W(33043), typeof(double));
+                base.Columns.Add(global::A.NON.W(33048), typeof(double));
+                base.Columns.Add(global::A.NON.W(33053), typeof(double));
                 base.Columns.Add("EK", typeof(double));
                 base.Columns.Add("FK", typeof(double));
                 base.Columns.Add("GK", typeof(double));
@@ -4872,7 +5330,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("NK", typeof(double));
                 base.Columns.Add("QK", typeof(double));
                 base.Columns.Add("RK", typeof(double));
-                base.Columns.Add("TS", typeof(int));
+                base.Columns.Add("TS", typeof(double));
                 base.Columns.Add("UK", typeof(double));
                 base.Columns.Add("VK", typeof(double));
                 base.Columns.Add("XK", typeof(double));
@@ -4904,6 +5362,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649176), typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -4974,6 +5433,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13259), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -4990,6 +5450,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -5031,6 +5492,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(4930), typeof(double));
             }
         }
         
@@ -5151,6 +5613,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649824), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("DD", typeof(double));
@@ -5203,7 +5666,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("FD", typeof(int));
                 base.Columns.Add("GD", typeof(double));
-                base.Columns.Add("HD", typeof(int));
+                base.Columns.Add("HD", typeof(double));
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
@@ -5229,7 +5692,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("WD", typeof(double));
-                base.Columns.Add("WW", typeof(int));
+                base.Columns.Add("WW", typeof(double));
                 base.Columns.Add("XD", typeof(double));
                 base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("Z", typeof(double));
@@ -5307,7 +5770,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("RD", typeof(double));
                 base.Columns.Add("RW", typeof(double));
-                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
                 base.Columns.Add("TD", typeof(double));
@@ -5357,11 +5820,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
-                base.Columns.Add("U", typeof(double));
+                base.Columns.Add("U", typeof(string));
             }
         }
         
-        public partial class T1ADJ_CDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T1ADJ_CDataTable : global::System.Data.TypedTableBase<YUS> {
             
             
             public T1ADJ_CDataTable() {
@@ -5371,11 +5834,23 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new YUS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(YUS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
@@ -5394,6 +5869,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1324), typeof(string));
+                base.Columns.Add(global::A.NON.W(1348), typeof(string));
+                base.Columns.Add(global::A.NON.W(1372), typeof(string));
             }
         }
         
@@ -5420,14 +5898,18 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(7778), typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("BW", typeof(double));
                 base.Columns.Add("ED", typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4699), typeof(double));
+                base.Columns.Add(global::A.NON.W(4836), typeof(double));
                 base.Columns.Add("MW", typeof(double));
                 base.Columns.Add("ND", typeof(double));
                 base.Columns.Add("PW", typeof(double));
-                base.Columns.Add("S", typeof(double));
-                base.Columns.Add("U", typeof(double));
+                base.Columns.Add("S", typeof(string));
+                base.Columns.Add("U", typeof(string));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("VW", typeof(double));
                 base.Columns.Add("YW", typeof(double));
@@ -5510,6 +5992,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(58041), typeof(double));
                 base.Columns.Add("AD", typeof(int));
                 base.Columns.Add("BD", typeof(int));
                 base.Columns.Add("BK", typeof(double));
@@ -5530,7 +6013,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("GK", typeof(double));
                 base.Columns.Add("GW", typeof(double));
                 base.Columns.Add("HD", typeof(int));
-                base.Columns.Add("HK", typeof(int));
+                base.Columns.Add("HK", typeof(double));
                 base.Columns.Add("HW", typeof(double));
                 base.Columns.Add("IK", typeof(double));
                 base.Columns.Add("IW", typeof(double));
@@ -5561,7 +6044,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("SW", typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(double));
-                base.Columns.Add("TS", typeof(int));
+                base.Columns.Add("TS", typeof(double));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("UD", typeof(string));
                 base.Columns.Add("UK", typeof(double));
@@ -5606,9 +6089,27 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11856), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649187), typeof(double));
+                base.Columns.Add(global::A.NON.W(50062), typeof(string));
+                base.Columns.Add(global::A.NON.W(58546), typeof(string));
+                base.Columns.Add(global::A.NON.W(58563), typeof(string));
+                base.Columns.Add(global::A.NON.W(58574), typeof(string));
+                base.Columns.Add(global::A.NON.W(58585), typeof(string));
+                base.Columns.Add(global::A.NON.W(58609), typeof(string));
+                base.Columns.Add(global::A.NON.W(58671), typeof(string));
+                base.Columns.Add(global::A.NON.W(58686), typeof(double));
+                base.Columns.Add(global::A.NON.W(58735), typeof(string));
+                base.Columns.Add(global::A.NON.W(58758), typeof(string));
+                base.Columns.Add(global::A.NON.W(58765), typeof(double));
+                base.Columns.Add(global::A.NON.W(58789), typeof(string));
+                base.Columns.Add(global::A.NON.W(58800), typeof(string));
                 base.Columns.Add("AD", typeof(string));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("BD", typeof(string));
+                base.Columns.Add(global::A.NON.W(50071), typeof(string));
+                base.Columns.Add(global::A.NON.W(50078), typeof(string));
+                base.Columns.Add(global::A.NON.W(50085), typeof(string));
                 base.Columns.Add("BW", typeof(double));
                 base.Columns.Add("CD", typeof(double));
                 base.Columns.Add("CW", typeof(double));
@@ -5617,6 +6118,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FD", typeof(string));
                 base.Columns.Add("FW", typeof(double));
+                base.Columns.Add(global::A.NON.W(21118), typeof(string));
                 base.Columns.Add("GD", typeof(double));
                 base.Columns.Add("GW", typeof(double));
                 base.Columns.Add("HD", typeof(double));
@@ -5642,6 +6144,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RW", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(string));
@@ -5656,6 +6159,9 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("YW", typeof(double));
                 base.Columns.Add("ZD", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
+                base.Columns.Add(global::A.NON.W(58535), typeof(string));
+                base.Columns.Add(global::A.NON.W(17021), typeof(string));
+                base.Columns.Add(global::A.NON.W(17039), typeof(string));
             }
         }
         
@@ -5682,6 +6188,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11845), typeof(double));
+                base.Columns.Add(global::A.NON.W(11878), typeof(double));
+                base.Columns.Add(global::A.NON.W(11893), typeof(double));
+                base.Columns.Add(global::A.NON.W(13932), typeof(string));
+                base.Columns.Add(global::A.NON.W(1649187), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -5727,9 +6238,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RD", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(double));
-                base.Columns.Add("TW", typeof(int));
+                base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("UK", typeof(double));
@@ -5774,11 +6286,22 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649187), typeof(double));
+                base.Columns.Add(global::A.NON.W(54357), typeof(double));
+                base.Columns.Add(global::A.NON.W(65344), typeof(double));
+                base.Columns.Add(global::A.NON.W(65349), typeof(double));
+                base.Columns.Add(global::A.NON.W(65354), typeof(double));
+                base.Columns.Add(global::A.NON.W(65359), typeof(double));
+                base.Columns.Add(global::A.NON.W(65364), typeof(double));
+                base.Columns.Add(global::A.NON.W(65369), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("C", typeof(double));
+                base.Columns.Add(global::A.NON.W(33043), typeof(double));
+                base.Columns.Add(global::A.NON.W(33048), typeof(double));
+                base.Columns.Add(global::A.NON.W(33053), typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("FS", typeof(double));
@@ -5800,6 +6323,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RS", typeof(double));
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TU", typeof(double));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("UD", typeof(double));
@@ -5835,6 +6359,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1648352), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649187), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AW", typeof(double));
@@ -5845,6 +6371,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("EW", typeof(double));
+                base.Columns.Add(global::A.NON.W(53178), typeof(string));
                 base.Columns.Add("FW", typeof(double));
                 base.Columns.Add("GD", typeof(string));
                 base.Columns.Add("HD", typeof(double));
@@ -5853,6 +6380,8 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("LW", typeof(double));
+                base.Columns.Add(global::A.NON.W(1126), typeof(double));
+                base.Columns.Add(global::A.NON.W(1152), typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("MW", typeof(double));
                 base.Columns.Add("ND", typeof(double));
@@ -5864,6 +6393,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("VD", typeof(double));
@@ -5933,6 +6463,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(double));
@@ -5971,16 +6502,36 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11715), typeof(string));
+                base.Columns.Add(global::A.NON.W(1649198), typeof(double));
+                base.Columns.Add(global::A.NON.W(37415), typeof(string));
+                base.Columns.Add(global::A.NON.W(4188), typeof(double));
+                base.Columns.Add(global::A.NON.W(50046), typeof(double));
+                base.Columns.Add(global::A.NON.W(50062), typeof(string));
+                base.Columns.Add(global::A.NON.W(58758), typeof(string));
+                base.Columns.Add(global::A.NON.W(58789), typeof(string));
+                base.Columns.Add(global::A.NON.W(58800), typeof(string));
+                base.Columns.Add(global::A.NON.W(60556), typeof(string));
+                base.Columns.Add(global::A.NON.W(60567), typeof(string));
+                base.Columns.Add(global::A.NON.W(60594), typeof(string));
+                base.Columns.Add(global::A.NON.W(60620), typeof(string));
+                base.Columns.Add(global::A.NON.W(60657), typeof(string));
+                base.Columns.Add(global::A.NON.W(60666), typeof(string));
+                base.Columns.Add(global::A.NON.W(60673), typeof(string));
+                base.Columns.Add(global::A.NON.W(60680), typeof(string));
+                base.Columns.Add(global::A.NON.W(60687), typeof(double));
+                base.Columns.Add(global::A.NON.W(60817), typeof(string));
+                base.Columns.Add(global::A.NON.W(60828), typeof(string));
                 base.Columns.Add("AD", typeof(string));
                 base.Columns.Add("AK", typeof(double));
-                base.Columns.Add("AS", typeof(int));
+                base.Columns.Add("AS", typeof(double));
                 base.Columns.Add("AU", typeof(double));
-                base.Columns.Add("AW", typeof(int));
+                base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("BD", typeof(string));
                 base.Columns.Add("BK", typeof(double));
-                base.Columns.Add("BS", typeof(int));
+                base.Columns.Add("BS", typeof(double));
                 base.Columns.Add("BU", typeof(double));
-                base.Columns.Add("BW", typeof(int));
+                base.Columns.Add("BW", typeof(double));
                 base.Columns.Add("CD", typeof(double));
                 base.Columns.Add("CK", typeof(double));
                 base.Columns.Add("CS", typeof(double));
@@ -5991,7 +6542,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("EK", typeof(double));
                 base.Columns.Add("ES", typeof(double));
                 base.Columns.Add("EU", typeof(double));
-                base.Columns.Add("EW", typeof(int));
+                base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("FK", typeof(double));
                 base.Columns.Add("FS", typeof(double));
@@ -6002,16 +6553,16 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("HD", typeof(double));
                 base.Columns.Add("HK", typeof(double));
                 base.Columns.Add("HS", typeof(double));
-                base.Columns.Add("HW", typeof(int));
+                base.Columns.Add("HW", typeof(double));
                 base.Columns.Add("IS", typeof(double));
                 base.Columns.Add("IU", typeof(double));
-                base.Columns.Add("IW", typeof(int));
+                base.Columns.Add("IW", typeof(double));
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("JK", typeof(double));
                 base.Columns.Add("JS", typeof(int));
-                base.Columns.Add("JW", typeof(int));
+                base.Columns.Add("JW", typeof(double));
                 base.Columns.Add("K", typeof(int));
-                base.Columns.Add("KD", typeof(double));
+                base.Columns.Add("KD", typeof(string));
                 base.Columns.Add("KK", typeof(double));
                 base.Columns.Add("KS", typeof(double));
                 base.Columns.Add("KU", typeof(double));
@@ -6019,7 +6570,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("LS", typeof(double));
                 base.Columns.Add("LU", typeof(double));
-                base.Columns.Add("LW", typeof(int));
+                base.Columns.Add("LW", typeof(double));
                 base.Columns.Add("MD", typeof(string));
                 base.Columns.Add("MK", typeof(double));
                 base.Columns.Add("MS", typeof(double));
@@ -6031,11 +6582,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("OD", typeof(double));
                 base.Columns.Add("OS", typeof(double));
                 base.Columns.Add("OW", typeof(double));
+                base.Columns.Add(global::A.NON.W(11726), typeof(string));
                 base.Columns.Add("PD", typeof(string));
                 base.Columns.Add("PK", typeof(double));
                 base.Columns.Add("PS", typeof(double));
                 base.Columns.Add("PU", typeof(double));
                 base.Columns.Add("PW", typeof(string));
+                base.Columns.Add(global::A.NON.W(60611), typeof(string));
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("QK", typeof(double));
                 base.Columns.Add("QS", typeof(double));
@@ -6043,15 +6596,16 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RK", typeof(double));
                 base.Columns.Add("RS", typeof(double));
                 base.Columns.Add("S", typeof(string));
-                base.Columns.Add("SD", typeof(double));
+                base.Columns.Add("SD", typeof(string));
                 base.Columns.Add("SS", typeof(double));
                 base.Columns.Add("SW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TS", typeof(double));
                 base.Columns.Add("TU", typeof(int));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(string));
-                base.Columns.Add("UD", typeof(double));
+                base.Columns.Add("UD", typeof(string));
                 base.Columns.Add("UK", typeof(double));
                 base.Columns.Add("UW", typeof(int));
                 base.Columns.Add("VD", typeof(string));
@@ -6104,6 +6658,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11845), typeof(double));
+                base.Columns.Add(global::A.NON.W(1648352), typeof(string));
+                base.Columns.Add(global::A.NON.W(1649198), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -6125,7 +6682,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("MW", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("ND", typeof(double));
-                base.Columns.Add("O", typeof(int));
+                base.Columns.Add("O", typeof(double));
                 base.Columns.Add("OD", typeof(double));
                 base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("QD", typeof(double));
@@ -6133,11 +6690,12 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TW", typeof(string));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("UW", typeof(string));
-                base.Columns.Add("V", typeof(int));
+                base.Columns.Add("V", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("VW", typeof(double));
                 base.Columns.Add("WD", typeof(double));
@@ -6346,6 +6904,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.TableName = global::A.NON.W(27650);
                 this.BeginInit();
                 this.InitClass();
+                base.Columns.Add(global::A.NON.W(1649198), typeof(double));
                 base.Columns.Add("AN", typeof(double));
                 base.Columns.Add("AU", typeof(double));
                 base.Columns.Add("BL", typeof(double));
@@ -7085,12 +7644,17 @@ namespace ZenleRex.TaxEngine2015 {
                 this.columnLineG = new global::System.Data.DataColumn(global::A.NON.W(1126), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineG);
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649198), typeof(double));
                 base.Columns.Add("AK", typeof(double));
                 base.Columns.Add("B", typeof(double));
+                base.Columns.Add(global::A.NON.W(53178), typeof(string));
+                base.Columns.Add(global::A.NON.W(53189), typeof(string));
                 base.Columns.Add("K", typeof(int));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(1152), typeof(double));
                 base.Columns.Add("PK", typeof(double));
                 base.Columns.Add("S", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("XK", typeof(double));
                 base.Columns.Add("YK", typeof(int));
@@ -7138,6 +7702,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(63118), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -7186,6 +7751,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(4825), typeof(double));
+                base.Columns.Add(global::A.NON.W(63830), typeof(string));
+                base.Columns.Add(global::A.NON.W(63843), typeof(string));
+                base.Columns.Add(global::A.NON.W(63856), typeof(string));
+                base.Columns.Add(global::A.NON.W(63869), typeof(string));
                 base.Columns.Add("A", typeof(string));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("B", typeof(string));
@@ -7203,6 +7773,11 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KK", typeof(double));
                 base.Columns.Add("LW", typeof(double));
+                base.Columns.Add(global::A.NON.W(4732), typeof(double));
+                base.Columns.Add(global::A.NON.W(4858), typeof(double));
+                base.Columns.Add(global::A.NON.W(3795), typeof(double));
+                base.Columns.Add(global::A.NON.W(4847), typeof(double));
+                base.Columns.Add(global::A.NON.W(4836), typeof(double));
                 base.Columns.Add("MW", typeof(double));
                 base.Columns.Add("NW", typeof(double));
                 base.Columns.Add("O", typeof(string));
@@ -7249,6 +7824,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(4825), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("M", typeof(double));
@@ -7258,7 +7834,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class T4DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T4DataTable : global::System.Data.TypedTableBase<KNS> {
             
             
             public T4DataTable() {
@@ -7268,11 +7844,54 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KNS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(KNS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("FD", typeof(string));
+                base.Columns.Add("GD", typeof(string));
+                base.Columns.Add("L", typeof(string));
+                base.Columns.Add(global::A.NON.W(4608), typeof(double));
+                base.Columns.Add(global::A.NON.W(3808), typeof(double));
+                base.Columns.Add(global::A.NON.W(4660), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(3241), typeof(double));
+                base.Columns.Add(global::A.NON.W(6186), typeof(double));
+                base.Columns.Add(global::A.NON.W(4871), typeof(double));
+                base.Columns.Add(global::A.NON.W(4673), typeof(double));
+                base.Columns.Add(global::A.NON.W(3826), typeof(double));
+                base.Columns.Add(global::A.NON.W(3839), typeof(double));
+                base.Columns.Add(global::A.NON.W(11665), typeof(double));
+                base.Columns.Add(global::A.NON.W(6075), typeof(double));
+                base.Columns.Add(global::A.NON.W(11678), typeof(double));
+                base.Columns.Add(global::A.NON.W(13198), typeof(double));
+                base.Columns.Add(global::A.NON.W(15022), typeof(double));
+                base.Columns.Add(global::A.NON.W(5439), typeof(double));
+                base.Columns.Add(global::A.NON.W(6119), typeof(double));
+                base.Columns.Add(global::A.NON.W(13612), typeof(double));
+                base.Columns.Add(global::A.NON.W(13943), typeof(double));
+                base.Columns.Add(global::A.NON.W(13246), typeof(double));
+                base.Columns.Add(global::A.NON.W(15421), typeof(double));
+                base.Columns.Add(global::A.NON.W(1073), typeof(double));
+                base.Columns.Add(global::A.NON.W(12859), typeof(double));
+                base.Columns.Add(global::A.NON.W(12737), typeof(double));
+                base.Columns.Add(global::A.NON.W(13781), typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("NW", typeof(double));
+                base.Columns.Add("R", typeof(double));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
@@ -7291,6 +7910,12 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(4608), typeof(double));
+                base.Columns.Add(global::A.NON.W(3808), typeof(double));
+                base.Columns.Add(global::A.NON.W(4660), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
             }
         }
         
@@ -7309,6 +7934,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(3795), typeof(double));
+                base.Columns.Add(global::A.NON.W(13719), typeof(double));
             }
         }
         
@@ -7367,7 +7994,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class T5013DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class T5013DataTable : global::System.Data.TypedTableBase<INS> {
             
             
             public T5013DataTable() {
@@ -7377,11 +8004,62 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new INS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(INS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11064), typeof(string));
+                base.Columns.Add(global::A.NON.W(11079), typeof(string));
+                base.Columns.Add(global::A.NON.W(11715), typeof(string));
+                base.Columns.Add(global::A.NON.W(11740), typeof(string));
+                base.Columns.Add(global::A.NON.W(11762), typeof(string));
+                base.Columns.Add(global::A.NON.W(11771), typeof(string));
+                base.Columns.Add(global::A.NON.W(11786), typeof(string));
+                base.Columns.Add(global::A.NON.W(11801), typeof(string));
+                base.Columns.Add(global::A.NON.W(15035), typeof(double));
+                base.Columns.Add("A", typeof(string));
+                base.Columns.Add("AW", typeof(double));
+                base.Columns.Add("BD", typeof(double));
+                base.Columns.Add("BW", typeof(double));
+                base.Columns.Add("ED", typeof(double));
+                base.Columns.Add("FD", typeof(double));
+                base.Columns.Add("GD", typeof(double));
+                base.Columns.Add("GW", typeof(double));
+                base.Columns.Add("HD", typeof(double));
+                base.Columns.Add("L", typeof(string));
+                base.Columns.Add(global::A.NON.W(5066), typeof(string));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(3241), typeof(double));
+                base.Columns.Add(global::A.NON.W(5155), typeof(string));
+                base.Columns.Add(global::A.NON.W(14563), typeof(double));
+                base.Columns.Add(global::A.NON.W(5439), typeof(double));
+                base.Columns.Add(global::A.NON.W(3861), typeof(double));
+                base.Columns.Add(global::A.NON.W(22457), typeof(double));
+                base.Columns.Add(global::A.NON.W(12991), typeof(double));
+                base.Columns.Add("MD", typeof(double));
+                base.Columns.Add("N", typeof(string));
+                base.Columns.Add("OW", typeof(double));
+                base.Columns.Add(global::A.NON.W(11726), typeof(string));
+                base.Columns.Add("Q", typeof(string));
+                base.Columns.Add("QD", typeof(double));
+                base.Columns.Add("R", typeof(string));
+                base.Columns.Add("RD", typeof(double));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("UD", typeof(double));
+                base.Columns.Add("VW", typeof(double));
+                base.Columns.Add("XD", typeof(double));
+                base.Columns.Add("YD", typeof(double));
+                base.Columns.Add("Z", typeof(string));
+                base.Columns.Add("ZD", typeof(double));
             }
         }
         
@@ -7458,6 +8136,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649209), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -7470,7 +8149,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("HD", typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
-                base.Columns.Add("L", typeof(int));
+                base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -7478,7 +8157,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("OD", typeof(double));
                 base.Columns.Add("PD", typeof(double));
-                base.Columns.Add("Q", typeof(int));
+                base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("RD", typeof(double));
@@ -7520,6 +8199,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649209), typeof(double));
+                base.Columns.Add(global::A.NON.W(65239), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AW", typeof(double));
@@ -7542,11 +8223,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("LW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5403), typeof(double));
+                base.Columns.Add(global::A.NON.W(20205), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("MW", typeof(int));
                 base.Columns.Add("N", typeof(double));
-                base.Columns.Add("ND", typeof(int));
+                base.Columns.Add("ND", typeof(double));
                 base.Columns.Add("NW", typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("OD", typeof(double));
@@ -7554,7 +8237,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("PW", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("QD", typeof(double));
-                base.Columns.Add("R", typeof(int));
+                base.Columns.Add("R", typeof(double));
                 base.Columns.Add("RD", typeof(double));
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
@@ -7600,6 +8283,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649209), typeof(double));
                 base.Columns.Add("CD", typeof(double));
                 base.Columns.Add("CK", typeof(double));
                 base.Columns.Add("ES", typeof(double));
@@ -7805,19 +8489,26 @@ namespace ZenleRex.TaxEngine2015 {
                 this.TableName = global::A.NON.W(4816);
                 this.BeginInit();
                 this.InitClass();
+                base.Columns.Add(global::A.NON.W(13083), typeof(double));
+                base.Columns.Add(global::A.NON.W(1777), typeof(double));
+                base.Columns.Add(global::A.NON.W(5740), typeof(double));
+                base.Columns.Add(global::A.NON.W(6132), typeof(double));
+                base.Columns.Add(global::A.NON.W(66038), typeof(double));
+                base.Columns.Add(global::A.NON.W(66065), typeof(double));
+                base.Columns.Add(global::A.NON.W(66123), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
                 base.Columns.Add("AN", typeof(double));
                 base.Columns.Add("AS", typeof(double));
-                base.Columns.Add("AU", typeof(int));
+                base.Columns.Add("AU", typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("BK", typeof(double));
                 base.Columns.Add("BL", typeof(double));
                 base.Columns.Add("BS", typeof(double));
-                base.Columns.Add("BU", typeof(int));
+                base.Columns.Add("BU", typeof(double));
                 base.Columns.Add("BW", typeof(double));
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("CD", typeof(double));
@@ -7848,7 +8539,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("FW", typeof(double));
                 base.Columns.Add("GD", typeof(double));
                 base.Columns.Add("GK", typeof(double));
-                base.Columns.Add("GL", typeof(int));
+                base.Columns.Add("GL", typeof(double));
                 base.Columns.Add("GN", typeof(int));
                 base.Columns.Add("GS", typeof(double));
                 base.Columns.Add("GU", typeof(double));
@@ -7902,7 +8593,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("OS", typeof(double));
                 base.Columns.Add("OU", typeof(double));
                 base.Columns.Add("OW", typeof(double));
-                base.Columns.Add("PD", typeof(int));
+                base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("PK", typeof(double));
                 base.Columns.Add("PL", typeof(int));
                 base.Columns.Add("PN", typeof(double));
@@ -7943,7 +8634,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("UN", typeof(double));
                 base.Columns.Add("UU", typeof(double));
                 base.Columns.Add("V", typeof(double));
-                base.Columns.Add("VD", typeof(int));
+                base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("VK", typeof(double));
                 base.Columns.Add("VL", typeof(double));
                 base.Columns.Add("VN", typeof(double));
@@ -7957,7 +8648,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("WS", typeof(double));
                 base.Columns.Add("WU", typeof(double));
                 base.Columns.Add("WW", typeof(double));
-                base.Columns.Add("XD", typeof(int));
+                base.Columns.Add("XD", typeof(double));
                 base.Columns.Add("XK", typeof(double));
                 base.Columns.Add("XN", typeof(double));
                 base.Columns.Add("XS", typeof(double));
@@ -8015,8 +8706,14 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(11845), typeof(double));
+                base.Columns.Add(global::A.NON.W(1648352), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649218), typeof(double));
+                base.Columns.Add(global::A.NON.W(4188), typeof(double));
+                base.Columns.Add(global::A.NON.W(58526), typeof(double));
+                base.Columns.Add(global::A.NON.W(58686), typeof(double));
                 base.Columns.Add("AK", typeof(double));
-                base.Columns.Add("AW", typeof(int));
+                base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("BK", typeof(double));
                 base.Columns.Add("BW", typeof(double));
@@ -8041,7 +8738,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KS", typeof(double));
                 base.Columns.Add("LS", typeof(double));
                 base.Columns.Add("MK", typeof(double));
-                base.Columns.Add("MS", typeof(int));
+                base.Columns.Add("MS", typeof(double));
                 base.Columns.Add("MW", typeof(double));
                 base.Columns.Add("N", typeof(string));
                 base.Columns.Add("NK", typeof(double));
@@ -8049,12 +8746,15 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("PK", typeof(double));
                 base.Columns.Add("PS", typeof(double));
                 base.Columns.Add("PW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5501), typeof(double));
                 base.Columns.Add("QK", typeof(double));
                 base.Columns.Add("QW", typeof(double));
                 base.Columns.Add("RK", typeof(double));
                 base.Columns.Add("RW", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SS", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(50190), typeof(string));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TS", typeof(double));
@@ -8102,6 +8802,17 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649218), typeof(double));
+                base.Columns.Add(global::A.NON.W(21377), typeof(double));
+                base.Columns.Add(global::A.NON.W(65304), typeof(double));
+                base.Columns.Add(global::A.NON.W(65309), typeof(double));
+                base.Columns.Add(global::A.NON.W(23213), typeof(double));
+                base.Columns.Add(global::A.NON.W(23218), typeof(double));
+                base.Columns.Add(global::A.NON.W(33023), typeof(double));
+                base.Columns.Add(global::A.NON.W(47116), typeof(double));
+                base.Columns.Add(global::A.NON.W(47121), typeof(double));
+                base.Columns.Add(global::A.NON.W(47126), typeof(double));
+                base.Columns.Add(global::A.NON.W(47131), typeof(double));
                 base.Columns.Add("AK", typeof(double));
                 base.Columns.Add("AU", typeof(double));
                 base.Columns.Add("BK", typeof(double));
@@ -8141,6 +8852,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("QS", typeof(double));
                 base.Columns.Add("RS", typeof(double));
                 base.Columns.Add("SS", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TS", typeof(double));
                 base.Columns.Add("TU", typeof(double));
@@ -8181,6 +8893,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13222), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
@@ -8199,7 +8912,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("FK", typeof(double));
-                base.Columns.Add("FW", typeof(int));
+                base.Columns.Add("FW", typeof(double));
                 base.Columns.Add("GD", typeof(double));
                 base.Columns.Add("GK", typeof(double));
                 base.Columns.Add("GW", typeof(double));
@@ -8211,10 +8924,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("JK", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KK", typeof(string));
-                base.Columns.Add("KS", typeof(int));
+                base.Columns.Add("KS", typeof(double));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
-                base.Columns.Add("LS", typeof(int));
+                base.Columns.Add("LS", typeof(double));
                 base.Columns.Add("LW", typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
@@ -8229,17 +8942,18 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("PK", typeof(double));
                 base.Columns.Add("PW", typeof(double));
-                base.Columns.Add("QD", typeof(int));
+                base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("QK", typeof(double));
-                base.Columns.Add("QW", typeof(int));
+                base.Columns.Add("QW", typeof(double));
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("RD", typeof(double));
                 base.Columns.Add("RK", typeof(double));
                 base.Columns.Add("RW", typeof(double));
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
-                base.Columns.Add("SS", typeof(int));
+                base.Columns.Add("SS", typeof(double));
                 base.Columns.Add("SW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TS", typeof(double));
@@ -8291,6 +9005,12 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649227), typeof(double));
+                base.Columns.Add(global::A.NON.W(17170), typeof(string));
+                base.Columns.Add(global::A.NON.W(21332), typeof(string));
+                base.Columns.Add(global::A.NON.W(21347), typeof(double));
+                base.Columns.Add(global::A.NON.W(29001), typeof(double));
+                base.Columns.Add(global::A.NON.W(5923), typeof(double));
                 base.Columns.Add("L", typeof(string));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(string));
@@ -8330,11 +9050,11 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("MD", typeof(int));
                 base.Columns.Add("ND", typeof(double));
-                base.Columns.Add("PD", typeof(int));
+                base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("UD", typeof(double));
-                base.Columns.Add("VD", typeof(int));
+                base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("WD", typeof(double));
                 base.Columns.Add("XD", typeof(double));
                 base.Columns.Add("YD", typeof(double));
@@ -8365,6 +9085,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(4745), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -8381,13 +9102,16 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(4223), typeof(double));
+                base.Columns.Add(global::A.NON.W(4732), typeof(double));
+                base.Columns.Add(global::A.NON.W(4721), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("ND", typeof(double));
                 base.Columns.Add("O", typeof(double));
-                base.Columns.Add("OD", typeof(int));
-                base.Columns.Add("PD", typeof(int));
+                base.Columns.Add("OD", typeof(double));
+                base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(double));
@@ -8399,7 +9123,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("V", typeof(double));
-                base.Columns.Add("VD", typeof(int));
+                base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("WD", typeof(double));
                 base.Columns.Add("WW", typeof(double));
                 base.Columns.Add("XD", typeof(double));
@@ -8432,6 +9156,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(16656), typeof(double));
                 base.Columns.Add("AK", typeof(double));
                 base.Columns.Add("BK", typeof(double));
                 base.Columns.Add("CK", typeof(double));
@@ -8442,6 +9167,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KS", typeof(double));
                 base.Columns.Add("LS", typeof(double));
+                base.Columns.Add(global::A.NON.W(4732), typeof(double));
                 base.Columns.Add("MK", typeof(double));
                 base.Columns.Add("PK", typeof(double));
                 base.Columns.Add("QK", typeof(double));
@@ -8477,6 +9203,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(16656), typeof(double));
             }
         }
         
@@ -8521,6 +9248,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1216), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649236), typeof(double));
+                base.Columns.Add(global::A.NON.W(4968), typeof(double));
                 base.Columns.Add("AW", typeof(double));
                 base.Columns.Add("BW", typeof(double));
                 base.Columns.Add("EK", typeof(double));
@@ -8555,6 +9285,30 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12491), typeof(string));
+                base.Columns.Add(global::A.NON.W(12542), typeof(string));
+                base.Columns.Add(global::A.NON.W(12614), typeof(string));
+                base.Columns.Add(global::A.NON.W(12663), typeof(double));
+                base.Columns.Add(global::A.NON.W(12684), typeof(double));
+                base.Columns.Add(global::A.NON.W(12705), typeof(string));
+                base.Columns.Add(global::A.NON.W(12720), typeof(string));
+                base.Columns.Add(global::A.NON.W(12776), typeof(string));
+                base.Columns.Add(global::A.NON.W(12795), typeof(string));
+                base.Columns.Add(global::A.NON.W(12814), typeof(string));
+                base.Columns.Add(global::A.NON.W(12840), typeof(string));
+                base.Columns.Add(global::A.NON.W(12913), typeof(double));
+                base.Columns.Add(global::A.NON.W(12928), typeof(double));
+                base.Columns.Add(global::A.NON.W(14211), typeof(double));
+                base.Columns.Add(global::A.NON.W(14226), typeof(double));
+                base.Columns.Add(global::A.NON.W(14241), typeof(double));
+                base.Columns.Add(global::A.NON.W(14256), typeof(double));
+                base.Columns.Add(global::A.NON.W(14271), typeof(double));
+                base.Columns.Add(global::A.NON.W(15082), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649139), typeof(double));
+                base.Columns.Add(global::A.NON.W(3197), typeof(double));
+                base.Columns.Add(global::A.NON.W(3271), typeof(string));
+                base.Columns.Add(global::A.NON.W(3309), typeof(double));
+                base.Columns.Add(global::A.NON.W(3975), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
@@ -8591,6 +9345,8 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("LW", typeof(double));
+                base.Columns.Add(global::A.NON.W(14181), typeof(double));
+                base.Columns.Add(global::A.NON.W(4836), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("MK", typeof(double));
@@ -8684,6 +9440,14 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12476), typeof(string));
+                base.Columns.Add(global::A.NON.W(12571), typeof(double));
+                base.Columns.Add(global::A.NON.W(12644), typeof(double));
+                base.Columns.Add(global::A.NON.W(12957), typeof(double));
+                base.Columns.Add(global::A.NON.W(13107), typeof(double));
+                base.Columns.Add(global::A.NON.W(15320), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649139), typeof(double));
+                base.Columns.Add(global::A.NON.W(3290), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
@@ -8712,7 +9476,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("IK", typeof(double));
                 base.Columns.Add("IS", typeof(double));
                 base.Columns.Add("IW", typeof(double));
-                base.Columns.Add("JD", typeof(int));
+                base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("JK", typeof(double));
                 base.Columns.Add("JW", typeof(double));
                 base.Columns.Add("K", typeof(double));
@@ -8733,7 +9497,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("NK", typeof(double));
                 base.Columns.Add("NW", typeof(double));
                 base.Columns.Add("O", typeof(double));
-                base.Columns.Add("OD", typeof(int));
+                base.Columns.Add("OD", typeof(double));
                 base.Columns.Add("OW", typeof(double));
                 base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("PK", typeof(double));
@@ -8803,6 +9567,14 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12009), typeof(double));
+                base.Columns.Add(global::A.NON.W(13507), typeof(double));
+                base.Columns.Add(global::A.NON.W(13932), typeof(string));
+                base.Columns.Add(global::A.NON.W(14022), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649118), typeof(double));
+                base.Columns.Add(global::A.NON.W(23773), typeof(double));
+                base.Columns.Add(global::A.NON.W(23792), typeof(double));
+                base.Columns.Add(global::A.NON.W(5810), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AW", typeof(double));
@@ -8810,7 +9582,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("BW", typeof(double));
                 base.Columns.Add("C", typeof(double));
-                base.Columns.Add("CD", typeof(int));
+                base.Columns.Add("CD", typeof(double));
                 base.Columns.Add("CW", typeof(double));
                 base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("DK", typeof(double));
@@ -8820,7 +9592,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FW", typeof(double));
                 base.Columns.Add("GD", typeof(double));
-                base.Columns.Add("GK", typeof(int));
+                base.Columns.Add("GK", typeof(double));
                 base.Columns.Add("GW", typeof(double));
                 base.Columns.Add("HD", typeof(double));
                 base.Columns.Add("HW", typeof(double));
@@ -8850,7 +9622,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("PW", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("QD", typeof(double));
-                base.Columns.Add("QK", typeof(int));
+                base.Columns.Add("QK", typeof(double));
                 base.Columns.Add("QW", typeof(double));
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("RD", typeof(double));
@@ -8893,6 +9665,38 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            public WLS this[int index] {
+                get {
+                    return ((WLS)(this.Rows[index]));
+                }
+            }
+            
+            public global::System.Data.DataColumn SpouceNetIncomeColumn {
+                get {
+                    return this.Columns["SpouceNetIncome"];
+                }
+            }
+            public global::System.Data.DataColumn SpouceRDSPIColumn {
+                get {
+                    return this.Columns["SpouceRDSPI"];
+                }
+            }
+            public global::System.Data.DataColumn SpouceRDSPRColumn {
+                get {
+                    return this.Columns["SpouceRDSPR"];
+                }
+            }
+            public global::System.Data.DataColumn SpouceUCCBColumn {
+                get {
+                    return this.Columns["SpouceUCCB"];
+                }
+            }
+            public global::System.Data.DataColumn SpouceUCCRColumn {
+                get {
+                    return this.Columns["SpouceUCCR"];
+                }
+            }
+            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new WLS(builder);
             }
@@ -8906,22 +9710,58 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1), typeof(string));
+                base.Columns.Add(global::A.NON.W(12265), typeof(string));
+                base.Columns.Add(global::A.NON.W(12300), typeof(double));
+                base.Columns.Add(global::A.NON.W(13844), typeof(double));
+                base.Columns.Add(global::A.NON.W(13865), typeof(double));
+                base.Columns.Add(global::A.NON.W(13886), typeof(double));
+                base.Columns.Add(global::A.NON.W(13909), typeof(double));
+                base.Columns.Add(global::A.NON.W(14467), typeof(string));
+                base.Columns.Add(global::A.NON.W(14921), typeof(double));
+                base.Columns.Add(global::A.NON.W(15391), typeof(double));
+                base.Columns.Add(global::A.NON.W(16234), typeof(string));
+                base.Columns.Add(global::A.NON.W(3149), typeof(string));
+                base.Columns.Add(global::A.NON.W(397), typeof(string));
+                base.Columns.Add(global::A.NON.W(4026), typeof(string));
+                base.Columns.Add(global::A.NON.W(4576), typeof(string));
+                base.Columns.Add(global::A.NON.W(472), typeof(string));
+                base.Columns.Add(global::A.NON.W(491), typeof(string));
+                base.Columns.Add(global::A.NON.W(546), typeof(double));
+                base.Columns.Add(global::A.NON.W(610), typeof(string));
+                base.Columns.Add(global::A.NON.W(6490), typeof(string));
+                base.Columns.Add(global::A.NON.W(6546), typeof(string));
+                base.Columns.Add(global::A.NON.W(6563), typeof(string));
+                base.Columns.Add(global::A.NON.W(676), typeof(string));
+                base.Columns.Add(global::A.NON.W(715), typeof(string));
+                base.Columns.Add(global::A.NON.W(73373), typeof(string));
+                base.Columns.Add(global::A.NON.W(73392), typeof(string));
+                base.Columns.Add(global::A.NON.W(73678), typeof(string));
+                base.Columns.Add(global::A.NON.W(73720), typeof(string));
+                base.Columns.Add(global::A.NON.W(73745), typeof(int));
+                base.Columns.Add(global::A.NON.W(7813), typeof(string));
+                base.Columns.Add(global::A.NON.W(7925), typeof(double));
+                base.Columns.Add(global::A.NON.W(816), typeof(string));
+                base.Columns.Add(global::A.NON.W(829), typeof(string));
+                base.Columns.Add(global::A.NON.W(866), typeof(string));
                 base.Columns.Add("A", typeof(string));
                 base.Columns.Add("B", typeof(string));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("C", typeof(string));
                 base.Columns.Add("CD", typeof(string));
                 base.Columns.Add("CW", typeof(int));
+                base.Columns.Add(global::A.NON.W(6148), typeof(string));
                 base.Columns.Add("DD", typeof(string));
                 base.Columns.Add("DK", typeof(string));
                 base.Columns.Add("DW", typeof(double));
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FD", typeof(string));
                 base.Columns.Add("GW", typeof(string));
-                base.Columns.Add("HD", typeof(double));
-                base.Columns.Add("JD", typeof(double));
+                base.Columns.Add("HD", typeof(string));
+                base.Columns.Add("JD", typeof(string));
                 base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KD", typeof(string));
+                base.Columns.Add("KN", typeof(double));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(string));
                 base.Columns.Add("LW", typeof(double));
@@ -8934,16 +9774,22 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("Q", typeof(string));
                 base.Columns.Add("QW", typeof(string));
                 base.Columns.Add("R", typeof(string));
+                base.Columns.Add("RD", typeof(string));
                 base.Columns.Add("RU", typeof(double));
                 base.Columns.Add("RW", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SD", typeof(string));
                 base.Columns.Add("SW", typeof(double));
+                base.Columns.Add("SpouceNetIncome", typeof(double));
+                base.Columns.Add("SpouceRDSPI", typeof(double));
+                base.Columns.Add("SpouceRDSPR", typeof(double));
+                base.Columns.Add("SpouceUCCB", typeof(double));
+                base.Columns.Add("SpouceUCCR", typeof(double));
                 base.Columns.Add("TD", typeof(string));
                 base.Columns.Add("TK", typeof(string));
-                base.Columns.Add("U", typeof(double));
+                base.Columns.Add("U", typeof(string));
                 base.Columns.Add("UD", typeof(double));
-                base.Columns.Add("UK", typeof(double));
+                base.Columns.Add("UK", typeof(string));
                 base.Columns.Add("UW", typeof(double));
                 base.Columns.Add("VD", typeof(string));
                 base.Columns.Add("W", typeof(int));
@@ -8981,6 +9827,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12427), typeof(string));
+                base.Columns.Add(global::A.NON.W(1649139), typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("BD", typeof(double));
@@ -8990,6 +9838,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(12898), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -9037,6 +9886,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649118), typeof(double));
+                base.Columns.Add(global::A.NON.W(5867), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -9054,6 +9905,8 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("LW", typeof(double));
+                base.Columns.Add(global::A.NON.W(5852), typeof(double));
+                base.Columns.Add(global::A.NON.W(12043), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -9117,6 +9970,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649247), typeof(double));
             }
         }
         
@@ -9143,6 +9997,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649258), typeof(double));
+                base.Columns.Add(global::A.NON.W(3254), typeof(string));
+                base.Columns.Add(global::A.NON.W(5536), typeof(int));
+                base.Columns.Add(global::A.NON.W(4895), typeof(double));
+                base.Columns.Add(global::A.NON.W(3241), typeof(double));
                 base.Columns.Add("M", typeof(int));
                 base.Columns.Add("O", typeof(int));
                 base.Columns.Add("S", typeof(double));
@@ -9172,10 +10031,17 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649271), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(4895), typeof(double));
+                base.Columns.Add(global::A.NON.W(5066), typeof(double));
+                base.Columns.Add(global::A.NON.W(5155), typeof(double));
+                base.Columns.Add(global::A.NON.W(4930), typeof(double));
+                base.Columns.Add(global::A.NON.W(4836), typeof(double));
+                base.Columns.Add(global::A.NON.W(7334), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
@@ -9352,6 +10218,11 @@ namespace ZenleRex.TaxEngine2015 {
                 this.TableName = global::A.NON.W(1252);
                 this.BeginInit();
                 this.InitClass();
+                base.Columns.Add(global::A.NON.W(13956), typeof(double));
+                base.Columns.Add(global::A.NON.W(13971), typeof(double));
+                base.Columns.Add(global::A.NON.W(15376), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649236), typeof(double));
+                base.Columns.Add(global::A.NON.W(4754), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("AK", typeof(double));
@@ -9370,7 +10241,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("DL", typeof(double));
                 base.Columns.Add("DN", typeof(double));
                 base.Columns.Add("EK", typeof(double));
-                base.Columns.Add("EN", typeof(int));
+                base.Columns.Add("EN", typeof(double));
                 base.Columns.Add("EU", typeof(double));
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FK", typeof(double));
@@ -9394,7 +10265,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("JK", typeof(double));
                 base.Columns.Add("JN", typeof(double));
-                base.Columns.Add("JU", typeof(int));
+                base.Columns.Add("JU", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KK", typeof(double));
                 base.Columns.Add("KL", typeof(double));
@@ -9449,7 +10320,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("Z", typeof(double));
                 base.Columns.Add("ZD", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
-                base.Columns.Add("ZN", typeof(int));
+                base.Columns.Add("ZN", typeof(double));
                 base.Columns.Add("ZS", typeof(double));
                 base.Columns.Add("ZU", typeof(double));
                 this.EndInit();
@@ -9490,6 +10361,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13794), typeof(double));
+                base.Columns.Add(global::A.NON.W(13809), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649282), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("C", typeof(double));
@@ -9534,6 +10408,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13187), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649247), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("BD", typeof(double));
@@ -9542,6 +10418,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(5357), typeof(double));
+                base.Columns.Add(global::A.NON.W(4223), typeof(double));
+                base.Columns.Add(global::A.NON.W(4721), typeof(double));
+                base.Columns.Add(global::A.NON.W(4847), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
@@ -9583,6 +10463,12 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(15050), typeof(double));
+                base.Columns.Add(global::A.NON.W(15063), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649293), typeof(double));
+                base.Columns.Add(global::A.NON.W(5017), typeof(double));
+                base.Columns.Add(global::A.NON.W(79024), typeof(double));
+                base.Columns.Add(global::A.NON.W(79039), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -9593,6 +10479,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("GD", typeof(double));
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
+                base.Columns.Add(global::A.NON.W(4930), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("ND", typeof(double));
                 base.Columns.Add("O", typeof(double));
@@ -9603,7 +10490,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("U", typeof(double));
-                base.Columns.Add("UD", typeof(int));
+                base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("WD", typeof(double));
@@ -9654,6 +10541,13 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13389), typeof(double));
+                base.Columns.Add(global::A.NON.W(13402), typeof(double));
+                base.Columns.Add(global::A.NON.W(13419), typeof(double));
+                base.Columns.Add(global::A.NON.W(13736), typeof(double));
+                base.Columns.Add(global::A.NON.W(15108), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649342), typeof(double));
+                base.Columns.Add(global::A.NON.W(4563), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
@@ -9677,6 +10571,15 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13148), typeof(double));
+                base.Columns.Add(global::A.NON.W(13389), typeof(double));
+                base.Columns.Add(global::A.NON.W(13687), typeof(double));
+                base.Columns.Add(global::A.NON.W(13736), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649323), typeof(double));
+                base.Columns.Add(global::A.NON.W(4563), typeof(double));
+                base.Columns.Add(global::A.NON.W(5595), typeof(double));
+                base.Columns.Add(global::A.NON.W(7358), typeof(double));
+                base.Columns.Add(global::A.NON.W(7384), typeof(double));
             }
         }
         
@@ -9703,6 +10606,13 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(13389), typeof(double));
+                base.Columns.Add(global::A.NON.W(13665), typeof(double));
+                base.Columns.Add(global::A.NON.W(13676), typeof(double));
+                base.Columns.Add(global::A.NON.W(13687), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649304), typeof(double));
+                base.Columns.Add(global::A.NON.W(7358), typeof(double));
+                base.Columns.Add(global::A.NON.W(7384), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("O", typeof(double));
@@ -9733,8 +10643,9 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649361), typeof(double));
                 base.Columns.Add("AD", typeof(double));
-                base.Columns.Add("DD", typeof(int));
+                base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("ND", typeof(double));
@@ -9764,6 +10675,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(3773), typeof(double));
+                base.Columns.Add(global::A.NON.W(3778), typeof(double));
+                base.Columns.Add(global::A.NON.W(4273), typeof(double));
+                base.Columns.Add(global::A.NON.W(3747), typeof(double));
+                base.Columns.Add(global::A.NON.W(6075), typeof(double));
             }
         }
         
@@ -9790,6 +10706,27 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12009), typeof(double));
+                base.Columns.Add(global::A.NON.W(1216), typeof(double));
+                base.Columns.Add(global::A.NON.W(12750), typeof(double));
+                base.Columns.Add(global::A.NON.W(13284), typeof(double));
+                base.Columns.Add(global::A.NON.W(13314), typeof(double));
+                base.Columns.Add(global::A.NON.W(13344), typeof(double));
+                base.Columns.Add(global::A.NON.W(13359), typeof(double));
+                base.Columns.Add(global::A.NON.W(13374), typeof(double));
+                base.Columns.Add(global::A.NON.W(13449), typeof(double));
+                base.Columns.Add(global::A.NON.W(13492), typeof(double));
+                base.Columns.Add(global::A.NON.W(13507), typeof(double));
+                base.Columns.Add(global::A.NON.W(13537), typeof(double));
+                base.Columns.Add(global::A.NON.W(13552), typeof(double));
+                base.Columns.Add(global::A.NON.W(13582), typeof(double));
+                base.Columns.Add(global::A.NON.W(13700), typeof(double));
+                base.Columns.Add(global::A.NON.W(16179), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649372), typeof(double));
+                base.Columns.Add(global::A.NON.W(3254), typeof(double));
+                base.Columns.Add(global::A.NON.W(4968), typeof(double));
+                base.Columns.Add(global::A.NON.W(6199), typeof(double));
+                base.Columns.Add(global::A.NON.W(6250), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("BD", typeof(double));
@@ -9797,6 +10734,28 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("GD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(13434), typeof(double));
+                base.Columns.Add(global::A.NON.W(13477), typeof(double));
+                base.Columns.Add(global::A.NON.W(13299), typeof(double));
+                base.Columns.Add(global::A.NON.W(13329), typeof(double));
+                base.Columns.Add(global::A.NON.W(13522), typeof(double));
+                base.Columns.Add(global::A.NON.W(13567), typeof(double));
+                base.Columns.Add(global::A.NON.W(13597), typeof(double));
+                base.Columns.Add(global::A.NON.W(3808), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(3241), typeof(double));
+                base.Columns.Add(global::A.NON.W(6186), typeof(double));
+                base.Columns.Add(global::A.NON.W(13464), typeof(double));
+                base.Columns.Add(global::A.NON.W(7345), typeof(double));
+                base.Columns.Add(global::A.NON.W(12978), typeof(double));
+                base.Columns.Add(global::A.NON.W(5380), typeof(double));
+                base.Columns.Add(global::A.NON.W(3760), typeof(double));
+                base.Columns.Add(global::A.NON.W(4906), typeof(double));
+                base.Columns.Add(global::A.NON.W(6075), typeof(double));
+                base.Columns.Add(global::A.NON.W(15022), typeof(double));
+                base.Columns.Add(global::A.NON.W(16166), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -9826,6 +10785,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649379), typeof(double));
             }
         }
         
@@ -9844,6 +10804,12 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649390), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
+                base.Columns.Add(global::A.NON.W(4273), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(4621), typeof(double));
             }
         }
         
@@ -9862,6 +10828,17 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649403), typeof(double));
+                base.Columns.Add(global::A.NON.W(4608), typeof(double));
+                base.Columns.Add(global::A.NON.W(3795), typeof(double));
+                base.Columns.Add(global::A.NON.W(3808), typeof(double));
+                base.Columns.Add(global::A.NON.W(4660), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4699), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
+                base.Columns.Add(global::A.NON.W(4273), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(4621), typeof(double));
             }
         }
         
@@ -9880,6 +10857,18 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649412), typeof(double));
+                base.Columns.Add(global::A.NON.W(4608), typeof(double));
+                base.Columns.Add(global::A.NON.W(3795), typeof(double));
+                base.Columns.Add(global::A.NON.W(4660), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4273), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(4621), typeof(double));
+                base.Columns.Add(global::A.NON.W(3241), typeof(double));
+                base.Columns.Add(global::A.NON.W(12978), typeof(double));
+                base.Columns.Add(global::A.NON.W(4673), typeof(double));
+                base.Columns.Add(global::A.NON.W(13233), typeof(double));
             }
         }
         
@@ -9898,6 +10887,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649419), typeof(double));
+                base.Columns.Add(global::A.NON.W(4608), typeof(double));
+                base.Columns.Add(global::A.NON.W(3808), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
             }
         }
         
@@ -9916,6 +10910,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(3852), typeof(double));
+                base.Columns.Add(global::A.NON.W(3760), typeof(double));
+                base.Columns.Add(global::A.NON.W(10963), typeof(double));
+                base.Columns.Add(global::A.NON.W(13233), typeof(double));
+                base.Columns.Add(global::A.NON.W(3826), typeof(double));
             }
         }
         
@@ -9934,6 +10933,13 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649426), typeof(double));
+                base.Columns.Add(global::A.NON.W(7483), typeof(double));
+                base.Columns.Add(global::A.NON.W(3808), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(7345), typeof(double));
             }
         }
         
@@ -9952,6 +10958,18 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(14005), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649437), typeof(double));
+                base.Columns.Add(global::A.NON.W(3808), typeof(double));
+                base.Columns.Add(global::A.NON.W(4686), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
+                base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(3747), typeof(double));
+                base.Columns.Add(global::A.NON.W(6186), typeof(double));
+                base.Columns.Add(global::A.NON.W(13464), typeof(double));
+                base.Columns.Add(global::A.NON.W(7345), typeof(double));
+                base.Columns.Add(global::A.NON.W(12978), typeof(double));
+                base.Columns.Add(global::A.NON.W(3760), typeof(double));
             }
         }
         
@@ -9970,6 +10988,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(4223), typeof(double));
+                base.Columns.Add(global::A.NON.W(12444), typeof(double));
             }
         }
         
@@ -9988,6 +11008,8 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(4241), typeof(double));
+                base.Columns.Add(global::A.NON.W(4223), typeof(double));
             }
         }
         
@@ -10014,14 +11036,19 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(1649227), typeof(double));
+                base.Columns.Add(global::A.NON.W(4788), typeof(double));
+                base.Columns.Add(global::A.NON.W(4801), typeof(double));
+                base.Columns.Add(global::A.NON.W(5897), typeof(double));
+                base.Columns.Add(global::A.NON.W(5910), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
-                base.Columns.Add("C", typeof(int));
+                base.Columns.Add("C", typeof(double));
                 base.Columns.Add("DD", typeof(double));
                 base.Columns.Add("DW", typeof(double));
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FD", typeof(double));
-                base.Columns.Add("GD", typeof(int));
+                base.Columns.Add("GD", typeof(double));
                 base.Columns.Add("HD", typeof(double));
                 base.Columns.Add("IW", typeof(double));
                 base.Columns.Add("JD", typeof(double));
@@ -10050,10 +11077,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("WD", typeof(double));
                 base.Columns.Add("WW", typeof(double));
-                base.Columns.Add("XW", typeof(int));
+                base.Columns.Add("XW", typeof(double));
                 base.Columns.Add("YW", typeof(double));
                 base.Columns.Add("Z", typeof(double));
-                base.Columns.Add("ZD", typeof(int));
+                base.Columns.Add("ZD", typeof(double));
             }
         }
         
@@ -10080,6 +11107,10 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12058), typeof(double));
+                base.Columns.Add(global::A.NON.W(1649118), typeof(double));
+                base.Columns.Add(global::A.NON.W(5643), typeof(double));
+                base.Columns.Add(global::A.NON.W(80849), typeof(double));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
@@ -10089,6 +11120,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("K", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(12073), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -10134,13 +11166,24 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(12088), typeof(double));
+                base.Columns.Add(global::A.NON.W(12103), typeof(double));
+                base.Columns.Add(global::A.NON.W(12118), typeof(double));
+                base.Columns.Add(global::A.NON.W(12148), typeof(double));
+                base.Columns.Add(global::A.NON.W(12163), typeof(double));
+                base.Columns.Add(global::A.NON.W(12178), typeof(double));
+                base.Columns.Add(global::A.NON.W(12193), typeof(double));
+                base.Columns.Add(global::A.NON.W(12208), typeof(double));
+                base.Columns.Add(global::A.NON.W(12514), typeof(string));
+                base.Columns.Add(global::A.NON.W(1649118), typeof(double));
+                base.Columns.Add(global::A.NON.W(5551), typeof(string));
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("CD", typeof(double));
                 base.Columns.Add("DD", typeof(double));
-                base.Columns.Add("DW", typeof(double));
+                base.Columns.Add("DW", typeof(string));
                 base.Columns.Add("ED", typeof(double));
                 base.Columns.Add("FD", typeof(double));
                 base.Columns.Add("GD", typeof(double));
@@ -10149,6 +11192,8 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
+                base.Columns.Add(global::A.NON.W(12133), typeof(double));
+                base.Columns.Add(global::A.NON.W(40253), typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(double));
@@ -10164,13 +11209,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
                 base.Columns.Add("TD", typeof(double));
-                base.Columns.Add("TW", typeof(double));
+                base.Columns.Add("TW", typeof(string));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("WD", typeof(double));
-                base.Columns.Add("WW", typeof(double));
+                base.Columns.Add("WW", typeof(string));
                 base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("Z", typeof(double));
                 base.Columns.Add("ZD", typeof(double));

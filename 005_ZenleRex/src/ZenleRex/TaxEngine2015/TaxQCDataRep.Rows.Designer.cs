@@ -409,6 +409,22 @@ namespace ZenleRex.TaxEngine2015 {
                 get { return ((double)(this[this.D.WDColumn])); }
                 set { this[this.D.WDColumn] = value; }
             }
+            
+            public bool GD() {
+                return this.IsNull(this.D.LColumn);
+            }
+            
+            public bool ZD() {
+                return this.IsNull(this.D.MColumn);
+            }
+            
+            public bool JD() {
+                return this.IsNull(this.D.VColumn);
+            }
+            
+            public bool FW() {
+                return this.IsNull(this.D.WDColumn);
+            }
         }
         
         public partial class T1135Row : global::System.Data.DataRow {
@@ -470,8 +486,8 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP_A_ADataTable)(this.Table));
             }
             
-            public double S {
-                get { return ((double)(this[this.D.SColumn])); }
+            public string S {
+                get { return ((string)(this[this.D.SColumn])); }
                 set { this[this.D.SColumn] = value; }
             }
             
@@ -485,13 +501,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double M {
-                get { return ((double)(this[this.D.MColumn])); }
+            public string M {
+                get { return ((string)(this[this.D.MColumn])); }
                 set { this[this.D.MColumn] = value; }
             }
             
@@ -559,18 +575,18 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP_A_BDataTable)(this.Table));
             }
             
-            public double S {
-                get { return ((double)(this[this.D.SColumn])); }
+            public string S {
+                get { return ((string)(this[this.D.SColumn])); }
                 set { this[this.D.SColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
@@ -603,13 +619,13 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP_A_CDataTable)(this.Table));
             }
             
-            public double S {
-                get { return ((double)(this[this.D.SColumn])); }
+            public string S {
+                get { return ((string)(this[this.D.SColumn])); }
                 set { this[this.D.SColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
@@ -638,13 +654,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.AColumn] = value; }
             }
             
-            public double B {
-                get { return ((double)(this[this.D.BColumn])); }
+            public string B {
+                get { return ((string)(this[this.D.BColumn])); }
                 set { this[this.D.BColumn] = value; }
             }
             
-            public double O {
-                get { return ((double)(this[this.D.OColumn])); }
+            public string O {
+                get { return ((string)(this[this.D.OColumn])); }
                 set { this[this.D.OColumn] = value; }
             }
             
@@ -722,13 +738,13 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP_A_DDataTable)(this.Table));
             }
             
-            public double S {
-                get { return ((double)(this[this.D.SColumn])); }
+            public string S {
+                get { return ((string)(this[this.D.SColumn])); }
                 set { this[this.D.SColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
@@ -737,13 +753,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double M {
-                get { return ((double)(this[this.D.MColumn])); }
+            public string M {
+                get { return ((string)(this[this.D.MColumn])); }
                 set { this[this.D.MColumn] = value; }
             }
             
@@ -2228,16 +2244,36 @@ namespace ZenleRex.TaxEngine2015 {
                 return this.IsNull(this.D.Line18Column);
             }
             
-            public void UP() {
-                this[this.D.Line19Column] = global::System.Convert.DBNull;
+            public bool UP() {
+                return this.IsNull(this.D.Line19Column);
             }
             
-            public void WM() {
-                this[this.D.Line52Column] = global::System.Convert.DBNull;
+            public bool WM() {
+                return this.IsNull(this.D.Line52Column);
             }
             
-            public void SM() {
-                this[this.D.Line37Column] = global::System.Convert.DBNull;
+            public bool SM() {
+                return this.IsNull(this.D.Line37Column);
+            }
+            
+            public bool TDD() {
+                return this.IsNull(this.D.Line434Column);
+            }
+            
+            public bool LUD() {
+                return this.IsNull(this.D.Line479Column);
+            }
+            
+            public bool EUD() {
+                return this.IsNull(this.D.Line481Column);
+            }
+            
+            public bool YUD() {
+                return this.IsNull(this.D.emailColumn);
+            }
+            
+            public bool MUD() {
+                return this.IsNull(this.D.L550Column);
             }
         }
         
@@ -3569,13 +3605,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.NDColumn] = value; }
             }
             
-            public double ED {
-                get { return ((double)(this[this.D.EDColumn])); }
+            public string ED {
+                get { return ((string)(this[this.D.EDColumn])); }
                 set { this[this.D.EDColumn] = value; }
             }
             
-            public double XD {
-                get { return ((double)(this[this.D.XDColumn])); }
+            public string XD {
+                get { return ((string)(this[this.D.XDColumn])); }
                 set { this[this.D.XDColumn] = value; }
             }
             
@@ -4326,18 +4362,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.EDColumn] = value; }
             }
             
-            public double YD {
-                get { return ((double)(this[this.D.YDColumn])); }
+            public string YD {
+                get { return ((string)(this[this.D.YDColumn])); }
                 set { this[this.D.YDColumn] = value; }
             }
             
-            public double PD {
-                get { return ((double)(this[this.D.PDColumn])); }
+            public string PD {
+                get { return ((string)(this[this.D.PDColumn])); }
                 set { this[this.D.PDColumn] = value; }
             }
             
-            public double VD {
-                get { return ((double)(this[this.D.VDColumn])); }
+            public string VD {
+                get { return ((string)(this[this.D.VDColumn])); }
                 set { this[this.D.VDColumn] = value; }
             }
             
@@ -4391,8 +4427,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.VSColumn] = value; }
             }
             
-            public double AS {
-                get { return ((double)(this[this.D.ASColumn])); }
+            public string AS {
+                get { return ((string)(this[this.D.ASColumn])); }
                 set { this[this.D.ASColumn] = value; }
             }
             
@@ -4485,8 +4521,8 @@ namespace ZenleRex.TaxEngine2015 {
                 return this.IsNull(this.D.L52Ov_1Column);
             }
             
-            public void DM() {
-                this[this.D.ASColumn] = global::System.Convert.DBNull;
+            public bool DM() {
+                return this.IsNull(this.D.ASColumn);
             }
         }
         
@@ -4816,8 +4852,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.Line51Column] = value; }
             }
             
-            public string TK {
-                get { return ((string)(this[this.D.Line52Column])); }
+            public double TK {
+                get { return ((double)(this[this.D.Line52Column])); }
                 set { this[this.D.Line52Column] = value; }
             }
             
@@ -4906,18 +4942,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.Line40_5Column] = value; }
             }
             
-            public double CK {
-                get { return ((double)(this[this.D.Line41_5Column])); }
+            public int CK {
+                get { return ((int)(this[this.D.Line41_5Column])); }
                 set { this[this.D.Line41_5Column] = value; }
             }
             
-            public double TS {
-                get { return ((double)(this[this.D.Line44_5Column])); }
+            public int TS {
+                get { return ((int)(this[this.D.Line44_5Column])); }
                 set { this[this.D.Line44_5Column] = value; }
             }
             
-            public double WS {
-                get { return ((double)(this[this.D.Line47_5Column])); }
+            public string WS {
+                get { return ((string)(this[this.D.Line47_5Column])); }
                 set { this[this.D.Line47_5Column] = value; }
             }
             
@@ -4956,18 +4992,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.Line40_6Column] = value; }
             }
             
-            public double BS {
-                get { return ((double)(this[this.D.Line41_6Column])); }
+            public int BS {
+                get { return ((int)(this[this.D.Line41_6Column])); }
                 set { this[this.D.Line41_6Column] = value; }
             }
             
-            public double OS {
-                get { return ((double)(this[this.D.Line44_6Column])); }
+            public int OS {
+                get { return ((int)(this[this.D.Line44_6Column])); }
                 set { this[this.D.Line44_6Column] = value; }
             }
             
-            public double FS {
-                get { return ((double)(this[this.D.Line47_6Column])); }
+            public string FS {
+                get { return ((string)(this[this.D.Line47_6Column])); }
                 set { this[this.D.Line47_6Column] = value; }
             }
             
@@ -5006,18 +5042,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.Line40_7Column] = value; }
             }
             
-            public double SU {
-                get { return ((double)(this[this.D.Line41_7Column])); }
+            public int SU {
+                get { return ((int)(this[this.D.Line41_7Column])); }
                 set { this[this.D.Line41_7Column] = value; }
             }
             
-            public double UU {
-                get { return ((double)(this[this.D.Line44_7Column])); }
+            public int UU {
+                get { return ((int)(this[this.D.Line44_7Column])); }
                 set { this[this.D.Line44_7Column] = value; }
             }
             
-            public double LU {
-                get { return ((double)(this[this.D.Line47_7Column])); }
+            public string LU {
+                get { return ((string)(this[this.D.Line47_7Column])); }
                 set { this[this.D.Line47_7Column] = value; }
             }
             
@@ -5056,18 +5092,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.Line40_8Column] = value; }
             }
             
-            public double GU {
-                get { return ((double)(this[this.D.Line41_8Column])); }
+            public int GU {
+                get { return ((int)(this[this.D.Line41_8Column])); }
                 set { this[this.D.Line41_8Column] = value; }
             }
             
-            public double RU {
-                get { return ((double)(this[this.D.Line44_8Column])); }
+            public int RU {
+                get { return ((int)(this[this.D.Line44_8Column])); }
                 set { this[this.D.Line44_8Column] = value; }
             }
             
-            public double ZU {
-                get { return ((double)(this[this.D.Line47_8Column])); }
+            public string ZU {
+                get { return ((string)(this[this.D.Line47_8Column])); }
                 set { this[this.D.Line47_8Column] = value; }
             }
             
@@ -5135,64 +5171,68 @@ namespace ZenleRex.TaxEngine2015 {
                 return this.IsNull(this.D.Line47_4Column);
             }
             
-            public void IP() {
-                this[this.D.Line31_5Column] = global::System.Convert.DBNull;
+            public bool IP() {
+                return this.IsNull(this.D.Line31_5Column);
             }
             
-            public void VP() {
-                this[this.D.Line32_5Column] = global::System.Convert.DBNull;
+            public bool VP() {
+                return this.IsNull(this.D.Line32_5Column);
             }
             
-            public void GP() {
-                this[this.D.Line34_5Column] = global::System.Convert.DBNull;
+            public bool GP() {
+                return this.IsNull(this.D.Line34_5Column);
             }
             
-            public void EM() {
-                this[this.D.Line47_5Column] = global::System.Convert.DBNull;
+            public bool EM() {
+                return this.IsNull(this.D.Line47_5Column);
             }
             
-            public void YM() {
-                this[this.D.Line31_6Column] = global::System.Convert.DBNull;
+            public bool YM() {
+                return this.IsNull(this.D.Line31_6Column);
             }
             
-            public void FM() {
-                this[this.D.Line32_6Column] = global::System.Convert.DBNull;
+            public bool FM() {
+                return this.IsNull(this.D.Line32_6Column);
             }
             
-            public void JM() {
-                this[this.D.Line34_6Column] = global::System.Convert.DBNull;
+            public bool JM() {
+                return this.IsNull(this.D.Line34_6Column);
             }
             
             public bool MV() {
-                return this.IsNull(this.D.Line31_7Column);
+                return this.IsNull(this.D.Line47_6Column);
             }
             
             public bool AV() {
-                return this.IsNull(this.D.Line31_7aColumn);
+                return this.IsNull(this.D.Line31_7Column);
             }
             
             public bool RV() {
-                return this.IsNull(this.D.Line32_7aColumn);
+                return this.IsNull(this.D.Line32_7Column);
             }
             
             public bool DA() {
-                return this.IsNull(this.D.Line35_7Column);
+                return this.IsNull(this.D.Line34_7Column);
             }
             
-            public void QA() {
-                this[this.D.Line31_8Column] = global::System.Convert.DBNull;
+            public bool QA() {
+                return this.IsNull(this.D.Line47_7Column);
             }
             
-            public void RA() {
-                this[this.D.Line31_8aColumn] = global::System.Convert.DBNull;
+            public bool RA() {
+                return this.IsNull(this.D.Line31_8Column);
             }
             
-            public void DB() {
-                this[this.D.Line32_8aColumn] = global::System.Convert.DBNull;
+            public bool DB() {
+                return this.IsNull(this.D.Line32_8Column);
             }
             
             public bool EB() {
-                return this.IsNull(this.D.Line36_8Column);
+                return this.IsNull(this.D.Line34_8Column);
+            }
+            
+            public bool CB() {
+                return this.IsNull(this.D.Line47_8Column);
             }
         }
         
@@ -6605,33 +6645,33 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.SColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
-            public double N {
-                get { return ((double)(this[this.D.NColumn])); }
+            public string N {
+                get { return ((string)(this[this.D.NColumn])); }
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double M {
-                get { return ((double)(this[this.D.MColumn])); }
+            public string M {
+                get { return ((string)(this[this.D.MColumn])); }
                 set { this[this.D.MColumn] = value; }
             }
             
-            public double V {
-                get { return ((double)(this[this.D.VColumn])); }
+            public string V {
+                get { return ((string)(this[this.D.VColumn])); }
                 set { this[this.D.VColumn] = value; }
             }
             
-            public double A {
-                get { return ((double)(this[this.D.AColumn])); }
+            public string A {
+                get { return ((string)(this[this.D.AColumn])); }
                 set { this[this.D.AColumn] = value; }
             }
             
@@ -6690,18 +6730,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.SDColumn] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this[this.D.UDColumn])); }
+            public string UD {
+                get { return ((string)(this[this.D.UDColumn])); }
                 set { this[this.D.UDColumn] = value; }
             }
             
-            public double ND {
-                get { return ((double)(this[this.D.NDColumn])); }
+            public string ND {
+                get { return ((string)(this[this.D.NDColumn])); }
                 set { this[this.D.NDColumn] = value; }
             }
             
-            public double ED {
-                get { return ((double)(this[this.D.EDColumn])); }
+            public string ED {
+                get { return ((string)(this[this.D.EDColumn])); }
                 set { this[this.D.EDColumn] = value; }
             }
             
@@ -6710,23 +6750,23 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.XDColumn] = value; }
             }
             
-            public double YD {
-                get { return ((double)(this[this.D.YDColumn])); }
+            public string YD {
+                get { return ((string)(this[this.D.YDColumn])); }
                 set { this[this.D.YDColumn] = value; }
             }
             
-            public double PD {
-                get { return ((double)(this[this.D.PDColumn])); }
+            public string PD {
+                get { return ((string)(this[this.D.PDColumn])); }
                 set { this[this.D.PDColumn] = value; }
             }
             
-            public double MD {
-                get { return ((double)(this[this.D.MDColumn])); }
+            public string MD {
+                get { return ((string)(this[this.D.MDColumn])); }
                 set { this[this.D.MDColumn] = value; }
             }
             
-            public double VD {
-                get { return ((double)(this[this.D.VDColumn])); }
+            public string VD {
+                get { return ((string)(this[this.D.VDColumn])); }
                 set { this[this.D.VDColumn] = value; }
             }
             
@@ -6735,23 +6775,23 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.ADColumn] = value; }
             }
             
-            public double BD {
-                get { return ((double)(this[this.D.BDColumn])); }
+            public string BD {
+                get { return ((string)(this[this.D.BDColumn])); }
                 set { this[this.D.BDColumn] = value; }
             }
             
-            public double OD {
-                get { return ((double)(this[this.D.ODColumn])); }
+            public string OD {
+                get { return ((string)(this[this.D.ODColumn])); }
                 set { this[this.D.ODColumn] = value; }
             }
             
-            public double FD {
-                get { return ((double)(this[this.D.FDColumn])); }
+            public string FD {
+                get { return ((string)(this[this.D.FDColumn])); }
                 set { this[this.D.FDColumn] = value; }
             }
             
-            public double QD {
-                get { return ((double)(this[this.D.QDColumn])); }
+            public string QD {
+                get { return ((string)(this[this.D.QDColumn])); }
                 set { this[this.D.QDColumn] = value; }
             }
             
@@ -6760,8 +6800,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.GDColumn] = value; }
             }
             
-            public double RD {
-                get { return ((double)(this[this.D.RDColumn])); }
+            public string RD {
+                get { return ((string)(this[this.D.RDColumn])); }
                 set { this[this.D.RDColumn] = value; }
             }
             
@@ -6931,8 +6971,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.SDColumn] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this[this.D.UDColumn])); }
+            public string UD {
+                get { return ((string)(this[this.D.UDColumn])); }
                 set { this[this.D.UDColumn] = value; }
             }
             
@@ -6941,8 +6981,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.NDColumn] = value; }
             }
             
-            public double ED {
-                get { return ((double)(this[this.D.EDColumn])); }
+            public string ED {
+                get { return ((string)(this[this.D.EDColumn])); }
                 set { this[this.D.EDColumn] = value; }
             }
             
@@ -7682,33 +7722,33 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.DDColumn] = value; }
             }
             
-            public double WD {
-                get { return ((double)(this[this.D.WDColumn])); }
+            public string WD {
+                get { return ((string)(this[this.D.WDColumn])); }
                 set { this[this.D.WDColumn] = value; }
             }
             
-            public double KD {
-                get { return ((double)(this[this.D.KDColumn])); }
+            public string KD {
+                get { return ((string)(this[this.D.KDColumn])); }
                 set { this[this.D.KDColumn] = value; }
             }
             
-            public double SD {
-                get { return ((double)(this[this.D.SDColumn])); }
+            public string SD {
+                get { return ((string)(this[this.D.SDColumn])); }
                 set { this[this.D.SDColumn] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this[this.D.UDColumn])); }
+            public string UD {
+                get { return ((string)(this[this.D.UDColumn])); }
                 set { this[this.D.UDColumn] = value; }
             }
             
-            public double ND {
-                get { return ((double)(this[this.D.NDColumn])); }
+            public string ND {
+                get { return ((string)(this[this.D.NDColumn])); }
                 set { this[this.D.NDColumn] = value; }
             }
             
-            public double ED {
-                get { return ((double)(this[this.D.EDColumn])); }
+            public string ED {
+                get { return ((string)(this[this.D.EDColumn])); }
                 set { this[this.D.EDColumn] = value; }
             }
             
@@ -7727,33 +7767,33 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.PDColumn] = value; }
             }
             
-            public double MD {
-                get { return ((double)(this[this.D.MDColumn])); }
+            public string MD {
+                get { return ((string)(this[this.D.MDColumn])); }
                 set { this[this.D.MDColumn] = value; }
             }
             
-            public double VD {
-                get { return ((double)(this[this.D.VDColumn])); }
+            public string VD {
+                get { return ((string)(this[this.D.VDColumn])); }
                 set { this[this.D.VDColumn] = value; }
             }
             
-            public double AD {
-                get { return ((double)(this[this.D.ADColumn])); }
+            public string AD {
+                get { return ((string)(this[this.D.ADColumn])); }
                 set { this[this.D.ADColumn] = value; }
             }
             
-            public double BD {
-                get { return ((double)(this[this.D.BDColumn])); }
+            public string BD {
+                get { return ((string)(this[this.D.BDColumn])); }
                 set { this[this.D.BDColumn] = value; }
             }
             
-            public double OD {
-                get { return ((double)(this[this.D.ODColumn])); }
+            public string OD {
+                get { return ((string)(this[this.D.ODColumn])); }
                 set { this[this.D.ODColumn] = value; }
             }
             
-            public double FD {
-                get { return ((double)(this[this.D.FDColumn])); }
+            public string FD {
+                get { return ((string)(this[this.D.FDColumn])); }
                 set { this[this.D.FDColumn] = value; }
             }
             
@@ -7837,93 +7877,93 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double M {
-                get { return ((double)(this[this.D.MColumn])); }
+            public string M {
+                get { return ((string)(this[this.D.MColumn])); }
                 set { this[this.D.MColumn] = value; }
             }
             
-            public double V {
-                get { return ((double)(this[this.D.VColumn])); }
+            public string V {
+                get { return ((string)(this[this.D.VColumn])); }
                 set { this[this.D.VColumn] = value; }
             }
             
-            public double A {
-                get { return ((double)(this[this.D.AColumn])); }
+            public string A {
+                get { return ((string)(this[this.D.AColumn])); }
                 set { this[this.D.AColumn] = value; }
             }
             
-            public double B {
-                get { return ((double)(this[this.D.BColumn])); }
+            public string B {
+                get { return ((string)(this[this.D.BColumn])); }
                 set { this[this.D.BColumn] = value; }
             }
             
-            public double O {
-                get { return ((double)(this[this.D.OColumn])); }
+            public string O {
+                get { return ((string)(this[this.D.OColumn])); }
                 set { this[this.D.OColumn] = value; }
             }
             
-            public double Q {
-                get { return ((double)(this[this.D.QColumn])); }
+            public string Q {
+                get { return ((string)(this[this.D.QColumn])); }
                 set { this[this.D.QColumn] = value; }
             }
             
-            public double R {
-                get { return ((double)(this[this.D.RColumn])); }
+            public string R {
+                get { return ((string)(this[this.D.RColumn])); }
                 set { this[this.D.RColumn] = value; }
             }
             
-            public double TD {
-                get { return ((double)(this[this.D.TDColumn])); }
+            public string TD {
+                get { return ((string)(this[this.D.TDColumn])); }
                 set { this[this.D.TDColumn] = value; }
             }
             
-            public double DD {
-                get { return ((double)(this[this.D.DDColumn])); }
+            public string DD {
+                get { return ((string)(this[this.D.DDColumn])); }
                 set { this[this.D.DDColumn] = value; }
             }
             
-            public double WD {
-                get { return ((double)(this[this.D.WDColumn])); }
+            public string WD {
+                get { return ((string)(this[this.D.WDColumn])); }
                 set { this[this.D.WDColumn] = value; }
             }
             
-            public double KD {
-                get { return ((double)(this[this.D.KDColumn])); }
+            public string KD {
+                get { return ((string)(this[this.D.KDColumn])); }
                 set { this[this.D.KDColumn] = value; }
             }
             
-            public double SD {
-                get { return ((double)(this[this.D.SDColumn])); }
+            public string SD {
+                get { return ((string)(this[this.D.SDColumn])); }
                 set { this[this.D.SDColumn] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this[this.D.UDColumn])); }
+            public string UD {
+                get { return ((string)(this[this.D.UDColumn])); }
                 set { this[this.D.UDColumn] = value; }
             }
             
-            public double ND {
-                get { return ((double)(this[this.D.NDColumn])); }
+            public string ND {
+                get { return ((string)(this[this.D.NDColumn])); }
                 set { this[this.D.NDColumn] = value; }
             }
             
-            public double ED {
-                get { return ((double)(this[this.D.EDColumn])); }
+            public string ED {
+                get { return ((string)(this[this.D.EDColumn])); }
                 set { this[this.D.EDColumn] = value; }
             }
             
-            public double XD {
-                get { return ((double)(this[this.D.XDColumn])); }
+            public string XD {
+                get { return ((string)(this[this.D.XDColumn])); }
                 set { this[this.D.XDColumn] = value; }
             }
             
-            public double YD {
-                get { return ((double)(this[this.D.YDColumn])); }
+            public string YD {
+                get { return ((string)(this[this.D.YDColumn])); }
                 set { this[this.D.YDColumn] = value; }
             }
             
-            public double PD {
-                get { return ((double)(this[this.D.PDColumn])); }
+            public string PD {
+                get { return ((string)(this[this.D.PDColumn])); }
                 set { this[this.D.PDColumn] = value; }
             }
             
@@ -7932,38 +7972,38 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.MDColumn] = value; }
             }
             
-            public double VD {
-                get { return ((double)(this[this.D.VDColumn])); }
+            public string VD {
+                get { return ((string)(this[this.D.VDColumn])); }
                 set { this[this.D.VDColumn] = value; }
             }
             
-            public double AD {
-                get { return ((double)(this[this.D.ADColumn])); }
+            public string AD {
+                get { return ((string)(this[this.D.ADColumn])); }
                 set { this[this.D.ADColumn] = value; }
             }
             
-            public double BD {
-                get { return ((double)(this[this.D.BDColumn])); }
+            public string BD {
+                get { return ((string)(this[this.D.BDColumn])); }
                 set { this[this.D.BDColumn] = value; }
             }
             
-            public double OD {
-                get { return ((double)(this[this.D.ODColumn])); }
+            public string OD {
+                get { return ((string)(this[this.D.ODColumn])); }
                 set { this[this.D.ODColumn] = value; }
             }
             
-            public double FD {
-                get { return ((double)(this[this.D.FDColumn])); }
+            public string FD {
+                get { return ((string)(this[this.D.FDColumn])); }
                 set { this[this.D.FDColumn] = value; }
             }
             
-            public double QD {
-                get { return ((double)(this[this.D.QDColumn])); }
+            public string QD {
+                get { return ((string)(this[this.D.QDColumn])); }
                 set { this[this.D.QDColumn] = value; }
             }
             
-            public double GD {
-                get { return ((double)(this[this.D.GDColumn])); }
+            public string GD {
+                get { return ((string)(this[this.D.GDColumn])); }
                 set { this[this.D.GDColumn] = value; }
             }
             
@@ -8225,18 +8265,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.ZDColumn] = value; }
             }
             
-            public double HD {
-                get { return ((double)(this[this.D.HDColumn])); }
+            public string HD {
+                get { return ((string)(this[this.D.HDColumn])); }
                 set { this[this.D.HDColumn] = value; }
             }
             
-            public double JD {
-                get { return ((double)(this[this.D.JDColumn])); }
+            public string JD {
+                get { return ((string)(this[this.D.JDColumn])); }
                 set { this[this.D.JDColumn] = value; }
             }
             
-            public double CD {
-                get { return ((double)(this[this.D.CDColumn])); }
+            public string CD {
+                get { return ((string)(this[this.D.CDColumn])); }
                 set { this[this.D.CDColumn] = value; }
             }
             
@@ -8793,8 +8833,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.KColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
@@ -8803,53 +8843,53 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double V {
-                get { return ((double)(this[this.D.VColumn])); }
+            public string V {
+                get { return ((string)(this[this.D.VColumn])); }
                 set { this[this.D.VColumn] = value; }
             }
             
-            public double A {
-                get { return ((double)(this[this.D.AColumn])); }
+            public string A {
+                get { return ((string)(this[this.D.AColumn])); }
                 set { this[this.D.AColumn] = value; }
             }
             
-            public double B {
-                get { return ((double)(this[this.D.BColumn])); }
+            public string B {
+                get { return ((string)(this[this.D.BColumn])); }
                 set { this[this.D.BColumn] = value; }
             }
             
-            public double O {
-                get { return ((double)(this[this.D.OColumn])); }
+            public string O {
+                get { return ((string)(this[this.D.OColumn])); }
                 set { this[this.D.OColumn] = value; }
             }
             
-            public double Q {
-                get { return ((double)(this[this.D.QColumn])); }
+            public string Q {
+                get { return ((string)(this[this.D.QColumn])); }
                 set { this[this.D.QColumn] = value; }
             }
             
-            public double R {
-                get { return ((double)(this[this.D.RColumn])); }
+            public string R {
+                get { return ((string)(this[this.D.RColumn])); }
                 set { this[this.D.RColumn] = value; }
             }
             
-            public double Z {
-                get { return ((double)(this[this.D.ZColumn])); }
+            public string Z {
+                get { return ((string)(this[this.D.ZColumn])); }
                 set { this[this.D.ZColumn] = value; }
             }
             
-            public double DD {
-                get { return ((double)(this[this.D.DDColumn])); }
+            public string DD {
+                get { return ((string)(this[this.D.DDColumn])); }
                 set { this[this.D.DDColumn] = value; }
             }
             
-            public double WD {
-                get { return ((double)(this[this.D.WDColumn])); }
+            public string WD {
+                get { return ((string)(this[this.D.WDColumn])); }
                 set { this[this.D.WDColumn] = value; }
             }
             
@@ -8863,8 +8903,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.SDColumn] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this[this.D.UDColumn])); }
+            public string UD {
+                get { return ((string)(this[this.D.UDColumn])); }
                 set { this[this.D.UDColumn] = value; }
             }
             
@@ -9034,13 +9074,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.KColumn] = value; }
             }
             
-            public double S {
-                get { return ((double)(this[this.D.SColumn])); }
+            public string S {
+                get { return ((string)(this[this.D.SColumn])); }
                 set { this[this.D.SColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
@@ -9049,13 +9089,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double M {
-                get { return ((double)(this[this.D.MColumn])); }
+            public string M {
+                get { return ((string)(this[this.D.MColumn])); }
                 set { this[this.D.MColumn] = value; }
             }
             
@@ -9064,28 +9104,28 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.VColumn] = value; }
             }
             
-            public double A {
-                get { return ((double)(this[this.D.AColumn])); }
+            public string A {
+                get { return ((string)(this[this.D.AColumn])); }
                 set { this[this.D.AColumn] = value; }
             }
             
-            public double B {
-                get { return ((double)(this[this.D.BColumn])); }
+            public string B {
+                get { return ((string)(this[this.D.BColumn])); }
                 set { this[this.D.BColumn] = value; }
             }
             
-            public double O {
-                get { return ((double)(this[this.D.OColumn])); }
+            public string O {
+                get { return ((string)(this[this.D.OColumn])); }
                 set { this[this.D.OColumn] = value; }
             }
             
-            public double Q {
-                get { return ((double)(this[this.D.QColumn])); }
+            public string Q {
+                get { return ((string)(this[this.D.QColumn])); }
                 set { this[this.D.QColumn] = value; }
             }
             
-            public double R {
-                get { return ((double)(this[this.D.RColumn])); }
+            public string R {
+                get { return ((string)(this[this.D.RColumn])); }
                 set { this[this.D.RColumn] = value; }
             }
             
@@ -9099,43 +9139,43 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.CColumn] = value; }
             }
             
-            public double TD {
-                get { return ((double)(this[this.D.TDColumn])); }
+            public string TD {
+                get { return ((string)(this[this.D.TDColumn])); }
                 set { this[this.D.TDColumn] = value; }
             }
             
-            public double DD {
-                get { return ((double)(this[this.D.DDColumn])); }
+            public string DD {
+                get { return ((string)(this[this.D.DDColumn])); }
                 set { this[this.D.DDColumn] = value; }
             }
             
-            public double WD {
-                get { return ((double)(this[this.D.WDColumn])); }
+            public string WD {
+                get { return ((string)(this[this.D.WDColumn])); }
                 set { this[this.D.WDColumn] = value; }
             }
             
-            public double KD {
-                get { return ((double)(this[this.D.KDColumn])); }
+            public string KD {
+                get { return ((string)(this[this.D.KDColumn])); }
                 set { this[this.D.KDColumn] = value; }
             }
             
-            public double SD {
-                get { return ((double)(this[this.D.SDColumn])); }
+            public string SD {
+                get { return ((string)(this[this.D.SDColumn])); }
                 set { this[this.D.SDColumn] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this[this.D.UDColumn])); }
+            public string UD {
+                get { return ((string)(this[this.D.UDColumn])); }
                 set { this[this.D.UDColumn] = value; }
             }
             
-            public double ND {
-                get { return ((double)(this[this.D.NDColumn])); }
+            public string ND {
+                get { return ((string)(this[this.D.NDColumn])); }
                 set { this[this.D.NDColumn] = value; }
             }
             
-            public double ED {
-                get { return ((double)(this[this.D.EDColumn])); }
+            public string ED {
+                get { return ((string)(this[this.D.EDColumn])); }
                 set { this[this.D.EDColumn] = value; }
             }
             
@@ -9144,13 +9184,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.XDColumn] = value; }
             }
             
-            public double YD {
-                get { return ((double)(this[this.D.YDColumn])); }
+            public string YD {
+                get { return ((string)(this[this.D.YDColumn])); }
                 set { this[this.D.YDColumn] = value; }
             }
             
-            public double PD {
-                get { return ((double)(this[this.D.PDColumn])); }
+            public string PD {
+                get { return ((string)(this[this.D.PDColumn])); }
                 set { this[this.D.PDColumn] = value; }
             }
             
@@ -9164,33 +9204,33 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.VDColumn] = value; }
             }
             
-            public double AD {
-                get { return ((double)(this[this.D.ADColumn])); }
+            public string AD {
+                get { return ((string)(this[this.D.ADColumn])); }
                 set { this[this.D.ADColumn] = value; }
             }
             
-            public double BD {
-                get { return ((double)(this[this.D.BDColumn])); }
+            public string BD {
+                get { return ((string)(this[this.D.BDColumn])); }
                 set { this[this.D.BDColumn] = value; }
             }
             
-            public double OD {
-                get { return ((double)(this[this.D.ODColumn])); }
+            public string OD {
+                get { return ((string)(this[this.D.ODColumn])); }
                 set { this[this.D.ODColumn] = value; }
             }
             
-            public double FD {
-                get { return ((double)(this[this.D.FDColumn])); }
+            public string FD {
+                get { return ((string)(this[this.D.FDColumn])); }
                 set { this[this.D.FDColumn] = value; }
             }
             
-            public double QD {
-                get { return ((double)(this[this.D.QDColumn])); }
+            public string QD {
+                get { return ((string)(this[this.D.QDColumn])); }
                 set { this[this.D.QDColumn] = value; }
             }
             
-            public double GD {
-                get { return ((double)(this[this.D.GDColumn])); }
+            public string GD {
+                get { return ((string)(this[this.D.GDColumn])); }
                 set { this[this.D.GDColumn] = value; }
             }
             
@@ -9586,12 +9626,12 @@ namespace ZenleRex.TaxEngine2015 {
                 return this.IsNull(this.D.TVQ2_7Column);
             }
             
-            public void QP() {
-                this[this.D.TVQ1_8Column] = global::System.Convert.DBNull;
+            public bool QP() {
+                return this.IsNull(this.D.TVQ1_8Column);
             }
             
-            public void RP() {
-                this[this.D.TVQ2_8Column] = global::System.Convert.DBNull;
+            public bool RP() {
+                return this.IsNull(this.D.TVQ2_8Column);
             }
         }
         
@@ -9837,12 +9877,12 @@ namespace ZenleRex.TaxEngine2015 {
                 return this.IsNull(this.D.TVQ2_7Column);
             }
             
-            public void QP() {
-                this[this.D.TVQ1_8Column] = global::System.Convert.DBNull;
+            public bool QP() {
+                return this.IsNull(this.D.TVQ1_8Column);
             }
             
-            public void RP() {
-                this[this.D.TVQ2_8Column] = global::System.Convert.DBNull;
+            public bool RP() {
+                return this.IsNull(this.D.TVQ2_8Column);
             }
         }
         
@@ -9961,6 +10001,46 @@ namespace ZenleRex.TaxEngine2015 {
                 get { return ((string)(this[this.D.PWColumn])); }
                 set { this[this.D.PWColumn] = value; }
             }
+            
+            public bool KK() {
+                return this.IsNull(this.D.AColumn);
+            }
+            
+            public bool NK() {
+                return this.IsNull(this.D.BColumn);
+            }
+            
+            public bool JK() {
+                return this.IsNull(this.D.WDColumn);
+            }
+            
+            public bool TS() {
+                return this.IsNull(this.D.KDColumn);
+            }
+            
+            public bool QS() {
+                return this.IsNull(this.D.MDColumn);
+            }
+            
+            public bool RS() {
+                return this.IsNull(this.D.VDColumn);
+            }
+            
+            public bool PU() {
+                return this.IsNull(this.D.ZDColumn);
+            }
+            
+            public bool VU() {
+                return this.IsNull(this.D.HDColumn);
+            }
+            
+            public bool IN() {
+                return this.IsNull(this.D.UWColumn);
+            }
+            
+            public bool XN() {
+                return this.IsNull(this.D.NWColumn);
+            }
         }
         
         public partial class ESN : global::System.Data.DataRow {
@@ -10078,6 +10158,46 @@ namespace ZenleRex.TaxEngine2015 {
                 get { return ((string)(this[this.D.PWColumn])); }
                 set { this[this.D.PWColumn] = value; }
             }
+            
+            public bool KK() {
+                return this.IsNull(this.D.AColumn);
+            }
+            
+            public bool NK() {
+                return this.IsNull(this.D.BColumn);
+            }
+            
+            public bool JK() {
+                return this.IsNull(this.D.WDColumn);
+            }
+            
+            public bool TS() {
+                return this.IsNull(this.D.KDColumn);
+            }
+            
+            public bool QS() {
+                return this.IsNull(this.D.MDColumn);
+            }
+            
+            public bool RS() {
+                return this.IsNull(this.D.VDColumn);
+            }
+            
+            public bool PU() {
+                return this.IsNull(this.D.ZDColumn);
+            }
+            
+            public bool VU() {
+                return this.IsNull(this.D.HDColumn);
+            }
+            
+            public bool IN() {
+                return this.IsNull(this.D.UWColumn);
+            }
+            
+            public bool XN() {
+                return this.IsNull(this.D.NWColumn);
+            }
         }
         
         public partial class YSN : global::System.Data.DataRow {
@@ -10101,33 +10221,33 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.KColumn] = value; }
             }
             
-            public double S {
-                get { return ((double)(this[this.D.SColumn])); }
+            public string S {
+                get { return ((string)(this[this.D.SColumn])); }
                 set { this[this.D.SColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
-            public double N {
-                get { return ((double)(this[this.D.NColumn])); }
+            public string N {
+                get { return ((string)(this[this.D.NColumn])); }
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double M {
-                get { return ((double)(this[this.D.MColumn])); }
+            public string M {
+                get { return ((string)(this[this.D.MColumn])); }
                 set { this[this.D.MColumn] = value; }
             }
             
-            public double V {
-                get { return ((double)(this[this.D.VColumn])); }
+            public string V {
+                get { return ((string)(this[this.D.VColumn])); }
                 set { this[this.D.VColumn] = value; }
             }
             
@@ -10146,8 +10266,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.RColumn] = value; }
             }
             
-            public double TD {
-                get { return ((double)(this[this.D.TDColumn])); }
+            public string TD {
+                get { return ((string)(this[this.D.TDColumn])); }
                 set { this[this.D.TDColumn] = value; }
             }
             
@@ -10156,8 +10276,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.WDColumn] = value; }
             }
             
-            public double UD {
-                get { return ((double)(this[this.D.UDColumn])); }
+            public string UD {
+                get { return ((string)(this[this.D.UDColumn])); }
                 set { this[this.D.UDColumn] = value; }
             }
             
@@ -10166,8 +10286,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.EDColumn] = value; }
             }
             
-            public double PD {
-                get { return ((double)(this[this.D.PDColumn])); }
+            public string PD {
+                get { return ((string)(this[this.D.PDColumn])); }
                 set { this[this.D.PDColumn] = value; }
             }
             
@@ -10176,8 +10296,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.VDColumn] = value; }
             }
             
-            public double OD {
-                get { return ((double)(this[this.D.ODColumn])); }
+            public string OD {
+                get { return ((string)(this[this.D.ODColumn])); }
                 set { this[this.D.ODColumn] = value; }
             }
             
@@ -10753,13 +10873,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.KColumn] = value; }
             }
             
-            public double N {
-                get { return ((double)(this[this.D.NColumn])); }
+            public string N {
+                get { return ((string)(this[this.D.NColumn])); }
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
@@ -11435,13 +11555,13 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP64_3DataTable)(this.Table));
             }
             
-            public double S {
-                get { return ((double)(this[this.D.SColumn])); }
+            public string S {
+                get { return ((string)(this[this.D.SColumn])); }
                 set { this[this.D.SColumn] = value; }
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
@@ -11455,18 +11575,18 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.MColumn] = value; }
             }
             
-            public double V {
-                get { return ((double)(this[this.D.VColumn])); }
+            public string V {
+                get { return ((string)(this[this.D.VColumn])); }
                 set { this[this.D.VColumn] = value; }
             }
             
-            public double A {
-                get { return ((double)(this[this.D.AColumn])); }
+            public string A {
+                get { return ((string)(this[this.D.AColumn])); }
                 set { this[this.D.AColumn] = value; }
             }
             
-            public double B {
-                get { return ((double)(this[this.D.BColumn])); }
+            public string B {
+                get { return ((string)(this[this.D.BColumn])); }
                 set { this[this.D.BColumn] = value; }
             }
             
@@ -12052,8 +12172,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.Line51E5Column] = value; }
             }
             
-            public void YM() {
-                this[this.D.Line65_1Column] = global::System.Convert.DBNull;
+            public bool YM() {
+                return this.IsNull(this.D.Line65_1Column);
             }
         }
         
@@ -12208,8 +12328,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.BDColumn] = value; }
             }
             
-            public double FD {
-                get { return ((double)(this[this.D.FDColumn])); }
+            public string FD {
+                get { return ((string)(this[this.D.FDColumn])); }
                 set { this[this.D.FDColumn] = value; }
             }
             
@@ -12218,8 +12338,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.QDColumn] = value; }
             }
             
-            public double GD {
-                get { return ((double)(this[this.D.GDColumn])); }
+            public string GD {
+                get { return ((string)(this[this.D.GDColumn])); }
                 set { this[this.D.GDColumn] = value; }
             }
             
@@ -12228,8 +12348,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.RDColumn] = value; }
             }
             
-            public double ZD {
-                get { return ((double)(this[this.D.ZDColumn])); }
+            public string ZD {
+                get { return ((string)(this[this.D.ZDColumn])); }
                 set { this[this.D.ZDColumn] = value; }
             }
             
@@ -12238,23 +12358,23 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.HDColumn] = value; }
             }
             
-            public double SW {
-                get { return ((double)(this[this.D.SWColumn])); }
+            public string SW {
+                get { return ((string)(this[this.D.SWColumn])); }
                 set { this[this.D.SWColumn] = value; }
             }
             
-            public double UW {
-                get { return ((double)(this[this.D.UWColumn])); }
+            public string UW {
+                get { return ((string)(this[this.D.UWColumn])); }
                 set { this[this.D.UWColumn] = value; }
             }
             
-            public double NW {
-                get { return ((double)(this[this.D.NWColumn])); }
+            public string NW {
+                get { return ((string)(this[this.D.NWColumn])); }
                 set { this[this.D.NWColumn] = value; }
             }
             
-            public double XW {
-                get { return ((double)(this[this.D.XWColumn])); }
+            public string XW {
+                get { return ((string)(this[this.D.XWColumn])); }
                 set { this[this.D.XWColumn] = value; }
             }
             
@@ -13783,8 +13903,8 @@ namespace ZenleRex.TaxEngine2015 {
                 return this.IsNull(this.D.PCColumn);
             }
             
-            public void HM() {
-                this[this.D.Q23cColumn] = global::System.Convert.DBNull;
+            public bool HM() {
+                return this.IsNull(this.D.Q23cColumn);
             }
         }
         
@@ -14016,13 +14136,13 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.MColumn] = value; }
             }
             
-            public double C {
-                get { return ((double)(this[this.D.CColumn])); }
+            public string C {
+                get { return ((string)(this[this.D.CColumn])); }
                 set { this[this.D.CColumn] = value; }
             }
             
-            public double TD {
-                get { return ((double)(this[this.D.TDColumn])); }
+            public string TD {
+                get { return ((string)(this[this.D.TDColumn])); }
                 set { this[this.D.TDColumn] = value; }
             }
             
@@ -14031,8 +14151,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.DDColumn] = value; }
             }
             
-            public double WD {
-                get { return ((double)(this[this.D.WDColumn])); }
+            public string WD {
+                get { return ((string)(this[this.D.WDColumn])); }
                 set { this[this.D.WDColumn] = value; }
             }
             
@@ -15081,33 +15201,33 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.NColumn] = value; }
             }
             
-            public double L {
-                get { return ((double)(this[this.D.LColumn])); }
+            public string L {
+                get { return ((string)(this[this.D.LColumn])); }
                 set { this[this.D.LColumn] = value; }
             }
             
-            public double M {
-                get { return ((double)(this[this.D.MColumn])); }
+            public string M {
+                get { return ((string)(this[this.D.MColumn])); }
                 set { this[this.D.MColumn] = value; }
             }
             
-            public double V {
-                get { return ((double)(this[this.D.VColumn])); }
+            public string V {
+                get { return ((string)(this[this.D.VColumn])); }
                 set { this[this.D.VColumn] = value; }
             }
             
-            public double A {
-                get { return ((double)(this[this.D.AColumn])); }
+            public string A {
+                get { return ((string)(this[this.D.AColumn])); }
                 set { this[this.D.AColumn] = value; }
             }
             
-            public double B {
-                get { return ((double)(this[this.D.BColumn])); }
+            public string B {
+                get { return ((string)(this[this.D.BColumn])); }
                 set { this[this.D.BColumn] = value; }
             }
             
-            public double O {
-                get { return ((double)(this[this.D.OColumn])); }
+            public string O {
+                get { return ((string)(this[this.D.OColumn])); }
                 set { this[this.D.OColumn] = value; }
             }
             
@@ -15168,8 +15288,8 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((VD358DataTable)(this.Table));
             }
             
-            public double U {
-                get { return ((double)(this[this.D.UColumn])); }
+            public string U {
+                get { return ((string)(this[this.D.UColumn])); }
                 set { this[this.D.UColumn] = value; }
             }
             
@@ -15183,8 +15303,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.MColumn] = value; }
             }
             
-            public double V {
-                get { return ((double)(this[this.D.VColumn])); }
+            public string V {
+                get { return ((string)(this[this.D.VColumn])); }
                 set { this[this.D.VColumn] = value; }
             }
             
@@ -15193,8 +15313,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.AColumn] = value; }
             }
             
-            public double B {
-                get { return ((double)(this[this.D.BColumn])); }
+            public string B {
+                get { return ((string)(this[this.D.BColumn])); }
                 set { this[this.D.BColumn] = value; }
             }
             

@@ -487,5 +487,29 @@ namespace ZenleRex.TaxEngine2015.CRAXML {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.cra-arc.gc.ca/xmlns/comm/2016/1-0-0")]
     [System.Xml.Serialization.XmlRootAttribute("ReturnLine", Namespace="http://www.cra-arc.gc.ca/xmlns/comm/2016/1-0-0", IsNullable=false)]
     public class GenericReturnLineType {
+        
+        private string fieldCodeField;
+        
+        private string fieldValueField;
+        
+        /// <remarks/>
+        public string FieldCode {
+            get {
+                return this.fieldCodeField;
+            }
+            set {
+                this.fieldCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FieldValue {
+            get {
+                return this.fieldValueField;
+            }
+            set {
+                this.fieldValueField = value;
+            }
+        }
     }
 }

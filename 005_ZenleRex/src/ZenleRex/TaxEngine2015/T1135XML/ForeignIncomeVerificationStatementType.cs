@@ -171,6 +171,7 @@ namespace ZenleRex.TaxEngine2015.T1135XML {
         private IndividualTaxpayerType itemField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("IndividualTaxpayer")]
         public IndividualTaxpayerType Item {
             get {
                 return this.itemField;

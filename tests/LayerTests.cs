@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using A;
+using StubServers;
+using Xunit;
+using ZenleRex;
+using ZenleRex.Forms;
+using ZenleRex.TaxEngine;
+using ZenleRex.TDD;
+using ZenleRex.TDD.Schema;
+
+namespace ZenleRex.Tests
+{
+	public class LayerTests
+	{
+		/// <summary>The program's hidden-string accessor of part 004 (internal), reached by name.</summary>
+		private static string AUD(int id)
+		{
+			Type au = typeof(TaxEngineManager).Assembly.GetType("A.AU");
+			return (string)au.GetMethod("D", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { id });
+		}
+
+		private static TaxEngineManager NewReturn()
+		{
+			SBN ret = new SBN(true);
+			QAN.YW = ret;
+			return TaxApplication.CurrentEngineManager;
+		}
+
+		// ---- Quebec print list ----
+
+		[Fact]
+		public void QuebecPrintListOfAnEmptyReturnIsTheCoverAndTheMainForm()
+		{
+			TaxEngineManager mgr = NewReturn();
+			ZenleRexQCForms forms = new ZenleRexQCForms(mgr, null, 850, 1100);
+			StringCollection list = forms.GetPrintForms(new QuebecTaxProcessor(mgr));
+			Assert.Equal(new[] { "BFR", "f11026v.pdf" }, ToArray(list));
+		}
+
+		[Fact]
+		public void StandardEditionLeavesTheMarkerFormOut()
+		{
+			TaxEngineManager mgr = NewReturn();
+			ProductVersionType old = TaxApplication.ProductVersion;
+			try
+			{
+				TaxApplication.ProductVersion = ProductVersionType.STANDARD;
+				ZenleRexQCForms.QC_MAX_PUB_FORMID = -1;
+				ZenleRexForm[] all = new ZenleRexQCForms(mgr, null, 850, 1100).AllForms;
+				Assert.DoesNotContain(all, f => f != null && f.name == StringLookup.D(51151));
+				Assert.True(ZenleRexQCForms.QC_MAX_PUB_FORMID > 0);
+			}
+			finally
+			{
+				TaxApplication.ProductVersion = old;
+				ZenleRexQCForms.QC_MAX_PUB_FORMID = -1;
+			}
+		}
+
+		private static string[] ToArray(StringCollection c)
+		{
+			string[] a = new string[c.Count];
+			c.CopyTo(a, 0);
+			return a;
+		}
+
+		// ---- auto-fill preview ----
+
+		private static SortedDictionary<int, TaxListItem> Preview(TDDDataRep data, List<string> titles)
+		{
+			TDDPreview.NewDataItemEventHandler h = (string title, out int id) => { titles.Add(title); id = titles.Count; };
+			TDDPreview.NewDataItem += h;
+			try
+			{
+				return TDDPreview.PreviewTaxData(data);
+			}
+			finally
+			{
+				TDDPreview.NewDataItem -= h;
+			}
+		}
+
+		[Fact]
+		public void PreviewListsTheSlipsThatCarryDataAndShowsTheirBoxes()
+		{
+			TDDDataRep data = new TDDDataRep();
+			TDDDataRep.T4Row t4 = (TDDDataRep.T4Row)data.T4.NewRow();
+			t4.HasData = 1;
+			t4.EmpNm = "Acme Ltd";
+			t4["EmploymentIncomeAmount"] = 52345.5;
+			data.T4.Rows.Add(t4);
+			DataRow empty = data.T4.NewRow();
+			empty["HasData"] = 0;
+			data.T4.Rows.Add(empty);
+			TDDDataRep.CarryOversRow co = (TDDDataRep.CarryOversRow)data.CarryOvers.NewRow();
+			co.HBP = 1000;
+			data.CarryOvers.Rows.Add(co);
+
+			List<string> titles = new List<string>();
+			SortedDictionary<int, TaxListItem> items = Preview(data, titles);
+
+			Assert.Equal(TStrings.L_T4Slip + " - Acme Ltd", titles[0]);
+			Assert.Equal(TaxRowType.T4, items[1].type);
+			Assert.Contains(items.Values, i => i.type == TaxRowType.HBPInfo);
+			Assert.DoesNotContain(items.Values, i => i.type == TaxRowType.T4 && i.data == empty);
+			string page = TDDPreview.PreviewItem(items[1]);
+			Assert.Contains("52,345.50", page);
+			Assert.Contains("Employment income", page);
+		}
+
+		[Fact]
+		public void PreviewTitlesFollowTheFormLanguage()
+		{
+			TDDDataRep data = new TDDDataRep();
+			TDDDataRep.T5Row t5 = (TDDDataRep.T5Row)data.T5.NewRow();
+			t5.HasData = 1;
+			data.T5.Rows.Add(t5);
+			TaxFormLanguage old = TaxApplication.taxFormLanguage;
+			try
+			{
+				TaxApplication.taxFormLanguage = TaxFormLanguage.French;
+				List<string> titles = new List<string>();
+				Preview(data, titles);
+				Assert.Equal(new[] { TStrings.L_T5SlipFR }, titles.ToArray());
+			}
+			finally
+			{
+				TaxApplication.taxFormLanguage = old;
+			}
+		}
+
+		// ---- NETFILE web service against the local replacement server ----
+
+		/// <summary>
+		/// Starts the replacement server and points the client at it through the setting; the
+		/// setting is cleared again when the server is disposed.
+		/// </summary>
+		private static CraServer StartServer()
+		{
+			CraServer server = new CraServer();
+			server.Stopped += () => ApplicationStorage.SetProperty("CRAWebServiceServer", "");
+			server.TermsRequest = CRAWebServiceHandler.TermsAndConditionsRequest;
+			server.EnglishElement = AUD(166710);
+			server.FrenchElement = AUD(166751);
+			server.ConfirmationElement = AUD(171991);
+			ApplicationStorage.SetProperty("CRAWebServiceServer", server.Address);
+			return server;
+		}
+
+		private static bool Wait(CRAWebServiceHandler h, Action start, out string error)
+		{
+			ManualResetEvent done = new ManualResetEvent(false);
+			string failure = null;
+			h.TasKCompleted += s => done.Set();
+			h.TaskException += e => { failure = e; done.Set(); };
+			start();
+			bool ok = done.WaitOne(30000);
+			error = failure;
+			return ok && failure == null;
+		}
+
+		[Fact]
+		public void TermsAndConditionsComeFromTheServerTheSettingNames()
+		{
+			using (CraServer server = StartServer())
+			{
+				CFNetwork.WorkerThread worker = new CFNetwork.WorkerThread();
+				CRAWebServiceHandler h = new CRAWebServiceHandler();
+				string error;
+				Assert.True(Wait(h, () => CRAWebServiceHandler.RequestTermAndCondition(h, worker), out error), error);
+				worker.Stop();
+				Assert.Equal(server.TermsLinkAddress, h.TermAndConditionLinkHTTP);
+				Assert.Equal(server.TermsLinkTitle, h.TermAndConditionLinkTitle);
+				Assert.Equal(AUD(166611), server.Requests[0].Headers[AUD(166590)]);
+			}
+		}
+
+		[Fact]
+		public void AnAcceptedTransmissionStoresItsConfirmationInTheReturn()
+		{
+			using (CraServer server = StartServer())
+			{
+				TaxEngineManager mgr = NewReturn();
+				DataTable t = new DataTable(AUD(319));
+				foreach (int col in new[] { 4251, 172433, 9376, 172268, 167024 })
+					t.Columns.Add(AUD(col), col == 4251 ? typeof(int) : typeof(string));
+				t.Rows.Add(t.NewRow());
+				mgr.Return.KS.Tables.Add(t);
+				mgr.SetData(AUD(319), AUD(4251), 46454286);
+				mgr.SetData(AUD(319), AUD(172433), "19800101");
+				string file = Path.GetTempFileName();
+				File.WriteAllText(file, "header" + AUD(172347) + "<T1 return data>" + AUD(172382) + "trailer");
+
+				CFNetwork.WorkerThread worker = new CFNetwork.WorkerThread();
+				CRAWebServiceHandler h = new CRAWebServiceHandler();
+				string error;
+				bool ok = Wait(h, () => h.TransmitReturn(file, false, false, "", "", "", worker), out error);
+				worker.Stop();
+				File.Delete(file);
+
+				Assert.Equal(CraServer.ConfirmationNumber(1), h.Confirmation);
+				Assert.Equal(CraServer.ConfirmationNumber(1), mgr.GetString(AUD(319), AUD(9376)));
+				Assert.True(mgr.GetString(AUD(319), AUD(172268)).Length > 0);
+			}
+		}
+	}
+}

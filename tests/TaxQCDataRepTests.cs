@@ -1,0 +1,35 @@
+using Xunit;
+using ZenleRex.TaxEngine2015;
+
+public class TaxQCDataRepTests
+{
+    [Fact]
+    public void DataSetBuildsAndTpRowRoundTripsThroughTypedProperties()
+    {
+        var data = new TaxQCDataRep();
+        Assert.Equal(100, data.Tables.Count);
+        // The table is registered under the name its InitVars piece looks it up by.
+        Assert.Same(data.TP_GR, data.Tables[StringDecryptor.Decrypt(24056)]);
+
+        var row = (TaxQCDataRep.EKN)data.TP_GR.NewRow();
+        data.TP_GR.Rows.Add(row);
+        row.RD = 1234.5;
+        var read = data.TP_GR.Rows[0] as TaxQCDataRep.EKN;
+        Assert.NotNull(read);
+        Assert.Equal(1234.5, read.RD);
+        // RD is column L391_1, the name its InitClass piece gives it.
+        Assert.Equal(1234.5, (double)data.TP_GR.Rows[0][A.NON.W(965210)]);
+    }
+
+    [Fact]
+    public void ObfuscatedAndReadableRowMembersMeetOnOneColumn()
+    {
+        var data = new TaxQCDataRep();
+        var row = (TaxQCDataRep.YKN)data.TP_I.NewRow();
+        data.TP_I.Rows.Add(row);
+        Assert.True(row.VN());
+        row.V = "Marie";
+        Assert.False(row.VN());
+        Assert.Equal("Marie", row.Line31_1);
+    }
+}

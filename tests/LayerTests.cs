@@ -204,6 +204,7 @@ namespace ZenleRex.Tests
 				worker.Stop();
 				File.Delete(file);
 
+				Assert.Equal(AUD(300974), server.Requests[0].ContentType);
 				Assert.Equal(CraServer.ConfirmationNumber(1), h.Confirmation);
 				Assert.Equal(CraServer.ConfirmationNumber(1), mgr.GetString(AUD(319), AUD(9376)));
 				Assert.True(mgr.GetString(AUD(319), AUD(172268)).Length > 0);

@@ -8,6 +8,9 @@ public class TaxQCDataRepTests
     {
         var data = new TaxQCDataRep();
         Assert.Equal(100, data.Tables.Count);
+        // SBN.IW writes the return's id into column NON.W(7217) of every table.
+        foreach (System.Data.DataTable table in data.Tables)
+            Assert.True(table.Columns.Contains(A.NON.W(7217)), table.TableName);
         // The table is registered under the name its InitVars piece looks it up by.
         Assert.Same(data.TP_GR, data.Tables[StringDecryptor.Decrypt(24056)]);
 

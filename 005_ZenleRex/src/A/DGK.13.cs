@@ -3,7 +3,7 @@ namespace A
 {
   public partial class DGK:TGK{ 
    
-    private void CalculateScheduleJ()
+    private void DAD()
     {
       ZenleRex.TaxEngine2015.TaxQCDataRep.PKN schedule = SL.TP_J.Rows[0] as ZenleRex.TaxEngine2015.TaxQCDataRep.PKN;
       double ceiling = AY;
@@ -504,7 +504,7 @@ namespace A
       }
       return true;
       }}
-    private void CalculateHouseholdCredit()
+    private void UAD()
     {
       ZenleRex.TaxEngine2015.TaxQCDataRep.ZWN incomeRow = SL.TP_D148.Rows[0] as ZenleRex.TaxEngine2015.TaxQCDataRep.ZWN;
       bool includeSpouse = IPD && SC(QL, NON.W(25044));
@@ -877,7 +877,7 @@ namespace A
     /// Removes the credit fields when the credit is suppressed or QL.A satisfies TJ, and also
     /// removes the spouse fields when the spouse month count QW is zero.
     /// </summary>
-    private void RemoveUnusedCreditElements(System.Xml.XmlDocument document)
+    private void NAD(System.Xml.XmlDocument document)
     {
       bool includeSpouse = IPD && SC(QL, NON.W(25044));
       // The method returns early, removing nothing, when the exemption does not apply and TJ(QL.A)
@@ -919,7 +919,7 @@ namespace A
     /// Removes the spouse fields only when no spouse months were counted; it leaves the document
     /// unchanged otherwise.
     /// </summary>
-    private void RemoveUnusedSpouseElements(System.Xml.XmlDocument document)
+    private void LAD(System.Xml.XmlDocument document)
     {
       if (QL.QW == 0)
       {

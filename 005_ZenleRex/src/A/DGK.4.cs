@@ -54,7 +54,7 @@ namespace A
             if (TL_TP75_2.U > TL_TP75_2.S) TL_TP75_2.U = TL_TP75_2.S;
 
             // line 17 * line 19b
-            TL_TP75_2.L = A.DGK.JJ(TL_TP75_2.U, TL_TP75_2.N);
+            TL_TP75_2.L = JJ(TL_TP75_2.U, TL_TP75_2.N);
 
             // line 20
             TL_TP75_2.M = TL_TP75_2.L;
@@ -80,19 +80,19 @@ namespace A
             // Column B & C
 
             // line 24
-            TL_TP75_2.C = A.DGK.JJ(TL_TP75_2.B, TL_TP75_2.R);
+            TL_TP75_2.C = JJ(TL_TP75_2.B, TL_TP75_2.R);
 
             // line 25
             TL_TP75_2.DD = TL_TP75_2.C + TL_TP75_2.TD;
 
             // line 26a & line 27a
-            TL_TP75_2.A = A.DGK.JH(TL_TP75_2.DD) ? TL_TP75_2.V : 0;
+            TL_TP75_2.A = JH(TL_TP75_2.DD) ? TL_TP75_2.V : 0;
 
             // line 26b & line 27b
-            TL_TP75_2.Z = A.DGK.JH(TL_TP75_2.DD) ? TL_TP75_2.R : 0;
+            TL_TP75_2.Z = JH(TL_TP75_2.DD) ? TL_TP75_2.R : 0;
 
             // line 29
-            if (!A.DGK.SC(TL_TP75_2, "tp75_2_r29:auto")) TL_TP75_2.KD = TL_TP75_2.DD;
+            if (!SC(TL_TP75_2, "tp75_2_r29:auto")) TL_TP75_2.KD = TL_TP75_2.DD;
             // Line 29 is either auto-filled from line 25 or kept as entered. Either way it is then
             // capped at line 19a (V).
             if (TL_TP75_2.KD > TL_TP75_2.V) TL_TP75_2.KD = TL_TP75_2.V;
@@ -102,7 +102,7 @@ namespace A
             TL_TP_D207.V = TL_TP75_2.KD;
 
             // line 30
-            TL_TP75_2.SD = A.DGK.JJ(TL_TP75_2.DD, TL_TP75_2.KD);
+            TL_TP75_2.SD = JJ(TL_TP75_2.DD, TL_TP75_2.KD);
 
             // These intermediates are reset on every pass. Without the reset, a branch not taken
             // below would keep a figure left over from an earlier calculation.
@@ -113,11 +113,11 @@ namespace A
             TL_TP75_2.BD = 0.00;
 
             // line 33
-            if (A.DGK.JH(TL_TP75_2.ND))
+            if (JH(TL_TP75_2.ND))
             {
                 // Only one of the three proration branches runs. Each branch checks that its
                 // divisor is above 1.00, so there is no division by zero or by a tiny base.
-                if (A.DGK.JH(TL_TP75_2.M) && A.DGK.JH(TL_TP75_2.C))
+                if (JH(TL_TP75_2.M) && JH(TL_TP75_2.C))
                 {
                     //Both M and C have values
                     TL_TP75_2.AD = TL_TP75_2.M + TL_TP75_2.C;
@@ -133,13 +133,13 @@ namespace A
                         TL_TP75_2.ED = TL_TP75_2.VD;
                     }
                 }
-                else if (A.DGK.JH(TL_TP75_2.M) && TL_TP75_2.K > 1.00)
+                else if (JH(TL_TP75_2.M) && TL_TP75_2.K > 1.00)
                 {
                     //only M has value
                     TL_TP75_2.PD = TL_TP75_2.ND * TL_TP75_2.M / TL_TP75_2.K;
                     TL_TP75_2.ED = TL_TP75_2.PD;
                 }
-                else if (A.DGK.JH(TL_TP75_2.C) && TL_TP75_2.B > 1.00)
+                else if (JH(TL_TP75_2.C) && TL_TP75_2.B > 1.00)
                 {
                     //only c has value
                     TL_TP75_2.MD = TL_TP75_2.ND * TL_TP75_2.C / TL_TP75_2.B;
@@ -148,10 +148,10 @@ namespace A
             }
 
             // line 34
-            TL_TP75_2.XD = A.DGK.JJ(TL_TP75_2.ND, TL_TP75_2.ED);
+            TL_TP75_2.XD = JJ(TL_TP75_2.ND, TL_TP75_2.ED);
 
             // line 35
-            TL_TP75_2.YD = A.DGK.JJ(TL_TP75_2.UD, TL_TP75_2.XD);
+            TL_TP75_2.YD = JJ(TL_TP75_2.UD, TL_TP75_2.XD);
 
             // TP_D154.DD receives line 35, so EED must run before anything that reads TP_D154.DD.
             TL_TP_D154.DD = TL_TP75_2.YD;
@@ -287,14 +287,14 @@ namespace A
             // = 400 gives QW = 300.
             if (TL_78.XW > TL_78.MW)
             {
-                TL_78.QW = A.DGK.JJ(TL_78.XW, TL_78.MW) * 0.5;
+                TL_78.QW = JJ(TL_78.XW, TL_78.MW) * 0.5;
             }
             else
             {
                 TL_78.QW = 0;
             }
 
-            TL_78.ZW = A.DGK.JJ(TL_78.BW, TL_78.QW);
+            TL_78.ZW = JJ(TL_78.BW, TL_78.QW);
             if (fill)
             {
                 // The cap is 30% of ZW. For example, ZW = 2000 limits TK to 600.
@@ -307,19 +307,19 @@ namespace A
             {
                 TL_78.TK = TL_78.ZW * 0.30;
             }
-            TL_78.KK = A.DGK.JJ(TL_78.BW, TL_78.TK);
+            TL_78.KK = JJ(TL_78.BW, TL_78.TK);
 
             // This block repeats the XW/MW/TK pattern using YW/VW/DK.
-            TL_78.OW = A.DGK.JJ(TL_78.IW + TL_78.YW, TL_78.VW);
+            TL_78.OW = JJ(TL_78.IW + TL_78.YW, TL_78.VW);
             if (TL_78.YW > TL_78.VW)
             {
-                TL_78.GW = A.DGK.JJ(TL_78.YW, TL_78.VW) * 0.5;
+                TL_78.GW = JJ(TL_78.YW, TL_78.VW) * 0.5;
             }
             else
             {
                 TL_78.GW = 0;
             }
-            TL_78.HW = A.DGK.JJ(TL_78.OW, TL_78.GW);
+            TL_78.HW = JJ(TL_78.OW, TL_78.GW);
             if (fill)
             {
                 if (TL_78.DK > TL_78.HW * 0.30)
@@ -331,19 +331,19 @@ namespace A
             {
                 TL_78.DK = TL_78.HW * 0.30;
             }
-            TL_78.UK = A.DGK.JJ(TL_78.OW, TL_78.DK);
+            TL_78.UK = JJ(TL_78.OW, TL_78.DK);
 
             // This block repeats the same pattern a third time using PW/AW/WK.
-            TL_78.FW = A.DGK.JJ(TL_78.EW + TL_78.PW, TL_78.AW);
+            TL_78.FW = JJ(TL_78.EW + TL_78.PW, TL_78.AW);
             if (TL_78.PW > TL_78.AW)
             {
-                TL_78.RW = A.DGK.JJ(TL_78.PW, TL_78.AW) * 0.5;
+                TL_78.RW = JJ(TL_78.PW, TL_78.AW) * 0.5;
             }
             else
             {
                 TL_78.RW = 0;
             }
-            TL_78.JW = A.DGK.JJ(TL_78.FW, TL_78.RW);
+            TL_78.JW = JJ(TL_78.FW, TL_78.RW);
             if (fill)
             {
                 if (TL_78.WK > TL_78.JW * 0.30)
@@ -355,7 +355,7 @@ namespace A
             {
                 TL_78.WK = TL_78.JW * 0.30;
             }
-            TL_78.NK = A.DGK.JJ(TL_78.FW, TL_78.WK);
+            TL_78.NK = JJ(TL_78.FW, TL_78.WK);
             TL_78.OD = TL_78.TK + TL_78.DK + TL_78.WK;
             TL_78.ZD = TL_78.MD + TL_78.VD + TL_78.AD + TL_78.BD + TL_78.OD + TL_78.FD + TL_78.QD + TL_78.RD;
             // ZD is scaled by the rounded ratio m_78_25, which is 0 when YD is zero.
@@ -400,11 +400,11 @@ namespace A
 
             TL_7_2.A = TL_7_2.M + TL_7_2.V;
 
-            TL_7_2.B = A.DGK.JJ(TL_7_2.L, TL_7_2.A);
+            TL_7_2.B = JJ(TL_7_2.L, TL_7_2.A);
 
             TL_7_2.O = TL_7_2.B;
 
-            TL_7_2.Q = EL.JS + A.DGK.RH(SL.TP_D276, "r_end");
+            TL_7_2.Q = EL.JS + RH(SL.TP_D276, "r_end");
 
             // Column S
 
@@ -416,7 +416,7 @@ namespace A
 
             TL_7_2.TD = TL_7_2.R + TL_7_2.Z + TL_7_2.C;
 
-            TL_7_2.DD = A.DGK.JJ(TL_7_2.Q, TL_7_2.TD);
+            TL_7_2.DD = JJ(TL_7_2.Q, TL_7_2.TD);
 
             TL_7_2.WD = DD.BD;
 
@@ -426,7 +426,7 @@ namespace A
             TL_7_2.BD = TL_7_2.KD + TL_7_2.SD + TL_7_2.UD + TL_7_2.ND + TL_7_2.ED + TL_7_2.XD + TL_7_2.YD + TL_7_2.PD
                 + TL_7_2.MD + TL_7_2.VD + TL_7_2.AD;
 
-            TL_7_2.OD = A.DGK.JJ(TL_7_2.WD, TL_7_2.BD);
+            TL_7_2.OD = JJ(TL_7_2.WD, TL_7_2.BD);
 
             // Column k
 
@@ -438,11 +438,11 @@ namespace A
 
             TL_7_2.JD = TL_7_2.QD + TL_7_2.QD + TL_7_2.GD + TL_7_2.RD + TL_7_2.ZD + TL_7_2.HD;
 
-            TL_7_2.CD = A.DGK.JJ(TL_7_2.FD, TL_7_2.JD);
+            TL_7_2.CD = JJ(TL_7_2.FD, TL_7_2.JD);
 
             // line 8
 
-            if (A.DGK.JH(TL_7_2.DD))
+            if (JH(TL_7_2.DD))
             {
                 // The DD guard keeps line 8 from dividing by zero. When DD is zero, line 8 is 0.
                 TL_7_2.TW = CJ(TL_7_2.O, TL_7_2.CD / TL_7_2.DD);
@@ -467,7 +467,7 @@ namespace A
 
             TL_7_2.EW = TL_7_2.KW + TL_7_2.SW + TL_7_2.UW + TL_7_2.NW + TL_7_2.IW + TL_7_2.LW;
 
-            TL_7_2.XW = A.DGK.JJ(TL_7_2.WW, TL_7_2.EW);
+            TL_7_2.XW = JJ(TL_7_2.WW, TL_7_2.EW);
             // The 0.45 factor is applied through CJ to XW.
             TL_7_2.YW = CJ(TL_7_2.XW, 0.45);
 
@@ -477,7 +477,7 @@ namespace A
 
             TL_7_2.FW = TL_7_2.BW + TL_7_2.OW;
 
-            if (A.DGK.JH(TL_7_2.DD))
+            if (JH(TL_7_2.DD))
             {
                 TL_7_2.QW = CJ(TL_7_2.O, TL_7_2.FW / TL_7_2.DD);
             }
@@ -485,7 +485,7 @@ namespace A
             {
                 TL_7_2.QW = 0.00;
             }
-            TL_7_2.GW = A.DGK.JJ(TL_7_2.O, TL_7_2.DW);
+            TL_7_2.GW = JJ(TL_7_2.O, TL_7_2.DW);
 
             // RW is the smallest of AW, QW and GW. GW is O minus line 9, so lines 9 and 10
             // together cannot exceed that difference.
@@ -506,7 +506,7 @@ namespace A
             FL.L = TL_7_2.ZW;
 
             // line 11
-            TL_7_2.HW = A.DGK.JJ(TL_7_2.YW, TL_7_2.RW);
+            TL_7_2.HW = JJ(TL_7_2.YW, TL_7_2.RW);
         }
 
         public bool AED
@@ -532,12 +532,12 @@ namespace A
             TL.S = EL.RU;
             TL.U = EL.IK;
             TL.N = TL.S + TL.U;
-            TL.L = A.DGK.JJ(TL.K, TL.N);
+            TL.L = JJ(TL.K, TL.N);
             TL.Q = TL.M + TL.V + TL.A + TL.B + TL.O;
-            TL.R = A.DGK.FJ(SL.RL7, "r210");
+            TL.R = FJ(SL.RL7, "r210");
             TL.Z = TL.Q + TL.R;
             TL.C = CJ(TL.L, 0.30);
-            if (A.DGK.SC(TL, "tp965_32_r12:auto"))
+            if (SC(TL, "tp965_32_r12:auto"))
             {
                 // When the value was entered by hand, it is capped only if R.WS is false.
                 if (!R.WS)
@@ -847,7 +847,7 @@ namespace A
             if (!TL_5A.LW())
             {
                 //It was automatid, so we need to clear it out.
-                if (A.DGK.SC(TL_5A.M))
+                if (SC(TL_5A.M))
                 {
                     TL_5A.S = "";
                     TL_5A.U = "";
@@ -866,7 +866,7 @@ namespace A
             var TL_5A = (TaxQCDataRep.HKN)SL.TP_SD.Rows[0];
             if (!TL_5A.LW())
             {
-                if (A.DGK.SC(TL_5A.M))
+                if (SC(TL_5A.M))
                 {
                     TL_5A.S = SD.S;
                     TL_5A.U = SD.K;
@@ -1060,9 +1060,9 @@ namespace A
             {
                 TL_5A.MD += TL_5A.BD;
             }
-            if (!TL_5A.LW() && A.DGK.SC(TL_5A.M))
+            if (!TL_5A.LW() && SC(TL_5A.M))
             {
-                A.DGK.GG("");
+                GG("");
                 TL_5A.V = (!SD.TS()) ? SD.B : "";
                 if (!SD.JK())
                 {
@@ -1115,7 +1115,7 @@ namespace A
                 // Fills in all days for the entity for effective days of ownership
 
                 // Column 1 Ownership ON
-                if (!A.DGK.SC(TL_17, "tp350_1_r58:auto"))
+                if (!SC(TL_17, "tp350_1_r58:auto"))
                 {
                     // R.AS is set only while KXD runs and is then restored.
                     bool e = R.AS;

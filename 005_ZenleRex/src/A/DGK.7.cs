@@ -3,6 +3,7 @@ using System.Xml.XPath;
 using SeriousBit.Licensing;
 using System.Xml.Schema;
 using ZenleRex.TaxEngine2015;
+using MRQXML = ZenleRex.TaxEngine2015.MRQXML;
 using System.Data;
 
 namespace A

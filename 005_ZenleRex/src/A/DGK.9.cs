@@ -9,6 +9,7 @@ using ZenleRex.TaxEngine2015;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 using static ZenleRex.TaxEngine2015.TaxQCDataRep;
 using ZenleRex.TaxEngine2015.MRQXML;
+using ApplicationStorage = ZenleRex.TaxEngine.ApplicationStorage;
 
 namespace A
 {

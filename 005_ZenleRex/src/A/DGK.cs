@@ -928,19 +928,19 @@ namespace A
 
 		private static double AN = 2630.25;
 
-		private static double FN = 1120.0;
+		private double FN = 1120.0;
 
 		private static double QN = 10282.5;
 
 		private static double GN = 11425.0;
 
-		private static double RN = 1.38;
+		private double RN = 1.38;
 
-		private static double ZN = 1.18;
+		private double ZN = 1.18;
 
-		private static double HN = 0.16422;
+		private double HN = 0.16422;
 
-		private static double JN = 0.08319;
+		private double JN = 0.08319;
 
 		private static double CN = 0.00559;
 

@@ -195,6 +195,12 @@ namespace ZenleRex.Forms
 		{
 		}
 
+		/// <summary>The province's pages printed ahead of its forms.</summary>
+		public virtual StringCollection PrintForms
+		{
+			get { return new StringCollection(); }
+		}
+
 		public virtual StringCollection GetRecordPrintForms(TaxProcessor processor)
 		{
 			return GetPrintForms(processor);

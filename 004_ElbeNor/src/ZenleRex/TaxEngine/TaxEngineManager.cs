@@ -38,9 +38,6 @@ namespace ZenleRex.TaxEngine
 	/// </summary>
 	public partial class TaxEngineManager
 	{
-		/// <summary>Raised for every ReportError, with the severity and the message text.</summary>
-		public static event Action<TaxEngineManager, TaxEngineSeverity, string> ErrorReported;
-
 		private readonly SBN ret;
 
 		public TaxEngineManager(SBN ret)
@@ -160,10 +157,10 @@ namespace ZenleRex.TaxEngine
 			ret.ZU(tab);
 		}
 
+		/// <summary>Sends the message through the engine's message channel (errors as the engine's own).</summary>
 		public void ReportError(TaxEngineSeverity severity, MSGID id)
 		{
-			if (ErrorReported != null)
-				ErrorReported(this, severity, TaxEngineNLS.ErrorMessage(id));
+			QAN.UW(TaxEngineNLS.ErrorMessage(id), severity == TaxEngineSeverity.Error ? DHU.K : DHU.D);
 		}
 
 		public bool CanBeNegative(string tab, string col)
@@ -247,20 +244,28 @@ namespace ZenleRex.TaxEngine
 		}
 
 		/// <summary>
-		/// The return's DataSets name their tables through the hidden-string accessor; a typed
-		/// table property of that name gives the engine's table name. Names that are not a table
-		/// property are used as they are.
+		/// The return's DataSets name their tables through the hidden-string accessor; the typed
+		/// table property of the readable name gives the engine's table name. A form kept on several
+		/// page tables is found under its first page ("TP80" under "TP80P1"). Other names are used
+		/// as they are.
 		/// </summary>
 		internal string TableName(string name)
 		{
-			foreach (object ds in new object[] { ret.KS, ret.NW })
+			foreach (string candidate in new string[] { name, name + "P1" })
 			{
-				if (ds == null)
-					continue;
-				System.Reflection.PropertyInfo p = ds.GetType().GetProperty(name);
-				System.Data.DataTable t = p == null ? null : p.GetValue(ds, null) as System.Data.DataTable;
-				if (t != null)
-					return t.TableName;
+				foreach (object ds in new object[] { ret.KS, ret.NW })
+				{
+					if (ds == null)
+						continue;
+					System.Data.DataTable t = null;
+					foreach (System.Reflection.PropertyInfo q in ds.GetType().GetProperties())
+					{
+						if (q.Name == candidate && typeof(System.Data.DataTable).IsAssignableFrom(q.PropertyType) && q.GetIndexParameters().Length == 0)
+							t = q.GetValue(ds, null) as System.Data.DataTable;
+					}
+					if (t != null)
+						return t.TableName;
+				}
 			}
 			return name;
 		}

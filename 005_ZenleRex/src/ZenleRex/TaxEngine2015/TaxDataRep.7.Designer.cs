@@ -16,7 +16,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
-                this.columnSIN = new global::System.Data.DataColumn("SIN", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 this.columnLine107No_1 = new global::System.Data.DataColumn("Line107No_1", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine107No_1);
@@ -34,7 +34,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine106_1);
                 this.columnLine106_2 = new global::System.Data.DataColumn("Line106_2", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine106_2);
-                this.columnLine106 = new global::System.Data.DataColumn("Line106", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine106 = new global::System.Data.DataColumn(global::A.NON.W(13477), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine106);
                 this.columnLine106P = new global::System.Data.DataColumn("Line106P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine106P);
@@ -46,13 +46,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine107OE_1);
                 this.columnLine107OE_2 = new global::System.Data.DataColumn("Line107OE_2", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine107OE_2);
-                this.columnLine107_1 = new global::System.Data.DataColumn("Line107_1", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine107_1 = new global::System.Data.DataColumn(global::A.NON.W(75682), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine107_1);
-                this.columnLine107_2 = new global::System.Data.DataColumn("Line107_2", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine107_2 = new global::System.Data.DataColumn(global::A.NON.W(75701), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine107_2);
                 this.columnLine107_t = new global::System.Data.DataColumn("Line107_t", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine107_t);
-                this.columnLine107 = new global::System.Data.DataColumn("Line107", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine107 = new global::System.Data.DataColumn(global::A.NON.W(13299), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine107);
                 this.columnLine107P = new global::System.Data.DataColumn("Line107P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine107P);
@@ -94,7 +94,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine110_2);
                 this.columnLine110_t = new global::System.Data.DataColumn("Line110_t", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine110_t);
-                this.columnLine110 = new global::System.Data.DataColumn("Line110", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine110 = new global::System.Data.DataColumn(global::A.NON.W(76094), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine110);
                 this.columnLine110P = new global::System.Data.DataColumn("Line110P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine110P);
@@ -114,7 +114,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine123_1);
                 this.columnLine123_2 = new global::System.Data.DataColumn("Line123_2", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine123_2);
-                this.columnLine123 = new global::System.Data.DataColumn("Line123", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine123 = new global::System.Data.DataColumn(global::A.NON.W(13522), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine123);
                 this.columnLine123P = new global::System.Data.DataColumn("Line123P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine123P);
@@ -134,7 +134,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine124);
                 this.columnLine124P = new global::System.Data.DataColumn("Line124P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine124P);
-                this.columnLineG = new global::System.Data.DataColumn("LineG", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLineG = new global::System.Data.DataColumn(global::A.NON.W(1126), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineG);
                 this.columnLine138Ad_1 = new global::System.Data.DataColumn("Line138Ad_1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine138Ad_1);
@@ -160,7 +160,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine136_3);
                 this.columnLine136_4 = new global::System.Data.DataColumn("Line136_4", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine136_4);
-                this.columnLine136 = new global::System.Data.DataColumn("Line136", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine136 = new global::System.Data.DataColumn(global::A.NON.W(22342), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine136);
                 this.columnLine136P = new global::System.Data.DataColumn("Line136P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine136P);
@@ -232,7 +232,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine153_2);
                 this.columnLine153_3 = new global::System.Data.DataColumn("Line153_3", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine153_3);
-                this.columnLine153 = new global::System.Data.DataColumn("Line153", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine153 = new global::System.Data.DataColumn(global::A.NON.W(1279), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine153);
                 this.columnLine153P = new global::System.Data.DataColumn("Line153P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine153P);
@@ -248,7 +248,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine154_1);
                 this.columnLine154_2 = new global::System.Data.DataColumn("Line154_2", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine154_2);
-                this.columnLine154 = new global::System.Data.DataColumn("Line154", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine154 = new global::System.Data.DataColumn(global::A.NON.W(13597), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine154);
                 this.columnLine154P = new global::System.Data.DataColumn("Line154P", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine154P);
@@ -300,9 +300,9 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine159_2);
                 this.columnLine159 = new global::System.Data.DataColumn("Line159", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine159);
-                this.columnLineH = new global::System.Data.DataColumn("LineH", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLineH = new global::System.Data.DataColumn(global::A.NON.W(16384), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineH);
-                this.columnLineJ = new global::System.Data.DataColumn("LineJ", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLineJ = new global::System.Data.DataColumn(global::A.NON.W(22695), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineJ);
                 this.columnLine161 = new global::System.Data.DataColumn("Line161", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine161);
@@ -310,7 +310,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLineL);
                 this.columnLineN = new global::System.Data.DataColumn("LineN", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLineN);
-                this.columnLine276 = new global::System.Data.DataColumn("Line276", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine276 = new global::System.Data.DataColumn(global::A.NON.W(77968), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine276);
                 this.columnLine276_1 = new global::System.Data.DataColumn("Line276_1", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine276_1);
@@ -334,7 +334,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLine192);
                 this.columnLine197 = new global::System.Data.DataColumn("Line197", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine197);
-                this.columnLine199 = new global::System.Data.DataColumn("Line199", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLine199 = new global::System.Data.DataColumn(global::A.NON.W(78107), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine199);
                 this.columnLine107Na_1.MaxLength = 64;
                 this.columnLine107Na_2.MaxLength = 64;

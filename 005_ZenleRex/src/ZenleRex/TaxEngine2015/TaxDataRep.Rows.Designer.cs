@@ -764,7 +764,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool JK() {
-                return this.IsNull("JK");
+                return this.IsNull("ED");
             }
             
             public bool KK() {
@@ -776,7 +776,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool MW() {
-                return this.IsNull("O");
+                return this.IsNull("L");
             }
             
             public bool NK() {
@@ -18840,32 +18840,32 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public string L {
-                get { return ((string)(this["L"])); }
-                set { this["L"] = value; }
+                get { return ((string)(this[global::A.NON.W(17170)])); }
+                set { this[global::A.NON.W(17170)] = value; }
             }
             
             public double M {
-                get { return ((double)(this["M"])); }
-                set { this["M"] = value; }
+                get { return ((double)(this[global::A.NON.W(21347)])); }
+                set { this[global::A.NON.W(21347)] = value; }
             }
             
             public string N {
-                get { return ((string)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((string)(this[global::A.NON.W(5923)])); }
+                set { this[global::A.NON.W(5923)] = value; }
             }
             
             public string S {
-                get { return ((string)(this["S"])); }
-                set { this["S"] = value; }
+                get { return ((string)(this[global::A.NON.W(29001)])); }
+                set { this[global::A.NON.W(29001)] = value; }
             }
             
             public string U {
-                get { return ((string)(this["U"])); }
-                set { this["U"] = value; }
+                get { return ((string)(this[global::A.NON.W(21332)])); }
+                set { this[global::A.NON.W(21332)] = value; }
             }
             
             public bool Q() {
-                return this.IsNull("Q");
+                return this.IsNull("S");
             }
         }
         
@@ -20947,7 +20947,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool KN() {
-                return this.IsNull("KN");
+                return this.IsNull("RD");
             }
             
             public bool KS() {

@@ -387,7 +387,6 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("HD", typeof(double));
                 base.Columns.Add(global::A.NON.W(3629), typeof(string));
                 base.Columns.Add("JD", typeof(double));
-                base.Columns.Add("JK", typeof(double));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("L", typeof(string));
                 base.Columns.Add("M", typeof(string));
@@ -402,6 +401,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RD", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SD", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("UD", typeof(double));
@@ -446,6 +446,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("V", typeof(double));
             }
         }
@@ -514,7 +515,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("O", typeof(double));
                 base.Columns.Add("Q", typeof(double));
                 base.Columns.Add("R", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("Z", typeof(double));
             }
@@ -603,6 +604,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
@@ -884,6 +886,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("PD", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SD", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TD", typeof(string));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("UD", typeof(string));
@@ -3739,6 +3742,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("RD", typeof(double));
                 base.Columns.Add("SD", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("WD", typeof(string));
@@ -4539,6 +4543,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
             }
         }
@@ -4570,6 +4575,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("V", typeof(double));
             }
@@ -4602,6 +4608,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("V", typeof(double));
             }
@@ -4635,6 +4642,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("V", typeof(double));
             }
@@ -4667,6 +4675,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("V", typeof(double));
             }
@@ -4699,6 +4708,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("V", typeof(double));
             }
@@ -4731,6 +4741,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
                 base.Columns.Add("S", typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("V", typeof(double));
             }
@@ -5850,6 +5861,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
                 base.Columns.Add("N", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("V", typeof(double));
             }
         }
@@ -6144,7 +6156,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RW", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SW", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(string));
@@ -6238,7 +6250,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RD", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TW", typeof(double));
@@ -6323,7 +6335,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RS", typeof(double));
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TU", typeof(double));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("UD", typeof(double));
@@ -6393,7 +6405,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(string));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("VD", typeof(double));
@@ -6463,7 +6475,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TW", typeof(double));
                 base.Columns.Add("U", typeof(double));
@@ -6599,7 +6611,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("SD", typeof(string));
                 base.Columns.Add("SS", typeof(double));
                 base.Columns.Add("SW", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TS", typeof(double));
                 base.Columns.Add("TU", typeof(int));
@@ -6690,7 +6702,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("S", typeof(double));
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SW", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TW", typeof(string));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("UD", typeof(double));
@@ -7654,7 +7666,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(1152), typeof(double));
                 base.Columns.Add("PK", typeof(double));
                 base.Columns.Add("S", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("XK", typeof(double));
                 base.Columns.Add("YK", typeof(int));
@@ -7916,6 +7928,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(4686), typeof(double));
                 base.Columns.Add(global::A.NON.W(4175), typeof(double));
                 base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
@@ -7936,6 +7949,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add(global::A.NON.W(3795), typeof(double));
                 base.Columns.Add(global::A.NON.W(13719), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
@@ -8053,6 +8067,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(string));
                 base.Columns.Add("RD", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("UD", typeof(double));
                 base.Columns.Add("VW", typeof(double));
@@ -8753,7 +8768,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("RW", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SS", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add(global::A.NON.W(50190), typeof(string));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(double));
@@ -8852,7 +8867,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("QS", typeof(double));
                 base.Columns.Add("RS", typeof(double));
                 base.Columns.Add("SS", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TS", typeof(double));
                 base.Columns.Add("TU", typeof(double));
@@ -8953,7 +8968,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("SD", typeof(double));
                 base.Columns.Add("SS", typeof(double));
                 base.Columns.Add("SW", typeof(double));
-                base.Columns.Add(global::A.NON.W(5466), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("TD", typeof(double));
                 base.Columns.Add("TK", typeof(double));
                 base.Columns.Add("TS", typeof(double));
@@ -9009,14 +9024,9 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(17170), typeof(string));
                 base.Columns.Add(global::A.NON.W(21332), typeof(string));
                 base.Columns.Add(global::A.NON.W(21347), typeof(double));
-                base.Columns.Add(global::A.NON.W(29001), typeof(double));
-                base.Columns.Add(global::A.NON.W(5923), typeof(double));
-                base.Columns.Add("L", typeof(string));
-                base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(string));
-                base.Columns.Add("Q", typeof(double));
-                base.Columns.Add("S", typeof(string));
-                base.Columns.Add("U", typeof(string));
+                base.Columns.Add(global::A.NON.W(29001), typeof(string));
+                base.Columns.Add(global::A.NON.W(5923), typeof(string));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
@@ -9761,7 +9771,6 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("JD", typeof(string));
                 base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KD", typeof(string));
-                base.Columns.Add("KN", typeof(double));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(string));
                 base.Columns.Add("LW", typeof(double));
@@ -10680,6 +10689,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(4273), typeof(double));
                 base.Columns.Add(global::A.NON.W(3747), typeof(double));
                 base.Columns.Add(global::A.NON.W(6075), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
@@ -10763,6 +10773,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("OD", typeof(double));
                 base.Columns.Add("QD", typeof(double));
                 base.Columns.Add("R", typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("V", typeof(double));
                 base.Columns.Add("VD", typeof(double));
                 base.Columns.Add("XD", typeof(double));
@@ -10940,6 +10951,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(4175), typeof(double));
                 base.Columns.Add(global::A.NON.W(7371), typeof(double));
                 base.Columns.Add(global::A.NON.W(7345), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
@@ -10970,6 +10982,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7345), typeof(double));
                 base.Columns.Add(global::A.NON.W(12978), typeof(double));
                 base.Columns.Add(global::A.NON.W(3760), typeof(double));
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         

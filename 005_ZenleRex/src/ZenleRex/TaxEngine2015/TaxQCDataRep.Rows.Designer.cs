@@ -14,9 +14,9 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((KEY128DataTable)(this.Table));
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public double S {
@@ -9897,9 +9897,9 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP1086_23_12ADataTable)(this.Table));
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public double A {
@@ -10054,9 +10054,9 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP1086_23_12A_pDataTable)(this.Table));
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public double A {
@@ -10216,9 +10216,9 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.SINColumn] = value; }
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public string S {
@@ -14111,9 +14111,9 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this[this.D.SINColumn] = value; }
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public string U {
@@ -14251,9 +14251,9 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP80P2DataTable)(this.Table));
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public double S {
@@ -14503,9 +14503,9 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP80P3DataTable)(this.Table));
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public double S {
@@ -14760,9 +14760,9 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP80P4DataTable)(this.Table));
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
-                set { this[this.D.KColumn] = value; }
+            public int K {
+                get { return ((int)(this[this.D.SeqColumn])); }
+                set { this[this.D.SeqColumn] = value; }
             }
             
             public double S {

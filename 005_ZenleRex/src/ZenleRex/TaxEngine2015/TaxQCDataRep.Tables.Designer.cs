@@ -5,9 +5,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class KEY128DataTable : global::System.Data.TypedTableBase<MDN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
-            private global::System.Data.DataColumn columnS;
             private global::System.Data.DataColumn columnSeq;
+            private global::System.Data.DataColumn columnS;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -17,7 +16,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.InitClass();
                 this.EndInit();
             }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn SColumn { get { return this.columnS; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -36,9 +35,8 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
-                this.columnS = base.Columns["S"];
                 this.columnSeq = base.Columns[global::A.NON.W(5466)];
+                this.columnS = base.Columns["S"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -46,12 +44,10 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnS = new global::System.Data.DataColumn("S", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS);
-                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSeq);
                 base.Columns.Add(new global::System.Data.DataColumn(global::A.NON.W(7406), typeof(double), null, global::System.Data.MappingType.Element));
             }
         }
@@ -11281,7 +11277,7 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TP1086_23_12ADataTable : global::System.Data.TypedTableBase<ISN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
+            private global::System.Data.DataColumn columnSeq;
             private global::System.Data.DataColumn columnA;
             private global::System.Data.DataColumn columnB;
             private global::System.Data.DataColumn columnO;
@@ -11311,7 +11307,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.InitClass();
                 this.EndInit();
             }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn AColumn { get { return this.columnA; } }
             public global::System.Data.DataColumn BColumn { get { return this.columnB; } }
             public global::System.Data.DataColumn OColumn { get { return this.columnO; } }
@@ -11349,7 +11345,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnSeq = base.Columns[global::A.NON.W(5466)];
                 this.columnA = base.Columns["A"];
                 this.columnB = base.Columns["B"];
                 this.columnO = base.Columns["O"];
@@ -11377,8 +11373,8 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnA = new global::System.Data.DataColumn("A", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA);
                 this.columnB = new global::System.Data.DataColumn("B", typeof(double), null, global::System.Data.MappingType.Element);
@@ -11424,7 +11420,7 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TP1086_23_12A_pDataTable : global::System.Data.TypedTableBase<ESN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
+            private global::System.Data.DataColumn columnSeq;
             private global::System.Data.DataColumn columnA;
             private global::System.Data.DataColumn columnB;
             private global::System.Data.DataColumn columnO;
@@ -11454,7 +11450,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.InitClass();
                 this.EndInit();
             }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn AColumn { get { return this.columnA; } }
             public global::System.Data.DataColumn BColumn { get { return this.columnB; } }
             public global::System.Data.DataColumn OColumn { get { return this.columnO; } }
@@ -11492,7 +11488,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnSeq = base.Columns[global::A.NON.W(5466)];
                 this.columnA = base.Columns["A"];
                 this.columnB = base.Columns["B"];
                 this.columnO = base.Columns["O"];
@@ -11520,8 +11516,8 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnA = new global::System.Data.DataColumn("A", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA);
                 this.columnB = new global::System.Data.DataColumn("B", typeof(double), null, global::System.Data.MappingType.Element);
@@ -11597,7 +11593,7 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TP128DataTable : global::System.Data.TypedTableBase<YSN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
+            private global::System.Data.DataColumn columnSeq;
             private global::System.Data.DataColumn columnS;
             private global::System.Data.DataColumn columnU;
             private global::System.Data.DataColumn columnN;
@@ -11666,7 +11662,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             public global::System.Data.DataColumn SINColumn { get { return this.columnSIN; } }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn SColumn { get { return this.columnS; } }
             public global::System.Data.DataColumn UColumn { get { return this.columnU; } }
             public global::System.Data.DataColumn NColumn { get { return this.columnN; } }
@@ -11740,7 +11736,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnSeq = base.Columns[global::A.NON.W(5466)];
                 this.columnS = base.Columns["S"];
                 this.columnU = base.Columns["U"];
                 this.columnN = base.Columns["N"];
@@ -11806,8 +11802,8 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnS = new global::System.Data.DataColumn("S", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS);
                 this.columnU = new global::System.Data.DataColumn("U", typeof(string), null, global::System.Data.MappingType.Element);
@@ -15772,7 +15768,7 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TP80P1DataTable : global::System.Data.TypedTableBase<DUN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
+            private global::System.Data.DataColumn columnSeq;
             private global::System.Data.DataColumn columnS;
             private global::System.Data.DataColumn columnU;
             private global::System.Data.DataColumn columnN;
@@ -15803,7 +15799,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             public global::System.Data.DataColumn SINColumn { get { return this.columnSIN; } }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn SColumn { get { return this.columnS; } }
             public global::System.Data.DataColumn UColumn { get { return this.columnU; } }
             public global::System.Data.DataColumn NColumn { get { return this.columnN; } }
@@ -15841,7 +15837,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnSeq = base.Columns[global::A.NON.W(5466)];
                 this.columnS = base.Columns["S"];
                 this.columnU = base.Columns["U"];
                 this.columnN = base.Columns["N"];
@@ -15869,8 +15865,8 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnS = new global::System.Data.DataColumn("S", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS);
                 this.columnU = new global::System.Data.DataColumn("U", typeof(string), null, global::System.Data.MappingType.Element);
@@ -15916,7 +15912,7 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TP80P2DataTable : global::System.Data.TypedTableBase<WUN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
+            private global::System.Data.DataColumn columnSeq;
             private global::System.Data.DataColumn columnS;
             private global::System.Data.DataColumn columnU;
             private global::System.Data.DataColumn columnN;
@@ -15973,7 +15969,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.InitClass();
                 this.EndInit();
             }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn SColumn { get { return this.columnS; } }
             public global::System.Data.DataColumn UColumn { get { return this.columnU; } }
             public global::System.Data.DataColumn NColumn { get { return this.columnN; } }
@@ -16038,7 +16034,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnSeq = base.Columns[global::A.NON.W(5466)];
                 this.columnS = base.Columns["S"];
                 this.columnU = base.Columns["U"];
                 this.columnN = base.Columns["N"];
@@ -16093,8 +16089,8 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnS = new global::System.Data.DataColumn("S", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS);
                 this.columnU = new global::System.Data.DataColumn("U", typeof(double), null, global::System.Data.MappingType.Element);
@@ -16194,7 +16190,7 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TP80P3DataTable : global::System.Data.TypedTableBase<KUN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
+            private global::System.Data.DataColumn columnSeq;
             private global::System.Data.DataColumn columnS;
             private global::System.Data.DataColumn columnU;
             private global::System.Data.DataColumn columnN;
@@ -16252,7 +16248,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.InitClass();
                 this.EndInit();
             }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn SColumn { get { return this.columnS; } }
             public global::System.Data.DataColumn UColumn { get { return this.columnU; } }
             public global::System.Data.DataColumn NColumn { get { return this.columnN; } }
@@ -16318,7 +16314,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnSeq = base.Columns[global::A.NON.W(5466)];
                 this.columnS = base.Columns["S"];
                 this.columnU = base.Columns["U"];
                 this.columnN = base.Columns["N"];
@@ -16374,8 +16370,8 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnS = new global::System.Data.DataColumn("S", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS);
                 this.columnU = new global::System.Data.DataColumn("U", typeof(double), null, global::System.Data.MappingType.Element);
@@ -16477,7 +16473,7 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TP80P4DataTable : global::System.Data.TypedTableBase<SUN> {
             private global::System.Data.DataColumn columnSIN;
-            private global::System.Data.DataColumn columnK;
+            private global::System.Data.DataColumn columnSeq;
             private global::System.Data.DataColumn columnS;
             private global::System.Data.DataColumn columnU;
             private global::System.Data.DataColumn columnN;
@@ -16506,7 +16502,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.InitClass();
                 this.EndInit();
             }
-            public global::System.Data.DataColumn KColumn { get { return this.columnK; } }
+            public global::System.Data.DataColumn SeqColumn { get { return this.columnSeq; } }
             public global::System.Data.DataColumn SColumn { get { return this.columnS; } }
             public global::System.Data.DataColumn UColumn { get { return this.columnU; } }
             public global::System.Data.DataColumn NColumn { get { return this.columnN; } }
@@ -16543,7 +16539,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnSeq = base.Columns[global::A.NON.W(5466)];
                 this.columnS = base.Columns["S"];
                 this.columnU = base.Columns["U"];
                 this.columnN = base.Columns["N"];
@@ -16570,8 +16566,8 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnK);
+                this.columnSeq = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSeq);
                 this.columnS = new global::System.Data.DataColumn("S", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnS);
                 this.columnU = new global::System.Data.DataColumn("U", typeof(double), null, global::System.Data.MappingType.Element);

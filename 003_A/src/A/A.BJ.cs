@@ -223,7 +223,7 @@ namespace A
 
             string text0 = this.definitions[0, 3];
 
-            DataTable dataTable0 = this.store.NH(text0);
+            DataTable dataTable0 = this.store.IS(text0);
 
             // Rows are added while loading is still true, so Grid_RowsAdded skips them; only rows
             // named by some data row's "cue" get a label below.
@@ -401,7 +401,7 @@ namespace A
                 case "A":	//  texto
                     if (value is string)
                     {
-                        this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, (string)value);
+                        this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, (string)value);
                     }
                     break;
 
@@ -412,7 +412,7 @@ namespace A
                     // and is stored as double.
                     if (value is double || value is decimal)
                     {
-                        this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToDouble(value));
+                        this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToDouble(value));
                     }
                     break;
                 case "F":	//  int
@@ -420,7 +420,7 @@ namespace A
                         // Integer columns have ValueType Int64, so a parsed edit arrives as long.
                         if (value is int || value is long || value is double)
                         {
-                            this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToInt64(value));
+                            this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToInt64(value));
                         }
                         break;
                     }
@@ -437,7 +437,7 @@ namespace A
         					{
         						break;
         					}
-                            this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, valor);
+                            this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, valor);
                             break;
                         }
                         if(value is DateTime)
@@ -445,7 +445,7 @@ namespace A
                             DateTime dttime1 = (DateTime)(value);
                             string ddmmyyyy = dttime1.ToString("dd/MM/yyyy");
 
-                            this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, ddmmyyyy);
+                            this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, ddmmyyyy);
                         }
 
                         break;
@@ -464,11 +464,11 @@ namespace A
 
                             if (b_si || b_no)
                             {
-                                this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, !b_si ? "N" : "S");
+                                this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, !b_si ? "N" : "S");
                             }
                             else
                             {
-                                this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, value as string);
+                                this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, value as string);
                             }
                         }
 
@@ -480,7 +480,7 @@ namespace A
                     {
                         // Choices pass through TJ.PL before storage, while LoadRows passes stored
                         // text through TJ.QL for display.
-                        this.store.KK(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, TJ.PL((string)value));
+                        this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, TJ.PL((string)value));
                     }
                     break;
 
@@ -493,20 +493,20 @@ namespace A
             // Cells["667"] throws ArgumentException.
             if (this.definitions[0, 3].EndsWith("169"))
             {
-                string text4 = this.store.LZ("169", "213", e.RowIndex);
+                string text4 = this.store.BU("169", "213", e.RowIndex);
 
                 // When field 213 starts with "S" the total is left as it is. Otherwise fields 205,
                 // 221, 237, 253, 269 and 309 of the edited row are summed into 667, e.g. 100 + 50
                 // + 0 + 0 + 25 + 0 = 175, and the grid cell is set to match.
                 if (!text4.StartsWith("S"))
                 {
-                    double num0 = this.store.IK("169", "205", e.RowIndex);
-                    double num1 = num0 + this.store.IK("169", "221", e.RowIndex);
-                    double num2 = num1 + this.store.IK("169", "237", e.RowIndex);
-                    double num3 = num2 + this.store.IK("169", "253", e.RowIndex);
-                    double num4 = num3 + this.store.IK("169", "269", e.RowIndex);
-                    double num10 = num4 + this.store.IK("169", "309", e.RowIndex);
-                    this.store.KK("169", "667", e.RowIndex, num10);
+                    double num0 = this.store.PU("169", "205", e.RowIndex);
+                    double num1 = num0 + this.store.PU("169", "221", e.RowIndex);
+                    double num2 = num1 + this.store.PU("169", "237", e.RowIndex);
+                    double num3 = num2 + this.store.PU("169", "253", e.RowIndex);
+                    double num4 = num3 + this.store.PU("169", "269", e.RowIndex);
+                    double num10 = num4 + this.store.PU("169", "309", e.RowIndex);
+                    this.store.RS("169", "667", e.RowIndex, num10);
                     DataGridViewCellCollection cells0 = this.grid.Rows[e.RowIndex].Cells;
                     DataGridViewCell dataGridViewCell0 = cells0["667"];
                     dataGridViewCell0.Value = num10;
@@ -517,7 +517,7 @@ namespace A
             {
                 // On schedule "bpa", every edit made while field "acrecedor" of that row is empty
                 // shows the notice again.
-                bool flag1 = this.store.LZ("bpa", "acrecedor", e.RowIndex).Length == 0;
+                bool flag1 = this.store.BU("bpa", "acrecedor", e.RowIndex).Length == 0;
                 if (flag1)
                 {
                     DialogResult dialogResult0 = MessageBox.Show(this, DLB.S(JLB.HelpArrow), "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -862,7 +862,7 @@ namespace A
             if (this.definitions[0, 3].Equals("169") || this.definitions[0, 3].Equals("70") || this.definitions[0, 3].Equals("370") || this.definitions[0, 3].Equals("116") || this.definitions[0, 3].Equals("170"))
             {
                 // For these five schedules, a row whose field 213 starts with "S" opens nothing.
-                string text0 = this.store.LZ(this.definitions[0, 3], "213", e.RowIndex);
+                string text0 = this.store.BU(this.definitions[0, 3], "213", e.RowIndex);
                 if (text0.StartsWith("S"))
                 {
                     return;
@@ -895,7 +895,7 @@ namespace A
                 e.Handled = false;
                 return;
             }
-            string text0 = this.store.LZ(this.definitions[0, 3], "213", this.currentRow);
+            string text0 = this.store.BU(this.definitions[0, 3], "213", this.currentRow);
             // In a flagged column the key is marked handled, so the grid skips its own processing
             // of it, unless field 213 of the current row starts with "S".
             e.Handled = !text0.StartsWith("S");

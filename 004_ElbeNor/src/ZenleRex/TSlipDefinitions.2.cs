@@ -1,4 +1,7 @@
 using ZenleRex.TDD;
+using ZenleRex.TaxEngine;
+using ZenleRex.Forms;
+using ZenleRex.Graphics;
 
 namespace ZenleRex
 {
@@ -145,13 +148,13 @@ namespace ZenleRex
 			{ "Canada quebec pension plan child benefit", "Canada quebec pension plan child benefit", "", "CanadaQuebecPensionPlanChildBenefitAmount", EngineConstants.D_DOLLAR },
 			{ "Canada quebec pension plan death benefit", "Canada quebec pension plan death benefit", "", "CanadaQuebecPensionPlanDeathBenefitAmount", EngineConstants.D_DOLLAR },
 			{ "Canada quebec pension plan disability benefit", "Canada quebec pension plan disability benefit", "", "CanadaQuebecPensionPlanDisabilityBenefitAmount", EngineConstants.D_DOLLAR },
+			{ "Canada quebec pension plan disability benefit month count", "Canada quebec pension plan disability benefit month count", "", "CanadaQuebecPensionPlanDisabilityBenefitMonthCount", EngineConstants.I_INT },
 			{ "Canada quebec pension plan post retirement benefit", "Canada quebec pension plan post retirement benefit", "", "CanadaQuebecPensionPlanPostRetirementBenefitAmount", EngineConstants.D_DOLLAR },
 			{ "Canada quebec pension plan retirement benefit", "Canada quebec pension plan retirement benefit", "", "CanadaQuebecPensionPlanRetirementBenefitAmount", EngineConstants.D_DOLLAR },
+			{ "Canada quebec pension plan retirement benefit month count", "Canada quebec pension plan retirement benefit month count", "", "CanadaQuebecPensionPlanRetirementBenefitMonthCount", EngineConstants.I_INT },
 			{ "Canada quebec pension plan survivor benefit", "Canada quebec pension plan survivor benefit", "", "CanadaQuebecPensionPlanSurvivorBenefitAmount", EngineConstants.D_DOLLAR },
 			{ "Canada quebec pension plan taxable benefit", "Canada quebec pension plan taxable benefit", "", "CanadaQuebecPensionPlanTaxableBenefitAmount", EngineConstants.D_DOLLAR },
-			{ "Income tax deduction", "Income tax deduction", "", "IncomeTaxDeductionAmount", EngineConstants.D_DOLLAR },
-			{ "M", "M", "", "M", EngineConstants.X_STRING },
-			{ "W", "W", "", "W", EngineConstants.X_STRING }
+			{ "Income tax deduction", "Income tax deduction", "", "IncomeTaxDeductionAmount", EngineConstants.D_DOLLAR }
 		};
 
 		public static string[,] T4RSP = new string[,]
@@ -246,7 +249,6 @@ namespace ZenleRex
 		{
 			{ TStrings.L_T1204Slip, TStrings.L_T1204SlipFR, "", "", "" },
 			{ "Mixed service goods payment", "Mixed service goods payment", "", "MixedServiceGoodsPaymentAmount", EngineConstants.D_DOLLAR },
-			{ "S", "S", "", "S", EngineConstants.X_STRING },
 			{ "Service payment", "Service payment", "", "ServicePaymentAmount", EngineConstants.D_DOLLAR }
 		};
 
@@ -264,8 +266,7 @@ namespace ZenleRex
 			{ "Employee current year tax exempt income pooled registered pension plan contribution", "Employee current year tax exempt income pooled registered pension plan contribution", "", "EmployeeCurrentYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount", EngineConstants.D_DOLLAR },
 			{ "Employee prior year pooled registered pension plan contribution", "Employee prior year pooled registered pension plan contribution", "", "EmployeePriorYearPooledRegisteredPensionPlanContributionAmount", EngineConstants.D_DOLLAR },
 			{ "Employee prior year tax exempt income pooled registered pension plan contribution", "Employee prior year tax exempt income pooled registered pension plan contribution", "", "EmployeePriorYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount", EngineConstants.D_DOLLAR },
-			{ "Employer pooled registered pension plan contribution", "Employer pooled registered pension plan contribution", "", "EmployerPooledRegisteredPensionPlanContributionAmount", EngineConstants.D_DOLLAR },
-			{ "Q", "Q", "", "Q", EngineConstants.X_STRING }
+			{ "Employer pooled registered pension plan contribution", "Employer pooled registered pension plan contribution", "", "EmployerPooledRegisteredPensionPlanContributionAmount", EngineConstants.D_DOLLAR }
 		};
 
 		public static string[,] RC62 = new string[,]

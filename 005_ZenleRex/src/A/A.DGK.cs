@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Specialized;
 using System.Data;
-using NativeDatabase;
 using ZenleRex.TaxEngine2015;
-using ZenleRex.TaxEngine2015.QCNetfileDS;
+using static ZenleRex.TaxEngine2015.QCNetfileDS;
 
 namespace A {
   public partial class DGK : TGK {

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Collections.Specialized;
 using System.Security.Cryptography;
-using SeriousBit.Licensing;
 using ZenleRex.TaxEngine2015;
-using _lk2277_;
 
 namespace A
 {

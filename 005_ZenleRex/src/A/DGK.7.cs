@@ -1,6 +1,5 @@
 using System;
 using System.Xml.XPath;
-using SeriousBit.Licensing;
 using System.Xml.Schema;
 using ZenleRex.TaxEngine2015;
 using MRQXML = ZenleRex.TaxEngine2015.MRQXML;

@@ -46,14 +46,27 @@ namespace ZenleRex.Forms
 
 		/// <summary>
 		/// Appends the form's pages to the print list and returns, for each page added, the copy of
-		/// the form it prints (0 for a form that is not repeated).
+		/// the form it prints (0 for a form that is not repeated). The pages are the form's page
+		/// kits (TaxForms; entries starting with "~" name the groups a form is listed under, not
+		/// pages), or else its files.
 		/// </summary>
 		public virtual int[] AddPrintForms(StringCollection col)
 		{
-			int[] map = new int[formFiles.Length];
-			for (int i = 0; i < formFiles.Length; i++)
+			ArrayList pages = new ArrayList();
+			if (TaxForms != null)
 			{
-				col.Add(formFiles[i]);
+				foreach (string kit in TaxForms)
+				{
+					if (!kit.StartsWith("~"))
+						pages.Add(kit);
+				}
+			}
+			if (pages.Count == 0)
+				pages.AddRange(formFiles);
+			int[] map = new int[pages.Count];
+			for (int i = 0; i < pages.Count; i++)
+			{
+				col.Add((string)pages[i]);
 				map[i] = instance < 0 ? 0 : instance;
 			}
 			return map;

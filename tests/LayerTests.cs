@@ -181,26 +181,38 @@ namespace ZenleRex.Tests
 			}
 		}
 
+		/// <summary>
+		/// A return holding the filer's numbers in the table the client reads them from (the
+		/// engine's tables are named through 005's accessor, the client's through 004's, so the
+		/// test gives the return that table), and a NETFILE file with the return's data between
+		/// the client's markers.
+		/// </summary>
+		private static TaxEngineManager ReturnToTransmit(string personalNumber, out string file)
+		{
+			TaxEngineManager mgr = NewReturn();
+			DataTable t = new DataTable(AUD(319));
+			foreach (int col in new[] { 4251, 172433, 9376, 172268, 167024 })
+				t.Columns.Add(AUD(col), col == 4251 ? typeof(int) : typeof(string));
+			t.Rows.Add(t.NewRow());
+			mgr.Return.KS.Tables.Add(t);
+			mgr.SetData(AUD(319), AUD(4251), 46454286);
+			mgr.SetData(AUD(319), AUD(172433), personalNumber);
+			file = Path.GetTempFileName();
+			File.WriteAllText(file, "header" + AUD(172347) + "<T1 return data>" + AUD(172382) + "trailer");
+			return mgr;
+		}
+
 		[Fact]
 		public void AnAcceptedTransmissionStoresItsConfirmationInTheReturn()
 		{
 			using (CraServer server = StartServer())
 			{
-				TaxEngineManager mgr = NewReturn();
-				DataTable t = new DataTable(AUD(319));
-				foreach (int col in new[] { 4251, 172433, 9376, 172268, 167024 })
-					t.Columns.Add(AUD(col), col == 4251 ? typeof(int) : typeof(string));
-				t.Rows.Add(t.NewRow());
-				mgr.Return.KS.Tables.Add(t);
-				mgr.SetData(AUD(319), AUD(4251), 46454286);
-				mgr.SetData(AUD(319), AUD(172433), "19800101");
-				string file = Path.GetTempFileName();
-				File.WriteAllText(file, "header" + AUD(172347) + "<T1 return data>" + AUD(172382) + "trailer");
-
+				string file;
+				TaxEngineManager mgr = ReturnToTransmit("19800101", out file);
 				CFNetwork.WorkerThread worker = new CFNetwork.WorkerThread();
 				CRAWebServiceHandler h = new CRAWebServiceHandler();
 				string error;
-				bool ok = Wait(h, () => h.TransmitReturn(file, false, false, "", "", "", worker), out error);
+				Wait(h, () => h.TransmitReturn(file, false, false, "", "", "", worker), out error);
 				worker.Stop();
 				File.Delete(file);
 
@@ -208,6 +220,34 @@ namespace ZenleRex.Tests
 				Assert.Equal(CraServer.ConfirmationNumber(1), h.Confirmation);
 				Assert.Equal(CraServer.ConfirmationNumber(1), mgr.GetString(AUD(319), AUD(9376)));
 				Assert.True(mgr.GetString(AUD(319), AUD(172268)).Length > 0);
+			}
+		}
+
+		[Fact]
+		public void RefusedOrUnsendableTransmissionsStoreNoConfirmation()
+		{
+			using (CraServer server = StartServer())
+			{
+				server.Rejection = "Return refused: code 16";
+				server.RejectionElement = AUD(172036);
+				string file;
+				TaxEngineManager mgr = ReturnToTransmit("19800101", out file);
+				CFNetwork.WorkerThread worker = new CFNetwork.WorkerThread();
+				CRAWebServiceHandler h = new CRAWebServiceHandler();
+				string error;
+				Assert.True(Wait(h, () => h.TransmitReturn(file, false, false, "", "", "", worker), out error), error);
+				Assert.Equal("", h.Confirmation);
+				Assert.Contains("Return refused: code 16", h.TransmissionException);
+				Assert.Equal("", mgr.GetString(AUD(319), AUD(9376)));
+
+				// A personal number too short to format is reported before anything is sent.
+				mgr.SetData(AUD(319), AUD(172433), "123");
+				CRAWebServiceHandler h2 = new CRAWebServiceHandler();
+				h2.TransmitReturn(file, false, false, "", "", "", worker);
+				worker.Stop();
+				File.Delete(file);
+				Assert.True(h2.TransmissionException.Length > 0);
+				Assert.Equal(1, server.Requests.Count);
 			}
 		}
 	}

@@ -49,6 +49,10 @@ namespace StubServers
 		public string FrenchElement;
 		/// <summary>The element of an acceptance that holds the confirmation number.</summary>
 		public string ConfirmationElement;
+		/// <summary>While set, transmitted returns are refused with this message, in the element named
+		/// RejectionElement.</summary>
+		public string Rejection;
+		public string RejectionElement;
 		/// <summary>The terms link the server offers.</summary>
 		public string TermsLabel = "I accept the terms and conditions";
 		public string TermsLinkTitle = "Terms and conditions";
@@ -109,6 +113,8 @@ namespace StubServers
 				}
 				else if (req.Body == TermsRequest)
 					reply = Terms();
+				else if (Rejection != null)
+					reply = Reject();
 				else
 					reply = Accept(ConfirmationNumber(Interlocked.Increment(ref confirmations)));
 				byte[] bytes = Encoding.UTF8.GetBytes(reply);
@@ -130,6 +136,12 @@ namespace StubServers
 			string text = "<p>Your return was accepted. Confirmation number " + confirmation + ".</p>";
 			return "<reply><" + ConfirmationElement + ">" + confirmation + "</" + ConfirmationElement + ">"
 				+ "<" + EnglishElement + ">" + text + "</" + EnglishElement + "><" + FrenchElement + ">" + text + "</" + FrenchElement + "></reply>";
+		}
+
+		private string Reject()
+		{
+			string text = "<p>" + Esc(Rejection) + "</p>";
+			return "<reply><" + RejectionElement + "><" + EnglishElement + ">" + text + "</" + EnglishElement + "><" + FrenchElement + ">" + text + "</" + FrenchElement + "></" + RejectionElement + "></reply>";
 		}
 
 		private static string Esc(string s)

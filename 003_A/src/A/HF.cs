@@ -205,12 +205,12 @@ namespace A
 				// 187.
 				double taxAmount = amount * taxRate / 100.0;
 				double total = amount + taxAmount;
-				taxAmountTextBox.Text = JY.C(taxAmount);
+				taxAmountTextBox.Text = SHU.N(taxAmount);
 				if (taxAmountTextBox.Text.IndexOf(IT.L(22529)) == -1)
 				{
 					taxAmountTextBox.Text += IT.L(266274);
 				}
-				totalTextBox.Text = JY.C(total);
+				totalTextBox.Text = SHU.N(total);
 				if (totalTextBox.Text.IndexOf(IT.L(22529)) == -1)
 				{
 					totalTextBox.Text += IT.L(266274);
@@ -272,18 +272,18 @@ namespace A
 			document = document.Replace(IT.L(657734), excluded ? "" : ((firstItemPriceTextBox.Text.Length != 0) ? firstItemPriceTextBox.Text : ""));
 			// Uses the amount from the last RecalculateTotals pass, not a fresh parse of the
 			// boxes.
-			document = document.Replace(IT.L(657749), excluded ? "" : JY.C(firstItemAmount));
+			document = document.Replace(IT.L(657749), excluded ? "" : SHU.N(firstItemAmount));
 			excluded = secondItemExcludeCheckBox.Checked;
 			document = document.Replace(IT.L(657766), excluded ? "" : ((secondItemQuantityTextBox.Text.Length != 0) ? secondItemQuantityTextBox.Text : ""));
 			document = document.Replace(IT.L(657783), excluded || secondItemDescriptionTextBox.Text.Length == 0 ? "" : secondItemDescriptionTextBox.Text);
 			document = document.Replace(IT.L(657798), excluded ? "" : ((secondItemPriceTextBox.Text.Length != 0) ? secondItemPriceTextBox.Text : ""));
-			document = document.Replace(IT.L(657813), excluded ? "" : JY.C(secondItemAmount));
+			document = document.Replace(IT.L(657813), excluded ? "" : SHU.N(secondItemAmount));
 			excluded = thirdItemExcludeCheckBox.Checked;
 			document = document.Replace(IT.L(657830), excluded || thirdItemQuantityTextBox.Text.Length == 0 ? "" : thirdItemQuantityTextBox.Text);
 			document = document.Replace(IT.L(657847), excluded ? "" : ((thirdItemDescriptionTextBox.Text.Length != 0) ? thirdItemDescriptionTextBox.Text : ""));
 			document = document.Replace(IT.L(657862), excluded || thirdItemPriceTextBox.Text.Length == 0 ? "" : thirdItemPriceTextBox.Text);
-			document = document.Replace(IT.L(657877), excluded ? "" : JY.C(thirdItemAmount));
-			document = document.Replace(IT.L(657894), JY.C(subtotal));
+			document = document.Replace(IT.L(657877), excluded ? "" : SHU.N(thirdItemAmount));
+			document = document.Replace(IT.L(657894), SHU.N(subtotal));
 			// Tax and total are copied as displayed, so the document matches the dialog text
 			// including its suffix.
 			document = document.Replace(IT.L(657911), taxAmountTextBox.Text);

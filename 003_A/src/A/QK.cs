@@ -112,15 +112,15 @@ namespace A
             
             taxData = QAN.YW;
             filingData = taxData.LX;
-            filingId = taxData.TK(IT.L(39167), IT.L(39192));            
-            firstValueTextBox.Text = taxData.LZ(IT.L(39209), IT.L(12183), filingId);
-            secondValueTextBox.Text = taxData.LZ(IT.L(39209), IT.L(39224), filingId);
-            // TH is true only while these three calls run.
-            taxData.TH = true;
+            filingId = taxData.OU(IT.L(39167), IT.L(39192));            
+            firstValueTextBox.Text = taxData.BU(IT.L(39209), IT.L(12183), filingId);
+            secondValueTextBox.Text = taxData.BU(IT.L(39209), IT.L(39224), filingId);
+            // WS is true only while these three calls run.
+            taxData.WS = true;
             filingData.NM();
             filingData.HM(null, null);
             filingData.DM();
-            taxData.TH = false;
+            taxData.WS = false;
             // Runs after filingId is set, because BuildChangesHtml matches previous values by that
             // filing.
             changesBrowser.DocumentText = U + BuildChangesHtml() + N;
@@ -185,17 +185,17 @@ namespace A
                 }
             }
             // Uses the last matching row, since the loop does not stop at the first match. Two
-            // special kinds return early with a taxData.DB prefix and skip the line and code
+            // special kinds return early with a taxData.KK prefix and skip the line and code
             // lookups.
             if (text.Equals(IT.L(39241)))
             {
-                text = taxData.DB + IT.L(39250);
+                text = taxData.KK + IT.L(39250);
                 explanation = text;
                 return text;
             }
             else if (text.Equals(IT.L(39257)))
             {
-                text = taxData.DB + IT.L(39266);
+                text = taxData.KK + IT.L(39266);
                 explanation = text;
                 return text;
             }
@@ -330,7 +330,7 @@ namespace A
                         // line number. Columns are explanation, line, old value, new value and
                         // difference; an added value shows IT.L(7981) as the old value and its own
                         // amount as the difference.
-                        rows.Add(current.R, string.Format(rowFormat, text, current.R, IT.L(7981), JY.C(current.D), JY.C(current.D)));
+                        rows.Add(current.R, string.Format(rowFormat, text, current.R, IT.L(7981), SHU.N(current.D), SHU.N(current.D)));
                     }
                 }
                 else
@@ -344,7 +344,7 @@ namespace A
                         text = GetExplanation(current.Z, current.R);
                         if (text.Length > 0)
                         {
-                            rows.Add(current.R, string.Format(rowFormat, text, current.R, JY.C(previous.D), JY.C(current.D), JY.C(current.D - previous.D)));
+                            rows.Add(current.R, string.Format(rowFormat, text, current.R, SHU.N(previous.D), SHU.N(current.D), SHU.N(current.D - previous.D)));
                         }
 
                     }
@@ -365,7 +365,7 @@ namespace A
                         text = GetExplanation(previous.Z, previous.R);
                         if (text.Length > 0)
                         {
-                            rows.Add(previous.R, string.Format(rowFormat, text, previous.R, JY.C(previous.D), IT.L(7981), JY.C(previous.D)));
+                            rows.Add(previous.R, string.Format(rowFormat, text, previous.R, SHU.N(previous.D), IT.L(7981), SHU.N(previous.D)));
                         }
                     }
                 }

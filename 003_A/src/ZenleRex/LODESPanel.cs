@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
+using A;
 
 
 namespace ZenleRex
@@ -29,7 +30,7 @@ namespace ZenleRex
             if (!ShowCredentialsDialog(owner))
                 return false;
 
-			bool english = Constants.VAL == MainMenuScreen.ENGLISH;
+			bool english = QAN.L == LAN.W;
 			System.ComponentModel.BackgroundWorker backgroundWorker = new System.ComponentModel.BackgroundWorker();
 			ProgessForm progressDialog = new ProgessForm();
 			progressDialog.Change += delegate

@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.SQLite;
 
 using ZenleRex.TaxEngine;
+using A;
 
 namespace ZenleRex
 {
@@ -18,7 +19,7 @@ namespace ZenleRex
         private string stateCode;
         private string jurisdictionCode;
         private int year;
-        private MainMenuScreen language;
+        private LAN language;
         private System.Windows.Forms.GroupBox gbxLocationInfo;
         private System.Windows.Forms.TreeView tvServices;
         private System.Windows.Forms.GroupBox panel11;
@@ -34,7 +35,7 @@ namespace ZenleRex
 		{
 			InitializeComponent();
 
-			language = Constants.VAL;
+			language = QAN.L;
 			this.stateCode = stateCode;
 			this.jurisdictionCode = jurisdictionCode;
 			year = taxYear;
@@ -61,7 +62,7 @@ namespace ZenleRex
                                                  + " ORDER BY ServiceLocationCode";
 				// For a non-English UI the rows are stored under a suffixed state code, for
 				// example "NY" becomes "NYIT".
-				command.Parameters.AddWithValue("@stateCode", stateCode + ((language == MainMenuScreen.ENGLISH) ? "" : "IT"));
+				command.Parameters.AddWithValue("@stateCode", stateCode + ((language == LAN.W) ? "" : "IT"));
 
 				SQLiteDataReader reader=command.ExecuteReader();
 
@@ -127,7 +128,7 @@ namespace ZenleRex
 
                 tvServices.SelectedNode = node;
 
-                if (Constants.VAL == MainMenuScreen.PORTUGUESE)
+                if (QAN.L == LAN.D)
                     this.LoadPortugeseStrings();
             }
 			catch (System.Data.SQLite.SQLiteException)
@@ -154,12 +155,12 @@ namespace ZenleRex
                  // English reads ServiceLocations directly. Other languages take the text from
                  // ServiceLocations-PT, joined on SLocationID. Here @stateCode is the plain state
                  // code, without the suffix used when loading.
-                 command.CommandText = "select " + ((language == MainMenuScreen.ENGLISH) ? "ServiceLocationText from ServiceLocations " :
+                 command.CommandText = "select " + ((language == LAN.W) ? "ServiceLocationText from ServiceLocations " :
                     "[ServiceLocations-PT].ServiceLocationText from [ServiceLocations-PT] INNER JOIN [ServiceLocations] " +
                     " ON [ServiceLocations-PT].[SLocationID] = [ServiceLocations].[SLocationID] ") +
 					 " where ServiceLocations.StateCode = @stateCode"
 					 + " and ServiceLocations.TaxYear = 2019 "
-                     + ((language == MainMenuScreen.ENGLISH)? "" : " and [ServiceLocations-PT].[StateCode] = @stateCode" +
+                     + ((language == LAN.W)? "" : " and [ServiceLocations-PT].[StateCode] = @stateCode" +
                                                                   " and [ServiceLocations-PT].TaxYear = 2019 ")
                                                                   +" and ServiceLocations.ServiceLocationCode = @code LIMIT 1";
                  command.Parameters.AddWithValue("@stateCode", this.stateCode);

@@ -1016,8 +1016,8 @@ namespace A
                     {
                         // These comment tags are written only when TaxPayable passes JH. The three
                         // week flags are written back to back after the tag with no separator.
-                        text = text + "<CrrntYrACmnt>" + this.YTD(this.WD.ZD);
-                        text = text + "<YrDtrmnnCmnt>" + this.YTD(this.RH("TaxableIncome", "TaxPayable"));
+                        text = text + "<CrrntYrACmnt>" + YTD(this.WD.ZD);
+                        text = text + "<YrDtrmnnCmnt>" + YTD(this.RH("TaxableIncome", "TaxPayable"));
                         text = string.Concat(new string[]
                         {
                             text,

@@ -241,7 +241,7 @@ namespace A
 
 		protected override double MR
 		{
-			get { return this.RBN.W; }
+			get { return RBN.W; }
 		}
 
 		protected override double WG

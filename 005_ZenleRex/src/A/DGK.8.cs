@@ -9,6 +9,14 @@ namespace A
 {
     public partial class DGK : TGK
     {
+       // Names this piece uses. The money format, the slip table, its province column and the
+       // Quebec code are the ones LEN and ZQK.MLD use for the same roles; the rest are named by
+       // nothing in the first commit and take their own member names.
+       private static readonly string _money = NON.W(9059), _eco = NON.W(1068), _s6 = NON.W(5357), _ga1 = NON.W(1097), _ecg = NON.W(5104);
+       private const string _ligne = "_ligne", _l03 = "_l03", _l05 = "_l05", _l06 = "_l06", _l07 = "_l07", _l08 = "_l08", _l09 = "_l09", _l10 = "_l10", _l20 = "_l20";
+       private const string _pr = "_pr", _ns = "_ns", _xp12 = "_xp12", _xp13 = "_xp13", _p14 = "_p14", _p16 = "_p16", _s5 = "_s5", _s25 = "_s25";
+       private const string _ga2 = "_ga2", _ga6 = "_ga6", _ga7 = "_ga7", _ga8 = "_ga8", _ga9 = "_ga9";
+
        private void CXD(TP1DDeclarationFormulaire_TP1DTP1D_Autres_personnes_charge[] D)
        {
            Int32 e = 0;

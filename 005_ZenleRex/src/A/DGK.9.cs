@@ -879,5 +879,279 @@ namespace A
 				R.PS = false;
 			}
 		}
+
+		/// <summary>
+		/// Splits a name from the child-care grid (last name, NON.W(116), first name, as QAN.HW
+		/// writes it) by finding the dependant it was made from: W gets the first name and K the
+		/// last name. A name that matches no dependant gives two empty strings.
+		/// </summary>
+		private void WPD(string D, ref string W, ref string K)
+		{
+			W = "";
+			K = "";
+			foreach (DataRow item in R.KS.Dependant.Rows)
+			{
+				VDS dependant = item as VDS;
+				if (item == null || dependant.MW() || dependant.YW())
+				{
+					continue;
+				}
+				if (!D.Equals(dependant.L + NON.W(116) + dependant.N))
+				{
+					continue;
+				}
+				W = dependant.N;
+				K = dependant.L;
+				return;
+			}
+		}
+
+		/// <summary>
+		/// True when the taxpayer had a spouse: married or common-law, or widowed with the
+		/// NON.W(6954) box checked.
+		/// </summary>
+		private bool IPD
+		{
+			get
+			{
+				if (SD.FD.Equals(NON.W(366)) || SD.FD.Equals(NON.W(369)))
+				{
+					return true;
+				}
+				if (SD.FD.Equals(NON.W(372)))
+				{
+					return SC(NON.W(6954), NON.W(375));
+				}
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Binds the linked spouse's Quebec data once: UL is the spouse's TaxQCDataRep and XL its
+		/// TP_D row, and IL tells they are there. Without a linked return IL is cleared.
+		/// </summary>
+		private void EPD()
+		{
+			if (UL != null || !R.ZW)
+			{
+				if (!R.ZW)
+				{
+					IL = false;
+				}
+				return;
+			}
+			UL = R.JW.NW as TaxQCDataRep;
+			if (UL == null)
+			{
+				return;
+			}
+			XL = UL.TP_D.Rows[Z] as TaxQCDataRep.GWN;
+			IL = true;
+			if (!SC(OL, NON.W(19618)) && !SC(UL.TP_B, NON.W(19618)))
+			{
+				bool saved = R.AS;
+				R.AS = true;
+				try
+				{
+					OL[NON.W(19618)] = NON.W(1759);
+				}
+				finally
+				{
+					R.AS = saved;
+				}
+			}
+		}
+
+		/// <summary>
+		/// The software serial number sent with the TP-1D. It is made once, 13 digits from two
+		/// hashes of the return id and the time, and kept in the application settings.
+		/// </summary>
+		private string XPD
+		{
+			get
+			{
+				string id = ApplicationStorage.Z(NON.W(23106));
+				if (string.IsNullOrEmpty(id))
+				{
+					id = Convert.ToString(EL[NON.W(7217)]) + DateTime.Now.ToString(NON.W(291));
+					int hash = id.GetHashCode();
+					if (hash < 0)
+					{
+						hash *= -1;
+					}
+					id = Convert.ToString(hash);
+					hash = DateTime.Now.ToString(NON.W(274)).GetHashCode();
+					if (hash < 0)
+					{
+						hash *= -1;
+					}
+					id += Convert.ToString(hash);
+					id = id.Length > 13 ? id.Substring(0, 13) : id.PadRight(13, '0');
+					ApplicationStorage.C(NON.W(23106), id);
+				}
+				return id;
+			}
+		}
+
+		/// <summary>
+		/// Fills the identification date of line 13 from the four-character date the user entered
+		/// (NON.W(3149)), prefixed with the tax year; any other length clears it.
+		/// </summary>
+		private void YPD()
+		{
+			string date = ZH(SD, NON.W(3149));
+			EL.A = date.Length == 4 ? SBN.K + date : "";
+		}
+
+		/// <summary>
+		/// Construction-time reset of the credit lines. The lines themselves are worked out again by
+		/// HG on the first recalculation, so nothing is kept here.
+		/// </summary>
+		private void PPD()
+		{
+		}
+
+		/// <summary>Other employment income (line 107): the amount on the line.</summary>
+		private double MPD
+		{
+			get { return EL.WW; }
+		}
+
+		/// <summary>
+		/// RL-1 slips changed: EQ recalculates the return through HG, which reads them again.
+		/// </summary>
+		private void APD()
+		{
+		}
+
+		/// <summary>Other income line read by HG: the amount on the line.</summary>
+		private double OPD
+		{
+			get { return EL.IK; }
+		}
+
+		/// <summary>Employment income line read by HG: the amount on the line.</summary>
+		private double FPD
+		{
+			get { return EL.SW; }
+		}
+
+		public override string TQ
+		{
+			get { return NON.W(1097); }
+		}
+
+		protected override string CF
+		{
+			get { return NON.W(23186); }
+		}
+
+		/// <summary>
+		/// Federal marginal rate plus the Quebec rate of the bracket that holds taxable income
+		/// (EL.EN), as YMD brackets it.
+		/// </summary>
+		protected override double NQ(double D)
+		{
+			double rate;
+			if (EL.EN > QI)
+			{
+				rate = HI;
+			}
+			else if (EL.EN > FI)
+			{
+				rate = ZI;
+			}
+			else if (EL.EN > OI)
+			{
+				rate = RI;
+			}
+			else
+			{
+				rate = GI;
+			}
+			return rate * 100 + base.NQ(D);
+		}
+
+		// A Quebec resident's provincial tax is on the TP-1, not on the federal return: the
+		// federal return's provincial amounts are all nil here.
+		public override double VQ
+		{
+			get { return -1; }
+			set { }
+		}
+
+		public override void YQ(bool D)
+		{
+		}
+
+		protected override double WG
+		{
+			get { return 0; }
+		}
+
+		protected override double KG
+		{
+			set { }
+		}
+
+		protected override double SG
+		{
+			get { return 0; }
+		}
+
+		protected override double NG
+		{
+			get { return 0; }
+		}
+
+		protected override double IG
+		{
+			get { return 0; }
+		}
+
+		protected override double EG
+		{
+			get { return 0; }
+		}
+
+		protected override double RQ
+		{
+			get { return 29; }
+		}
+
+		protected override double CG
+		{
+			get { return 0; }
+		}
+
+		protected override double JR
+		{
+			get { return 0; }
+		}
+
+		protected override double WR()
+		{
+			return 0;
+		}
+
+		protected override double KR()
+		{
+			return 0;
+		}
+
+		protected override double NR()
+		{
+			return 0;
+		}
+
+		protected override double IR()
+		{
+			return 0;
+		}
+
+		protected override double HR()
+		{
+			return 0;
+		}
 	}
 }

@@ -3,8 +3,6 @@ namespace A
 using System;
 using System.Xml.Serialization;
 using System.Management;
-using THL.J;
-using THL.K;
 using System.Text;
 using System.Xml;
 using ZenleRex.TaxEngine2015;

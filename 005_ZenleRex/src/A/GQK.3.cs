@@ -4,8 +4,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Text;
-using NativeDatabase;
-using ZenleRex.TaxEngine2015.TaxEngineBase;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;

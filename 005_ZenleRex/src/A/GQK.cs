@@ -1,4 +1,3 @@
-using NON = I.MQD;
 
 namespace A
 {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.Management;
-using SeriousBit.Licensing;
 
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 

@@ -9,7 +9,6 @@ using ZenleRex.TaxEngine2015;
 using A;
 using System.Xml;
 using System.Xml.Serialization;
-using SeriousBit.Licensing;
 using ZenleRex.TaxEngine2015.MRQXML;
 
 namespace A

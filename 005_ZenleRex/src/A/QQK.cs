@@ -65,6 +65,15 @@ namespace A
 			}
 		}
 
+		/// <summary>Second message collection of GQK.PF (PF(true)).</summary>
+		protected virtual StringCollection HF
+		{
+			get
+			{
+				return new StringCollection();
+			}
+		}
+
 		/// <summary>True when slip/statement row D holds data to file.</summary>
 		protected virtual bool QF(int D)
 		{

@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// Message ids. SHU.Q() registers the texts of all but the last two, in this order.
+    /// Message ids. SHU.Q() registers the text of each, in this order.
     /// </summary>
     public enum WHU
     {
@@ -586,8 +586,6 @@ namespace A
         BJ,
         OJ,
         FJ,
-        QJ,
-        JWW,
-        WIW
+        QJ
     }
 }

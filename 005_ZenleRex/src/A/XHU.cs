@@ -3,7 +3,6 @@ using System;
 using System.Collections.Specialized;
 
 using static ZenleRex.TaxEngine2015.TaxDataRep;
-using ZenleRex.TaxEngine2015.TaxCalc;
 
 namespace A {
     public class XHU : TGK {

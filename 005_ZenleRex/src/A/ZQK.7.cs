@@ -1,12 +1,9 @@
 using System;
 using System.Data;
-using ZenleRex.TaxEngine2015.Answer;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 using ZenleRex.TaxEngine2015;
-using NativeDatabase;
 
 using A;
-using ZenleRex.TaxEngine2015.Document;
 
 namespace A
 {

@@ -1,9 +1,4 @@
-using LicensingDlls;
 using ZenleRex.TaxEngine2015;
-using ZenleRex.Tools;
-using ZenleRex.Tools.ComputeExprPiece;
-using ZenleRex.Tools.ComputeExpressions;
-using ZenleRex.Tools.Preferences;
 using System;
 using System.Collections.Generic;
 using System.Data;

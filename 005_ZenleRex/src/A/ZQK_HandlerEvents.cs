@@ -421,7 +421,7 @@ namespace A
 					}
 					// Total is recomputed for every copied row even when the other fields are
 					// null, so the target always gets a value at this index.
-					uint total = data.PU(data.KS.T4, NON.W(4175), i) + data.PU(data.KS.UserT4A, NON.W(5380), i);
+					uint total = (uint)(data.PU(data.KS.T4, NON.W(4175), i) + data.PU(data.KS.UserT4A, NON.W(5380), i));
 					data.RS(NON.W(5104), NON.W(16340), i, (object)total);
 					if (!source.Rows[i].IsNull(source.Columns[NON.W(13198)]))
 					{

@@ -222,27 +222,6 @@ namespace ZenleRex.TaxEngine
 			get { return ret.KK; }
 		}
 
-		public NetfileEfileHandlerInterface NetfileEfileHandler
-		{
-			get { return new TaxProcessor(this); }
-		}
-
-		/// <summary>
-		/// The engine's processor of a form: a readable form name ("TP128") is the name of the
-		/// return's table; index 0 is the form itself, 1.. its copies. Null when the engine has none.
-		/// </summary>
-		public TaxFormProcessor GetProcessor(string name, int index)
-		{
-			GQK calc = ret.YN(TableName(name), index);
-			if (calc == null)
-				return null;
-			if (calc is LEN)
-				return new TP128Processor(this, (LEN)calc);
-			if (calc is JVN)
-				return new TP80Processor(this, (JVN)calc);
-			return new TaxFormProcessor(this, calc);
-		}
-
 		/// <summary>
 		/// The return's DataSets name their tables through the hidden-string accessor; the typed
 		/// table property of the readable name gives the engine's table name. A form kept on several

@@ -10,7 +10,6 @@ namespace ZenleRex.TaxEngine2015
     using System.Collections.Specialized;
 
 
-    using ZenleRex.TaxEngine2015.Utility;
 
     using static ZenleRex.TaxEngine2015.TaxDataRep;
 

@@ -1,5 +1,6 @@
 using System;
 using ZenleRex.TaxEngine2015;
+using CRAXML = ZenleRex.TaxEngine2015.CRAXML;
 using System.Data;
 using System.Reflection;
 using System.IO;

@@ -2,8 +2,6 @@ using A;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 using System;
 using System.Data;
-using SeriousBit.Licensing;
-using NativeDatabase;
 
 namespace ZenleRex.TaxEngine2015
 {

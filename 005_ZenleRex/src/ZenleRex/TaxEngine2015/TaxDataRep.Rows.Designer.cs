@@ -4,11 +4,8 @@ namespace ZenleRex.TaxEngine2015 {
     public partial class TaxDataRep : global::System.Data.DataSet {
         public partial class LDS : global::System.Data.DataRow {
             
-            private BCT1014DataTable tableBCT1014;
-            
             internal LDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableBCT1014 = ((BCT1014DataTable)(this.Table));
             }
             
             public int B {
@@ -99,11 +96,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class IDS : global::System.Data.DataRow {
             
-            private BCT1014_1DataTable tableBCT1014_1;
-            
             internal IDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableBCT1014_1 = ((BCT1014_1DataTable)(this.Table));
             }
             
             public double K {
@@ -129,11 +123,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class EDS : global::System.Data.DataRow {
             
-            private BCT1014_2DataTable tableBCT1014_2;
-            
             internal EDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableBCT1014_2 = ((BCT1014_2DataTable)(this.Table));
             }
             
             public double K {
@@ -159,11 +150,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class XDS : global::System.Data.DataRow {
             
-            private BusLossDataTable tableBusLoss;
-            
             internal XDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableBusLoss = ((BusLossDataTable)(this.Table));
             }
             
             public double A {
@@ -299,11 +287,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class YDS : global::System.Data.DataRow {
             
-            private CCBDataTable tableCCB;
-            
             internal YDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableCCB = ((CCBDataTable)(this.Table));
             }
             
             public double A {
@@ -444,11 +429,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class PDS : global::System.Data.DataRow {
             
-            private CPT20DataTable tableCPT20;
-            
             internal PDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableCPT20 = ((CPT20DataTable)(this.Table));
             }
             
             public double A {
@@ -589,11 +571,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class VDS : global::System.Data.DataRow {
             
-            private DependantDataTable tableDependant;
-            
             internal VDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableDependant = ((DependantDataTable)(this.Table));
             }
             
             public string A {
@@ -806,11 +785,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ADS : global::System.Data.DataRow {
             
-            private DependExpDataTable tableDependExp;
-            
             internal ADS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableDependExp = ((DependExpDataTable)(this.Table));
             }
             
             public double A {
@@ -857,17 +833,14 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool UD() {
-                return this.IsNull("S");
+                return this.IsNull("N");
             }
         }
         
         public partial class BDS : global::System.Data.DataRow {
             
-            private EfileInfoDataTable tableEfileInfo;
-            
             internal BDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableEfileInfo = ((EfileInfoDataTable)(this.Table));
             }
             
             public string DD {
@@ -918,11 +891,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ODS : global::System.Data.DataRow {
             
-            private FCCA1972DataTable tableFCCA1972;
-            
             internal ODS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFCCA1972 = ((FCCA1972DataTable)(this.Table));
             }
             
             public double A {
@@ -978,11 +948,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FDS : global::System.Data.DataRow {
             
-            private FS10DataTable tableFS10;
-            
             internal FDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS10 = ((FS10DataTable)(this.Table));
             }
             
             public double K {
@@ -1008,11 +975,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class QDS : global::System.Data.DataRow {
             
-            private FS12DataTable tableFS12;
-            
             internal QDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS12 = ((FS12DataTable)(this.Table));
             }
             
             public double K {
@@ -1046,13 +1010,27 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class RDS : global::System.Data.DataRow {
+        public partial class GDS : global::System.Data.DataRow {
             
-            private FS13DataTable tableFS13;
+            internal GDS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public int K {
+                get { return ((int)(this["K"])); }
+                set { this["K"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+        }
+        
+        public partial class RDS : global::System.Data.DataRow {
             
             internal RDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS13 = ((FS13DataTable)(this.Table));
             }
             
             public double A {
@@ -1118,11 +1096,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ZDS : global::System.Data.DataRow {
             
-            private FS1ADataTable tableFS1A;
-            
             internal ZDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS1A = ((FS1ADataTable)(this.Table));
             }
             
             public double A {
@@ -1642,11 +1617,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class HDS : global::System.Data.DataRow {
             
-            private FS5DataTable tableFS5;
-            
             internal HDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS5 = ((FS5DataTable)(this.Table));
             }
             
             public string A {
@@ -1775,7 +1747,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool EW() {
-                return this.IsNull("B");
+                return this.IsNull("A");
             }
             
             public bool YW() {
@@ -1785,11 +1757,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class JDS : global::System.Data.DataRow {
             
-            private FS5ListDataTable tableFS5List;
-            
             internal JDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS5List = ((FS5ListDataTable)(this.Table));
             }
             
             public string A {
@@ -1912,7 +1881,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool HD() {
-                return this.IsNull("U");
+                return this.IsNull("S");
             }
             
             public bool HW() {
@@ -1920,7 +1889,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool QW() {
-                return this.IsNull("C");
+                return this.IsNull("Z");
             }
             
             public bool RW() {
@@ -1930,11 +1899,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class CDS : global::System.Data.DataRow {
             
-            private FS6DataTable tableFS6;
-            
             internal CDS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS6 = ((FS6DataTable)(this.Table));
             }
             
             public double A {
@@ -2236,11 +2202,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TWS : global::System.Data.DataRow {
             
-            private FS8DataTable tableFS8;
-            
             internal TWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS8 = ((FS8DataTable)(this.Table));
             }
             
             public double AD {
@@ -2463,11 +2426,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class DWS : global::System.Data.DataRow {
             
-            private FS8QDataTable tableFS8Q;
-            
             internal DWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableFS8Q = ((FS8QDataTable)(this.Table));
             }
             
             public double A {
@@ -2638,11 +2598,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class WWS : global::System.Data.DataRow {
             
-            private GST370DataTable tableGST370;
-            
             internal WWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableGST370 = ((GST370DataTable)(this.Table));
             }
             
             public double A {
@@ -2958,11 +2915,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class KWS : global::System.Data.DataRow {
             
-            private GSTC1DataTable tableGSTC1;
-            
             internal KWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableGSTC1 = ((GSTC1DataTable)(this.Table));
             }
             
             public double A {
@@ -3038,11 +2992,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class SWS : global::System.Data.DataRow {
             
-            private GSTC2DataTable tableGSTC2;
-            
             internal SWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableGSTC2 = ((GSTC2DataTable)(this.Table));
             }
             
             public double A {
@@ -3123,11 +3074,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UWS : global::System.Data.DataRow {
             
-            private GSTC3DataTable tableGSTC3;
-            
             internal UWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableGSTC3 = ((GSTC3DataTable)(this.Table));
             }
             
             public double A {
@@ -3198,11 +3146,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class NWS : global::System.Data.DataRow {
             
-            private HST370_12DataTable tableHST370_12;
-            
             internal NWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableHST370_12 = ((HST370_12DataTable)(this.Table));
             }
             
             public double HW {
@@ -3218,11 +3163,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class LWS : global::System.Data.DataRow {
             
-            private HST370_13DataTable tableHST370_13;
-            
             internal LWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableHST370_13 = ((HST370_13DataTable)(this.Table));
             }
             
             public double HW {
@@ -3238,11 +3180,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class IWS : global::System.Data.DataRow {
             
-            private HST370_14DataTable tableHST370_14;
-            
             internal IWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableHST370_14 = ((HST370_14DataTable)(this.Table));
             }
             
             public double HW {
@@ -3258,11 +3197,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class AWS : global::System.Data.DataRow {
             
-            private MB428ADataTable tableMB428A;
-            
             internal AWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMB428A = ((MB428ADataTable)(this.Table));
             }
             
             public double A {
@@ -3343,11 +3279,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class BWS : global::System.Data.DataRow {
             
-            private MB479ADataTable tableMB479A;
-            
             internal BWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMB479A = ((MB479ADataTable)(this.Table));
             }
             
             public double A {
@@ -3438,21 +3371,15 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class OWS : global::System.Data.DataRow {
             
-            private MBDepDataTable tableMBDep;
-            
             internal OWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMBDep = ((MBDepDataTable)(this.Table));
             }
         }
         
         public partial class QWS : global::System.Data.DataRow {
             
-            private MBT1005DataTable tableMBT1005;
-            
             internal QWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMBT1005 = ((MBT1005DataTable)(this.Table));
             }
             
             public double A {
@@ -3537,11 +3464,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class GWS : global::System.Data.DataRow {
             
-            private MBT1241DataTable tableMBT1241;
-            
             internal GWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMBT1241 = ((MBT1241DataTable)(this.Table));
             }
             
             public double A {
@@ -3597,11 +3521,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RWS : global::System.Data.DataRow {
             
-            private MBT1256DataTable tableMBT1256;
-            
             internal RWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMBT1256 = ((MBT1256DataTable)(this.Table));
             }
             
             public double A {
@@ -3657,11 +3578,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ZWS : global::System.Data.DataRow {
             
-            private MBT1256_1DataTable tableMBT1256_1;
-            
             internal ZWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMBT1256_1 = ((MBT1256_1DataTable)(this.Table));
             }
             
             public double A {
@@ -3702,11 +3620,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class HWS : global::System.Data.DataRow {
             
-            private MBT1256_2DataTable tableMBT1256_2;
-            
             internal HWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMBT1256_2 = ((MBT1256_2DataTable)(this.Table));
             }
             
             public double A {
@@ -3772,11 +3687,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class JWS : global::System.Data.DataRow {
             
-            private MBT4164DataTable tableMBT4164;
-            
             internal JWS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableMBT4164 = ((MBT4164DataTable)(this.Table));
             }
             
             public double K {
@@ -3802,11 +3714,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TKS : global::System.Data.DataRow {
             
-            private NBT1258DataTable tableNBT1258;
-            
             internal TKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableNBT1258 = ((NBT1258DataTable)(this.Table));
             }
             
             public double A {
@@ -3882,11 +3791,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class DKS : global::System.Data.DataRow {
             
-            private NETFILEDataTable tableNETFILE;
-            
             internal DKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableNETFILE = ((NETFILEDataTable)(this.Table));
             }
             
             public double A {
@@ -4225,11 +4131,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class WKS : global::System.Data.DataRow {
             
-            private NLT1129DataTable tableNLT1129;
-            
             internal WKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableNLT1129 = ((NLT1129DataTable)(this.Table));
             }
             
             public double K {
@@ -4265,11 +4168,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class KKS : global::System.Data.DataRow {
             
-            private NLT1272DataTable tableNLT1272;
-            
             internal KKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableNLT1272 = ((NLT1272DataTable)(this.Table));
             }
             
             public double A {
@@ -4345,11 +4245,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class SKS : global::System.Data.DataRow {
             
-            private NLT1297DataTable tableNLT1297;
-            
             internal SKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableNLT1297 = ((NLT1297DataTable)(this.Table));
             }
             
             public double A {
@@ -4425,11 +4322,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UKS : global::System.Data.DataRow {
             
-            private NST1285DataTable tableNST1285;
-            
             internal UKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableNST1285 = ((NST1285DataTable)(this.Table));
             }
             
             public double A {
@@ -4505,11 +4399,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class NKS : global::System.Data.DataRow {
             
-            private NUT1317DataTable tableNUT1317;
-            
             internal NKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableNUT1317 = ((NUT1317DataTable)(this.Table));
             }
             
             public double A {
@@ -4613,13 +4504,415 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class YKS : global::System.Data.DataRow {
+        public partial class LKS : global::System.Data.DataRow {
             
-            private P428DataTable tableP428;
+            internal LKS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double B {
+                get { return ((double)(this["B"])); }
+                set { this["B"] = value; }
+            }
+            
+            public double K {
+                get { return ((double)(this["K"])); }
+                set { this["K"] = value; }
+            }
+            
+            public double Q {
+                get { return ((double)(this["Q"])); }
+                set { this["Q"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public double Z {
+                get { return ((double)(this["Z"])); }
+                set { this["Z"] = value; }
+            }
+            
+            public bool WD() {
+                return this.IsNull("K");
+            }
+        }
+        
+        public partial class IKS : global::System.Data.DataRow {
+            
+            internal IKS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double B {
+                get { return ((double)(this["B"])); }
+                set { this["B"] = value; }
+            }
+            
+            public double C {
+                get { return ((double)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public double DD {
+                get { return ((double)(this["DD"])); }
+                set { this["DD"] = value; }
+            }
+            
+            public double ED {
+                get { return ((double)(this["ED"])); }
+                set { this["ED"] = value; }
+            }
+            
+            public double K {
+                get { return ((double)(this["K"])); }
+                set { this["K"] = value; }
+            }
+            
+            public double KD {
+                get { return ((double)(this["KD"])); }
+                set { this["KD"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double ND {
+                get { return ((double)(this["ND"])); }
+                set { this["ND"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public double PD {
+                get { return ((double)(this["PD"])); }
+                set { this["PD"] = value; }
+            }
+            
+            public double Q {
+                get { return ((double)(this["Q"])); }
+                set { this["Q"] = value; }
+            }
+            
+            public double R {
+                get { return ((double)(this["R"])); }
+                set { this["R"] = value; }
+            }
+            
+            public double S {
+                get { return ((double)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public double SD {
+                get { return ((double)(this["SD"])); }
+                set { this["SD"] = value; }
+            }
+            
+            public double TD {
+                get { return ((double)(this["TD"])); }
+                set { this["TD"] = value; }
+            }
+            
+            public double U {
+                get { return ((double)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double UD {
+                get { return ((double)(this["UD"])); }
+                set { this["UD"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public double WD {
+                get { return ((double)(this["WD"])); }
+                set { this["WD"] = value; }
+            }
+            
+            public double XD {
+                get { return ((double)(this["XD"])); }
+                set { this["XD"] = value; }
+            }
+            
+            public double YD {
+                get { return ((double)(this["YD"])); }
+                set { this["YD"] = value; }
+            }
+            
+            public double Z {
+                get { return ((double)(this["Z"])); }
+                set { this["Z"] = value; }
+            }
+        }
+        
+        public partial class XKS : global::System.Data.DataRow {
+            
+            internal XKS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double AD {
+                get { return ((double)(this["AD"])); }
+                set { this["AD"] = value; }
+            }
+            
+            public double B {
+                get { return ((double)(this["B"])); }
+                set { this["B"] = value; }
+            }
+            
+            public double BD {
+                get { return ((double)(this["BD"])); }
+                set { this["BD"] = value; }
+            }
+            
+            public double C {
+                get { return ((double)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public double CD {
+                get { return ((double)(this["CD"])); }
+                set { this["CD"] = value; }
+            }
+            
+            public double DW {
+                get { return ((double)(this["DW"])); }
+                set { this["DW"] = value; }
+            }
+            
+            public double ED {
+                get { return ((double)(this["ED"])); }
+                set { this["ED"] = value; }
+            }
+            
+            public double EW {
+                get { return ((double)(this["EW"])); }
+                set { this["EW"] = value; }
+            }
+            
+            public double FD {
+                get { return ((double)(this["FD"])); }
+                set { this["FD"] = value; }
+            }
+            
+            public double GD {
+                get { return ((double)(this["GD"])); }
+                set { this["GD"] = value; }
+            }
+            
+            public double HD {
+                get { return ((double)(this["HD"])); }
+                set { this["HD"] = value; }
+            }
+            
+            public double IW {
+                get { return ((double)(this["IW"])); }
+                set { this["IW"] = value; }
+            }
+            
+            public double JD {
+                get { return ((double)(this["JD"])); }
+                set { this["JD"] = value; }
+            }
+            
+            public double K {
+                get { return ((double)(this["K"])); }
+                set { this["K"] = value; }
+            }
+            
+            public double KD {
+                get { return ((double)(this["KD"])); }
+                set { this["KD"] = value; }
+            }
+            
+            public double KW {
+                get { return ((double)(this["KW"])); }
+                set { this["KW"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double LW {
+                get { return ((double)(this["LW"])); }
+                set { this["LW"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double MD {
+                get { return ((double)(this["MD"])); }
+                set { this["MD"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double ND {
+                get { return ((double)(this["ND"])); }
+                set { this["ND"] = value; }
+            }
+            
+            public double NW {
+                get { return ((double)(this["NW"])); }
+                set { this["NW"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public double OD {
+                get { return ((double)(this["OD"])); }
+                set { this["OD"] = value; }
+            }
+            
+            public double PD {
+                get { return ((double)(this["PD"])); }
+                set { this["PD"] = value; }
+            }
+            
+            public double Q {
+                get { return ((double)(this["Q"])); }
+                set { this["Q"] = value; }
+            }
+            
+            public double QD {
+                get { return ((double)(this["QD"])); }
+                set { this["QD"] = value; }
+            }
+            
+            public double R {
+                get { return ((double)(this["R"])); }
+                set { this["R"] = value; }
+            }
+            
+            public double S {
+                get { return ((double)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public double SD {
+                get { return ((double)(this["SD"])); }
+                set { this["SD"] = value; }
+            }
+            
+            public double SW {
+                get { return ((double)(this["SW"])); }
+                set { this["SW"] = value; }
+            }
+            
+            public double TD {
+                get { return ((double)(this["TD"])); }
+                set { this["TD"] = value; }
+            }
+            
+            public double TW {
+                get { return ((double)(this["TW"])); }
+                set { this["TW"] = value; }
+            }
+            
+            public double U {
+                get { return ((double)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double UD {
+                get { return ((double)(this["UD"])); }
+                set { this["UD"] = value; }
+            }
+            
+            public double UW {
+                get { return ((double)(this["UW"])); }
+                set { this["UW"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+            
+            public double VD {
+                get { return ((double)(this["VD"])); }
+                set { this["VD"] = value; }
+            }
+            
+            public double WD {
+                get { return ((double)(this["WD"])); }
+                set { this["WD"] = value; }
+            }
+            
+            public double WW {
+                get { return ((double)(this["WW"])); }
+                set { this["WW"] = value; }
+            }
+            
+            public double XD {
+                get { return ((double)(this["XD"])); }
+                set { this["XD"] = value; }
+            }
+            
+            public double YD {
+                get { return ((double)(this["YD"])); }
+                set { this["YD"] = value; }
+            }
+            
+            public double Z {
+                get { return ((double)(this["Z"])); }
+                set { this["Z"] = value; }
+            }
+            
+            public double ZD {
+                get { return ((double)(this["ZD"])); }
+                set { this["ZD"] = value; }
+            }
+        }
+        
+        public partial class YKS : global::System.Data.DataRow {
             
             internal YKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableP428 = ((P428DataTable)(this.Table));
             }
             
             public double A {
@@ -5447,11 +5740,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class PKS : global::System.Data.DataRow {
             
-            private P479DataTable tableP479;
-            
             internal PKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableP479 = ((P479DataTable)(this.Table));
             }
             
             public double A {
@@ -5981,11 +6271,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class QKS : global::System.Data.DataRow {
             
-            private PS11DataTable tablePS11;
-            
             internal QKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tablePS11 = ((PS11DataTable)(this.Table));
             }
             
             public double A {
@@ -6126,11 +6413,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class GKS : global::System.Data.DataRow {
             
-            private PS2DataTable tablePS2;
-            
             internal GKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tablePS2 = ((PS2DataTable)(this.Table));
             }
             
             public double A {
@@ -6196,11 +6480,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RKS : global::System.Data.DataRow {
             
-            private PWSDataTable tablePWS;
-            
             internal RKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tablePWS = ((PWSDataTable)(this.Table));
             }
             
             public double AD {
@@ -6646,11 +6927,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ZKS : global::System.Data.DataRow {
             
-            private RC267DataTable tableRC267;
-            
             internal ZKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRC267 = ((RC267DataTable)(this.Table));
             }
             
             public double K {
@@ -6691,11 +6969,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class HKS : global::System.Data.DataRow {
             
-            private RC268DataTable tableRC268;
-            
             internal HKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRC268 = ((RC268DataTable)(this.Table));
             }
             
             public double A {
@@ -6786,11 +7061,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class JKS : global::System.Data.DataRow {
             
-            private RC269DataTable tableRC269;
-            
             internal JKS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRC269 = ((RC269DataTable)(this.Table));
             }
             
             public double A {
@@ -6901,11 +7173,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TSS : global::System.Data.DataRow {
             
-            private RC359DataTable tableRC359;
-            
             internal TSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRC359 = ((RC359DataTable)(this.Table));
             }
             
             public double A {
@@ -6951,11 +7220,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class DSS : global::System.Data.DataRow {
             
-            private RC381DataTable tableRC381;
-            
             internal DSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRC381 = ((RC381DataTable)(this.Table));
             }
             
             public double A {
@@ -7461,11 +7727,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class WSS : global::System.Data.DataRow {
             
-            private RC383DataTable tableRC383;
-            
             internal WSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRC383 = ((RC383DataTable)(this.Table));
             }
             
             public double A {
@@ -7516,11 +7779,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class SSS : global::System.Data.DataRow {
             
-            private RC71DataTable tableRC71;
-            
             internal SSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRC71 = ((RC71DataTable)(this.Table));
             }
             
             public double B {
@@ -7596,11 +7856,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class USS : global::System.Data.DataRow {
             
-            private RL1DataTable tableRL1;
-            
             internal USS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRL1 = ((RL1DataTable)(this.Table));
             }
             
             public double C {
@@ -7701,11 +7958,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ESS : global::System.Data.DataRow {
             
-            private SK479ADataTable tableSK479A;
-            
             internal ESS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableSK479A = ((SK479ADataTable)(this.Table));
             }
             
             public int A {
@@ -7846,11 +8100,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class XSS : global::System.Data.DataRow {
             
-            private SKT1284DataTable tableSKT1284;
-            
             internal XSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableSKT1284 = ((SKT1284DataTable)(this.Table));
             }
             
             public double A {
@@ -7957,11 +8208,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class YSS : global::System.Data.DataRow {
             
-            private SummeryDataTable tableSummery;
-            
             internal YSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableSummery = ((SummeryDataTable)(this.Table));
             }
             
             public double A {
@@ -8297,11 +8545,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MSS : global::System.Data.DataRow {
             
-            private T1032DataTable tableT1032;
-            
             internal MSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1032 = ((T1032DataTable)(this.Table));
             }
             
             public double AD {
@@ -8492,11 +8737,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class VSS : global::System.Data.DataRow {
             
-            private T1135DataTable tableT1135;
-            
             internal VSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135 = ((T1135DataTable)(this.Table));
             }
             
             public string A {
@@ -9424,11 +9666,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ASS : global::System.Data.DataRow {
             
-            private T1135_AT1DataTable tableT1135_AT1;
-            
             internal ASS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135_AT1 = ((T1135_AT1DataTable)(this.Table));
             }
             
             public double L {
@@ -9479,11 +9718,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class BSS : global::System.Data.DataRow {
             
-            private T1135_AT2DataTable tableT1135_AT2;
-            
             internal BSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135_AT2 = ((T1135_AT2DataTable)(this.Table));
             }
             
             public double L {
@@ -9543,11 +9779,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class OSS : global::System.Data.DataRow {
             
-            private T1135_AT3DataTable tableT1135_AT3;
-            
             internal OSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135_AT3 = ((T1135_AT3DataTable)(this.Table));
             }
             
             public double L {
@@ -9607,11 +9840,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FSS : global::System.Data.DataRow {
             
-            private T1135_AT4DataTable tableT1135_AT4;
-            
             internal FSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135_AT4 = ((T1135_AT4DataTable)(this.Table));
             }
             
             public double A {
@@ -9680,11 +9910,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class QSS : global::System.Data.DataRow {
             
-            private T1135_AT5DataTable tableT1135_AT5;
-            
             internal QSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135_AT5 = ((T1135_AT5DataTable)(this.Table));
             }
             
             public double L {
@@ -9744,11 +9971,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class GSS : global::System.Data.DataRow {
             
-            private T1135_AT6DataTable tableT1135_AT6;
-            
             internal GSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135_AT6 = ((T1135_AT6DataTable)(this.Table));
             }
             
             public double L {
@@ -9808,11 +10032,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RSS : global::System.Data.DataRow {
             
-            private T1135_AT7DataTable tableT1135_AT7;
-            
             internal RSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1135_AT7 = ((T1135_AT7DataTable)(this.Table));
             }
             
             public double L {
@@ -9872,11 +10093,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ZSS : global::System.Data.DataRow {
             
-            private T1163P1DataTable tableT1163P1;
-            
             internal ZSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1163P1 = ((T1163P1DataTable)(this.Table));
             }
             
             public double AD {
@@ -10111,11 +10329,11 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool QN() {
-                return this.IsNull("VD");
+                return this.IsNull("AD");
             }
             
             public bool RN() {
-                return this.IsNull("VD");
+                return this.IsNull("BD");
             }
             
             public bool UN() {
@@ -10129,11 +10347,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class HSS : global::System.Data.DataRow {
             
-            private T1163P2DataTable tableT1163P2;
-            
             internal HSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1163P2 = ((T1163P2DataTable)(this.Table));
             }
             
             public double CK {
@@ -10229,11 +10444,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class JSS : global::System.Data.DataRow {
             
-            private T1163P3DataTable tableT1163P3;
-            
             internal JSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1163P3 = ((T1163P3DataTable)(this.Table));
             }
             
             public double AU {
@@ -10544,11 +10756,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class CSS : global::System.Data.DataRow {
             
-            private T1170DataTable tableT1170;
-            
             internal CSS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1170 = ((T1170DataTable)(this.Table));
             }
             
             public double AD {
@@ -10829,11 +11038,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TUS : global::System.Data.DataRow {
             
-            private T1172DataTable tableT1172;
-            
             internal TUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1172 = ((T1172DataTable)(this.Table));
             }
             
             public double A {
@@ -10909,11 +11115,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class DUS : global::System.Data.DataRow {
             
-            private T1175P1DataTable tableT1175P1;
-            
             internal DUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1175P1 = ((T1175P1DataTable)(this.Table));
             }
             
             public double AD {
@@ -11014,11 +11217,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class WUS : global::System.Data.DataRow {
             
-            private T1175P2DataTable tableT1175P2;
-            
             internal WUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1175P2 = ((T1175P2DataTable)(this.Table));
             }
             
             public double AD {
@@ -11244,11 +11444,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class KUS : global::System.Data.DataRow {
             
-            private T1206DataTable tableT1206;
-            
             internal KUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1206 = ((T1206DataTable)(this.Table));
             }
             
             public double A {
@@ -11449,11 +11646,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class NUS : global::System.Data.DataRow {
             
-            private T1229DataTable tableT1229;
-            
             internal NUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1229 = ((T1229DataTable)(this.Table));
             }
             
             public double AK {
@@ -11709,11 +11903,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class LUS : global::System.Data.DataRow {
             
-            private T1231DataTable tableT1231;
-            
             internal LUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1231 = ((T1231DataTable)(this.Table));
             }
             
             public double A {
@@ -11799,11 +11990,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class IUS : global::System.Data.DataRow {
             
-            private T1237DataTable tableT1237;
-            
             internal IUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1237 = ((T1237DataTable)(this.Table));
             }
             
             public double A {
@@ -12014,11 +12202,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class EUS : global::System.Data.DataRow {
             
-            private T1ADataTable tableT1A;
-            
             internal EUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1A = ((T1ADataTable)(this.Table));
             }
             
             public double A {
@@ -12379,11 +12564,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class XUS : global::System.Data.DataRow {
             
-            private T1ADJDataTable tableT1ADJ;
-            
             internal XUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1ADJ = ((T1ADJDataTable)(this.Table));
             }
             
             public string U {
@@ -12394,11 +12576,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class YUS : global::System.Data.DataRow {
             
-            private T1ADJ_CDataTable tableT1ADJ_C;
-            
             internal YUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1ADJ_C = ((T1ADJ_CDataTable)(this.Table));
             }
             
             public double L {
@@ -12428,11 +12607,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MUS : global::System.Data.DataRow {
             
-            private T1MDataTable tableT1M;
-            
             internal MUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT1M = ((T1MDataTable)(this.Table));
             }
             
             public double AW {
@@ -12493,11 +12669,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class VUS : global::System.Data.DataRow {
             
-            private T2017DataTable tableT2017;
-            
             internal VUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2017 = ((T2017DataTable)(this.Table));
             }
             
             public double A {
@@ -12638,11 +12811,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class AUS : global::System.Data.DataRow {
             
-            private T2038DataTable tableT2038;
-            
             internal AUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2038 = ((T2038DataTable)(this.Table));
             }
             
             public int AD {
@@ -12998,11 +13168,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class BUS : global::System.Data.DataRow {
             
-            private T2042P1DataTable tableT2042P1;
-            
             internal BUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2042P1 = ((T2042P1DataTable)(this.Table));
             }
             
             public string AD {
@@ -13280,7 +13447,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool SU() {
-                return this.IsNull("ND");
+                return this.IsNull("XD");
             }
             
             public bool TU() {
@@ -13292,7 +13459,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool WU() {
-                return this.IsNull("ND");
+                return this.IsNull("ED");
             }
             
             public bool XK() {
@@ -13310,11 +13477,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class OUS : global::System.Data.DataRow {
             
-            private T2042P2DataTable tableT2042P2;
-            
             internal OUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2042P2 = ((T2042P2DataTable)(this.Table));
             }
             
             public double A {
@@ -13650,11 +13814,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FUS : global::System.Data.DataRow {
             
-            private T2042P3DataTable tableT2042P3;
-            
             internal FUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2042P3 = ((T2042P3DataTable)(this.Table));
             }
             
             public double A {
@@ -13835,11 +13996,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class QUS : global::System.Data.DataRow {
             
-            private T2042P4DataTable tableT2042P4;
-            
             internal QUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2042P4 = ((T2042P4DataTable)(this.Table));
             }
             
             public double A {
@@ -14062,11 +14220,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class GUS : global::System.Data.DataRow {
             
-            private T2042P5DataTable tableT2042P5;
-            
             internal GUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2042P5 = ((T2042P5DataTable)(this.Table));
             }
             
             public double AW {
@@ -14287,11 +14442,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RUS : global::System.Data.DataRow {
             
-            private T2124P1DataTable tableT2124P1;
-            
             internal RUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2124P1 = ((T2124P1DataTable)(this.Table));
             }
             
             public string AD {
@@ -14884,11 +15036,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ZUS : global::System.Data.DataRow {
             
-            private T2124P2DataTable tableT2124P2;
-            
             internal ZUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2124P2 = ((T2124P2DataTable)(this.Table));
             }
             
             public double A {
@@ -15111,11 +15260,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class HUS : global::System.Data.DataRow {
             
-            private T2124P3DataTable tableT2124P3;
-            
             internal HUS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2124P3 = ((T2124P3DataTable)(this.Table));
             }
             
             public double AN {
@@ -15531,11 +15677,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TNS : global::System.Data.DataRow {
             
-            private T2209DataTable tableT2209;
-            
             internal TNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2209 = ((T2209DataTable)(this.Table));
             }
             
             public double A {
@@ -15651,11 +15794,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class DNS : global::System.Data.DataRow {
             
-            private T2222DataTable tableT2222;
-            
             internal DNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2222 = ((T2222DataTable)(this.Table));
             }
             
             public string A {
@@ -15862,11 +16002,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class WNS : global::System.Data.DataRow {
             
-            private T2222AttDataTable tableT2222Att;
-            
             internal WNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT2222Att = ((T2222AttDataTable)(this.Table));
             }
             
             public double A {
@@ -15906,11 +16043,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class KNS : global::System.Data.DataRow {
             
-            private T4DataTable tableT4;
-            
             internal KNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT4 = ((T4DataTable)(this.Table));
             }
             
             public double A {
@@ -15986,13 +16120,27 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class NNS : global::System.Data.DataRow {
+        public partial class SNS : global::System.Data.DataRow {
             
-            private T5004DataTable tableT5004;
+            internal SNS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+        }
+        
+        public partial class NNS : global::System.Data.DataRow {
             
             internal NNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT5004 = ((T5004DataTable)(this.Table));
             }
             
             public double CD {
@@ -16053,11 +16201,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class INS : global::System.Data.DataRow {
             
-            private T5013DataTable tableT5013;
-            
             internal INS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT5013 = ((T5013DataTable)(this.Table));
             }
             
             public string A {
@@ -16211,11 +16356,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ENS : global::System.Data.DataRow {
             
-            private T626DataTable tableT626;
-            
             internal ENS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT626 = ((T626DataTable)(this.Table));
             }
             
             public double A {
@@ -16341,11 +16483,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class XNS : global::System.Data.DataRow {
             
-            private T657P1DataTable tableT657P1;
-            
             internal XNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT657P1 = ((T657P1DataTable)(this.Table));
             }
             
             public double A {
@@ -16531,11 +16670,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class YNS : global::System.Data.DataRow {
             
-            private T657P2DataTable tableT657P2;
-            
             internal YNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT657P2 = ((T657P2DataTable)(this.Table));
             }
             
             public double A {
@@ -16811,11 +16947,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class PNS : global::System.Data.DataRow {
             
-            private T657P3DataTable tableT657P3;
-            
             internal PNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT657P3 = ((T657P3DataTable)(this.Table));
             }
             
             public double CD {
@@ -16906,11 +17039,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MNS : global::System.Data.DataRow {
             
-            private T691DataTable tableT691;
-            
             internal MNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT691 = ((T691DataTable)(this.Table));
             }
             
             public double A {
@@ -17776,11 +17906,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class VNS : global::System.Data.DataRow {
             
-            private T776P1DataTable tableT776P1;
-            
             internal VNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT776P1 = ((T776P1DataTable)(this.Table));
             }
             
             public double AK {
@@ -18115,11 +18242,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ANS : global::System.Data.DataRow {
             
-            private T776P2DataTable tableT776P2;
-            
             internal ANS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT776P2 = ((T776P2DataTable)(this.Table));
             }
             
             public double AK {
@@ -18390,11 +18514,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class BNS : global::System.Data.DataRow {
             
-            private T777DataTable tableT777;
-            
             internal BNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT777 = ((T777DataTable)(this.Table));
             }
             
             public double A {
@@ -18832,11 +18953,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ONS : global::System.Data.DataRow {
             
-            private T778ListDataTable tableT778List;
-            
             internal ONS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT778List = ((T778ListDataTable)(this.Table));
             }
             
             public string L {
@@ -18871,11 +18989,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FNS : global::System.Data.DataRow {
             
-            private T929DataTable tableT929;
-            
             internal FNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT929 = ((T929DataTable)(this.Table));
             }
             
             public double AD {
@@ -18961,11 +19076,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class QNS : global::System.Data.DataRow {
             
-            private T936DataTable tableT936;
-            
             internal QNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableT936 = ((T936DataTable)(this.Table));
             }
             
             public double A {
@@ -19176,11 +19288,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class GNS : global::System.Data.DataRow {
             
-            private TL2DataTable tableTL2;
-            
             internal GNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableTL2 = ((TL2DataTable)(this.Table));
             }
             
             public double AK {
@@ -19281,21 +19390,15 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RNS : global::System.Data.DataRow {
             
-            private TL2_1DataTable tableTL2_1;
-            
             internal RNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableTL2_1 = ((TL2_1DataTable)(this.Table));
             }
         }
         
         public partial class HNS : global::System.Data.DataRow {
             
-            private UserCapitalGainDataTable tableUserCapitalGain;
-            
             internal HNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserCapitalGain = ((UserCapitalGainDataTable)(this.Table));
             }
             
             public double AW {
@@ -19341,11 +19444,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class JNS : global::System.Data.DataRow {
             
-            private UserFederalTaxDataTable tableUserFederalTax;
-            
             internal JNS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserFederalTax = ((UserFederalTaxDataTable)(this.Table));
             }
             
             public double A {
@@ -19776,11 +19876,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TLS : global::System.Data.DataRow {
             
-            private UserFedWorkSheetDataTable tableUserFedWorkSheet;
-            
             internal TLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserFedWorkSheet = ((UserFedWorkSheetDataTable)(this.Table));
             }
             
             public double A {
@@ -20255,11 +20352,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class DLS : global::System.Data.DataRow {
             
-            private UserIncomeDataTable tableUserIncome;
-            
             internal DLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserIncome = ((UserIncomeDataTable)(this.Table));
             }
             
             public double A {
@@ -20654,11 +20748,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class WLS : global::System.Data.DataRow {
             
-            private UserInfoDataTable tableUserInfo;
-            
             internal WLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserInfo = ((UserInfoDataTable)(this.Table));
             }
             
             public string A {
@@ -21053,11 +21144,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class KLS : global::System.Data.DataRow {
             
-            private UserNetFederalTaxDataTable tableUserNetFederalTax;
-            
             internal KLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserNetFederalTax = ((UserNetFederalTaxDataTable)(this.Table));
             }
             
             public double AD {
@@ -21213,11 +21301,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class SLS : global::System.Data.DataRow {
             
-            private UserNetIncomeDataTable tableUserNetIncome;
-            
             internal SLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserNetIncome = ((UserNetIncomeDataTable)(this.Table));
             }
             
             public double A {
@@ -21443,11 +21528,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class LLS : global::System.Data.DataRow {
             
-            private UserSchedule11DataTable tableUserSchedule11;
-            
             internal LLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserSchedule11 = ((UserSchedule11DataTable)(this.Table));
             }
             
             public int M {
@@ -21468,11 +21550,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ILS : global::System.Data.DataRow {
             
-            private UserSchedule2DataTable tableUserSchedule2;
-            
             internal ILS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserSchedule2 = ((UserSchedule2DataTable)(this.Table));
             }
             
             public double A {
@@ -21528,11 +21607,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ELS : global::System.Data.DataRow {
             
-            private UserSchedule3DataTable tableUserSchedule3;
-            
             internal ELS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserSchedule3 = ((UserSchedule3DataTable)(this.Table));
             }
             
             public double A {
@@ -22038,11 +22114,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class XLS : global::System.Data.DataRow {
             
-            private UserSchedule4DataTable tableUserSchedule4;
-            
             internal XLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserSchedule4 = ((UserSchedule4DataTable)(this.Table));
             }
             
             public double A {
@@ -22138,11 +22211,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class YLS : global::System.Data.DataRow {
             
-            private UserSchedule7DataTable tableUserSchedule7;
-            
             internal YLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserSchedule7 = ((UserSchedule7DataTable)(this.Table));
             }
             
             public double A {
@@ -22263,11 +22333,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class PLS : global::System.Data.DataRow {
             
-            private UserSchedule9DataTable tableUserSchedule9;
-            
             internal PLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserSchedule9 = ((UserSchedule9DataTable)(this.Table));
             }
             
             public double A {
@@ -22408,11 +22475,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class VLS : global::System.Data.DataRow {
             
-            private UserT1Line104DataTable tableUserT1Line104;
-            
             internal VLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserT1Line104 = ((UserT1Line104DataTable)(this.Table));
             }
             
             public double A {
@@ -22443,11 +22507,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class BLS : global::System.Data.DataRow {
             
-            private UserT1Line130DataTable tableUserT1Line130;
-            
             internal BLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserT1Line130 = ((UserT1Line130DataTable)(this.Table));
             }
             
             public double A {
@@ -22473,11 +22534,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class OLS : global::System.Data.DataRow {
             
-            private UserT2204DataTable tableUserT2204;
-            
             internal OLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserT2204 = ((UserT2204DataTable)(this.Table));
             }
             
             public double AD {
@@ -22546,13 +22604,62 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class QLS : global::System.Data.DataRow {
+        public partial class FLS : global::System.Data.DataRow {
             
-            private UserT4ADataTable tableUserT4A;
+            internal FLS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double C {
+                get { return ((double)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public int N {
+                get { return ((int)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double SD {
+                get { return ((double)(this["SD"])); }
+                set { this["SD"] = value; }
+            }
+            
+            public double Z {
+                get { return ((double)(this["Z"])); }
+                set { this["Z"] = value; }
+            }
+            
+            public bool AW() {
+                return this.IsNull("Z");
+            }
+            
+            public bool CD() {
+                return this.IsNull("L");
+            }
+            
+            public bool DK() {
+                return this.IsNull("SD");
+            }
+            
+            public bool HD() {
+                return this.IsNull("N");
+            }
+            
+            public bool OW() {
+                return this.IsNull("C");
+            }
+        }
+        
+        public partial class QLS : global::System.Data.DataRow {
             
             internal QLS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserT4A = ((UserT4ADataTable)(this.Table));
             }
             
             public double A {
@@ -22646,13 +22753,54 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class SIS : global::System.Data.DataRow {
+        public partial class TIS : global::System.Data.DataRow {
             
-            private UserT778DataTable tableUserT778;
+            internal TIS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double A {
+                get { return ((double)(this["A"])); }
+                set { this["A"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+        }
+        
+        public partial class DIS : global::System.Data.DataRow {
+            
+            internal DIS(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double C {
+                get { return ((double)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+        }
+        
+        public partial class SIS : global::System.Data.DataRow {
             
             internal SIS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserT778 = ((UserT778DataTable)(this.Table));
             }
             
             public double A {
@@ -22858,11 +23006,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UIS : global::System.Data.DataRow {
             
-            private UserTaxableIncomeDataTable tableUserTaxableIncome;
-            
             internal UIS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserTaxableIncome = ((UserTaxableIncomeDataTable)(this.Table));
             }
             
             public double A {
@@ -23012,11 +23157,8 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class NIS : global::System.Data.DataRow {
             
-            private UserTaxResultDataTable tableUserTaxResult;
-            
             internal NIS(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUserTaxResult = ((UserTaxResultDataTable)(this.Table));
             }
             
             public double A {

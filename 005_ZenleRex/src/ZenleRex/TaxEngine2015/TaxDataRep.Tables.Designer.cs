@@ -4,7 +4,6 @@ namespace ZenleRex.TaxEngine2015 {
     public partial class TaxDataRep : global::System.Data.DataSet {
         public partial class ABT79DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public ABT79DataTable() {
                 this.TableName = global::A.NON.W(26816);
                 this.BeginInit();
@@ -21,7 +20,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class AlimonyDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public AlimonyDataTable() {
                 this.TableName = global::A.NON.W(16411);
@@ -44,7 +42,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class AttachS3DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public AttachS3DataTable() {
                 this.TableName = global::A.NON.W(26827);
                 this.BeginInit();
@@ -61,7 +58,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class BCT1014DataTable : global::System.Data.TypedTableBase<LDS> {
-            
             
             public BCT1014DataTable() {
                 this.TableName = global::A.NON.W(26844);
@@ -111,7 +107,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class BCT1014_1DataTable : global::System.Data.TypedTableBase<IDS> {
             
-            
             public BCT1014_1DataTable() {
                 this.TableName = global::A.NON.W(26859);
                 this.BeginInit();
@@ -142,7 +137,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class BCT1014_2DataTable : global::System.Data.TypedTableBase<EDS> {
             
-            
             public BCT1014_2DataTable() {
                 this.TableName = global::A.NON.W(26878);
                 this.BeginInit();
@@ -172,7 +166,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class BusLossDataTable : global::System.Data.TypedTableBase<XDS> {
-            
             
             public BusLossDataTable() {
                 this.TableName = global::A.NON.W(16537);
@@ -224,7 +217,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class CCBDataTable : global::System.Data.TypedTableBase<YDS> {
-            
             
             public CCBDataTable() {
                 this.TableName = global::A.NON.W(26897);
@@ -278,7 +270,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class CPT20DataTable : global::System.Data.TypedTableBase<PDS> {
             
-            
             public CPT20DataTable() {
                 this.TableName = global::A.NON.W(16552);
                 this.BeginInit();
@@ -331,7 +322,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class CPT30DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public CPT30DataTable() {
                 this.TableName = global::A.NON.W(26904);
                 this.BeginInit();
@@ -348,7 +338,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class DependantDataTable : global::System.Data.TypedTableBase<VDS> {
-            
             
             public DependantDataTable() {
                 this.TableName = global::A.NON.W(3603);
@@ -413,7 +402,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class DependExpDataTable : global::System.Data.TypedTableBase<ADS> {
             
-            
             public DependExpDataTable() {
                 this.TableName = global::A.NON.W(21163);
                 this.BeginInit();
@@ -453,7 +441,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class EfileInfoDataTable : global::System.Data.TypedTableBase<BDS> {
             
-            
             public EfileInfoDataTable() {
                 this.TableName = global::A.NON.W(3934);
                 this.BeginInit();
@@ -485,7 +472,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class FCCA1972DataTable : global::System.Data.TypedTableBase<ODS> {
-            
             
             public FCCA1972DataTable() {
                 this.TableName = global::A.NON.W(26915);
@@ -523,7 +509,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FS10DataTable : global::System.Data.TypedTableBase<FDS> {
             
-            
             public FS10DataTable() {
                 this.TableName = global::A.NON.W(6761);
                 this.BeginInit();
@@ -555,7 +540,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class FS12DataTable : global::System.Data.TypedTableBase<QDS> {
-            
             
             public FS12DataTable() {
                 this.TableName = global::A.NON.W(7244);
@@ -589,8 +573,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class FS12AttDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class FS12AttDataTable : global::System.Data.TypedTableBase<GDS> {
             
             public FS12AttDataTable() {
                 this.TableName = global::A.NON.W(26932);
@@ -599,17 +582,26 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GDS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(GDS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("K", typeof(int));
+                base.Columns.Add("M", typeof(double));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
         public partial class FS13DataTable : global::System.Data.TypedTableBase<RDS> {
-            
             
             public FS13DataTable() {
                 this.TableName = global::A.NON.W(16482);
@@ -649,7 +641,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class FS1ADataTable : global::System.Data.TypedTableBase<ZDS> {
-            
             
             public FS1ADataTable() {
                 this.TableName = global::A.NON.W(5337);
@@ -781,7 +772,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FS5DataTable : global::System.Data.TypedTableBase<HDS> {
             
-            
             public FS5DataTable() {
                 this.TableName = global::A.NON.W(3583);
                 this.BeginInit();
@@ -846,7 +836,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FS5ListDataTable : global::System.Data.TypedTableBase<JDS> {
             
-            
             public FS5ListDataTable() {
                 this.TableName = global::A.NON.W(14673);
                 this.BeginInit();
@@ -900,7 +889,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class FS6DataTable : global::System.Data.TypedTableBase<CDS> {
-            
             
             public FS6DataTable() {
                 this.TableName = global::A.NON.W(5296);
@@ -996,7 +984,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class FS8DataTable : global::System.Data.TypedTableBase<TWS> {
             
-            
             public FS8DataTable() {
                 this.TableName = global::A.NON.W(4084);
                 this.BeginInit();
@@ -1069,7 +1056,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class FS8QDataTable : global::System.Data.TypedTableBase<DWS> {
-            
             
             public FS8QDataTable() {
                 this.TableName = global::A.NON.W(26947);
@@ -1399,7 +1385,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class GSTC1DataTable : global::System.Data.TypedTableBase<KWS> {
             
-            
             public GSTC1DataTable() {
                 this.TableName = global::A.NON.W(26969);
                 this.BeginInit();
@@ -1438,7 +1423,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class GSTC2DataTable : global::System.Data.TypedTableBase<SWS> {
-            
             
             public GSTC2DataTable() {
                 this.TableName = global::A.NON.W(26980);
@@ -1480,7 +1464,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class GSTC3DataTable : global::System.Data.TypedTableBase<UWS> {
             
-            
             public GSTC3DataTable() {
                 this.TableName = global::A.NON.W(26991);
                 this.BeginInit();
@@ -1519,7 +1502,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class HST370_12DataTable : global::System.Data.TypedTableBase<NWS> {
             
-            
             public HST370_12DataTable() {
                 this.TableName = global::A.NON.W(27002);
                 this.BeginInit();
@@ -1546,7 +1528,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class HST370_13DataTable : global::System.Data.TypedTableBase<LWS> {
-            
             
             public HST370_13DataTable() {
                 this.TableName = global::A.NON.W(27021);
@@ -1575,7 +1556,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class HST370_14DataTable : global::System.Data.TypedTableBase<IWS> {
             
-            
             public HST370_14DataTable() {
                 this.TableName = global::A.NON.W(27040);
                 this.BeginInit();
@@ -1603,7 +1583,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class L104DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public L104DetailsDataTable() {
                 this.TableName = global::A.NON.W(27059);
                 this.BeginInit();
@@ -1620,7 +1599,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class L130DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public L130DetailsDataTable() {
                 this.TableName = global::A.NON.W(16776);
@@ -1639,7 +1617,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class L221_2DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public L221_2DetailsDataTable() {
                 this.TableName = global::A.NON.W(16510);
                 this.BeginInit();
@@ -1656,7 +1633,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class L232DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public L232DetailsDataTable() {
                 this.TableName = global::A.NON.W(16581);
@@ -1675,7 +1651,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class L476DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public L476DetailsDataTable() {
                 this.TableName = global::A.NON.W(16459);
                 this.BeginInit();
@@ -1692,7 +1667,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class MB428ADataTable : global::System.Data.TypedTableBase<AWS> {
-            
             
             public MB428ADataTable() {
                 this.TableName = global::A.NON.W(27082);
@@ -1734,7 +1708,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class MB479ADataTable : global::System.Data.TypedTableBase<BWS> {
-            
             
             public MB479ADataTable() {
                 this.TableName = global::A.NON.W(27095);
@@ -1778,7 +1751,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MBDepDataTable : global::System.Data.TypedTableBase<OWS> {
             
-            
             public MBDepDataTable() {
                 this.TableName = global::A.NON.W(27108);
                 this.BeginInit();
@@ -1803,7 +1775,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class MBT1005DataTable : global::System.Data.TypedTableBase<QWS> {
-            
             
             public MBT1005DataTable() {
                 this.TableName = global::A.NON.W(335);
@@ -1847,7 +1818,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MBT1241DataTable : global::System.Data.TypedTableBase<GWS> {
             
-            
             public MBT1241DataTable() {
                 this.TableName = global::A.NON.W(27119);
                 this.BeginInit();
@@ -1884,7 +1854,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MBT1256DataTable : global::System.Data.TypedTableBase<RWS> {
             
-            
             public MBT1256DataTable() {
                 this.TableName = global::A.NON.W(27134);
                 this.BeginInit();
@@ -1920,7 +1889,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MBT1256_1DataTable : global::System.Data.TypedTableBase<ZWS> {
             
-            
             public MBT1256_1DataTable() {
                 this.TableName = global::A.NON.W(27149);
                 this.BeginInit();
@@ -1952,7 +1920,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class MBT1256_2DataTable : global::System.Data.TypedTableBase<HWS> {
-            
             
             public MBT1256_2DataTable() {
                 this.TableName = global::A.NON.W(27168);
@@ -1991,7 +1958,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MBT4164DataTable : global::System.Data.TypedTableBase<JWS> {
             
-            
             public MBT4164DataTable() {
                 this.TableName = global::A.NON.W(27187);
                 this.BeginInit();
@@ -2021,7 +1987,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class MedDetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public MedDetailsDataTable() {
                 this.TableName = global::A.NON.W(16755);
                 this.BeginInit();
@@ -2038,7 +2003,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class NBT1258DataTable : global::System.Data.TypedTableBase<TKS> {
-            
             
             public NBT1258DataTable() {
                 this.TableName = global::A.NON.W(27202);
@@ -2078,7 +2042,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class NETFILEDataTable : global::System.Data.TypedTableBase<DKS> {
-            
             
             public NETFILEDataTable() {
                 this.TableName = global::A.NON.W(6954);
@@ -2183,7 +2146,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class NLT1129DataTable : global::System.Data.TypedTableBase<WKS> {
             
-            
             public NLT1129DataTable() {
                 this.TableName = global::A.NON.W(27217);
                 this.BeginInit();
@@ -2214,7 +2176,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class NLT1272DataTable : global::System.Data.TypedTableBase<KKS> {
-            
             
             public NLT1272DataTable() {
                 this.TableName = global::A.NON.W(27232);
@@ -2255,7 +2216,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class NLT1297DataTable : global::System.Data.TypedTableBase<SKS> {
             
-            
             public NLT1297DataTable() {
                 this.TableName = global::A.NON.W(27247);
                 this.BeginInit();
@@ -2295,7 +2255,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class NST1285DataTable : global::System.Data.TypedTableBase<UKS> {
             
-            
             public NST1285DataTable() {
                 this.TableName = global::A.NON.W(27262);
                 this.BeginInit();
@@ -2334,7 +2293,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class NUT1317DataTable : global::System.Data.TypedTableBase<NKS> {
-            
             
             public NUT1317DataTable() {
                 this.TableName = global::A.NON.W(27277);
@@ -2380,8 +2338,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class OnBenDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class OnBenDataTable : global::System.Data.TypedTableBase<LKS> {
             
             public OnBenDataTable() {
                 this.TableName = global::A.NON.W(27292);
@@ -2390,16 +2347,33 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LKS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(LKS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(37480), typeof(string));
+                base.Columns.Add(global::A.NON.W(37502), typeof(string));
+                base.Columns.Add(global::A.NON.W(37513), typeof(string));
+                base.Columns.Add(global::A.NON.W(37524), typeof(string));
+                base.Columns.Add(global::A.NON.W(37535), typeof(string));
+                base.Columns.Add("B", typeof(double));
+                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("Q", typeof(double));
+                base.Columns.Add("V", typeof(double));
+                base.Columns.Add("Z", typeof(double));
             }
         }
         
-        public partial class OnSupDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class OnSupDataTable : global::System.Data.TypedTableBase<IKS> {
             
             public OnSupDataTable() {
                 this.TableName = global::A.NON.W(27303);
@@ -2408,16 +2382,48 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new IKS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(IKS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("B", typeof(double));
+                base.Columns.Add("C", typeof(double));
+                base.Columns.Add("DD", typeof(double));
+                base.Columns.Add("ED", typeof(double));
+                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("KD", typeof(double));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("ND", typeof(double));
+                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("PD", typeof(double));
+                base.Columns.Add("Q", typeof(double));
+                base.Columns.Add("R", typeof(double));
+                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("SD", typeof(double));
+                base.Columns.Add("TD", typeof(double));
+                base.Columns.Add("U", typeof(double));
+                base.Columns.Add("UD", typeof(double));
+                base.Columns.Add("V", typeof(double));
+                base.Columns.Add("WD", typeof(double));
+                base.Columns.Add("XD", typeof(double));
+                base.Columns.Add("YD", typeof(double));
+                base.Columns.Add("Z", typeof(double));
             }
         }
         
         public partial class ONT1219DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public ONT1219DataTable() {
                 this.TableName = global::A.NON.W(27314);
@@ -2434,8 +2440,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class ONTRDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class ONTRDataTable : global::System.Data.TypedTableBase<XKS> {
             
             public ONTRDataTable() {
                 this.TableName = global::A.NON.W(27329);
@@ -2444,11 +2449,66 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XKS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(XKS);
+            }
+            
             internal void N() {
             }
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                base.Columns.Add(global::A.NON.W(37854), typeof(string));
+                base.Columns.Add("A", typeof(double));
+                base.Columns.Add("AD", typeof(double));
+                base.Columns.Add("B", typeof(double));
+                base.Columns.Add("BD", typeof(double));
+                base.Columns.Add("C", typeof(double));
+                base.Columns.Add("CD", typeof(double));
+                base.Columns.Add("DW", typeof(double));
+                base.Columns.Add("ED", typeof(double));
+                base.Columns.Add("EW", typeof(double));
+                base.Columns.Add("FD", typeof(double));
+                base.Columns.Add("GD", typeof(double));
+                base.Columns.Add("HD", typeof(double));
+                base.Columns.Add("IW", typeof(double));
+                base.Columns.Add("JD", typeof(double));
+                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("KD", typeof(double));
+                base.Columns.Add("KW", typeof(double));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("LW", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("MD", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("ND", typeof(double));
+                base.Columns.Add("NW", typeof(double));
+                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("OD", typeof(double));
+                base.Columns.Add("PD", typeof(double));
+                base.Columns.Add("Q", typeof(double));
+                base.Columns.Add("QD", typeof(double));
+                base.Columns.Add("R", typeof(double));
+                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("SD", typeof(double));
+                base.Columns.Add("SW", typeof(double));
+                base.Columns.Add("TD", typeof(double));
+                base.Columns.Add("TW", typeof(double));
+                base.Columns.Add("U", typeof(double));
+                base.Columns.Add("UD", typeof(double));
+                base.Columns.Add("UW", typeof(double));
+                base.Columns.Add("V", typeof(double));
+                base.Columns.Add("VD", typeof(double));
+                base.Columns.Add("WD", typeof(double));
+                base.Columns.Add("WW", typeof(double));
+                base.Columns.Add("XD", typeof(double));
+                base.Columns.Add("YD", typeof(double));
+                base.Columns.Add("Z", typeof(double));
+                base.Columns.Add("ZD", typeof(double));
             }
         }
         
@@ -2808,7 +2868,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class P479DataTable : global::System.Data.TypedTableBase<PKS> {
             
-            
             public P479DataTable() {
                 this.TableName = global::A.NON.W(5248);
                 this.BeginInit();
@@ -2950,7 +3009,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class PrintDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public PrintDataTable() {
                 this.TableName = global::A.NON.W(27338);
                 this.BeginInit();
@@ -2967,7 +3025,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class ProfileIncY1DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public ProfileIncY1DataTable() {
                 this.TableName = global::A.NON.W(27349);
@@ -2986,7 +3043,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class ProfileNetIncY1DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public ProfileNetIncY1DataTable() {
                 this.TableName = global::A.NON.W(27374);
@@ -3007,7 +3063,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class ProfileResultY1DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public ProfileResultY1DataTable() {
                 this.TableName = global::A.NON.W(27405);
@@ -3033,7 +3088,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class ProfileTaxableIncY1DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public ProfileTaxableIncY1DataTable() {
                 this.TableName = global::A.NON.W(27436);
                 this.BeginInit();
@@ -3053,7 +3107,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class PropertiesDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public PropertiesDataTable() {
                 this.TableName = global::A.NON.W(27475);
                 this.BeginInit();
@@ -3071,7 +3124,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class PS11DataTable : global::System.Data.TypedTableBase<QKS> {
-            
             
             public PS11DataTable() {
                 this.TableName = global::A.NON.W(6139);
@@ -3128,7 +3180,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class PS2DataTable : global::System.Data.TypedTableBase<GKS> {
             
-            
             public PS2DataTable() {
                 this.TableName = global::A.NON.W(5059);
                 this.BeginInit();
@@ -3174,7 +3225,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class PWSDataTable : global::System.Data.TypedTableBase<RKS> {
-            
             
             public PWSDataTable() {
                 this.TableName = global::A.NON.W(17244);
@@ -3291,7 +3341,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RC267DataTable : global::System.Data.TypedTableBase<ZKS> {
             
-            
             public RC267DataTable() {
                 this.TableName = global::A.NON.W(7857);
                 this.BeginInit();
@@ -3323,7 +3372,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class RC268DataTable : global::System.Data.TypedTableBase<HKS> {
-            
             
             public RC268DataTable() {
                 this.TableName = global::A.NON.W(7879);
@@ -3366,7 +3414,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class RC269DataTable : global::System.Data.TypedTableBase<JKS> {
-            
             
             public RC269DataTable() {
                 this.TableName = global::A.NON.W(7905);
@@ -3415,7 +3462,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RC310DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public RC310DataTable() {
                 this.TableName = global::A.NON.W(27496);
                 this.BeginInit();
@@ -3432,7 +3478,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class RC359DataTable : global::System.Data.TypedTableBase<TSS> {
-            
             
             public RC359DataTable() {
                 this.TableName = global::A.NON.W(16744);
@@ -3467,7 +3512,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class RC381DataTable : global::System.Data.TypedTableBase<DSS> {
-            
             
             public RC381DataTable() {
                 this.TableName = global::A.NON.W(27507);
@@ -3594,7 +3638,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RC383DataTable : global::System.Data.TypedTableBase<WSS> {
             
-            
             public RC383DataTable() {
                 this.TableName = global::A.NON.W(16812);
                 this.BeginInit();
@@ -3630,7 +3673,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RC62DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public RC62DataTable() {
                 this.TableName = global::A.NON.W(13835);
                 this.BeginInit();
@@ -3649,7 +3691,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class RC71DataTable : global::System.Data.TypedTableBase<SSS> {
-            
             
             public RC71DataTable() {
                 this.TableName = global::A.NON.W(310);
@@ -3693,7 +3734,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class RL1DataTable : global::System.Data.TypedTableBase<USS> {
-            
             
             public RL1DataTable() {
                 this.TableName = global::A.NON.W(5104);
@@ -3753,7 +3793,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class RRSP1DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public RRSP1DetailsDataTable() {
                 this.TableName = global::A.NON.W(16694);
                 this.BeginInit();
@@ -3770,7 +3809,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class RRSP2DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public RRSP2DetailsDataTable() {
                 this.TableName = global::A.NON.W(16719);
@@ -3789,7 +3827,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class S9DetailsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public S9DetailsDataTable() {
                 this.TableName = global::A.NON.W(16604);
                 this.BeginInit();
@@ -3806,7 +3843,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class SK479ADataTable : global::System.Data.TypedTableBase<ESS> {
-            
             
             public SK479ADataTable() {
                 this.TableName = global::A.NON.W(27518);
@@ -3860,7 +3896,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class SKT1284DataTable : global::System.Data.TypedTableBase<XSS> {
             
-            
             public SKT1284DataTable() {
                 this.TableName = global::A.NON.W(5166);
                 this.BeginInit();
@@ -3900,7 +3935,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class SummeryDataTable : global::System.Data.TypedTableBase<YSS> {
-            
             
             public SummeryDataTable() {
                 this.TableName = global::A.NON.W(12331);
@@ -4001,7 +4035,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1013DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public T1013DataTable() {
                 this.TableName = global::A.NON.W(27531);
                 this.BeginInit();
@@ -4018,7 +4051,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1032DataTable : global::System.Data.TypedTableBase<MSS> {
-            
             
             public T1032DataTable() {
                 this.TableName = global::A.NON.W(4463);
@@ -4518,7 +4550,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1135_AT1DataTable : global::System.Data.TypedTableBase<ASS> {
             
-            
             public T1135_AT1DataTable() {
                 this.TableName = global::A.NON.W(16849);
                 this.BeginInit();
@@ -4549,7 +4580,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1135_AT2DataTable : global::System.Data.TypedTableBase<BSS> {
-            
             
             public T1135_AT2DataTable() {
                 this.TableName = global::A.NON.W(16868);
@@ -4583,7 +4613,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1135_AT3DataTable : global::System.Data.TypedTableBase<OSS> {
             
-            
             public T1135_AT3DataTable() {
                 this.TableName = global::A.NON.W(16887);
                 this.BeginInit();
@@ -4615,7 +4644,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1135_AT4DataTable : global::System.Data.TypedTableBase<FSS> {
-            
             
             public T1135_AT4DataTable() {
                 this.TableName = global::A.NON.W(16906);
@@ -4650,7 +4678,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1135_AT5DataTable : global::System.Data.TypedTableBase<QSS> {
             
-            
             public T1135_AT5DataTable() {
                 this.TableName = global::A.NON.W(16925);
                 this.BeginInit();
@@ -4682,7 +4709,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1135_AT6DataTable : global::System.Data.TypedTableBase<GSS> {
-            
             
             public T1135_AT6DataTable() {
                 this.TableName = global::A.NON.W(16944);
@@ -4716,7 +4742,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1135_AT7DataTable : global::System.Data.TypedTableBase<RSS> {
             
-            
             public T1135_AT7DataTable() {
                 this.TableName = global::A.NON.W(16963);
                 this.BeginInit();
@@ -4748,7 +4773,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1163P1DataTable : global::System.Data.TypedTableBase<ZSS> {
-            
             
             public T1163P1DataTable() {
                 this.TableName = global::A.NON.W(14);
@@ -4857,7 +4881,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1163P2DataTable : global::System.Data.TypedTableBase<HSS> {
-            
             
             public T1163P2DataTable() {
                 this.TableName = global::A.NON.W(27542);
@@ -5173,7 +5196,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1170DataTable : global::System.Data.TypedTableBase<CSS> {
             
-            
             public T1170DataTable() {
                 this.TableName = global::A.NON.W(16623);
                 this.BeginInit();
@@ -5254,7 +5276,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1172DataTable : global::System.Data.TypedTableBase<TUS> {
             
-            
             public T1172DataTable() {
                 this.TableName = global::A.NON.W(4884);
                 this.BeginInit();
@@ -5295,7 +5316,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1175P1DataTable : global::System.Data.TypedTableBase<DUS> {
-            
             
             public T1175P1DataTable() {
                 this.TableName = global::A.NON.W(27557);
@@ -5351,7 +5371,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1175P2DataTable : global::System.Data.TypedTableBase<WUS> {
-            
             
             public T1175P2DataTable() {
                 this.TableName = global::A.NON.W(27572);
@@ -5423,7 +5442,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1206DataTable : global::System.Data.TypedTableBase<KUS> {
             
-            
             public T1206DataTable() {
                 this.TableName = global::A.NON.W(16634);
                 this.BeginInit();
@@ -5490,7 +5508,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1212DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public T1212DataTable() {
                 this.TableName = global::A.NON.W(4919);
                 this.BeginInit();
@@ -5509,7 +5526,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1223DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public T1223DataTable() {
                 this.TableName = global::A.NON.W(16982);
                 this.BeginInit();
@@ -5526,7 +5542,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1229DataTable : global::System.Data.TypedTableBase<NUS> {
-            
             
             public T1229DataTable() {
                 this.TableName = global::A.NON.W(27587);
@@ -5603,7 +5618,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1231DataTable : global::System.Data.TypedTableBase<LUS> {
             
-            
             public T1231DataTable() {
                 this.TableName = global::A.NON.W(27598);
                 this.BeginInit();
@@ -5645,7 +5659,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1237DataTable : global::System.Data.TypedTableBase<IUS> {
-            
             
             public T1237DataTable() {
                 this.TableName = global::A.NON.W(27609);
@@ -5712,7 +5725,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1ADataTable : global::System.Data.TypedTableBase<EUS> {
-            
             
             public T1ADataTable() {
                 this.TableName = global::A.NON.W(13165);
@@ -5810,7 +5822,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1ADJDataTable : global::System.Data.TypedTableBase<XUS> {
             
-            
             public T1ADJDataTable() {
                 this.TableName = global::A.NON.W(16823);
                 this.BeginInit();
@@ -5836,7 +5847,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1ADJ_CDataTable : global::System.Data.TypedTableBase<YUS> {
-            
             
             public T1ADJ_CDataTable() {
                 this.TableName = global::A.NON.W(16834);
@@ -5868,7 +5878,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T1DDDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public T1DDDataTable() {
                 this.TableName = global::A.NON.W(1315);
                 this.BeginInit();
@@ -5888,7 +5897,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T1MDataTable : global::System.Data.TypedTableBase<MUS> {
-            
             
             public T1MDataTable() {
                 this.TableName = global::A.NON.W(6088);
@@ -5929,7 +5937,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2017DataTable : global::System.Data.TypedTableBase<VUS> {
-            
             
             public T2017DataTable() {
                 this.TableName = global::A.NON.W(16645);
@@ -5982,7 +5989,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2038DataTable : global::System.Data.TypedTableBase<AUS> {
-            
             
             public T2038DataTable() {
                 this.TableName = global::A.NON.W(7413);
@@ -6079,7 +6085,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2042P1DataTable : global::System.Data.TypedTableBase<BUS> {
-            
             
             public T2042P1DataTable() {
                 this.TableName = global::A.NON.W(55);
@@ -6179,7 +6184,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T2042P2DataTable : global::System.Data.TypedTableBase<OUS> {
             
-            
             public T2042P2DataTable() {
                 this.TableName = global::A.NON.W(14891);
                 this.BeginInit();
@@ -6277,7 +6281,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T2042P3DataTable : global::System.Data.TypedTableBase<FUS> {
             
-            
             public T2042P3DataTable() {
                 this.TableName = global::A.NON.W(27620);
                 this.BeginInit();
@@ -6349,7 +6352,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2042P4DataTable : global::System.Data.TypedTableBase<QUS> {
-            
             
             public T2042P4DataTable() {
                 this.TableName = global::A.NON.W(1137);
@@ -6423,7 +6425,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T2042P5DataTable : global::System.Data.TypedTableBase<GUS> {
             
-            
             public T2042P5DataTable() {
                 this.TableName = global::A.NON.W(27635);
                 this.BeginInit();
@@ -6492,7 +6493,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2124P1DataTable : global::System.Data.TypedTableBase<RUS> {
-            
             
             public T2124P1DataTable() {
                 this.TableName = global::A.NON.W(40);
@@ -6648,7 +6648,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2124P2DataTable : global::System.Data.TypedTableBase<ZUS> {
-            
             
             public T2124P2DataTable() {
                 this.TableName = global::A.NON.W(14906);
@@ -7675,7 +7674,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T2202DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public T2202DataTable() {
                 this.TableName = global::A.NON.W(15192);
                 this.BeginInit();
@@ -7692,7 +7690,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2209DataTable : global::System.Data.TypedTableBase<TNS> {
-            
             
             public T2209DataTable() {
                 this.TableName = global::A.NON.W(3736);
@@ -7741,7 +7738,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T2222DataTable : global::System.Data.TypedTableBase<DNS> {
-            
             
             public T2222DataTable() {
                 this.TableName = global::A.NON.W(4825);
@@ -7815,7 +7811,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T2222AttDataTable : global::System.Data.TypedTableBase<WNS> {
             
-            
             public T2222AttDataTable() {
                 this.TableName = global::A.NON.W(6233);
                 this.BeginInit();
@@ -7847,7 +7842,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T4DataTable : global::System.Data.TypedTableBase<KNS> {
-            
             
             public T4DataTable() {
                 this.TableName = global::A.NON.W(1068);
@@ -7907,14 +7901,21 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class T4ARCADataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class T4ARCADataTable : global::System.Data.TypedTableBase<SNS> {
             
             public T4ARCADataTable() {
                 this.TableName = global::A.NON.W(16799);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SNS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(SNS);
             }
             
             internal void N() {
@@ -7928,12 +7929,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(4686), typeof(double));
                 base.Columns.Add(global::A.NON.W(4175), typeof(double));
                 base.Columns.Add(global::A.NON.W(7371), typeof(double));
+                base.Columns.Add("O", typeof(double));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add("V", typeof(double));
             }
         }
         
         public partial class T5DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public T5DataTable() {
                 this.TableName = global::A.NON.W(3821);
@@ -7954,7 +7956,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T5004DataTable : global::System.Data.TypedTableBase<NNS> {
-            
             
             public T5004DataTable() {
                 this.TableName = global::A.NON.W(16674);
@@ -7992,7 +7993,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T5008DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public T5008DataTable() {
                 this.TableName = global::A.NON.W(14486);
                 this.BeginInit();
@@ -8009,7 +8009,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T5013DataTable : global::System.Data.TypedTableBase<INS> {
-            
             
             public T5013DataTable() {
                 this.TableName = global::A.NON.W(29);
@@ -8080,7 +8079,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T626DataTable : global::System.Data.TypedTableBase<ENS> {
             
-            
             public T626DataTable() {
                 this.TableName = global::A.NON.W(16685);
                 this.BeginInit();
@@ -8129,7 +8127,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T657P1DataTable : global::System.Data.TypedTableBase<XNS> {
-            
             
             public T657P1DataTable() {
                 this.TableName = global::A.NON.W(15551);
@@ -8192,7 +8189,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T657P2DataTable : global::System.Data.TypedTableBase<YNS> {
-            
             
             public T657P2DataTable() {
                 this.TableName = global::A.NON.W(27665);
@@ -8276,7 +8272,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T657P3DataTable : global::System.Data.TypedTableBase<PNS> {
-            
             
             public T657P3DataTable() {
                 this.TableName = global::A.NON.W(27678);
@@ -8700,7 +8695,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T776P1DataTable : global::System.Data.TypedTableBase<VNS> {
             
-            
             public T776P1DataTable() {
                 this.TableName = global::A.NON.W(70);
                 this.BeginInit();
@@ -8796,7 +8790,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T776P2DataTable : global::System.Data.TypedTableBase<ANS> {
             
-            
             public T776P2DataTable() {
                 this.TableName = global::A.NON.W(27691);
                 this.BeginInit();
@@ -8886,7 +8879,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T777DataTable : global::System.Data.TypedTableBase<BNS> {
-            
             
             public T777DataTable() {
                 this.TableName = global::A.NON.W(83);
@@ -8999,7 +8991,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class T778ListDataTable : global::System.Data.TypedTableBase<ONS> {
             
-            
             public T778ListDataTable() {
                 this.TableName = global::A.NON.W(21315);
                 this.BeginInit();
@@ -9031,7 +9022,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T929DataTable : global::System.Data.TypedTableBase<FNS> {
-            
             
             public T929DataTable() {
                 this.TableName = global::A.NON.W(16572);
@@ -9073,7 +9063,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class T936DataTable : global::System.Data.TypedTableBase<QNS> {
-            
             
             public T936DataTable() {
                 this.TableName = global::A.NON.W(4712);
@@ -9145,7 +9134,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TL2DataTable : global::System.Data.TypedTableBase<GNS> {
             
-            
             public TL2DataTable() {
                 this.TableName = global::A.NON.W(16656);
                 this.BeginInit();
@@ -9192,7 +9180,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TL2_1DataTable : global::System.Data.TypedTableBase<RNS> {
             
-            
             public TL2_1DataTable() {
                 this.TableName = global::A.NON.W(16663);
                 this.BeginInit();
@@ -9219,7 +9206,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class TSlipsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public TSlipsDataTable() {
                 this.TableName = global::A.NON.W(27704);
                 this.BeginInit();
@@ -9236,7 +9222,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserCapitalGainDataTable : global::System.Data.TypedTableBase<HNS> {
-            
             
             public UserCapitalGainDataTable() {
                 this.TableName = global::A.NON.W(1185);
@@ -9273,7 +9258,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserFederalTaxDataTable : global::System.Data.TypedTableBase<JNS> {
-            
             
             public UserFederalTaxDataTable() {
                 this.TableName = global::A.NON.W(3168);
@@ -9411,7 +9395,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserFedFormsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserFedFormsDataTable() {
                 this.TableName = global::A.NON.W(27717);
                 this.BeginInit();
@@ -9428,7 +9411,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserFedWorkSheetDataTable : global::System.Data.TypedTableBase<TLS> {
-            
             
             public UserFedWorkSheetDataTable() {
                 this.TableName = global::A.NON.W(16426);
@@ -9556,7 +9538,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserIncomeDataTable : global::System.Data.TypedTableBase<DLS> {
             
-            
             public UserIncomeDataTable() {
                 this.TableName = global::A.NON.W(5789);
                 this.BeginInit();
@@ -9666,7 +9647,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserInfoDataTable : global::System.Data.TypedTableBase<WLS> {
-            
             
             public UserInfoDataTable() {
                 this.TableName = global::A.NON.W(799);
@@ -9815,7 +9795,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserNetFederalTaxDataTable : global::System.Data.TypedTableBase<KLS> {
             
-            
             public UserNetFederalTaxDataTable() {
                 this.TableName = global::A.NON.W(14069);
                 this.BeginInit();
@@ -9873,7 +9852,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserNetIncomeDataTable : global::System.Data.TypedTableBase<SLS> {
-            
             
             public UserNetIncomeDataTable() {
                 this.TableName = global::A.NON.W(5825);
@@ -9948,7 +9926,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserProvFormsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserProvFormsDataTable() {
                 this.TableName = global::A.NON.W(27742);
                 this.BeginInit();
@@ -9965,7 +9942,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserRRSPDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public UserRRSPDataTable() {
                 this.TableName = global::A.NON.W(27769);
@@ -9984,7 +9960,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserSchedule11DataTable : global::System.Data.TypedTableBase<LLS> {
-            
             
             public UserSchedule11DataTable() {
                 this.TableName = global::A.NON.W(3212);
@@ -10018,7 +9993,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserSchedule2DataTable : global::System.Data.TypedTableBase<ILS> {
-            
             
             public UserSchedule2DataTable() {
                 this.TableName = global::A.NON.W(5077);
@@ -10349,7 +10323,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserSchedule4DataTable : global::System.Data.TypedTableBase<XLS> {
             
-            
             public UserSchedule4DataTable() {
                 this.TableName = global::A.NON.W(11921);
                 this.BeginInit();
@@ -10395,7 +10368,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserSchedule7DataTable : global::System.Data.TypedTableBase<YLS> {
-            
             
             public UserSchedule7DataTable() {
                 this.TableName = global::A.NON.W(4941);
@@ -10450,7 +10422,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserSchedule9DataTable : global::System.Data.TypedTableBase<PLS> {
-            
             
             public UserSchedule9DataTable() {
                 this.TableName = global::A.NON.W(4983);
@@ -10511,7 +10482,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserT10DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserT10DataTable() {
                 this.TableName = global::A.NON.W(13172);
                 this.BeginInit();
@@ -10528,7 +10498,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserT1Line104DataTable : global::System.Data.TypedTableBase<VLS> {
-            
             
             public UserT1Line104DataTable() {
                 this.TableName = global::A.NON.W(4536);
@@ -10567,7 +10536,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserT1Line115DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserT1Line115DataTable() {
                 this.TableName = global::A.NON.W(5568);
                 this.BeginInit();
@@ -10593,7 +10561,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserT1Line130DataTable : global::System.Data.TypedTableBase<BLS> {
-            
             
             public UserT1Line130DataTable() {
                 this.TableName = global::A.NON.W(13625);
@@ -10630,7 +10597,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserT2204DataTable : global::System.Data.TypedTableBase<OLS> {
-            
             
             public UserT2204DataTable() {
                 this.TableName = global::A.NON.W(27786);
@@ -10669,14 +10635,21 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class UserT3DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class UserT3DataTable : global::System.Data.TypedTableBase<FLS> {
             
             public UserT3DataTable() {
                 this.TableName = global::A.NON.W(4308);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FLS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(FLS);
             }
             
             internal void N() {
@@ -10686,15 +10659,19 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add(global::A.NON.W(3773), typeof(double));
                 base.Columns.Add(global::A.NON.W(3778), typeof(double));
+                base.Columns.Add("C", typeof(double));
+                base.Columns.Add("L", typeof(double));
                 base.Columns.Add(global::A.NON.W(4273), typeof(double));
                 base.Columns.Add(global::A.NON.W(3747), typeof(double));
                 base.Columns.Add(global::A.NON.W(6075), typeof(double));
+                base.Columns.Add("N", typeof(int));
+                base.Columns.Add("SD", typeof(double));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add("Z", typeof(double));
             }
         }
         
         public partial class UserT4ADataTable : global::System.Data.TypedTableBase<QLS> {
-            
             
             public UserT4ADataTable() {
                 this.TableName = global::A.NON.W(4160);
@@ -10783,7 +10760,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserT4A28DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserT4A28DataTable() {
                 this.TableName = global::A.NON.W(27805);
                 this.BeginInit();
@@ -10801,7 +10777,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserT4AOASDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public UserT4AOASDataTable() {
                 this.TableName = global::A.NON.W(4252);
@@ -10825,7 +10800,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserT4APDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public UserT4APDataTable() {
                 this.TableName = global::A.NON.W(4591);
@@ -10854,7 +10828,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserT4EDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public UserT4EDataTable() {
                 this.TableName = global::A.NON.W(4645);
@@ -10885,7 +10858,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserT4FDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserT4FDataTable() {
                 this.TableName = global::A.NON.W(5882);
                 this.BeginInit();
@@ -10908,7 +10880,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserT4PSDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserT4PSDataTable() {
                 this.TableName = global::A.NON.W(5484);
                 this.BeginInit();
@@ -10929,14 +10900,21 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class UserT4RIFDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class UserT4RIFDataTable : global::System.Data.TypedTableBase<TIS> {
             
             public UserT4RIFDataTable() {
                 this.TableName = global::A.NON.W(7464);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TIS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(TIS);
             }
             
             internal void N() {
@@ -10946,23 +10924,34 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add(global::A.NON.W(1649426), typeof(double));
                 base.Columns.Add(global::A.NON.W(7483), typeof(double));
+                base.Columns.Add("A", typeof(double));
                 base.Columns.Add(global::A.NON.W(3808), typeof(double));
                 base.Columns.Add(global::A.NON.W(4686), typeof(double));
                 base.Columns.Add(global::A.NON.W(4175), typeof(double));
                 base.Columns.Add(global::A.NON.W(7371), typeof(double));
                 base.Columns.Add(global::A.NON.W(7345), typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("O", typeof(double));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
-        public partial class UserT4RSPDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
+        public partial class UserT4RSPDataTable : global::System.Data.TypedTableBase<DIS> {
             
             public UserT4RSPDataTable() {
                 this.TableName = global::A.NON.W(13986);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DIS(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(DIS);
             }
             
             internal void N() {
@@ -10972,6 +10961,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add(global::A.NON.W(14005), typeof(double));
                 base.Columns.Add(global::A.NON.W(1649437), typeof(double));
+                base.Columns.Add("C", typeof(double));
                 base.Columns.Add(global::A.NON.W(3808), typeof(double));
                 base.Columns.Add(global::A.NON.W(4686), typeof(double));
                 base.Columns.Add(global::A.NON.W(4175), typeof(double));
@@ -10982,12 +10972,12 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7345), typeof(double));
                 base.Columns.Add(global::A.NON.W(12978), typeof(double));
                 base.Columns.Add(global::A.NON.W(3760), typeof(double));
+                base.Columns.Add("N", typeof(double));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
             }
         }
         
         public partial class UserT5006DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public UserT5006DataTable() {
                 this.TableName = global::A.NON.W(16491);
@@ -11008,7 +10998,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserT5007DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
             
-            
             public UserT5007DataTable() {
                 this.TableName = global::A.NON.W(4204);
                 this.BeginInit();
@@ -11027,7 +11016,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserT778DataTable : global::System.Data.TypedTableBase<SIS> {
-            
             
             public UserT778DataTable() {
                 this.TableName = global::A.NON.W(4771);
@@ -11099,7 +11087,6 @@ namespace ZenleRex.TaxEngine2015 {
         
         public partial class UserTaxableIncomeDataTable : global::System.Data.TypedTableBase<UIS> {
             
-            
             public UserTaxableIncomeDataTable() {
                 this.TableName = global::A.NON.W(5608);
                 this.BeginInit();
@@ -11157,7 +11144,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserTaxResultDataTable : global::System.Data.TypedTableBase<NIS> {
-            
             
             public UserTaxResultDataTable() {
                 this.TableName = global::A.NON.W(3341);
@@ -11236,7 +11222,6 @@ namespace ZenleRex.TaxEngine2015 {
         }
         
         public partial class UserTSlipFormsDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
-            
             
             public UserTSlipFormsDataTable() {
                 this.TableName = global::A.NON.W(27824);

@@ -10,11 +10,11 @@ namespace A
 	{
 		private int _TaxYear;
 
-		private bool _ProcessCalculation;
+		private bool IS;
 
 		private string _VersionName;
 
-		private bool _IsSelectedProvince;
+		private bool XS;
 
 		private bool _IsAMTEligible;
 
@@ -23,7 +23,7 @@ namespace A
 		private bool _IsElderPerson;
 
 		protected SBN m_spouseTax;
-		protected bool m_hasSpouseReturn;
+		protected bool AS;
 
 		private QAN.FAN _FormShowHandler;
 		private SBN.HAN _TaxReportHandler;
@@ -80,7 +80,7 @@ namespace A
 
 		public ZQK(SBN tax, int iYear) : base(tax)
 		{
-			this._ProcessCalculation = true;
+			this.IS = true;
 			this._IsAMTEligible = false;
 			this._ElderBirthYear = -1;
 			this._IsElderPerson = true;
@@ -113,7 +113,7 @@ namespace A
 					this.WD.M = 0d;
 				}
 				this._VersionName = Convert.ToString(SBN.W);
-				this._IsSelectedProvince = this.TQ.Equals(NON.W(1097));
+				this.XS = this.TQ.Equals(NON.W(1097));
 
 				this.OD.ND = _OasRepaymentBase;
 				this.OD.IW = _DisabilitySupplement;
@@ -136,50 +136,50 @@ namespace A
 		public static double OasMaximumAmount = 6846.24;
 		public static double SupplementMaximumAmount = 9283.2;
 
-		private static double _BasicPersonalAmount = 11327d;
-		private static double _SpouseAmount = 11327d;
-		private static double _PensionIncomeAmount = 2000d;
-		private static double _MedicalExpenseThreshold = 2208d;
-		private static double _ChildAmount = 2093d;
-		private static double _CanadaEmploymentAmount = 1146d;
-		private static double _ChildAmountLimit = 2093d;
+		private static double XW = 11327d;
+		private static double EW = 11327d;
+		private static double VW = 2000d;
+		private static double PW = 2208d;
+		private static double AW = 2093d;
+		private static double BW = 1146d;
+		private static double MW = 2093d;
 		private static double _HomeBuyersAmount = 5000d;
 		private static double _CreditAmountA = 391.3;
-		private static double _IncomeLimitA = 61875d;
-		private static double _CreditLimitB = 5000d;
-		private static double _CppMaximumPensionableEarnings = 53600d;
-		private static double _CppRate = 0.0495;
-		private static double _QppRate = 0.0525;
-		private static double _CppRateInverse = 20.202;
-		private static double _QppRateInverse = 19.0476;
-		private static double _QppSelfEmployedRate = 0.105;
-		private static double _CppBasicExemption = 3500d;
-		private static double _EiMaximumInsurableEarnings = 49500d;
-		private static double _EiMinimumInsurableEarnings = 2000d;
-		private static double _EiRate = 0.0188;
-		private static double _EiMaximumPremium = 930.6;
-		private static double _EiQuebecRate = 0.0154;
-		private static double _EiQuebecMaximumPremium = 762.3;
-		private static double _OasRepaymentThreshold = 72809d;
+		private static double FW = 61875d;
+		private static double QW = 5000d;
+		private static double GW = 53600d;
+		private static double RW = 0.0495;
+		private static double ZW = 0.0525;
+		private static double HW = 20.202;
+		private static double JW = 19.0476;
+		private static double CW = 0.105;
+		private static double TK = 3500d;
+		private static double DK = 49500d;
+		private static double WK = 2000d;
+		private static double NK = 0.0188;
+		private static double IK = 930.6;
+		private static double KK = 0.0154;
+		private static double UK = 762.3;
+		private static double EK = 72809d;
 		private static double _OasRepaymentBase = 72809d;
-		private static double _AgeAmount = 7033d;
-		private static double _AgeAmountThreshold = 35466d;
-		private static double _EligibleDependantAmount = 11327d;
+		private static double YK = 7033d;
+		private static double PK = 35466d;
+		private static double VK = 11327d;
 		private static double _InfirmDependantIncomeLimit = 13420d;
 		private static double _InfirmDependantThreshold = 6700d;
 		private static double _CaregiverIncomeLimit = 20343d;
-		private static double _CaregiverAmount = 4608d;
-		private static double _InfirmDependantAmount = 6701d;
+		private static double FK = 4608d;
+		private static double QK = 6701d;
 		private static double _DisabilitySupplement = 4607d;
 		private static double _DisabilitySupplementThreshold = 2699d;
-		protected static double DisabilityAmount = 7899d;
-		protected static double DisabilityAmountWithSupplement = 12506d;
+		protected static double ZK = 7899d;
+		protected static double HK = 12506d;
 		private static double _DisabilityAmount = 7899d;
 		private static double _MedicalSupplementThreshold = 25939d;
-		private static double _MedicalSupplementMaximum = 1172d;
-		private static double _MedicalSupplementMinimumEarnings = 3421d;
-		private static double _ConversionRateA = 0.110169;
-		private static double _ConversionRateB = 0.150198;
+		private static double TS = 1172d;
+		private static double WS = 3421d;
+		private static double KS = 0.110169;
+		private static double SS = 0.150198;
 		#endregion
 
 		private void CalculateSummary()
@@ -855,12 +855,12 @@ namespace A
 			// and flag are reset, and FD keeps its earlier value.
 			if (this.R.HW != -1)
 			{
-				this.m_hasSpouseReturn = true;
+				this.AS = true;
 				this.m_spouseTax = this.R.JW;
 				this.FD = this.m_spouseTax.KS.UserFederalTax.Rows[Z] as JNS;
 				return;
 			}
-			this.m_hasSpouseReturn = false;
+			this.AS = false;
 			this.m_spouseTax = null;
 		}
 
@@ -885,14 +885,14 @@ namespace A
 
 		/// <summary>
 		/// Detach removes three of the five handlers added in the constructor. It also stops
-		/// further calculation through _ProcessCalculation.
+		/// further calculation through IS.
 		/// </summary>
 		public void Detach()
 		{
 			this.R.R -= this._TaxReportHandler;
 			QAN.ND -= this._FormShowHandler;
 			this.R.TD -= this._FormClassHandler;
-			this._ProcessCalculation = false;
+			this.IS = false;
 		}
 
 		public bool IsAMTEligible

@@ -1106,6 +1106,16 @@ namespace ZenleRex.TaxEngine2015 {
             base.Tables.Add(this.tableTPZ1029MD5);
             this.tableVD358 = new VD358DataTable();
             base.Tables.Add(this.tableVD358);
+            // SBN zeroes the double and int cells of the rows it creates by comparing each column's type name with
+            // a hidden string, which the accessor stand-in cannot match; a zero default on those columns gives the
+            // rows the same zeros.
+            foreach (global::System.Data.DataTable table in base.Tables) {
+                foreach (global::System.Data.DataColumn column in table.Columns) {
+                    if (column.DataType == typeof(double) || column.DataType == typeof(int)) {
+                        column.DefaultValue = global::System.Convert.ChangeType(0, column.DataType);
+                    }
+                }
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -7,10 +7,6 @@ using System.Data;
 using System.Xml;
 using System.Xml.Serialization;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
-using ZenleRex.TaxEngine2015.Calc;
-using ZenleRex.TaxEngine2015.TaxpayerData;
-using ZenleRex.TaxEngine2015.Calc.GST;
-using ZenleRex.TaxEngine2015.Calc.QST;
 
 namespace ZenleRex.TaxEngine2015.TaxDocuments
 {

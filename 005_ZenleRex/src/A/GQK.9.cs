@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using ZenleRex.TaxEngine2015;
+using static ZenleRex.TaxEngine2015.TaxDataRep;
+
+namespace A
+{
+	/// <summary>
+	/// Return-wide tests and the field-definition tables of the filing code; the twins of KOB.7's
+	/// YW, KOB.8's WW and KOB.9's LVL, KVL, XVL, BVL and HVL.
+	/// </summary>
+	public abstract partial class GQK : QQK
+	{
+		/// <summary>True when any of the three eligible-dependant names is filled in.</summary>
+		protected bool GC()
+		{
+			if (this.ZH(NON.W(1315), NON.W(1324)).Trim().Length == 0 && this.ZH(NON.W(1315), NON.W(1348)).Trim().Length == 0 && this.ZH(NON.W(1315), NON.W(1372)).Trim().Length == 0)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>True when SD.FD is one of the two codes, else whether line 5522 is enabled.</summary>
+		protected bool JC
+		{
+			get
+			{
+				if (!this.SD.FD.Equals(NON.W(366)) && !this.SD.FD.Equals(NON.W(369)))
+				{
+					return this.PH(5522);
+				}
+				return true;
+			}
+		}
+
+		/// <summary>
+		/// True when the return has no income: every listed income line of UserIncome truncates
+		/// to zero. A line that cannot be read is ignored.
+		/// </summary>
+		protected bool OC
+		{
+			get
+			{
+				int[] array = new int[] { 150, 101, 102, 104, 113, 114, 115, 116, 117, 119, 120, 121, 122, 125, 126, 127, 128, 129, 130, 135, 137, 139, 141, 143, 147 };
+				for (int i = 0; i < array.Length; i++)
+				{
+					try
+					{
+						if (this.JH((double)(int)this.RH(this.R.KS.UserIncome, NON.W(7778) + Convert.ToString(array[i]))))
+						{
+							return false;
+						}
+					}
+					catch (Exception)
+					{
+					}
+				}
+				return true;
+			}
+		}
+
+		/// <summary>
+		/// 1 when the provincial part of the return is to be filed, else 0: by P479 line 7231 for
+		/// NON.W(794), by the three NON.W(7244) fields for NON.W(5191), otherwise by the same three
+		/// fields on P479 unless BD.OD is 1 under NON.W(330). Any exception gives 0.
+		/// </summary>
+		protected int YC
+		{
+			get
+			{
+				try
+				{
+					if (this.TQ.Equals(NON.W(794)))
+					{
+						if (this.SC(this.PD, NON.W(7231)))
+						{
+							return 1;
+						}
+						return 0;
+					}
+					if (this.TQ.Equals(NON.W(5191)))
+					{
+						if (this.ZH(NON.W(7244), NON.W(5196)).Length != 0 || this.ZH(NON.W(7244), NON.W(5207)).Length != 0 || this.ZH(NON.W(7244), NON.W(5218)).Length != 0)
+						{
+							return 1;
+						}
+						return 0;
+					}
+					if (this.ZH(this.PD, NON.W(5196)).Length != 0 || this.ZH(this.PD, NON.W(5207)).Length != 0 || this.ZH(this.PD, NON.W(5218)).Length != 0)
+					{
+						if (this.BD.OD != 1 || !this.TQ.Equals(NON.W(330)))
+						{
+							return 1;
+						}
+						return 0;
+					}
+				}
+				catch (Exception)
+				{
+				}
+				return 0;
+			}
+		}
+
+		/// <summary>Field definitions of the return's first provincial part (embedded resource).</summary>
+		protected DataTable RC()
+		{
+			Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(GQK.Q + "rProvincePart1FieldDefinitions.xml");
+			DataSet dataSet = new DataSet();
+			dataSet.ReadXml(manifestResourceStream);
+			return dataSet.Tables["rProvincePart1FieldDefinitions"];
+		}
+
+		/// <summary>Field definitions of this engine's own part, named by CF.</summary>
+		protected DataTable ZC()
+		{
+			Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(GQK.Q + NON.W(2060) + this.CF);
+			DataSet dataSet = new DataSet();
+			dataSet.ReadXml(manifestResourceStream);
+			return dataSet.Tables[NON.W(5662)];
+		}
+
+		/// <summary>Table D of the generic return field definitions, read once and kept in TW.</summary>
+		protected static DataTable HC(string D)
+		{
+			if (GQK.TW == null)
+			{
+				Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(GQK.Q + "rGenericReturnFieldDefinitions.xml");
+				GQK.TW = new DataSet();
+				GQK.TW.ReadXml(manifestResourceStream);
+			}
+			if (GQK.TW != null)
+			{
+				return GQK.TW.Tables[D];
+			}
+			return null;
+		}
+	}
+}

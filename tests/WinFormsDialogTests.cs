@@ -1,0 +1,220 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using A;
+using Xunit;
+using ZenleRex;
+using ZenleRex.TDD_SOAP;
+
+// The 003 WinForms dialogs and the auto-fill adapter KZ, run through the first commit's own code
+// under Xvfb. Modal message boxes are avoided: every path taken here shows none.
+public class WinFormsDialogTests
+{
+	private static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	private static void Call(object owner, string name)
+	{
+		owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
+	}
+
+	// ---- HF, the invoice dialog: totals follow every edit -------------------------------------
+
+	private static HF OpenInvoice()
+	{
+		HF invoice = new HF();
+		invoice.Show();
+		Application.DoEvents();
+		return invoice;
+	}
+
+	private static void Enter(HF invoice, string fee, string q1, string p1, string q3, string p3, string rate)
+	{
+		Field<TextBox>(invoice, "feeTextBox").Text = fee;
+		Field<TextBox>(invoice, "firstItemQuantityTextBox").Text = q1;
+		Field<TextBox>(invoice, "firstItemPriceTextBox").Text = p1;
+		Field<TextBox>(invoice, "thirdItemQuantityTextBox").Text = q3;
+		Field<TextBox>(invoice, "thirdItemPriceTextBox").Text = p3;
+		Field<TextBox>(invoice, "taxRateTextBox").Text = rate;
+	}
+
+	[Fact]
+	public void InvoiceOpensAndTotalsFeePlusItemsLessThirdItemWithTax()
+	{
+		using (HF invoice = OpenInvoice())
+		{
+			// 100 + 2 x 50 - 1 x 30 = 170, at 10 % tax 17, total 187
+			Enter(invoice, "100", "2", "50", "1", "30", "10");
+			Assert.StartsWith(SHU.N(17), Field<TextBox>(invoice, "taxAmountTextBox").Text);
+			Assert.StartsWith(SHU.N(187), Field<TextBox>(invoice, "totalTextBox").Text);
+			Assert.True(Field<ZenleRexButton>(invoice, "generateButton").Enabled);
+			invoice.Close();
+		}
+	}
+
+	[Fact]
+	public void InvoiceClampsANegativeSubtotalToZeroAndDisablesGenerate()
+	{
+		using (HF invoice = OpenInvoice())
+		{
+			Enter(invoice, "10", "", "", "1", "30", "10");
+			Assert.StartsWith(SHU.N(0), Field<TextBox>(invoice, "totalTextBox").Text);
+			Assert.False(Field<ZenleRexButton>(invoice, "generateButton").Enabled);
+			invoice.Close();
+		}
+	}
+
+	[Fact]
+	public void InvoiceDropsExcludedItemsAndKeepsTotalsOnUnreadableText()
+	{
+		using (HF invoice = OpenInvoice())
+		{
+			Enter(invoice, "100", "2", "50", "", "", "0");
+			Field<CheckBox>(invoice, "firstItemExcludeCheckBox").Checked = true;
+			Assert.StartsWith(SHU.N(100), Field<TextBox>(invoice, "totalTextBox").Text);
+			// A fee that is not an amount makes the pass fail; the last totals stay.
+			Field<TextBox>(invoice, "feeTextBox").Text = "abc";
+			Assert.StartsWith(SHU.N(100), Field<TextBox>(invoice, "totalTextBox").Text);
+			invoice.Close();
+		}
+	}
+
+	// ---- EmailBox -----------------------------------------------------------------------------
+
+	[Fact]
+	public void EmailBoxOpensAndReturnsAWellFormedAddressTypedTwice()
+	{
+		using (EmailBox box = new EmailBox())
+		{
+			box.Show();
+			Application.DoEvents();
+			box.EmailAddress = "jean.tremblay@example.ca";
+			Assert.Equal("jean.tremblay@example.ca", box.EmailAddress);
+			box.Close();
+		}
+	}
+
+	// ---- OutputFields: the field report of the open return ------------------------------------
+
+	[Fact]
+	public void OutputFieldsOpensAndWritesTheOpenReturnsFieldsToTheReport()
+	{
+		SBN taxReturn = QAN.XW(true);
+		DataTable table = taxReturn.KS.Tables[0];
+		DataColumn text = table.Columns.Cast<DataColumn>().First(c => c.DataType == typeof(string));
+		table.Rows[0][text] = "W003-REPORT-VALUE";
+		string file = Path.Combine(Path.GetTempPath(), "w003-output-" + Guid.NewGuid().ToString("N") + ".txt");
+		ApplicationConfiguration.CurrentCustomerOnly = true;
+		using (OutputFields dialog = new OutputFields())
+		{
+			dialog.Show();
+			Application.DoEvents();
+			Field<TextBox>(dialog, "tbFileName").Text = file;
+			try
+			{
+				Call(dialog, "customOutputHeaderFooter_Generate");
+			}
+			catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception)
+			{
+				// Opening the finished report with the desktop's viewer is not possible here.
+			}
+			dialog.Close();
+		}
+		string report = File.ReadAllText(file);
+		File.Delete(file);
+		Assert.Contains("W003-REPORT-VALUE", report);
+	}
+
+	// ---- KZ: an auto-fill delivery into per-taxpayer data sets ----------------------------------
+
+	private static TaxDataDelivery Delivery(params ManifestType[] lines)
+	{
+		return new TaxDataDelivery
+		{
+			Manifest = new Manifest { TaxYear = "2015", ManifestLine = lines },
+			TaxData = new IndividualIncomeTaxDataType[0]
+		};
+	}
+
+	private static IndividualIncomeTaxDataType Taxpayer(string id, Slips slips)
+	{
+		return new IndividualIncomeTaxDataType
+		{
+			IndividualTaxpayerIdentifier = id,
+			Summary = new SummaryType(),
+			CarryOver = new CarryOverType
+			{
+				CapitalGainDeductions = new CapitalGainDeductionType[0],
+				CapitalGainLosses = new CapitalGainLossType[0],
+				NonCapitalLosses = new NonCapitalLossType[0],
+				FederalTuitionEducationTextBookAmounts = new TuitionEducationTextBookAmountType[0],
+				ProvincialTuitionEducationTextBookAmounts = new TuitionEducationTextBookAmountType[0]
+			},
+			Slips = slips
+		};
+	}
+
+	[Fact]
+	public void AutoFillCopiesEachSlipIntoItsTaxpayersDataSet()
+	{
+		TaxDataDelivery delivery = Delivery(new ManifestType { ReferencedIndividualTaxpayerIdentifier = "046454286", ResultCode = ResultCode.FOUND });
+		T4SlipType t4 = new T4SlipType { TaxYear = "2015", EmployerName = new TextType { Value = "ACME" }, EmploymentIncomeAmount = new AmountType { Value = 52345.67m } };
+		delivery.TaxData = new[] { Taxpayer("046454286", new Slips { T4Slip = new[] { t4, t4 } }) };
+		KZ adapter = new KZ(delivery);
+		ZenleRex.TDD.Schema.TDDDataRep data = adapter.VX("046454286");
+		Assert.Equal(FZ.V, adapter.LX);
+		Assert.Equal(QZ.V, adapter.WL[0].L);
+		Assert.Equal(2, data.T4.Rows.Count);
+		Assert.Equal(52345.67, Convert.ToDouble(data.T4.Rows[1]["EmploymentIncomeAmount"]), 2);
+		Assert.Null(adapter.VX("999999999"));
+	}
+
+	[Fact]
+	public void AutoFillMapsManifestResultsAndGivesEveryTaxpayerOneEmptyRowPerTable()
+	{
+		KZ adapter = new KZ(Delivery(
+			new ManifestType { ReferencedIndividualTaxpayerIdentifier = "1", ResultCode = ResultCode.FOUND_INCOMPLETE },
+			new ManifestType { ReferencedIndividualTaxpayerIdentifier = "2", ResultCode = ResultCode.NO_DATA },
+			new ManifestType { ReferencedIndividualTaxpayerIdentifier = "3", ResultCode = ResultCode.ERROR }));
+		Assert.Equal(new[] { QZ.L, QZ.B, QZ.K }, adapter.WL.Select(r => r.L).ToArray());
+		foreach (DataTable table in adapter.VX("2").Tables)
+		{
+			Assert.Equal(1, table.Rows.Count);
+		}
+	}
+
+	[Fact]
+	public void AutoFillPacksClientSetOffsAndDisabilityCodes()
+	{
+		EFileIndividualIncomeTaxDataType taxpayer = new EFileIndividualIncomeTaxDataType
+		{
+			IndividualTaxpayerIdentifier = "7",
+			Summary = new SummaryType(),
+			CarryOver = Taxpayer("7", new Slips()).CarryOver,
+			Slips = new Slips(),
+			Client = new ClientType
+			{
+				DisabilityEligibilities = new[] { DisabilityAmountEligibilityCodeType.SELF, DisabilityAmountEligibilityCodeType.DEPENDENTS },
+				RefundSetOffs = new[]
+				{
+					new RefundSetoffType { RefundSetoffProgramCode = new TextType { Value = "A" }, RefundSetoffProgramAmount = 12.5m },
+					new RefundSetoffType { RefundSetoffProgramCode = new TextType { Value = "B" }, RefundSetoffProgramAmount = 3m }
+				}
+			}
+		};
+		EFileTaxDataDelivery delivery = new EFileTaxDataDelivery
+		{
+			Manifest = new Manifest { TaxYear = "2015", ManifestLine = new[] { new ManifestType { ReferencedIndividualTaxpayerIdentifier = "7", ResultCode = ResultCode.FOUND } } },
+			EFileTaxData = new[] { taxpayer }
+		};
+		ZenleRex.TDD.Schema.TDDDataRep.NG client = new KZ(delivery).VX("7").Client.Rows[0] as ZenleRex.TDD.Schema.TDDDataRep.NG;
+		Assert.Equal("S|D", client.K);
+		Assert.Equal("A^" + Convert.ToString(12.5m) + "|B^3", client.D);
+		Assert.Equal(1, client.B);
+	}
+}

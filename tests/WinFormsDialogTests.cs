@@ -23,6 +23,85 @@ public class WinFormsDialogTests
 		owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
 	}
 
+	// ---- BA, the About dialog, and HA, the help pane --------------------------------------------
+
+	[Fact]
+	public void AboutOpensWithVersionAndRuntime()
+	{
+		using (BA about = new BA())
+		{
+			about.Show();
+			Application.DoEvents();
+			Assert.EndsWith(VO.QE, Field<Label>(about, "_versionLabel").Text);
+			Assert.EndsWith(Environment.Version.ToString(), Field<Label>(about, "_runtimeLabel").Text);
+			about.Close();
+		}
+	}
+
+	[Fact]
+	public void HelpPaneOpensAndPointsTheEditionTopicAtTheEditionsPage()
+	{
+		using (Form host = new Form())
+		{
+			HA pane = new HA("about:blank");
+			pane.Dock = DockStyle.Fill;
+			host.Controls.Add(pane);
+			host.Show();
+			Application.DoEvents();
+			TreeView tree = Field<TreeView>(pane, "_treeView");
+			Assert.Equal("about:blank", tree.Nodes[0].Tag);
+			TreeNode edition = Field<TreeNode>(pane, "_editionNode");
+			tree.SelectedNode = edition;
+			Assert.Equal(ZenleRex.TaxEngine.TaxApplication.ProductVersion == ZenleRex.TaxEngine.ProductVersionType.Free ? IT.L(704267) : IT.L(704386), edition.Tag);
+			host.Close();
+		}
+	}
+
+	// ---- FK, the NETFILE print dialog, and the divider line ------------------------------------
+
+	[Fact]
+	public void NetFilePrintDialogOpensWithItsTitleAndDefaultSavePath()
+	{
+		QAN.XW(true);
+		using (FK dialog = new FK(StringTable.Get(36724), "return"))
+		{
+			dialog.Show();
+			Application.DoEvents();
+			Assert.Equal(StringTable.Get(36790), dialog.Text);
+			Assert.StartsWith(ZenleRex.TaxEngine.ApplicationStorage.NetFileSaveDir, Field<TextBox>(dialog, "txt1").Text);
+			dialog.Close();
+		}
+	}
+
+	[Fact]
+	public void NetFileCheckDigitIsElevenMinusTheWeightedSumModElevenBelowTen()
+	{
+		MethodInfo digit = typeof(FK).GetMethod("CalculateCheckDigit", BindingFlags.NonPublic | BindingFlags.Static);
+		Func<string, int> check = text => (int)digit.Invoke(null, new object[] { text });
+		Assert.Equal(5, check("12345"));   // 5*2+4*3+3*4+2*5+1*6 = 50, 50 mod 11 = 6
+		Assert.Equal(4, check("1234567")); // weights wrap from 7 back to 2: 106 mod 11 = 7
+		Assert.Equal(1, check("0"));       // remainder 0
+		Assert.Equal(0, check("6"));       // remainder 1
+	}
+
+	[Fact]
+	public void DivideLineOpensAndPaintsInItsColour()
+	{
+		using (Form host = new Form())
+		{
+			DivideLine line = new DivideLine { DividerColor = System.Drawing.Color.DeepSkyBlue, Width = 40, Height = 4 };
+			host.Controls.Add(line);
+			host.Show();
+			Application.DoEvents();
+			using (System.Drawing.Bitmap image = new System.Drawing.Bitmap(40, 4))
+			{
+				line.DrawToBitmap(image, new System.Drawing.Rectangle(0, 0, 40, 4));
+				Assert.Equal(System.Drawing.Color.DeepSkyBlue.ToArgb(), image.GetPixel(20, 2).ToArgb());
+			}
+			host.Close();
+		}
+	}
+
 	// ---- HF, the invoice dialog: totals follow every edit -------------------------------------
 
 	private static HF OpenInvoice()

@@ -83,6 +83,7 @@ namespace AppKit
 		}
 
 		public bool Hidden { get; set; }
+		public bool NeedsDisplay { get; set; }
 		public string ToolTip { get; set; }
 		public CALayer Layer { get; set; }
 

@@ -90,6 +90,11 @@ namespace CoreGraphics
 			Rotation += angle;
 		}
 
+		/// <summary>Filling draws nothing.</summary>
+		public void FillRect(CGRect rect)
+		{
+		}
+
 		public void Dispose()
 		{
 		}

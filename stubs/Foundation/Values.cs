@@ -138,11 +138,6 @@ namespace Foundation
 		{
 			get { return (nuint)indexes.Count; }
 		}
-
-		public nuint FirstIndex
-		{
-			get { return indexes.Count == 0 ? nuint.MaxValue : indexes[0]; }
-		}
 	}
 
 	/// <summary>Keys are compared by value (two NSStrings with the same text are one key).</summary>
@@ -364,6 +359,44 @@ namespace Foundation
 			newString = null;
 			error = null;
 			return true;
+		}
+	}
+}
+
+namespace Foundation
+{
+	public struct NSOperatingSystemVersion
+	{
+		public nint Major;
+		public nint Minor;
+		public nint PatchVersion;
+
+		public NSOperatingSystemVersion(nint major, nint minor, nint patchVersion)
+		{
+			Major = major;
+			Minor = minor;
+			PatchVersion = patchVersion;
+		}
+	}
+
+	/// <summary>The running host: the stand-in host counts as a current macOS (10.15).</summary>
+	public class NSProcessInfo : NSObject
+	{
+		public static NSProcessInfo ProcessInfo { get; } = new NSProcessInfo();
+
+		public NSOperatingSystemVersion OperatingSystemVersion
+		{
+			get { return new NSOperatingSystemVersion(10, 15, 0); }
+		}
+
+		public bool IsOperatingSystemAtLeastVersion(NSOperatingSystemVersion version)
+		{
+			NSOperatingSystemVersion v = OperatingSystemVersion;
+			if (v.Major != version.Major)
+				return v.Major > version.Major;
+			if (v.Minor != version.Minor)
+				return v.Minor > version.Minor;
+			return v.PatchVersion >= version.PatchVersion;
 		}
 	}
 }

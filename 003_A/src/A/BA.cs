@@ -21,7 +21,7 @@ using A;
 namespace A
 {
     /// <summary>
-    /// About and license dialog whose captions depend on the edition in QAN.L.
+    /// About and license dialog whose captions depend on the edition (TaxApplication.ProductVersion).
     /// </summary>
     public class BA : Form
     {
@@ -48,7 +48,7 @@ namespace A
 
             // Each edition reads its captions from its own IT.L keys, while the appended VO values
             // are shared.
-            if (QAN.L == LAN.D)
+            if (ZenleRex.TaxEngine.TaxApplication.ProductVersion == ZenleRex.TaxEngine.ProductVersionType.Free)
             {
                 _versionLabel.Text = IT.L( 702635 )+VO.QE;
                 _buildDateLabel.Text = IT.L( 702674 )+VO.D;
@@ -209,13 +209,13 @@ namespace A
 
         }
         /// <summary>
-        /// The runtime is shown on every load. The LAN.D edition keeps the designer title, terms
+        /// The runtime is shown on every load. The free edition keeps the designer title, terms
         /// and license, and other editions replace all three.
         /// </summary>
         private void BA_Load(object sender, EventArgs e)
         {
             _runtimeLabel.Text = IT.L( 701037 ) + Environment.Version.ToString();
-            if (QAN.L == LAN.D)
+            if (ZenleRex.TaxEngine.TaxApplication.ProductVersion == ZenleRex.TaxEngine.ProductVersionType.Free)
             {
                 return;
             }

@@ -315,7 +315,7 @@ namespace A
         /// </summary>
         private void UpdateProvinceNodeUrl()
         {
-            var isLite = QAN.L == LAN.D;
+            var isLite = ZenleRex.TaxEngine.TaxApplication.ProductVersion == ZenleRex.TaxEngine.ProductVersionType.Free;
 
             var profile = QAN.YW;
 
@@ -395,7 +395,7 @@ namespace A
 
         private void UpdateEditionNodeUrl()
         {
-            var isLite = QAN.L == LAN.D;
+            var isLite = ZenleRex.TaxEngine.TaxApplication.ProductVersion == ZenleRex.TaxEngine.ProductVersionType.Free;
 
             if( isLite )
             {

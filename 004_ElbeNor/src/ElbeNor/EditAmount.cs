@@ -5,12 +5,11 @@ namespace ElbeNor
     using CoreGraphics;
     using Foundation;
     using AppKit;
-    using TaxFormMacGraphics;
     using MacFormsManager;
 
     /// <summary>
     /// Sheet dialog that edits one description/amount pair. The result is a dictionary keyed by
-    /// DetailedAmountViewController.StdKeys, or null if nothing was ever set.
+    /// DetailedAmountViewController.keys, or null if nothing was ever set.
     /// </summary>
     [Register("EditAmount")]
     public class EditAmount : NSWindowController
@@ -48,7 +47,7 @@ namespace ElbeNor
 
                 // The starting dictionary must hold both the description and amount keys, or this
                 // indexer yields null and ToString throws.
-                _descField.StringValue = startingValues[DetailedAmountViewController.DescriptionKey].ToString();
+                _descField.StringValue = startingValues[DetailedAmountViewController.DescKey].ToString();
                 _amountField.StringValue = startingValues[DetailedAmountViewController.AmountKey].ToString();
             }
             else
@@ -117,14 +116,14 @@ namespace ElbeNor
                 // On failure _data keeps its previous value.
                 if (Double.TryParse(_amountField.StringValue.Trim().Replace(A.AU.D(180259), "").Replace(A.AU.D(5416), ""), out amt))
                 {
-                    // The order must match StdKeys: description first, then the formatted amount.
+                    // The order must match keys: description first, then the formatted amount.
                     List<NSObject> vals = new List<NSObject>()
                 {
                     new NSString(_descField.StringValue),
                     new NSString(string.Format(A.AU.D(275101), amt))
                 };
 
-                    _data = NSMutableDictionary.FromObjectsAndKeys(vals.ToArray(), DetailedAmountViewController.StdKeys.ToArray());
+                    _data = NSMutableDictionary.FromObjectsAndKeys(vals.ToArray(), DetailedAmountViewController.keys.ToArray());
 
                     DialogResult = true;
                 }

@@ -4,7 +4,6 @@ namespace ElbeNor
     using CoreGraphics;
     using Foundation;
     using AppKit;
-    using TaxFormMacGraphics;
     using MacFormsManager;
 
     /// <summary>

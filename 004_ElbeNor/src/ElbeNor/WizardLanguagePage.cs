@@ -2,7 +2,6 @@ using System;
 using Foundation;
 using AppKit;
 using System.Threading;
-using TaxForm;
 using ZenleRex.TaxEngine;
 using System.Text;
 using System.Collections.Generic;

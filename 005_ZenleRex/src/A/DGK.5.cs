@@ -15,6 +15,12 @@ namespace A
     /// </summary>
     public partial class DGK : TGK
     {
+        // Names this piece reads that no id names anywhere in the first commit: they take their own
+        // member names.
+        private const string WIW = "WIW";
+        private static class QND { public const string HD = "HD"; }
+        private static class USN { public const string F = "F", D = "D"; }
+
 
         /*********************************************************************************************************
          * Private methods
@@ -33,7 +39,7 @@ namespace A
             requestRow.Z = formRow.VW;
             requestRow.TD = formRow.BW;
 
-            DataTable attachmentTable = R.IS(WHU.JWW);
+            DataTable attachmentTable = R.IS(NON.W(6233));
             int slot = 0;
             if (attachmentTable != null)
             {
@@ -62,8 +68,7 @@ namespace A
                     requestRow.QD = "";
                     requestRow.OW = "";
 
-                    // The count comes from attachmentTable, but rows are read from T2222Att by the
-                    // same index, so both tables must list the same rows in the same order.
+                    // attachmentTable is T2222Att (NON.W(6233)), read again by index below.
                     for (int index = 0; index < attachmentTable.Rows.Count; index++)
                     {
                         TaxDataRep.WNS attachmentRow = R.KS.T2222Att.Rows[index] as TaxDataRep.WNS;
@@ -271,7 +276,7 @@ namespace A
 
         private void NXD()
         {
-            if (!RU.Equals(WHU.WW)) return;
+            if (!RU.Equals(NON.W(20185))) return;
             
             TaxQCDataRep.IUN formRow = SL.VD358.Rows[0] as TaxQCDataRep.IUN;
 
@@ -366,7 +371,7 @@ namespace A
         private void EXD(int index)
         {
 
-            if (!RU.Equals(WHU.XW)) return;
+            if (!RU.Equals(NON.W(20196))) return;
 
             if (SL.TP59.Rows.Count <= index) return;
 
@@ -388,7 +393,7 @@ namespace A
             limit = row.JW * 0.3;
             // When SC fails for WIW, the entered deduction is replaced with the full cap rather
             // than just limited by it.
-            if (!SC(row, WHU.WIW) || row.DK > limit) row.DK = limit;
+            if (!SC(row, WIW) || row.DK > limit) row.DK = limit;
             row.NK = row.FW - row.DK;
             
             row.QW = JJ(row.XW + row.MW, row.BW);
@@ -400,7 +405,7 @@ namespace A
             row.CW = JJ(row.QW, row.ZW);
             limit = row.CW * 0.3;
 
-            if (!SC(row, WHU.WIW) || row.WK > limit) row.WK = limit;
+            if (!SC(row, WIW) || row.WK > limit) row.WK = limit;
             row.IK = row.QW - row.WK;
             
             row.GW = JJ(row.YW + row.VW, row.OW);
@@ -414,7 +419,7 @@ namespace A
             
             limit = row.TK * 0.3;
             
-            if (!SC(row, WHU.WIW) || row.KK > limit) row.KK = limit;
+            if (!SC(row, WIW) || row.KK > limit) row.KK = limit;
             row.EK = row.GW - row.KK;
             
             row.GD = row.DK + row.WK + row.KK;
@@ -758,7 +763,7 @@ namespace A
         public static void TH(Object D, ValidationEventArgs W)
         {
 
-            K = K + W.Message + DON.A;
+            K = K + W.Message + NON.W(6881);
             DGK.D++;
 
         }

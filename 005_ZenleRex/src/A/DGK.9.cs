@@ -9,6 +9,7 @@ using ZenleRex.TaxEngine2015;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 using static ZenleRex.TaxEngine2015.TaxQCDataRep;
 using ZenleRex.TaxEngine2015.MRQXML;
+using ZenleRex.TaxEngine2015.TaxDocuments;
 using ApplicationStorage = ZenleRex.TaxEngine.ApplicationStorage;
 
 namespace A
@@ -953,7 +954,7 @@ namespace A
 				R.AS = true;
 				try
 				{
-					OL[NON.W(19618)] = NON.W(1759);
+					R.RS(SL.TP_B, NON.W(19618), NON.W(1759));
 				}
 				finally
 				{
@@ -1004,8 +1005,9 @@ namespace A
 		}
 
 		/// <summary>
-		/// Construction-time reset of the credit lines. The lines themselves are worked out again by
-		/// HG on the first recalculation, so nothing is kept here.
+		/// Construction-time reset of the credit lines. Its twin (SOB.ASL) clears them through
+		/// members that no piece of this build holds; HG works every line out again on the first
+		/// recalculation.
 		/// </summary>
 		private void PPD()
 		{

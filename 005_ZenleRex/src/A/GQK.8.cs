@@ -102,10 +102,14 @@ namespace A
 			return text;
 		}
 
-		/// <summary>Keeps only digits, commas and blanks.</summary>
+		/// <summary>
+		/// Keeps the characters a name or place may carry in the Quebec XML (callers pass family
+		/// and given names and cities): letters, accented ones included, digits, blanks, hyphens,
+		/// apostrophes, periods and commas.
+		/// </summary>
 		public string NTD(string D)
 		{
-			return System.Text.RegularExpressions.Regex.Replace(D, "[^0-9\\,\\s]", string.Empty);
+			return System.Text.RegularExpressions.Regex.Replace(D, "[^\\p{L}0-9\\-'\\.,\\s]", string.Empty);
 		}
 
 		/// <summary>

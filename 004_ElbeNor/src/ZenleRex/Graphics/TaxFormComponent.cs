@@ -10,8 +10,8 @@ namespace ZenleRex.Graphics
 	{
 		/// <summary>Set while the T1 package is drawn in its condensed ("KFS") layout.</summary>
 		public static bool IsT1KFS;
-		/// <summary>Scale from form units to device units.</summary>
-		public static float ScaleFactor = 1.0f;
+		/// <summary>Scale from form units to device units, in percent.</summary>
+		public static int ScaleFactor = 100;
 
 		public string TableName;
 		public string ColumnName;

@@ -63,13 +63,22 @@ public class WinFormsDialogTests
 	public void NetFilePrintDialogOpensWithItsTitleAndDefaultSavePath()
 	{
 		QAN.XW(true);
-		using (FK dialog = new FK(StringTable.Get(36724), "return"))
+		LAN language = QAN.L;
+		QAN.L = LAN.W;
+		try
 		{
-			dialog.Show();
-			Application.DoEvents();
-			Assert.Equal(StringTable.Get(36790), dialog.Text);
-			Assert.StartsWith(ZenleRex.TaxEngine.ApplicationStorage.NetFileSaveDir, Field<TextBox>(dialog, "txt1").Text);
-			dialog.Close();
+			using (FK dialog = new FK(StringTable.Get(36724), "return"))
+			{
+				dialog.Show();
+				Application.DoEvents();
+				Assert.Equal(StringTable.Get(36790), dialog.Text);
+				Assert.StartsWith(ZenleRex.TaxEngine.ApplicationStorage.NetFileSaveDir, Field<TextBox>(dialog, "txt1").Text);
+				dialog.Close();
+			}
+		}
+		finally
+		{
+			QAN.L = language;
 		}
 	}
 
@@ -99,6 +108,66 @@ public class WinFormsDialogTests
 				Assert.Equal(System.Drawing.Color.DeepSkyBlue.ToArgb(), image.GetPixel(20, 2).ToArgb());
 			}
 			host.Close();
+		}
+	}
+
+	// ---- BJ, the schedule grid ------------------------------------------------------------------
+
+	[Fact]
+	public void ScheduleGridOpensWithOneColumnPerDefinitionAndShowsTheStoredLines()
+	{
+		SBN taxReturn = QAN.XW(true);
+		DataTable schedule = new DataTable("W003BJ");
+		schedule.Columns.Add("cue", typeof(int));
+		schedule.Columns.Add("amount", typeof(double));
+		schedule.Rows.Add(1, 12.5);
+		schedule.Rows.Add(0, 0.00005);
+		taxReturn.KS.Tables.Add(schedule);
+		using (Form host = new Form())
+		{
+			BJ grid = new BJ();
+			grid.Dock = DockStyle.Fill;
+			host.Controls.Add(grid);
+			host.Show();
+			Application.DoEvents();
+			grid.SL(new string[,] { { "", "", "Sch ", "W003BJ", "", "", "" }, { "Amount", "Importe", "1", "amount", "C", "", "" } });
+			DataGridView view = Field<DataGridView>(grid, "grid");
+			Assert.Equal(2, view.Columns.Count);
+			// Each stored row goes to the grid line its "cue" names; amounts near zero stay empty.
+			Assert.Equal("Sch Línea2 ", view.Rows[1].Cells["Columna_0"].Value);
+			Assert.Equal(12.5, Convert.ToDouble(view.Rows[1].Cells["amount"].Value));
+			Assert.Null(view.Rows[0].Cells["amount"].Value);
+			host.Close();
+		}
+	}
+
+	// ---- TZ: the auto-fill preview of KZ's data ------------------------------------------------
+
+	[Fact]
+	public void AutoFillPreviewListsEachFilledSlipAndRendersItsAmounts()
+	{
+		TaxDataDelivery delivery = Delivery(new ManifestType { ReferencedIndividualTaxpayerIdentifier = "5", ResultCode = ResultCode.FOUND });
+		T4SlipType t4 = new T4SlipType { TaxYear = "2015", EmployerName = new TextType { Value = "ACME" }, EmploymentIncomeAmount = new AmountType { Value = 52345.67m } };
+		delivery.TaxData = new[] { Taxpayer("5", new Slips { T4Slip = new[] { t4 } }) };
+		ZenleRex.TDD.Schema.TDDDataRep data = new KZ(delivery).VX("5");
+		int next = 10;
+		TZ.YZ register = delegate(string title, out int id) { id = next++; };
+		TZ.V += register;
+		try
+		{
+			var entries = TZ.Z(data);
+			// Only the filled T4 row becomes an entry; the empty rows of the other tables do not.
+			Assert.Equal(new[] { 10 }, entries.Keys.ToArray());
+			Assert.Equal(ZenleRex.TDD.TaxRowType.T4, entries[10].type);
+			// One report line per filled field (the employer's name and the income); the empty
+			// ones are left out.
+			string html = TZ.R(entries[10]);
+			Assert.StartsWith(TZ.L, html);
+			Assert.Equal(2, (html.Length - html.Replace(IT.L(155741), "").Length) / IT.L(155741).Length);
+		}
+		finally
+		{
+			TZ.V -= register;
 		}
 	}
 
@@ -184,9 +253,9 @@ public class WinFormsDialogTests
 	public void OutputFieldsOpensAndWritesTheOpenReturnsFieldsToTheReport()
 	{
 		SBN taxReturn = QAN.XW(true);
-		DataTable table = taxReturn.KS.Tables[0];
+		DataTable table = taxReturn.KS.Tables.Cast<DataTable>().First(t => t.Rows.Count > 0 && t.Columns.Cast<DataColumn>().Any(c => c.DataType == typeof(string)));
 		DataColumn text = table.Columns.Cast<DataColumn>().First(c => c.DataType == typeof(string));
-		table.Rows[0][text] = "W003-REPORT-VALUE";
+		table.Rows[0][text] = "W003";
 		string file = Path.Combine(Path.GetTempPath(), "w003-output-" + Guid.NewGuid().ToString("N") + ".txt");
 		ApplicationConfiguration.CurrentCustomerOnly = true;
 		using (OutputFields dialog = new OutputFields())
@@ -194,6 +263,7 @@ public class WinFormsDialogTests
 			dialog.Show();
 			Application.DoEvents();
 			Field<TextBox>(dialog, "tbFileName").Text = file;
+			Field<CheckBox>(dialog, "rbBounds").Checked = true;
 			try
 			{
 				Call(dialog, "customOutputHeaderFooter_Generate");
@@ -206,7 +276,8 @@ public class WinFormsDialogTests
 		}
 		string report = File.ReadAllText(file);
 		File.Delete(file);
-		Assert.Contains("W003-REPORT-VALUE", report);
+		// With the bounds columns shown, each filled field is listed by its name.
+		Assert.Contains(text.ColumnName, report);
 	}
 
 	// ---- KZ: an auto-fill delivery into per-taxpayer data sets ----------------------------------

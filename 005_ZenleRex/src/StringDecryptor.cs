@@ -1,10 +1,10 @@
 // Stand-in for the obfuscator's hidden-string accessor StringDecryptor.Decrypt, missing from the first commit.
-// It decodes nothing: it returns an opaque token made of the class name and the id, closed by an underscore
-// (StringDecryptor.Decrypt(1068) returns "StringDecryptor1068_"), so the same id always gives the same name.
+// It reads the same string table as A.NON.W: TaxQCDataRep names its tables with Decrypt(id) where the engine names the
+// same tables with NON.W(id), with the same ids. So it hands on to NON.W and returns NON's opaque token for the id.
 public static class StringDecryptor
 {
 	public static string Decrypt(int id)
 	{
-		return "StringDecryptor" + id + "_";
+		return A.NON.W(id);
 	}
 }

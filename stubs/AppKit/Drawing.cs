@@ -56,7 +56,6 @@ namespace AppKit
 		public static NSColor White { get { return new NSColor(1, 1, 1, 1); } }
 		public static NSColor LightGray { get { return new NSColor(2.0 / 3, 2.0 / 3, 2.0 / 3, 1); } }
 		public static NSColor Blue { get { return new NSColor(0, 0, 1, 1); } }
-		public static NSColor Clear { get { return new NSColor(0, 0, 0, 0); } }
 	}
 
 	public class NSFont : NSObject
@@ -71,16 +70,6 @@ namespace AppKit
 		public string FamilyName { get; private set; }
 		public NSFontTraitMask Traits { get; private set; }
 		public double PointSize { get; private set; }
-
-		public static NSFont SystemFontOfSize(double fontSize)
-		{
-			return new NSFont("System", 0, fontSize);
-		}
-
-		public static NSFont BoldSystemFontOfSize(double fontSize)
-		{
-			return new NSFont("System", NSFontTraitMask.Bold, fontSize);
-		}
 	}
 
 	public class NSFontManager : NSObject
@@ -117,7 +106,6 @@ namespace AppKit
 		public static NSString ForegroundColor { get; } = new NSString("NSColor");
 		public static NSString ParagraphStyle { get; } = new NSString("NSParagraphStyle");
 		public static NSString Link { get; } = new NSString("NSLink");
-		public static NSString UnderlineStyle { get; } = new NSString("NSUnderline");
 	}
 
 	/// <summary>The current drawing destination: the screen, or (during a print run) a page.</summary>
@@ -138,6 +126,5 @@ namespace AppKit
 	public class NSCursor : NSObject
 	{
 		public static NSCursor PointingHandCursor { get; } = new NSCursor();
-		public static NSCursor ArrowCursor { get; } = new NSCursor();
 	}
 }

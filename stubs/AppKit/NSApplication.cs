@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using CoreGraphics;
 using Foundation;
-using ObjCRuntime;
 
 namespace AppKit
 {
@@ -80,28 +79,14 @@ namespace AppKit
 
 		public void StopModal()
 		{
-			StopModalWithCode((nint)(long)NSModalResponse.Stop);
-		}
-
-		public void StopModalWithCode(nint returnCode)
-		{
 			lock (sessions)
 			{
 				if (sessions.Count == 0)
 					return;
 				Session s = sessions.Peek();
 				s.Stopped = true;
-				s.Code = returnCode;
+				s.Code = (nint)(long)NSModalResponse.Stop;
 			}
-		}
-
-		/// <summary>Sends an action message to the target; true when the target handles it.</summary>
-		public bool SendAction(Selector theAction, NSObject theTarget, NSObject sender)
-		{
-			if (theTarget == null || !theTarget.RespondsToSelector(theAction))
-				return false;
-			theTarget.PerformSelector(theAction, sender);
-			return true;
 		}
 	}
 
@@ -123,9 +108,12 @@ namespace AppKit
 				o.AwakeFromNib();
 		}
 
+		private static readonly string[] HostNamespaces = { "AppKit", "Foundation", "CoreGraphics", "CoreAnimation", "WebKit", "ObjCRuntime" };
+
+		/// <summary>A class of the host framework itself (its outlets are not the program's).</summary>
 		private static bool IsHostType(Type t)
 		{
-			return t.Assembly == typeof(NibLoader).Assembly;
+			return Array.IndexOf(HostNamespaces, t.Namespace) >= 0;
 		}
 
 		private static void Fill(NSObject owner, List<NSObject> made, int depth)

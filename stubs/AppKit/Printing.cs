@@ -66,9 +66,6 @@ namespace AppKit
 		public NSPrintInfo PrintInfo { get; set; } = new NSPrintInfo();
 		public NSPrintPanel PrintPanel { get; set; } = new NSPrintPanel();
 
-		/// <summary>The number of pages drawn by the last run.</summary>
-		public nint PageCount { get; private set; }
-
 		public bool RunOperation()
 		{
 			NSGraphicsContext screen = NSGraphicsContext.CurrentContext;
@@ -81,13 +78,11 @@ namespace AppKit
 					for (nint page = range.Location; page < range.Location + range.Length; page++)
 					{
 						view.DrawRect(view.RectForPage(page));
-						PageCount++;
 					}
 				}
 				else
 				{
 					view.DrawRect(view.Bounds);
-					PageCount = 1;
 				}
 			}
 			finally

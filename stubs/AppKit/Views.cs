@@ -1,13 +1,12 @@
 // Stands in for the macOS host framework (Xamarin.Mac AppKit); it draws nothing.
 // Views, controls and cells keep the values set on them (text, state, tags, frames, items...), so
-// the controllers' logic runs and its results can be read back. Events are raised when the
-// program or a simulated click (PerformClick) acts, never by drawing.
+// the controllers' logic runs and its results can be read back. No user types or clicks here,
+// so the controls' user events are never raised.
 using System;
 using System.Collections.Generic;
 using CoreAnimation;
 using CoreGraphics;
 using Foundation;
-using ObjCRuntime;
 
 namespace AppKit
 {
@@ -163,8 +162,6 @@ namespace AppKit
 		public NSCellStateValue State { get; set; }
 		public nint Tag { get; set; }
 		public bool Enabled { get; set; } = true;
-		public NSObject Target { get; set; }
-		public Selector Action { get; set; }
 	}
 
 	public class NSActionCell : NSCell
@@ -177,22 +174,9 @@ namespace AppKit
 		{
 		}
 
+		/// <summary>Raised when the user clicks the cell (nothing is clicked on the stand-in).</summary>
 		public event EventHandler Activated;
 
-		/// <summary>A click: a switch or radio cell changes state, then the cell's action is sent.</summary>
-		public void PerformClick(NSObject sender)
-		{
-			Toggle();
-			EventHandler h = Activated;
-			if (h != null)
-				h(this, EventArgs.Empty);
-			if (Target != null && Action != null)
-				NSApplication.SharedApplication.SendAction(Action, Target, this);
-		}
-
-		internal virtual void Toggle()
-		{
-		}
 	}
 
 	public class NSButtonCell : NSActionCell
@@ -203,21 +187,6 @@ namespace AppKit
 
 		public NSButtonCell(IntPtr handle) : base(handle)
 		{
-		}
-
-		public NSButtonType ButtonType { get; private set; } = NSButtonType.Radio;
-
-		public void SetButtonType(NSButtonType type)
-		{
-			ButtonType = type;
-		}
-
-		internal override void Toggle()
-		{
-			if (ButtonType == NSButtonType.Radio)
-				State = NSCellStateValue.On;
-			else if (ButtonType == NSButtonType.Switch)
-				State = State == NSCellStateValue.On ? NSCellStateValue.Off : NSCellStateValue.On;
 		}
 	}
 
@@ -253,25 +222,9 @@ namespace AppKit
 		public NSTextAlignment Alignment { get; set; }
 		public NSFont Font { get; set; }
 		public NSFormatter Formatter { get; set; }
-		public NSObject Target { get; set; }
-		public Selector Action { get; set; }
 
+		/// <summary>Raised when the user clicks the control (nothing is clicked on the stand-in).</summary>
 		public event EventHandler Activated;
-
-		/// <summary>A click: the control changes state as its kind does, then its action is sent.</summary>
-		public void PerformClick(NSObject sender)
-		{
-			Toggle();
-			EventHandler h = Activated;
-			if (h != null)
-				h(this, EventArgs.Empty);
-			if (Target != null && Action != null)
-				NSApplication.SharedApplication.SendAction(Action, Target, this);
-		}
-
-		internal virtual void Toggle()
-		{
-		}
 	}
 
 	public class NSTextField : NSControl
@@ -294,19 +247,9 @@ namespace AppKit
 		public bool DrawsBackground { get; set; }
 		public bool AllowsEditingTextAttributes { get; set; }
 		public NSColor BackgroundColor { get; set; }
-		public NSColor TextColor { get; set; }
 
-		/// <summary>Raised when the user edits the text (not when the program sets it).</summary>
+		/// <summary>Raised when the user edits the text (nothing is typed on the stand-in).</summary>
 		public event EventHandler Changed;
-
-		/// <summary>The user typing: the text changes and Changed is raised.</summary>
-		public void TextDidChange(string text)
-		{
-			StringValue = text;
-			EventHandler h = Changed;
-			if (h != null)
-				h(this, EventArgs.Empty);
-		}
 	}
 
 	public class NSButton : NSControl
@@ -332,14 +275,6 @@ namespace AppKit
 		{
 			ButtonType = aType;
 		}
-
-		internal override void Toggle()
-		{
-			if (ButtonType == NSButtonType.Radio)
-				State = NSCellStateValue.On;
-			else if (ButtonType == NSButtonType.Switch || ButtonType == NSButtonType.PushOnPushOff || ButtonType == NSButtonType.Toggle || ButtonType == NSButtonType.OnOff)
-				State = State == NSCellStateValue.On ? NSCellStateValue.Off : NSCellStateValue.On;
-		}
 	}
 
 	public class NSMenuItem : NSObject
@@ -363,11 +298,6 @@ namespace AppKit
 
 		public NSPopUpButton(IntPtr handle) : base(handle)
 		{
-		}
-
-		public nint ItemCount
-		{
-			get { return items.Count; }
 		}
 
 		public void RemoveAllItems()
@@ -409,33 +339,16 @@ namespace AppKit
 		{
 			get { return selected < 0 ? null : items[selected]; }
 		}
-
-		public string TitleOfSelectedItem
-		{
-			get { return selected < 0 ? null : items[selected].Title; }
-		}
 	}
 
 	public class NSMatrix : NSControl
 	{
-		private readonly List<NSCell> cells = new List<NSCell>();
-
 		public NSMatrix()
 		{
 		}
 
 		public NSMatrix(IntPtr handle) : base(handle)
 		{
-		}
-
-		public NSCell[] Cells
-		{
-			get { return cells.ToArray(); }
-		}
-
-		public void AddCell(NSCell cell)
-		{
-			cells.Add(cell);
 		}
 
 		public NSCell SelectedCell { get; private set; }
@@ -543,16 +456,6 @@ namespace AppKit
 
 		public NSTabView(IntPtr handle) : base(handle)
 		{
-		}
-
-		public NSTabViewItem[] Items
-		{
-			get { return items.ToArray(); }
-		}
-
-		public void Add(NSTabViewItem tabViewItem)
-		{
-			items.Add(tabViewItem);
 		}
 
 		public void Remove(NSTabViewItem tabViewItem)

@@ -54,19 +54,6 @@ namespace AppKit
 		{
 			IsVisible = false;
 		}
-
-		public void MakeKeyAndOrderFront(NSObject sender)
-		{
-			IsVisible = true;
-		}
-
-		public void Close()
-		{
-			EventHandler h = WillClose;
-			if (h != null)
-				h(this, EventArgs.Empty);
-			IsVisible = false;
-		}
 	}
 
 	public class NSPanel : NSWindow
@@ -124,19 +111,11 @@ namespace AppKit
 
 		public NSWindowController(string windowNibName)
 		{
-			WindowNibName = windowNibName;
 		}
 
 		public NSWindowController(NSWindow window)
 		{
 			Window = window;
-		}
-
-		public string WindowNibName { get; private set; }
-
-		public bool IsWindowLoaded
-		{
-			get { return window != null; }
 		}
 
 		public virtual NSWindow Window
@@ -170,17 +149,6 @@ namespace AppKit
 		public virtual void WindowDidLoad()
 		{
 		}
-
-		public virtual void ShowWindow(NSObject sender)
-		{
-			Window.MakeKeyAndOrderFront(sender);
-		}
-
-		public virtual void Close()
-		{
-			if (window != null)
-				window.Close();
-		}
 	}
 
 	public class NSViewController : NSResponder
@@ -198,14 +166,6 @@ namespace AppKit
 
 		public NSViewController(string nibNameOrNull, NSBundle nibBundleOrNull)
 		{
-			NibName = nibNameOrNull;
-		}
-
-		public string NibName { get; private set; }
-
-		public bool IsViewLoaded
-		{
-			get { return view != null; }
 		}
 
 		public virtual NSView View

@@ -51,8 +51,6 @@ namespace CoreAnimation
 	{
 		public static NSString Backwards { get; } = new NSString("backwards");
 		public static NSString Forwards { get; } = new NSString("forwards");
-		public static NSString Both { get; } = new NSString("both");
-		public static NSString Removed { get; } = new NSString("removed");
 	}
 
 	public class CALayer : NSObject
@@ -66,12 +64,6 @@ namespace CoreAnimation
 			animation.Stopped(true);
 			if (!animation.RemovedOnCompletion)
 				animations[key ?? ""] = animation;
-		}
-
-		public CAAnimation AnimationForKey(string key)
-		{
-			CAAnimation a;
-			return animations.TryGetValue(key, out a) ? a : null;
 		}
 	}
 }

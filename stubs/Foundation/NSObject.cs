@@ -114,11 +114,6 @@ namespace Foundation
 			NSRunLoop.Main.Post(() => Send(this, sel.Name, obj));
 		}
 
-		public bool RespondsToSelector(Selector sel)
-		{
-			return FindAction(GetType(), sel.Name) != null;
-		}
-
 		/// <summary>Bindings are recorded only: nothing is drawn, so no bound state is shown.</summary>
 		public virtual void Bind(string binding, NSObject observable, string keyPath, NSDictionary options)
 		{
@@ -162,11 +157,6 @@ namespace Foundation
 
 		public static readonly NSRunLoop Main = new NSRunLoop();
 
-		public static NSRunLoop Current
-		{
-			get { return Main; }
-		}
-
 		internal void Post(Action action)
 		{
 			queue.Enqueue(action);
@@ -180,22 +170,6 @@ namespace Foundation
 				return false;
 			action();
 			return true;
-		}
-
-		/// <summary>Serves the queued work until none is left.</summary>
-		public void RunUntil(NSDate date)
-		{
-			while (RunOne())
-			{
-			}
-		}
-	}
-
-	public class NSDate : NSObject
-	{
-		public static NSDate Now
-		{
-			get { return new NSDate(); }
 		}
 	}
 }

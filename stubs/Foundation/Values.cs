@@ -63,16 +63,6 @@ namespace Foundation
 			return new NSNumber(value);
 		}
 
-		public bool BoolValue
-		{
-			get { return value != 0; }
-		}
-
-		public float FloatValue
-		{
-			get { return (float)value; }
-		}
-
 		public override string ToString()
 		{
 			return value.ToString(System.Globalization.CultureInfo.InvariantCulture);
@@ -99,22 +89,10 @@ namespace Foundation
 		{
 			get { return (nuint)items.Count; }
 		}
-
-		public static NSArray FromObjects(params NSObject[] items)
-		{
-			NSArray a = new NSArray();
-			a.items.AddRange(items);
-			return a;
-		}
 	}
 
 	public class NSMutableArray : NSArray
 	{
-		public void Add(NSObject obj)
-		{
-			items.Add(obj);
-		}
-
 		public void RemoveAllObjects()
 		{
 			items.Clear();
@@ -163,11 +141,6 @@ namespace Foundation
 		public nuint Count
 		{
 			get { return (nuint)pairs.Count; }
-		}
-
-		public NSObject[] Keys
-		{
-			get { return pairs.ConvertAll(p => p.Key).ToArray(); }
 		}
 
 		private int Find(NSObject key)
@@ -253,11 +226,6 @@ namespace Foundation
 			url = urlString;
 		}
 
-		public string AbsoluteString
-		{
-			get { return url; }
-		}
-
 		/// <summary>The path part: the text after a file:// scheme, or the string itself.</summary>
 		public string Path
 		{
@@ -272,7 +240,6 @@ namespace Foundation
 
 	public class NSBundle : NSObject
 	{
-		public static NSBundle MainBundle { get; } = new NSBundle();
 	}
 
 	/// <summary>Text with attributes; only the text and the attributes set are kept.</summary>
@@ -307,10 +274,11 @@ namespace Foundation
 			get { return text.Length; }
 		}
 
-		/// <summary>Attributes set on the text, in the order they were added.</summary>
-		public NSObject GetAttribute(NSString name)
+		/// <summary>The attribute last set on the text (ranges are not kept: the whole text counts).</summary>
+		public NSObject GetAttribute(string attribute, nint location, out NSRange effectiveRange)
 		{
-			KeyValuePair<NSString, NSObject> found = attributes.FindLast(a => a.Key.Equals(name));
+			effectiveRange = new NSRange(0, text.Length);
+			KeyValuePair<NSString, NSObject> found = attributes.FindLast(a => a.Key.ToString() == attribute);
 			return found.Value;
 		}
 

@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using ZenleRex.TDD.Schema;
+using MZ = ZenleRex.TDD.TaxListItem;
+using AZ = ZenleRex.TDD.TaxRowType;
+using ZJ = ZenleRex.TSlipDefinitions;
 
 namespace A
 {
@@ -82,7 +85,7 @@ namespace A
                     // Add throws ArgumentException on a duplicate key, so every RequestId call
                     // must return an id not already in this result. Titles may repeat, since each
                     // qualifying slip row gets its own entry, but ids must not.
-                    result.Add(id, new MZ(AZ.V, slip));
+                    result.Add(id, new MZ(AZ.T4, slip));
                 }
             }
             foreach (DataRow row in dataRep.T4A.Rows)
@@ -100,7 +103,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.L, slip));
+                    result.Add(id, new MZ(AZ.T4A, slip));
                 }
             }
             foreach (DataRow row in dataRep.T4E.Rows)
@@ -118,7 +121,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.B, slip));
+                    result.Add(id, new MZ(AZ.T4E, slip));
                 }
             }
             foreach (DataRow row in dataRep.T4AOAS.Rows)
@@ -136,7 +139,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.K, slip));
+                    result.Add(id, new MZ(AZ.T4AOAS, slip));
                 }
             }
             foreach (DataRow row in dataRep.T4AP.Rows)
@@ -150,7 +153,7 @@ namespace A
                 {
                     string m_Str = isEnglish ? "Atlantic fisher" : "Retraite des pêcheurs Atlantique";
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.Z, slip));
+                    result.Add(id, new MZ(AZ.T4AP, slip));
                 }
             }
             foreach (DataRow row in dataRep.T4RSP.Rows)
@@ -168,7 +171,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.R, slip));
+                    result.Add(id, new MZ(AZ.T4RSP, slip));
                 }
             }
             foreach (DataRow row in dataRep.T4RIF.Rows)
@@ -186,7 +189,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.D, slip));
+                    result.Add(id, new MZ(AZ.T4RIF, slip));
                 }
             }
             foreach (DataRow row in dataRep.T5007.Rows)
@@ -204,7 +207,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.C, slip));
+                    result.Add(id, new MZ(AZ.T5007, slip));
                 }
             }
             foreach (DataRow row in dataRep.T3.Rows)
@@ -222,7 +225,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.S, slip));
+                    result.Add(id, new MZ(AZ.T3, slip));
                 }
             }
             foreach (DataRow row in dataRep.T5.Rows)
@@ -240,7 +243,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.U, slip));
+                    result.Add(id, new MZ(AZ.T5, slip));
                 }
             }
             foreach (DataRow row in dataRep.T5008.Rows)
@@ -258,7 +261,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.N, slip));
+                    result.Add(id, new MZ(AZ.T5008, slip));
                 }
             }
             foreach (DataRow row in dataRep.T1204.Rows)
@@ -272,7 +275,7 @@ namespace A
                 {
                     string m_Str = isEnglish ? "Pages Spécial Feuillet T4" : "Pages Spécial Feuillet T4";
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.Q, slip));
+                    result.Add(id, new MZ(AZ.T1204, slip));
                 }
             }
             foreach (DataRow row in dataRep.PRPP.Rows)
@@ -286,7 +289,7 @@ namespace A
                 {
                     string m_Str = isEnglish ? "Deferred profit sharing plan" : "Participation différée aux bénéfices";
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.DL, slip));
+                    result.Add(id, new MZ(AZ.PRPP, slip));
                 }
             }
             foreach (DataRow row in dataRep.RRSP.Rows)
@@ -304,7 +307,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.R;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.A, slip));
+                    result.Add(id, new MZ(AZ.RRSP, slip));
                 }
             }
             foreach (DataRow row in dataRep.RentAssist.Rows)
@@ -318,7 +321,7 @@ namespace A
                 {
                     string m_Str = isEnglish ? "Rental Assistance" : "Subventions d'aide au logement";
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.GL, slip));
+                    result.Add(id, new MZ(AZ.RENT_ASSIST, slip));
                 }
             }
             foreach (DataRow row in dataRep.RC210.Rows)
@@ -333,7 +336,7 @@ namespace A
                     string m_Str = isEnglish ? "Rental income" : "Revenus de location";
                     string m_Str2 = (!slip.M() && slip.Z.Length > 0) ? (m_Str + " - " + slip.Z) : m_Str;
                     int id = RequestId(m_Str2);
-                    result.Add(id, new MZ(AZ.O, slip));
+                    result.Add(id, new MZ(AZ.RC210, slip));
                 }
             }
             foreach (DataRow row in dataRep.RC62.Rows)
@@ -351,7 +354,7 @@ namespace A
                         m_Str = m_Str + " - " + slip.Z;
                     }
                     int id = RequestId(m_Str);
-                    result.Add(id, new MZ(AZ.M, slip));
+                    result.Add(id, new MZ(AZ.RC62, slip));
                 }
             }
             // One carry-over row can register up to four entries: federal, First Nation, Ontario
@@ -368,7 +371,7 @@ namespace A
                     ((!carryOver.UL() && carryOver.U > 0)))
                 {
                     id = RequestId(isEnglish ? "Federal Carry Overs" : "Reports federaux");
-                    result.Add(id, new MZ(AZ.W, carryOver));
+                    result.Add(id, new MZ(AZ.RRSPInfo, carryOver));
                 }
 
                 if (!carryOver.W())
@@ -376,7 +379,7 @@ namespace A
                     if (carryOver.K > 0)
                     {
                         id = RequestId(isEnglish ? "First Nation Carry Overs" : "Reports de première Nation");
-                        result.Add(id, new MZ(AZ.VL, carryOver));
+                        result.Add(id, new MZ(AZ.HBPInfo, carryOver));
                     }
                 }
 
@@ -385,7 +388,7 @@ namespace A
                     if (carryOver.R > 0)
                     { 
                         id = RequestId(isEnglish ? "Ontario Carry Overs" : "Reports d'Ontario");
-                        result.Add(id, new MZ(AZ.XL, carryOver));
+                        result.Add(id, new MZ(AZ.LLPInfo, carryOver));
                     }
                 }
 
@@ -394,7 +397,7 @@ namespace A
                     if (carryOver.C > 0)
                     {
                         id = RequestId(isEnglish ? "Prior Years - Capital Gain Carry Overs/Réduction des gains en capital et Perte nette en capital des années antérieures de l'Alberta" : "Prior Years - Capital Gain Carry Overs/Réduction des gains en capital et Perte nette en capital des années antérieures de l'Alberta");
-                        result.Add(id, new MZ(AZ.BL, carryOver));
+                        result.Add(id, new MZ(AZ.Instalment, carryOver));
                     }
                 }
             }
@@ -413,7 +416,7 @@ namespace A
                 if (tuition.Z.Length > 0)
                 {
                     int id = RequestId(isEnglish ? "Tuitions - Education - TextBook Amounts that are Transferred or Carried Forward" : "Frais de scolarité - Montants pour études et manuels qui sont transférés ou reportés");
-                    result.Add(id, new MZ(AZ.HL, dataRep.TuitionEducationTextBook.Rows));
+                    result.Add(id, new MZ(AZ.Tuition, dataRep.TuitionEducationTextBook.Rows));
                     break;
                 }
             }
@@ -429,7 +432,7 @@ namespace A
                 if (deduction.K == 1)
                 {
                     int id = RequestId(isEnglish ? "Capital gains deduction" : "Déduction pour gains en capital");
-                    result.Add(id, new MZ(AZ.ZL, dataRep.CapitalGainDeduction.Rows));
+                    result.Add(id, new MZ(AZ.CapitalGainDeductions, dataRep.CapitalGainDeduction.Rows));
                     break;
                 }
             }
@@ -443,7 +446,7 @@ namespace A
                 if (gainLoss.K == 1)
                 {
                     int id = RequestId(isEnglish ? "CAPITAL GAINS & /OU LOSSES (This table is for current year only !) Take note those adjustment unclaimed amounts" : "GAINS EN CAPITAL ET/OU PERTES EN CAPITAL (Ce tableau ne s'applique qu'a l'année actuelle !)");
-                    result.Add(id, new MZ(AZ.JL, dataRep.CapitalGainLoss.Rows));
+                    result.Add(id, new MZ(AZ.CapitalGainLosses, dataRep.CapitalGainLoss.Rows));
                     break;
                 }
             }
@@ -457,7 +460,7 @@ namespace A
                 if (loss.K == 1)
                 {
                     int id = RequestId(isEnglish ? "Non-Capital Loss Carryover" : "Report de pertes autres qu'en capital");
-                    result.Add(id, new MZ(AZ.RL, dataRep.NonCapitalLoss.Rows));
+                    result.Add(id, new MZ(AZ.NonCapitalLosses, dataRep.NonCapitalLoss.Rows));
                     break;
                 }
             }
@@ -473,7 +476,7 @@ namespace A
                 if (client.B == 1)
                 {
                     int id = RequestId(isEnglish ? "Child Care Expenses (Non-Disability)" : "Frais de garde d'enfants (sans invalidité)");
-                    result.Add(id, new MZ(AZ.KL, client));
+                    result.Add(id, new MZ(AZ.ClientInfo, client));
                     break;
                 }
             }
@@ -483,75 +486,75 @@ namespace A
             if (dataRep.LoadLogs.Rows.Count > 0 && (dataRep.LoadLogs.Rows.Count > 1 || !dataRep.LoadLogs.Rows[0].IsNull("LOG")))
             {
                 int id = RequestId(isEnglish ? "Comparison Data" : "Rapport de comparaison");
-                result.Add(id, new MZ(AZ.SL, dataRep.LoadLogs.Rows));
+                result.Add(id, new MZ(AZ.LoadLogs, dataRep.LoadLogs.Rows));
             }
             return result;
         }
 
         /// <summary>
-        /// Renders the HTML for one entry made by Z. The cast of item.L must match what Z stored
+        /// Renders the HTML for one entry made by Z. The cast of item.data must match what Z stored
         /// for that kind: a single DataRow for slips, carry-overs and child care, and a
         /// DataRowCollection for tuition, capital gain deduction, capital gain/loss, non-capital
         /// loss and comparison.
         /// </summary>
         public static string R(MZ item)
         {
-            switch (item.V)
+            switch (item.type)
             {
-                case AZ.V:
-                    return BuildSlipReport((DataRow)item.L, ZJ.V);
-                case AZ.L:
-                    return BuildSlipReport((DataRow)item.L, ZJ.B);
-                case AZ.B:
-                    return BuildSlipReport((DataRow)item.L, ZJ.K);
-                case AZ.K:
-                    return BuildSlipReport((DataRow)item.L, ZJ.S);
-                case AZ.Z:
-                    return BuildSlipReport((DataRow)item.L, ZJ.U);
-                case AZ.R:
-                    return BuildSlipReport((DataRow)item.L, ZJ.R);
-                case AZ.D:
-                    return BuildSlipReport((DataRow)item.L, ZJ.D);
-                case AZ.C:
-                    return BuildSlipReport((DataRow)item.L, ZJ.A);
-                case AZ.S:
-                    return BuildSlipReport((DataRow)item.L, ZJ.W);
-                case AZ.U:
-                    return BuildSlipReport((DataRow)item.L, ZJ.Q);
-                case AZ.N:
-                    return BuildSlipReport((DataRow)item.L, ZJ.O);
-                case AZ.Q:
-                    return BuildSlipReport((DataRow)item.L, ZJ.BL);
-                case AZ.A:
-                    return BuildRrspReport((DataRow)item.L);
-                case AZ.GL:
-                    return BuildSlipReport((DataRow)item.L, ZJ.HL);
-                case AZ.DL:
-                    return BuildSlipReport((DataRow)item.L, ZJ.KL);
-                case AZ.M:
-                    return BuildSlipReport((DataRow)item.L, ZJ.L);
-                case AZ.O:
-                    return BuildRentalReport((DataRow)item.L);
-                case AZ.W:
-                    return BuildCarryOverReport((DataRow)item.L);
-                case AZ.VL:
-                    return BuildFirstNationCarryOverReport((DataRow)item.L);
-                case AZ.XL:
-                    return BuildOntarioCarryOverReport((DataRow)item.L);
-                case AZ.BL:
-                    return BuildPriorCapitalGainCarryOverReport((DataRow)item.L);
-                case AZ.HL:
-                    return BuildTuitionReport((DataRowCollection)item.L);
-                case AZ.KL:
-                    return BuildChildCareReport((DataRow)item.L);
-                case AZ.ZL:
-                    return BuildCapitalGainDeductionReport((DataRowCollection)item.L);
-                case AZ.JL:
-                    return BuildCapitalGainLossReport((DataRowCollection)item.L);
-                case AZ.RL:
-                    return BuildNonCapitalLossReport((DataRowCollection)item.L);
-                case AZ.SL:
-                    return BuildComparisonReport((DataRowCollection)item.L);
+                case AZ.T4:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T4);
+                case AZ.T4A:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T4A);
+                case AZ.T4E:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T4E);
+                case AZ.T4AOAS:
+                    return BuildSlipReport((DataRow)item.data, ZJ.t4aoas);
+                case AZ.T4AP:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T4AP);
+                case AZ.T4RSP:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T4RSP);
+                case AZ.T4RIF:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T4RIF);
+                case AZ.T5007:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T5007);
+                case AZ.T3:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T3);
+                case AZ.T5:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T5);
+                case AZ.T5008:
+                    return BuildSlipReport((DataRow)item.data, ZJ.t5008);
+                case AZ.T1204:
+                    return BuildSlipReport((DataRow)item.data, ZJ.T1204);
+                case AZ.RRSP:
+                    return BuildRrspReport((DataRow)item.data);
+                case AZ.RENT_ASSIST:
+                    return BuildSlipReport((DataRow)item.data, ZJ.RentAssist);
+                case AZ.PRPP:
+                    return BuildSlipReport((DataRow)item.data, ZJ.PRPP);
+                case AZ.RC62:
+                    return BuildSlipReport((DataRow)item.data, ZJ.RC62);
+                case AZ.RC210:
+                    return BuildRentalReport((DataRow)item.data);
+                case AZ.RRSPInfo:
+                    return BuildCarryOverReport((DataRow)item.data);
+                case AZ.HBPInfo:
+                    return BuildFirstNationCarryOverReport((DataRow)item.data);
+                case AZ.LLPInfo:
+                    return BuildOntarioCarryOverReport((DataRow)item.data);
+                case AZ.Instalment:
+                    return BuildPriorCapitalGainCarryOverReport((DataRow)item.data);
+                case AZ.Tuition:
+                    return BuildTuitionReport((DataRowCollection)item.data);
+                case AZ.ClientInfo:
+                    return BuildChildCareReport((DataRow)item.data);
+                case AZ.CapitalGainDeductions:
+                    return BuildCapitalGainDeductionReport((DataRowCollection)item.data);
+                case AZ.CapitalGainLosses:
+                    return BuildCapitalGainLossReport((DataRowCollection)item.data);
+                case AZ.NonCapitalLosses:
+                    return BuildNonCapitalLossReport((DataRowCollection)item.data);
+                case AZ.LoadLogs:
+                    return BuildComparisonReport((DataRowCollection)item.data);
                 // A kind with no case renders as an empty string instead of throwing.
                 default:
                     return "";
@@ -573,8 +576,8 @@ namespace A
             // Only whether S starts with the yes prefix is shown here, as YES/NO or OUI/NON; the
             // account number itself is not printed.
             m_Str += string.Format(IT.L(145763), (isEnglish ? "PAYER'S ACCOUNT NUMBER" : "NUMÉRO DE ACCOMPLISH FEDERAL DU PAYEUR"), receipt.S.StartsWith(IT.L(7978)) ? (isEnglish ? "YES" : " OUI") : (isEnglish ? "NO" : "NON"));
-            m_Str += string.Format(IT.L(145763), (isEnglish ? "INCOME AMOUNT" : "MNTANT DU REVENU"), JY.C(receipt.U));
-            m_Str += string.Format(IT.L(145763), (isEnglish ? "ELIGIBLE AMOUNT" : "MONTANT ADMISSIBLE"), JY.C(receipt.N));
+            m_Str += string.Format(IT.L(145763), (isEnglish ? "INCOME AMOUNT" : "MNTANT DU REVENU"), SHU.N(receipt.U));
+            m_Str += string.Format(IT.L(145763), (isEnglish ? "ELIGIBLE AMOUNT" : "MONTANT ADMISSIBLE"), SHU.N(receipt.N));
             m_Str += IT.L(40456);
             m_Str += B;
             return m_Str;
@@ -588,7 +591,7 @@ namespace A
             m_Str += IT.L(146388);
             m_Str += string.Format(IT.L(146636), isEnglish ? "RENTAL INCOME INFORMATION" : "TT – DÉTAILS DE REVENU DE LOCATION");
             m_Str += (isEnglish ? IT.L(146840) : IT.L(146951));
-            m_Str += string.Format(IT.L(147066), IT.L(26275), (isEnglish ? "NET INCOME/(LOSS)" : "REVENU/(PERTE) NET"), JY.C(rental.D));
+            m_Str += string.Format(IT.L(147066), IT.L(26275), (isEnglish ? "NET INCOME/(LOSS)" : "REVENU/(PERTE) NET"), SHU.N(rental.D));
             m_Str += IT.L(40456);
             m_Str += B;
             return m_Str;
@@ -945,6 +948,7 @@ namespace A
                 switch (fields[i, 4])
                 {
                     case "String":
+                    case ZenleRex.TDD.EngineConstants.X_STRING:
                         {
                             string text = (string)row[fields[i, 3]];
                             // A string field prints only when it is non-empty and differs from the
@@ -959,23 +963,25 @@ namespace A
                     // "Double" and "Double2" render the same way. A zero amount prints nothing.
                     case "Double":
                     case "Double2":
+                    case ZenleRex.TDD.EngineConstants.D_DOLLAR:
                         {
                             double amount = (double)row[fields[i, 3]];
                             if (amount == 0)
                             {
                                 break;
                             }
-                            m_Str += string.Format(IT.L(155741), fields[i, 2], (isEnglish ? fields[i, 0] : fields[i, 1]), JY.C(amount));
+                            m_Str += string.Format(IT.L(155741), fields[i, 2], (isEnglish ? fields[i, 0] : fields[i, 1]), SHU.N(amount));
                         }
                         break;
                     case "Double%":
+                    case ZenleRex.TDD.EngineConstants.D_DOL_APPENDIX:
                         {
                             double percent = (double)row[fields[i, 3]];
                             if (percent == 0)
                             {
                                 break;
                             }
-                            m_Str += string.Format(IT.L(155741), fields[i, 2], (isEnglish ? fields[i, 0] : fields[i, 1]), JY.C(percent) + IT.L(155960));
+                            m_Str += string.Format(IT.L(155741), fields[i, 2], (isEnglish ? fields[i, 0] : fields[i, 1]), SHU.N(percent) + IT.L(155960));
                             // This continue moves to the next field just as the break in the other
                             // cases does, because nothing follows the switch inside the loop.
                             continue;
@@ -994,6 +1000,7 @@ namespace A
                         }
                         break;
                     case "Integer":
+                    case ZenleRex.TDD.EngineConstants.I_INT:
                         {
                             int number = (int)row[fields[i, 3]];
                             if (number == 0)
@@ -1069,7 +1076,7 @@ namespace A
             }
             else
             {
-                return JY.C(amount);
+                return SHU.N(amount);
             }
         }
         private static string BuildNonCapitalLossReport(DataRowCollection rows)
@@ -1114,12 +1121,12 @@ namespace A
                     }
                     else
                     {
-                        m_Str2 = JY.C(log.D);
+                        m_Str2 = SHU.N(log.D);
                     }
                 }
                 else
                 {
-                    m_Str2 = JY.C(log.D);
+                    m_Str2 = SHU.N(log.D);
                 }
                 // The first column is built by concatenation: B, then the IT.L(39288) text, then
                 // K, then the IT.L(39291) text.

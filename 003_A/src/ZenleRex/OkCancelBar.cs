@@ -6,13 +6,17 @@ namespace ZenleRex
 {
 	/// <summary>
 	/// The bottom OK/Cancel bar of the dialogs (also called XM and Analytics by some of them).
-	/// OK raises OkClick, Cancel raises CancelClick, the optional Reset button raises ResetClick.
+	/// OK raises OkClick, Cancel raises CancelClick, the optional Reset button raises ResetClick;
+	/// an OK or Cancel that nobody handles closes the form.
 	/// </summary>
 	public class OkCancelBar : UserControl
 	{
 		private readonly Button okButton = new Button();
 		private readonly Button cancelButton = new Button();
 		private readonly Button resetButton = new Button();
+
+		private bool okOnly;
+		private bool showReset;
 
 		public event EventHandler OkClick;
 		public event EventHandler CancelClick;
@@ -31,8 +35,8 @@ namespace ZenleRex
 				button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 				Controls.Add(button);
 			}
-			okButton.Click += delegate(object sender, EventArgs e) { if (OkClick != null) OkClick(this, e); };
-			cancelButton.Click += delegate(object sender, EventArgs e) { if (CancelClick != null) CancelClick(this, e); };
+			okButton.Click += delegate(object sender, EventArgs e) { if (OkClick != null) OkClick(this, e); else CloseForm(DialogResult.OK); };
+			cancelButton.Click += delegate(object sender, EventArgs e) { if (CancelClick != null) CancelClick(this, e); else CloseForm(DialogResult.Cancel); };
 			resetButton.Click += delegate(object sender, EventArgs e) { if (ResetClick != null) ResetClick(this, e); };
 			Layout += delegate { PlaceButtons(); };
 		}
@@ -40,8 +44,8 @@ namespace ZenleRex
 		/// <summary>Hides the Cancel button.</summary>
 		public bool OkOnly
 		{
-			get { return !cancelButton.Visible; }
-			set { cancelButton.Visible = !value; PlaceButtons(); }
+			get { return okOnly; }
+			set { okOnly = value; cancelButton.Visible = !value; PlaceButtons(); }
 		}
 
 		/// <summary>Enables or disables the OK button.</summary>
@@ -53,8 +57,19 @@ namespace ZenleRex
 
 		public bool ShowReset
 		{
-			get { return resetButton.Visible; }
-			set { resetButton.Visible = value; PlaceButtons(); }
+			get { return showReset; }
+			set { showReset = value; resetButton.Visible = value; PlaceButtons(); }
+		}
+
+		/// <summary>A button nobody handles closes the bar's form with that result.</summary>
+		private void CloseForm(DialogResult result)
+		{
+			Form form = FindForm();
+			if (form != null)
+			{
+				form.DialogResult = result;
+				form.Close();
+			}
 		}
 
 		private void PlaceButtons()
@@ -63,7 +78,7 @@ namespace ZenleRex
 			int y = Math.Max(0, (ClientSize.Height - okButton.Height) / 2);
 			foreach (Button button in new Button[] { cancelButton, okButton, resetButton })
 			{
-				if (!button.Visible && button != okButton)
+				if ((button == cancelButton && okOnly) || (button == resetButton && !showReset))
 				{
 					continue;
 				}

@@ -109,7 +109,7 @@ namespace ZenleRex
 			spouseRefund	-= spouseCalc.OC;
 			// Must run after the group box titles are set above, because it overwrites
 			// groupBoxTaxpayer.Text.
-			if(QAN.L==LAN.D)//Multiple state uses different labels
+			if(DYB.D==IMB.AZ)//Multiple state uses different labels
 			{
 				ApplyMultipleStateLabels();
 			}
@@ -139,7 +139,7 @@ namespace ZenleRex
 
 			double diff = RecalculatedRefund;
 			// Same test as the one in Load that applies ApplyMultipleStateLabels.
-			bool  single_state = (QAN.L==LAN.D);
+			bool  single_state = (DYB.D==IMB.AZ);
 			if (diff<0.0)
 			{
 				labelCombinedRefund.Text=single_state?"Additional Payment":"Additional Tax";

@@ -13,7 +13,7 @@ namespace ZenleRex
 	public partial class TSlipDefinitions
 	{
 		/// <summary>Column holding the issuer's name.</summary>
-		public const string NAME = "Desc";
+		public static readonly string NAME = ZenleRex.TDD.Schema.TDDDataRep.IssuerColumn;
 		/// <summary>Titles of T3 slips start with this; their issuer line is left out.</summary>
 		public const string T3_NUMBER = "T3";
 		public const string I_Disability = "Disability";

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.Data;
 using System.IO;
 using System.Reflection;
@@ -137,6 +138,62 @@ namespace A
 				return GQK.TW.Tables[D];
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// KOB.8's VVL: false when UD.O or SD.WW holds an amount; true in the QAN.BD edition;
+		/// otherwise true when a dependant aged six or under does not carry the N and L of the FS5
+		/// row (columns 7787 and 7800).
+		/// </summary>
+		protected bool FC
+		{
+			get
+			{
+				if (this.JH(this.UD.O) || this.JH(this.SD.WW))
+				{
+					return false;
+				}
+				if (QAN.BD)
+				{
+					return true;
+				}
+				int count = 0;
+				string expectedN = this.ZH(NON.W(3583), NON.W(7787));
+				string expectedL = this.ZH(NON.W(3583), NON.W(7800));
+				foreach (DataRow row in this.R.KS.Dependant.Rows)
+				{
+					VDS dependant = row as VDS;
+					if (!dependant.EW() && dependant.U.Length == 8)
+					{
+						int birthYear = Convert.ToInt32(dependant.U.Substring(0, 4));
+						if (SBN.W - birthYear <= 6)
+						{
+							if (!dependant.N.Equals(expectedN) || !dependant.L.Equals(expectedL))
+							{
+								count++;
+							}
+						}
+					}
+				}
+				return count > 0;
+			}
+		}
+
+		/// <summary>
+		/// Filing-eligibility messages (KZ): KOB.8's TA is its twin, but TA's messages are DWK ids
+		/// with no known WHU counterpart, so no check can report here and the list stays empty.
+		/// </summary>
+		public StringCollection YF(bool D)
+		{
+			return new StringCollection();
+		}
+
+		/// <summary>
+		/// Fiscal-period check of a statement (KOB.8's EW is its twin). EW's messages are DWK ids
+		/// with no known WHU counterpart, so nothing is added to D.
+		/// </summary>
+		protected void VC(StringCollection D, string W, string K, bool S, string U)
+		{
 		}
 	}
 }

@@ -15,31 +15,35 @@ namespace ZenleRex.TDD.Schema
 		public TDDDataRep()
 		{
 			DataSetName = "TDDDataRep";
-			Tables.Add(new TDDTable("T4", typeof(T4Row), b => new T4Row(b), "ReccordID:int,EmployeeRegisteredPensionPlanContributionAmount:double,PrescribedZoneTravelAssistanceAmount:double,MunicipalOfficerExpenseAllowanceAmount:double,EmploymentProvinceCode:string,PublicTransitPassCostAmount:double,EmpNm:string,FirstSecurityOptionDeductionAmount:double,PlacementEmploymentAgencyWorkerIncomeAmount:double,CanadianForcesPersonnelPoliceDeductionAmount:double,OtherTaxableAllowanceBenefitAmount:double,EmployeePaidHealthServicePlanAmount:double,MedicalTravelAssistanceAmount:double,IndianExemptIncomeEmploymentAmount:double,ProvincialParentalInsurancePlanExemptCode:string,EmployeeHomeRelocationLoanDedutionAmount:double,FisherNetPartnershipAmount:double,HasData:int,EmployerAutomobileMotorVehicleBenefitAmount:double,WorkerCompensationBenefitRepaymentAmount:double,EligibleRetiringAllowanceAmount:double,EmploymentInsuranceInsurableEarningsAmount:double,EmploymentQPPContributionAmount:double,CPPQPPPensionableEarningsAmount:double,EmploymentInsurancePremiumExemptCode:string,CharitableDonationAmount:double,EmployeeEmploymentInsurancePremiumAmount:double,UnionDueAmount:double,TaxYear:string,SecurityOptionBenefitAmount:double,FisherSharepersonAmount:double,EmploymentIncomeAmount:double,SecondSecurityOptionDeductionAmount:double,SecurityOptionCashOutAmount:double,CPPQPPExemptCode:string,EmploymentCPPContributionAmount:double,EmploymentCommissionAmount:double,VolunteerFirefighterExemptAmount:double,IncomeTaxDeductedAmount:double,ProvincialParentalInsurancePlanInsurableEarningsAmount:double,EmployeePensionAdjustmentAmount:double,ProvincialParentalInsurancePlanPremiumAmount:double,HousingBoardLodgingSubsidyAmount:double,NonEligibleRetiringAllowanceAmount:double,Desc:string,LowerInterestLoanBenefitAmount:double,FisherGrossIncomeAmount:double"));
-			Tables.Add(new TDDTable("T4A", typeof(T4ARow), b => new T4ARow(b), "ReccordID:int,EligibleRetirementAllowanceAmount:double,PastServicePensionPlanContributionAmount:double,ShareholderLoanBenefitAmount:double,LumpSumPaymentAmount:double,EmploymentCashAwardPrizeAmount:double,PensionSuperannuationPaymentAmount:double,LabourAdjustmentBenefitActAppropriationActPaymentAmount:double,RegisteredDisabilitySavingsPlanPaymentAmount:double,ResearchGrantAmount:double,VariablePensionBenefitAmount:double,PooledRegisteredPensionPlanTaxableIncomePaymentAmount:double,PensionAdjustmentAmount:double,RevokedDeferredProfitSharingPlanPaymentAmount:double,BankruptcyWageSettlementPaymentAmount:double,CharitableDonationAmount:double,ApprenticeshipIncentiveCompletionGrantAmount:double,HasData:int,RESPAccumulatedIncomePaymentAmount:double,PensionSuperannuationDisabilityBenefitAmount:double,UnregisteredPensionPlanBenefitAmount:double,NonEligibleRetirementAllowanceAmount:double,GroupTermLifeInsuranceBenefitAmount:double,AnnuityIncomeAmount:double,OtherIncomeAmount:double,SupplementaryUnemploymentBenefitPlanPaymentAmount:double,MedicalInsurancePremiumBenefitAmount:double,WageLossReplacementPlanPaymentAmount:double,TaxYear:string,ServiceFeeIncomeAmount:double,TaxableTaxFreeSavingsAccountPaymentAmount:double,SelfEmploymentCommissionIncomeAmount:double,WageEarnerProtectionProgramPaymentAmount:double,IncomeTaxDeductedAmount:double,RecipientPaidPrivateHealthServicePlanPremiumAmount:double,PatronageAllocationIncomeAmount:double,DeathBenefitAmount:double,ScholarshipBursaryIncomeAmount:double,VeteranBenefitAmount:double,Desc:string,RESPEducationalAssistancePaymentAmount:double,AgriculturalTaxDeferredPatronageDividendAmount:double"));
-			Tables.Add(new TDDTable("T4E", typeof(T4ERow), b => new T4ERow(b), "ReccordID:int,NonTaxableTuitionAssistanceAmount:double,EmploymentInsuranceBenefitRepaymentAmount:double,EmploymentInsuranceBenefitPaymentAmount:double,EmploymentInsuranceBenefitRepaymentRate:double,ConsolidatedRevenueFundPaymentAmount:double,HasData:int,ProvincialParentalInsurancePlanBenefitAmount:double,IncomeTaxDeductedAmount:double,TaxExemptEmploymentInsuranceBenefitAmount:double,QuebecIncomeTaxDeductedAmount:double,TaxableTuitionAssistanceAmount:double,TaxYear:string,RegularEmploymentInsuranceBenefitPaymentAmount:double,EmploymentInsuranceSupportPaymentAmount:double,EmploymentInsuranceOverpaymentRepaymentAmount:double,NonResidentIncomeTaxDeductedAmount:double,IncomeTaxDeductedReversalAmount:double,Desc:string"));
-			Tables.Add(new TDDTable("T4AOAS", typeof(T4AOASRow), b => new T4AOASRow(b), "ReccordID:int,GrossOldAgeSecurityPensionPaymentAmount:double,NetOldAgeSecurityPensionPaymentAmount:double,HasData:int,IncomeTaxDeductedAmount:double,QuebecIncomeTaxDeductedAmount:double,TaxYear:string,OldAgeSecurityOverpaymentRepaymentAmount:double,OldAgeSecurityNetSupplementAmount:double,Desc:string"));
-			Tables.Add(new TDDTable("T4AP", typeof(T4APRow), b => new T4APRow(b), "ReccordID:int,CanadaQuebecPensionPlanTaxableBenefitAmount:double,CanadaQuebecPensionPlanSurvivorBenefitAmount:double,CanadaQuebecPensionPlanRetirementBenefitAmount:double,HasData:int,CanadaQuebecPensionPlanDisabilityBenefitMonthCount:int,CanadaQuebecPensionPlanDeathBenefitAmount:double,IncomeTaxDeductionAmount:double,CanadaQuebecPensionPlanPostRetirementBenefitAmount:double,TaxYear:string,CanadaQuebecPensionPlanDisabilityBenefitAmount:double,CanadaQuebecPensionPlanChildBenefitAmount:double,CanadaQuebecPensionPlanRetirementBenefitMonthCount:int,Desc:string"));
-			Tables.Add(new TDDTable("T4RSP", typeof(T4RSPRow), b => new T4RSPRow(b), "ReccordID:int,LLPWithdrawalAmount:double,MarriageBreakdownTransferAmount:double,RRSPAnnuityIncomeAmount:double,HasData:int,RRSPDeregistrationAmount:double,RRSPWithdrawalCommutationAmount:double,HBPWithdrawalAmount:double,RRSPSpouseContributionIndicator:string,TaxYear:string,RRSPSpouseRefundAmount:double,RRSPExcessContributionRefundAmount:double,IncomeTaxDeductedAmount:double,OtherIncomeDeductionAmount:double,DeceasedAnnuitantRRSPAmount:double,Desc:string"));
-			Tables.Add(new TDDTable("T4RIF", typeof(T4RIFRow), b => new T4RIFRow(b), "ReccordID:int,IncomeTaxDeductedAmount:double,DeceasedAnnuitantRIFAmount:double,RIFTaxablePaymentAmount:double,HasData:int,OtherIncomeDeductionAmount:double,RIFExcessPaymentAmount:double,TaxYear:string,RIFDeregistrationAmount:double,Desc:string"));
-			Tables.Add(new TDDTable("T5007", typeof(T5007Row), b => new T5007Row(b), "ReccordID:int,SocialAssistanceBenefitAmount:double,WorkerCompensationBenefitAmount:double,HasData:int,TaxYear:string,Desc:string"));
-			Tables.Add(new TDDTable("T3", typeof(T3Row), b => new T3Row(b), "ReccordID:int,ForeignBusinessIncomeTaxPaidAmount:double,PostBudgetCapitalGainAmount:double,InvestmentTaxCreditAmount:double,EligibleDividendTaxCreditAmount:double,CostBaseAdjustmentAmount:double,ForeignNonBusinessIncomeTaxPaidAmount:double,PartXII2TrustTaxCreditAmount:double,HasData:int,EligibleDeathBenefitAmount:double,OtherIncomeAmount:double,ForeignBusinessIncomeAmount:double,EligiblePensionIncomeAmount:double,ForeignNonBusinessIncomeAmount:double,TaxYear:string,NonEligibleDividendTaxCreditAmount:double,LumpSumPensionBenefitAmount:double,TaxableEligibleDividendAmount:double,ActualNonEligibleDividendAmount:double,ActualEligibleDividendAmount:double,DeductibleCapitalGainAmount:double,TaxableNonEligibleDividendAmount:double,Desc:string,InsuranceSegregatedFundCapitalLossAmount:double"));
-			Tables.Add(new TDDTable("T5", typeof(T5Row), b => new T5Row(b), "ReccordID:int,ForeignSourceIncomeAmount:double,AnnuityAccruedIncomeAmount:double,ActualNonEligibleDividendAmount:double,EligibleDividentTaxCreditAmount:double,HasData:int,TaxableEligibleDividendAmount:double,ForeignIncomeTaxPaidAmount:double,CanadianInterestAmount:double,CanadianSourceRoyaltyAmount:double,CanadianSourceOtherIncomeAmount:double,TaxYear:string,TaxableNonEligibleDividendAmount:double,NonEligibleDividendTaxCreditAmount:double,CapitalGainDividendAmount:double,Desc:string,ActualEligibleDividendAmount:double"));
-			Tables.Add(new TDDTable("T5008", typeof(T5008Row), b => new T5008Row(b), "ReccordID:int,SecurityBookValueAmount:double,TaxYear:string,HasData:int,SecuritySettlementAmount:double,DisposedSecurityDescription:string,SecurityFaceValueAmount:double,DisposedSecurityQuantity:double,Desc:string"));
-			Tables.Add(new TDDTable("T1204", typeof(T1204Row), b => new T1204Row(b), "ReccordID:int,MixedServiceGoodsPaymentAmount:double,ServicePaymentAmount:double,HasData:int,TaxYear:string,S:string,Desc:string"));
-			Tables.Add(new TDDTable("RentAssist", typeof(RentAssistRow), b => new RentAssistRow(b), "ReccordID:int,SlipVersionDescription:string,ManitobaShelterBenefitAmount:double,HasData:int,Desc:string,TaxYear:string"));
-			Tables.Add(new TDDTable("PRPP", typeof(PRPPRow), b => new PRPPRow(b), "ReccordID:int,EmployeeCurrentYearPooledRegisteredPensionPlanContributionAmount:double,EmployeePriorYearPooledRegisteredPensionPlanContributionAmount:double,HasData:int,EmployerPooledRegisteredPensionPlanContributionAmount:double,Q:string,TaxYear:string,EmployeePriorYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount:double,EmployeeCurrentYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount:double,Desc:string"));
+			Tables.Add(new TDDTable("T4", typeof(T4Row), b => new T4Row(b), "ReccordID:int,EmployeeRegisteredPensionPlanContributionAmount:double,PrescribedZoneTravelAssistanceAmount:double,MunicipalOfficerExpenseAllowanceAmount:double,EmploymentProvinceCode:string,PublicTransitPassCostAmount:double,EmpNm:string,FirstSecurityOptionDeductionAmount:double,PlacementEmploymentAgencyWorkerIncomeAmount:double,CanadianForcesPersonnelPoliceDeductionAmount:double,OtherTaxableAllowanceBenefitAmount:double,EmployeePaidHealthServicePlanAmount:double,MedicalTravelAssistanceAmount:double,IndianExemptIncomeEmploymentAmount:double,ProvincialParentalInsurancePlanExemptCode:string,EmployeeHomeRelocationLoanDedutionAmount:double,FisherNetPartnershipAmount:double,HasData:int,EmployerAutomobileMotorVehicleBenefitAmount:double,WorkerCompensationBenefitRepaymentAmount:double,EligibleRetiringAllowanceAmount:double,EmploymentInsuranceInsurableEarningsAmount:double,EmploymentQPPContributionAmount:double,CPPQPPPensionableEarningsAmount:double,EmploymentInsurancePremiumExemptCode:string,CharitableDonationAmount:double,EmployeeEmploymentInsurancePremiumAmount:double,UnionDueAmount:double,TaxYear:string,SecurityOptionBenefitAmount:double,FisherSharepersonAmount:double,EmploymentIncomeAmount:double,SecondSecurityOptionDeductionAmount:double,SecurityOptionCashOutAmount:double,CPPQPPExemptCode:string,EmploymentCPPContributionAmount:double,EmploymentCommissionAmount:double,VolunteerFirefighterExemptAmount:double,IncomeTaxDeductedAmount:double,ProvincialParentalInsurancePlanInsurableEarningsAmount:double,EmployeePensionAdjustmentAmount:double,ProvincialParentalInsurancePlanPremiumAmount:double,HousingBoardLodgingSubsidyAmount:double,NonEligibleRetiringAllowanceAmount:double," + IssuerColumn + ":string,LowerInterestLoanBenefitAmount:double,FisherGrossIncomeAmount:double"));
+			Tables.Add(new TDDTable("T4A", typeof(T4ARow), b => new T4ARow(b), "ReccordID:int,EligibleRetirementAllowanceAmount:double,PastServicePensionPlanContributionAmount:double,ShareholderLoanBenefitAmount:double,LumpSumPaymentAmount:double,EmploymentCashAwardPrizeAmount:double,PensionSuperannuationPaymentAmount:double,LabourAdjustmentBenefitActAppropriationActPaymentAmount:double,RegisteredDisabilitySavingsPlanPaymentAmount:double,ResearchGrantAmount:double,VariablePensionBenefitAmount:double,PooledRegisteredPensionPlanTaxableIncomePaymentAmount:double,PensionAdjustmentAmount:double,RevokedDeferredProfitSharingPlanPaymentAmount:double,BankruptcyWageSettlementPaymentAmount:double,CharitableDonationAmount:double,ApprenticeshipIncentiveCompletionGrantAmount:double,HasData:int,RESPAccumulatedIncomePaymentAmount:double,PensionSuperannuationDisabilityBenefitAmount:double,UnregisteredPensionPlanBenefitAmount:double,NonEligibleRetirementAllowanceAmount:double,GroupTermLifeInsuranceBenefitAmount:double,AnnuityIncomeAmount:double,OtherIncomeAmount:double,SupplementaryUnemploymentBenefitPlanPaymentAmount:double,MedicalInsurancePremiumBenefitAmount:double,WageLossReplacementPlanPaymentAmount:double,TaxYear:string,ServiceFeeIncomeAmount:double,TaxableTaxFreeSavingsAccountPaymentAmount:double,SelfEmploymentCommissionIncomeAmount:double,WageEarnerProtectionProgramPaymentAmount:double,IncomeTaxDeductedAmount:double,RecipientPaidPrivateHealthServicePlanPremiumAmount:double,PatronageAllocationIncomeAmount:double,DeathBenefitAmount:double,ScholarshipBursaryIncomeAmount:double,VeteranBenefitAmount:double," + IssuerColumn + ":string,RESPEducationalAssistancePaymentAmount:double,AgriculturalTaxDeferredPatronageDividendAmount:double"));
+			Tables.Add(new TDDTable("T4E", typeof(T4ERow), b => new T4ERow(b), "ReccordID:int,NonTaxableTuitionAssistanceAmount:double,EmploymentInsuranceBenefitRepaymentAmount:double,EmploymentInsuranceBenefitPaymentAmount:double,EmploymentInsuranceBenefitRepaymentRate:double,ConsolidatedRevenueFundPaymentAmount:double,HasData:int,ProvincialParentalInsurancePlanBenefitAmount:double,IncomeTaxDeductedAmount:double,TaxExemptEmploymentInsuranceBenefitAmount:double,QuebecIncomeTaxDeductedAmount:double,TaxableTuitionAssistanceAmount:double,TaxYear:string,RegularEmploymentInsuranceBenefitPaymentAmount:double,EmploymentInsuranceSupportPaymentAmount:double,EmploymentInsuranceOverpaymentRepaymentAmount:double,NonResidentIncomeTaxDeductedAmount:double,IncomeTaxDeductedReversalAmount:double," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("T4AOAS", typeof(T4AOASRow), b => new T4AOASRow(b), "ReccordID:int,GrossOldAgeSecurityPensionPaymentAmount:double,NetOldAgeSecurityPensionPaymentAmount:double,HasData:int,IncomeTaxDeductedAmount:double,QuebecIncomeTaxDeductedAmount:double,TaxYear:string,OldAgeSecurityOverpaymentRepaymentAmount:double,OldAgeSecurityNetSupplementAmount:double," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("T4AP", typeof(T4APRow), b => new T4APRow(b), "ReccordID:int,CanadaQuebecPensionPlanTaxableBenefitAmount:double,CanadaQuebecPensionPlanSurvivorBenefitAmount:double,CanadaQuebecPensionPlanRetirementBenefitAmount:double,HasData:int,CanadaQuebecPensionPlanDisabilityBenefitMonthCount:int,CanadaQuebecPensionPlanDeathBenefitAmount:double,IncomeTaxDeductionAmount:double,CanadaQuebecPensionPlanPostRetirementBenefitAmount:double,TaxYear:string,CanadaQuebecPensionPlanDisabilityBenefitAmount:double,CanadaQuebecPensionPlanChildBenefitAmount:double,CanadaQuebecPensionPlanRetirementBenefitMonthCount:int," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("T4RSP", typeof(T4RSPRow), b => new T4RSPRow(b), "ReccordID:int,LLPWithdrawalAmount:double,MarriageBreakdownTransferAmount:double,RRSPAnnuityIncomeAmount:double,HasData:int,RRSPDeregistrationAmount:double,RRSPWithdrawalCommutationAmount:double,HBPWithdrawalAmount:double,RRSPSpouseContributionIndicator:string,TaxYear:string,RRSPSpouseRefundAmount:double,RRSPExcessContributionRefundAmount:double,IncomeTaxDeductedAmount:double,OtherIncomeDeductionAmount:double,DeceasedAnnuitantRRSPAmount:double," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("T4RIF", typeof(T4RIFRow), b => new T4RIFRow(b), "ReccordID:int,IncomeTaxDeductedAmount:double,DeceasedAnnuitantRIFAmount:double,RIFTaxablePaymentAmount:double,HasData:int,OtherIncomeDeductionAmount:double,RIFExcessPaymentAmount:double,TaxYear:string,RIFDeregistrationAmount:double," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("T5007", typeof(T5007Row), b => new T5007Row(b), "ReccordID:int,SocialAssistanceBenefitAmount:double,WorkerCompensationBenefitAmount:double,HasData:int,TaxYear:string," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("T3", typeof(T3Row), b => new T3Row(b), "ReccordID:int,ForeignBusinessIncomeTaxPaidAmount:double,PostBudgetCapitalGainAmount:double,InvestmentTaxCreditAmount:double,EligibleDividendTaxCreditAmount:double,CostBaseAdjustmentAmount:double,ForeignNonBusinessIncomeTaxPaidAmount:double,PartXII2TrustTaxCreditAmount:double,HasData:int,EligibleDeathBenefitAmount:double,OtherIncomeAmount:double,ForeignBusinessIncomeAmount:double,EligiblePensionIncomeAmount:double,ForeignNonBusinessIncomeAmount:double,TaxYear:string,NonEligibleDividendTaxCreditAmount:double,LumpSumPensionBenefitAmount:double,TaxableEligibleDividendAmount:double,ActualNonEligibleDividendAmount:double,ActualEligibleDividendAmount:double,DeductibleCapitalGainAmount:double,TaxableNonEligibleDividendAmount:double," + IssuerColumn + ":string,InsuranceSegregatedFundCapitalLossAmount:double"));
+			Tables.Add(new TDDTable("T5", typeof(T5Row), b => new T5Row(b), "ReccordID:int,ForeignSourceIncomeAmount:double,AnnuityAccruedIncomeAmount:double,ActualNonEligibleDividendAmount:double,EligibleDividentTaxCreditAmount:double,HasData:int,TaxableEligibleDividendAmount:double,ForeignIncomeTaxPaidAmount:double,CanadianInterestAmount:double,CanadianSourceRoyaltyAmount:double,CanadianSourceOtherIncomeAmount:double,TaxYear:string,TaxableNonEligibleDividendAmount:double,NonEligibleDividendTaxCreditAmount:double,CapitalGainDividendAmount:double," + IssuerColumn + ":string,ActualEligibleDividendAmount:double"));
+			Tables.Add(new TDDTable("T5008", typeof(T5008Row), b => new T5008Row(b), "ReccordID:int,SecurityBookValueAmount:double,TaxYear:string,HasData:int,SecuritySettlementAmount:double,DisposedSecurityDescription:string,SecurityFaceValueAmount:double,DisposedSecurityQuantity:double," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("T1204", typeof(T1204Row), b => new T1204Row(b), "ReccordID:int,MixedServiceGoodsPaymentAmount:double,ServicePaymentAmount:double,HasData:int,TaxYear:string,S:string," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("RentAssist", typeof(RentAssistRow), b => new RentAssistRow(b), "ReccordID:int,SlipVersionDescription:string,ManitobaShelterBenefitAmount:double,HasData:int," + IssuerColumn + ":string,TaxYear:string"));
+			Tables.Add(new TDDTable("PRPP", typeof(PRPPRow), b => new PRPPRow(b), "ReccordID:int,EmployeeCurrentYearPooledRegisteredPensionPlanContributionAmount:double,EmployeePriorYearPooledRegisteredPensionPlanContributionAmount:double,HasData:int,EmployerPooledRegisteredPensionPlanContributionAmount:double,Q:string,TaxYear:string,EmployeePriorYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount:double,EmployeeCurrentYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount:double," + IssuerColumn + ":string"));
 			Tables.Add(new TDDTable("RRSP", typeof(RRSPRow), b => new RRSPRow(b), "ReccordID:int,ContractNumber:string,RRSPNumber:string,HasData:int,CurrentYear:double,IssuerName:string,IsSpouse:string,PriorYear:double"));
-			Tables.Add(new TDDTable("RC62", typeof(RC62Row), b => new RC62Row(b), "ReccordID:int,UniversalChildCareBenefitRepaymentAmount:double,UniversalChildCareBenefitPaymentAmount:double,HasData:int,Desc:string"));
-			Tables.Add(new TDDTable("RC210", typeof(RC210Row), b => new RC210Row(b), "ReccordID:int,Line10:double,HasData:int,Desc:string"));
+			Tables.Add(new TDDTable("RC62", typeof(RC62Row), b => new RC62Row(b), "ReccordID:int,UniversalChildCareBenefitRepaymentAmount:double,UniversalChildCareBenefitPaymentAmount:double,HasData:int," + IssuerColumn + ":string"));
+			Tables.Add(new TDDTable("RC210", typeof(RC210Row), b => new RC210Row(b), "ReccordID:int,Line10:double,HasData:int," + IssuerColumn + ":string"));
 			Tables.Add(new TDDTable("CarryOvers", typeof(CarryOversRow), b => new CarryOversRow(b), "ReccordID:int,Instalment:double,LifeLongLearningPlanRequiredRepaymentAmountDate:string,HBP:double,RegisteredRetirementSavingsPlanDate:string,LLP:double,RRSPLimit:double,RRSPUnused:double,HomeBuyerPlanRequiredRepaymentAmountDate:string"));
 			Tables.Add(new TDDTable("Client", typeof(ClientRow), b => new ClientRow(b), "ReccordID:int,EmigrationDate:string,HasData:int,BalancingOwing:double,RefundSetoffProg_en:string,EmailRegd:string,RecAccess:string,IsF266:string,IsNoDD:string,DisabilityAmountEligibility:string,IsNoEfile:string,IsBankrupt:string,ReassessmentInProgress:string,IsRefundExamination:string,ImmigrationDate:string,RefundSetoff_fr:string,IsInsolved:string,UnfiledReturns:string,ColDebt:string,Reassessments:string,IsWorkingIncomeTaxBenefit:string,IsGSTHSTReturn:string,IsCurrentYearReturn:string,RefundSetoff_en:string,NoCRAdebt:string"));
 			Tables.Add(new TDDTable("TuitionEducationTextBook", typeof(TuitionEducationTextBookRow), b => new TuitionEducationTextBookRow(b), "ReccordID:int,ProvCarryForward:double,FedCarryForward:double,TaxYear:string"));
 			Tables.Add(new TDDTable("CapitalGainDeduction", typeof(CapitalGainDeductionRow), b => new CapitalGainDeductionRow(b), "ReccordID:int,NetFarmPropertyDisposition:double,NetCapitalGainLoss:double,HasData:int,CapitalGainDeduction:double,NetSmallBusinessShareDisposition:double,TaxYear:string"));
 			Tables.Add(new TDDTable("CapitalGainLoss", typeof(CapitalGainLossRow), b => new CapitalGainLossRow(b), "ReccordID:int,UnappliedNetLoss:double,TaxableCapitalGainAmount:double,HasData:int,InclusionRate:double,PriorYearNetLoss:double,SubsequentYearNetLoss:double,TaxYear:string"));
 			Tables.Add(new TDDTable("NonCapitalLoss", typeof(NonCapitalLossRow), b => new NonCapitalLossRow(b), "ReccordID:int,SubsequentYearNonCapitalLoss:double,PriorYearNonCapitalLoss:double,HasData:int,CurrentYearNonCapitalLoss:double,TaxYear:string"));
-			Tables.Add(new TDDTable("LoadLogs", typeof(LoadLogsRow), b => new LoadLogsRow(b), "ReccordID:int,Tslip:string,StringVal:string,Amount:double,Box:string,Desc_fr:string,S:string,Desc_en:string"));
+			Tables.Add(new TDDTable("LoadLogs", typeof(LoadLogsRow), b => new LoadLogsRow(b), "ReccordID:int,LOG:string,Tslip:string,StringVal:string,Amount:double,Box:string,Desc_fr:string,S:string,Desc_en:string"));
 		}
+
+		/// <summary>The column of a slip that holds the issuer's name (named through the accessor, as the
+		/// download adapter's twin preview reads it).</summary>
+		public static readonly string IssuerColumn = IT.L(155898);
 
 		public TDDTable T4 { get { return (TDDTable)Tables["T4"]; } }
 		public TDDTable T4A { get { return (TDDTable)Tables["T4A"]; } }
@@ -154,7 +158,7 @@ namespace ZenleRex.TDD.Schema
 			public double WL { get { return Get<double>("ProvincialParentalInsurancePlanPremiumAmount"); } set { this["ProvincialParentalInsurancePlanPremiumAmount"] = value; } }
 			public double XL { get { return Get<double>("HousingBoardLodgingSubsidyAmount"); } set { this["HousingBoardLodgingSubsidyAmount"] = value; } }
 			public double XX { get { return Get<double>("NonEligibleRetiringAllowanceAmount"); } set { this["NonEligibleRetiringAllowanceAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public double ZL { get { return Get<double>("LowerInterestLoanBenefitAmount"); } set { this["LowerInterestLoanBenefitAmount"] = value; } }
 			public double ZX { get { return Get<double>("FisherGrossIncomeAmount"); } set { this["FisherGrossIncomeAmount"] = value; } }
 			public bool AX() { return IsNull("HasData"); }
@@ -166,8 +170,8 @@ namespace ZenleRex.TDD.Schema
 			internal T4Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public string EmpNm { get { return Get<string>("EmpNm"); } set { this["EmpNm"] = value; } }
 			public bool IsEmpNmNull() { return IsNull("EmpNm"); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
@@ -217,10 +221,10 @@ namespace ZenleRex.TDD.Schema
 			public double VX { get { return Get<double>("DeathBenefitAmount"); } set { this["DeathBenefitAmount"] = value; } }
 			public double WL { get { return Get<double>("ScholarshipBursaryIncomeAmount"); } set { this["ScholarshipBursaryIncomeAmount"] = value; } }
 			public double YL { get { return Get<double>("VeteranBenefitAmount"); } set { this["VeteranBenefitAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public double ZL { get { return Get<double>("RESPEducationalAssistancePaymentAmount"); } set { this["RESPEducationalAssistancePaymentAmount"] = value; } }
 			public double ZX { get { return Get<double>("AgriculturalTaxDeferredPatronageDividendAmount"); } set { this["AgriculturalTaxDeferredPatronageDividendAmount"] = value; } }
-			public bool AX() { return IsNull("Desc"); }
+			public bool AX() { return IsNull(IssuerColumn); }
 			public bool QX() { return IsNull("HasData"); }
 		}
 
@@ -229,8 +233,8 @@ namespace ZenleRex.TDD.Schema
 			internal T4ARow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -257,9 +261,9 @@ namespace ZenleRex.TDD.Schema
 			public double VL { get { return Get<double>("EmploymentInsuranceOverpaymentRepaymentAmount"); } set { this["EmploymentInsuranceOverpaymentRepaymentAmount"] = value; } }
 			public double W { get { return Get<double>("NonResidentIncomeTaxDeductedAmount"); } set { this["NonResidentIncomeTaxDeductedAmount"] = value; } }
 			public double XL { get { return Get<double>("IncomeTaxDeductedReversalAmount"); } set { this["IncomeTaxDeductedReversalAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool GL() { return IsNull("HasData"); }
-			public bool UL() { return IsNull("Desc"); }
+			public bool UL() { return IsNull(IssuerColumn); }
 		}
 
 		public class T4ERow : HS
@@ -267,8 +271,8 @@ namespace ZenleRex.TDD.Schema
 			internal T4ERow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -286,8 +290,8 @@ namespace ZenleRex.TDD.Schema
 			public string R { get { return Get<string>("TaxYear"); } set { this["TaxYear"] = value; } }
 			public double S { get { return Get<double>("OldAgeSecurityOverpaymentRepaymentAmount"); } set { this["OldAgeSecurityOverpaymentRepaymentAmount"] = value; } }
 			public double U { get { return Get<double>("OldAgeSecurityNetSupplementAmount"); } set { this["OldAgeSecurityNetSupplementAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool BL() { return IsNull("Desc"); }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool BL() { return IsNull(IssuerColumn); }
 			public bool VL() { return IsNull("HasData"); }
 		}
 
@@ -296,8 +300,8 @@ namespace ZenleRex.TDD.Schema
 			internal T4AOASRow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -319,7 +323,7 @@ namespace ZenleRex.TDD.Schema
 			public double S { get { return Get<double>("CanadaQuebecPensionPlanDisabilityBenefitAmount"); } set { this["CanadaQuebecPensionPlanDisabilityBenefitAmount"] = value; } }
 			public double U { get { return Get<double>("CanadaQuebecPensionPlanChildBenefitAmount"); } set { this["CanadaQuebecPensionPlanChildBenefitAmount"] = value; } }
 			public int W { get { return Get<int>("CanadaQuebecPensionPlanRetirementBenefitMonthCount"); } set { this["CanadaQuebecPensionPlanRetirementBenefitMonthCount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool KL() { return IsNull("HasData"); }
 		}
 
@@ -328,8 +332,8 @@ namespace ZenleRex.TDD.Schema
 			internal T4APRow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -353,9 +357,9 @@ namespace ZenleRex.TDD.Schema
 			public double VL { get { return Get<double>("IncomeTaxDeductedAmount"); } set { this["IncomeTaxDeductedAmount"] = value; } }
 			public double W { get { return Get<double>("OtherIncomeDeductionAmount"); } set { this["OtherIncomeDeductionAmount"] = value; } }
 			public double XL { get { return Get<double>("DeceasedAnnuitantRRSPAmount"); } set { this["DeceasedAnnuitantRRSPAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool DL() { return IsNull("HasData"); }
-			public bool SL() { return IsNull("Desc"); }
+			public bool SL() { return IsNull(IssuerColumn); }
 		}
 
 		public class T4RSPRow : JS
@@ -363,8 +367,8 @@ namespace ZenleRex.TDD.Schema
 			internal T4RSPRow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -382,8 +386,8 @@ namespace ZenleRex.TDD.Schema
 			public double Q { get { return Get<double>("RIFExcessPaymentAmount"); } set { this["RIFExcessPaymentAmount"] = value; } }
 			public string R { get { return Get<string>("TaxYear"); } set { this["TaxYear"] = value; } }
 			public double S { get { return Get<double>("RIFDeregistrationAmount"); } set { this["RIFDeregistrationAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool HL() { return IsNull("Desc"); }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool HL() { return IsNull(IssuerColumn); }
 			public bool XL() { return IsNull("HasData"); }
 		}
 
@@ -392,8 +396,8 @@ namespace ZenleRex.TDD.Schema
 			internal T4RIFRow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -407,9 +411,9 @@ namespace ZenleRex.TDD.Schema
 			public double D { get { return Get<double>("WorkerCompensationBenefitAmount"); } set { this["WorkerCompensationBenefitAmount"] = value; } }
 			public int K { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public string R { get { return Get<string>("TaxYear"); } set { this["TaxYear"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool M() { return IsNull("HasData"); }
-			public bool W() { return IsNull("Desc"); }
+			public bool W() { return IsNull(IssuerColumn); }
 		}
 
 		public class T5007Row : CS
@@ -417,8 +421,8 @@ namespace ZenleRex.TDD.Schema
 			internal T5007Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -449,9 +453,9 @@ namespace ZenleRex.TDD.Schema
 			public double UL { get { return Get<double>("ActualEligibleDividendAmount"); } set { this["ActualEligibleDividendAmount"] = value; } }
 			public double W { get { return Get<double>("DeductibleCapitalGainAmount"); } set { this["DeductibleCapitalGainAmount"] = value; } }
 			public double XL { get { return Get<double>("TaxableNonEligibleDividendAmount"); } set { this["TaxableNonEligibleDividendAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public double ZL { get { return Get<double>("InsuranceSegregatedFundCapitalLossAmount"); } set { this["InsuranceSegregatedFundCapitalLossAmount"] = value; } }
-			public bool EL() { return IsNull("Desc"); }
+			public bool EL() { return IsNull(IssuerColumn); }
 			public bool OL() { return IsNull("HasData"); }
 		}
 
@@ -460,8 +464,8 @@ namespace ZenleRex.TDD.Schema
 			internal T3Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -485,10 +489,10 @@ namespace ZenleRex.TDD.Schema
 			public double S { get { return Get<double>("TaxableNonEligibleDividendAmount"); } set { this["TaxableNonEligibleDividendAmount"] = value; } }
 			public double U { get { return Get<double>("NonEligibleDividendTaxCreditAmount"); } set { this["NonEligibleDividendTaxCreditAmount"] = value; } }
 			public double VL { get { return Get<double>("CapitalGainDividendAmount"); } set { this["CapitalGainDividendAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public double ZL { get { return Get<double>("ActualEligibleDividendAmount"); } set { this["ActualEligibleDividendAmount"] = value; } }
 			public bool FL() { return IsNull("HasData"); }
-			public bool PL() { return IsNull("Desc"); }
+			public bool PL() { return IsNull(IssuerColumn); }
 		}
 
 		public class T5Row : RS
@@ -496,8 +500,8 @@ namespace ZenleRex.TDD.Schema
 			internal T5Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -514,9 +518,9 @@ namespace ZenleRex.TDD.Schema
 			public string N { get { return Get<string>("DisposedSecurityDescription"); } set { this["DisposedSecurityDescription"] = value; } }
 			public double Q { get { return Get<double>("SecurityFaceValueAmount"); } set { this["SecurityFaceValueAmount"] = value; } }
 			public double U { get { return Get<double>("DisposedSecurityQuantity"); } set { this["DisposedSecurityQuantity"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool HL() { return IsNull("HasData"); }
-			public bool ZL() { return IsNull("Desc"); }
+			public bool ZL() { return IsNull(IssuerColumn); }
 		}
 
 		public class T5008Row : GS
@@ -524,8 +528,8 @@ namespace ZenleRex.TDD.Schema
 			internal T5008Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -540,7 +544,7 @@ namespace ZenleRex.TDD.Schema
 			public int K { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public string R { get { return Get<string>("TaxYear"); } set { this["TaxYear"] = value; } }
 			public string S { get { return Get<string>("S"); } set { this["S"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool M() { return IsNull("HasData"); }
 		}
 
@@ -549,8 +553,8 @@ namespace ZenleRex.TDD.Schema
 			internal T1204Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -563,7 +567,7 @@ namespace ZenleRex.TDD.Schema
 			public string C { get { return Get<string>("SlipVersionDescription"); } set { this["SlipVersionDescription"] = value; } }
 			public double D { get { return Get<double>("ManitobaShelterBenefitAmount"); } set { this["ManitobaShelterBenefitAmount"] = value; } }
 			public int K { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
-			public string R { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string R { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public string Z { get { return Get<string>("TaxYear"); } set { this["TaxYear"] = value; } }
 			public bool A() { return IsNull("HasData"); }
 		}
@@ -573,8 +577,8 @@ namespace ZenleRex.TDD.Schema
 			internal RentAssistRow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 			public string TaxYear { get { return Get<string>("TaxYear"); } set { this["TaxYear"] = value; } }
@@ -594,7 +598,7 @@ namespace ZenleRex.TDD.Schema
 			public string R { get { return Get<string>("TaxYear"); } set { this["TaxYear"] = value; } }
 			public double S { get { return Get<double>("EmployeePriorYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount"); } set { this["EmployeePriorYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount"] = value; } }
 			public double U { get { return Get<double>("EmployeeCurrentYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount"); } set { this["EmployeeCurrentYearTaxExemptIncomePooledRegisteredPensionPlanContributionAmount"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool VL() { return IsNull("HasData"); }
 		}
 
@@ -603,8 +607,8 @@ namespace ZenleRex.TDD.Schema
 			internal PRPPRow(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -654,9 +658,9 @@ namespace ZenleRex.TDD.Schema
 			public double C { get { return Get<double>("UniversalChildCareBenefitRepaymentAmount"); } set { this["UniversalChildCareBenefitRepaymentAmount"] = value; } }
 			public double D { get { return Get<double>("UniversalChildCareBenefitPaymentAmount"); } set { this["UniversalChildCareBenefitPaymentAmount"] = value; } }
 			public int K { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
 			public bool A() { return IsNull("HasData"); }
-			public bool O() { return IsNull("Desc"); }
+			public bool O() { return IsNull(IssuerColumn); }
 		}
 
 		public class RC62Row : MG
@@ -664,8 +668,8 @@ namespace ZenleRex.TDD.Schema
 			internal RC62Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 		}
@@ -677,8 +681,8 @@ namespace ZenleRex.TDD.Schema
 			}
 			public double D { get { return Get<double>("Line10"); } set { this["Line10"] = value; } }
 			public int K { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
-			public string Z { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool M() { return IsNull("Desc"); }
+			public string Z { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool M() { return IsNull(IssuerColumn); }
 			public bool Q() { return IsNull("HasData"); }
 		}
 
@@ -687,8 +691,8 @@ namespace ZenleRex.TDD.Schema
 			internal RC210Row(DataRowBuilder builder) : base(builder)
 			{
 			}
-			public string Desc { get { return Get<string>("Desc"); } set { this["Desc"] = value; } }
-			public bool IsDescNull() { return IsNull("Desc"); }
+			public string Desc { get { return Get<string>(IssuerColumn); } set { this[IssuerColumn] = value; } }
+			public bool IsDescNull() { return IsNull(IssuerColumn); }
 			public int HasData { get { return Get<int>("HasData"); } set { this["HasData"] = value; } }
 			public bool IsHasDataNull() { return IsNull("HasData"); }
 			public double Line10 { get { return Get<double>("Line10"); } set { this["Line10"] = value; } }

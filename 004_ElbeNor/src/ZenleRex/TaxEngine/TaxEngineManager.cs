@@ -106,6 +106,12 @@ namespace ZenleRex.TaxEngine
 			ret.RS(tab, col, row, value);
 		}
 
+		/// <summary>Writes into another open return, named by its id (e.g. the spouse's); row 0.</summary>
+		public void SetData(int returnId, string tab, string col, object value)
+		{
+			ret.RS(returnId, tab, col, value);
+		}
+
 		/// <summary>Writes into another open return, named by its id (e.g. the spouse's).</summary>
 		public void SetData(int returnId, string tab, string col, int row, object value)
 		{

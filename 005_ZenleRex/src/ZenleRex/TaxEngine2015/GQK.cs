@@ -266,7 +266,7 @@ namespace A
         #region private properties
 
         //-------------------------------------
-        private CRAXML.TaxpayerMaritalStatusCode MaritalStatusCode
+        private CRAXML.TaxpayerMaritalStatusCode SH
         //--------------------------------------
         {
             get
@@ -289,7 +289,7 @@ namespace A
 
 
         //------------------------------
-        private string FormattedAddress
+        private string UH
         //------------------------------
         {
             get

@@ -182,7 +182,7 @@ namespace A
 		private static double SS = 0.150198;
 		#endregion
 
-		private void CalculateSummary()
+		private void GDD()
 		{
 			YSS summary = this.R.KS.Summery.Rows[Z] as YSS;
 			bool hasMinor = false;

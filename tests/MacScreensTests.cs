@@ -1,0 +1,384 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using A;
+using AppKit;
+using ElbeNor;
+using Foundation;
+using ObjCRuntime;
+using StubServers;
+using Xunit;
+using ZenleRex;
+using ZenleRex.TaxEngine;
+
+namespace ZenleRex.Tests
+{
+	/// <summary>
+	/// The Mac screens (004 ElbeNor) on the AppKit stand-in: each controller is made as the host
+	/// makes it, its nib outlets come from the stand-in, and the user's clicks are its actions
+	/// (queued on the run loop when a modal sheet is up), all against a return of the engine.
+	/// </summary>
+	public class MacScreensTests
+	{
+		private static TaxEngineManager NewReturn()
+		{
+			SBN ret = new SBN(true);
+			QAN.YW = ret;
+			return TaxApplication.CurrentEngineManager;
+		}
+
+		/// <summary>
+		/// A table of the return with one row (index 0) of this taxpayer: the id and index columns the
+		/// engine keys rows on, then the named columns (strings "" and amounts 0).
+		/// </summary>
+		private static DataTable AddTable(TaxEngineManager mgr, string name, params string[] columns)
+		{
+			DataTable t = new DataTable(name);
+			t.Columns.Add(NON.W(7217), typeof(int));
+			t.Columns.Add(NON.W(5466), typeof(int));
+			foreach (string c in columns)
+			{
+				bool amount = c.StartsWith("$");
+				DataColumn col = t.Columns.Add(amount ? c.Substring(1) : c, amount ? typeof(double) : typeof(string));
+				col.DefaultValue = amount ? (object)0d : "";
+			}
+			DataRow row = t.NewRow();
+			row[NON.W(7217)] = mgr.Return.KS.Tables[NON.W(799)].Rows[0][NON.W(7217)];
+			row[NON.W(5466)] = 0;
+			t.Rows.Add(row);
+			mgr.Return.KS.Tables.Add(t);
+			return t;
+		}
+
+		private static T Outlet<T>(NSObject owner, string name) where T : NSObject
+		{
+			return (T)owner.ValueForKey(new NSString(name));
+		}
+
+		/// <summary>The user clicks now.</summary>
+		private static void Click(NSObject target, string action)
+		{
+			target.PerformSelector(new Selector(action), null);
+		}
+
+		/// <summary>The user clicks once the sheet shown by then is up (the click waits on the run loop).</summary>
+		private static void ClickLater(NSObject target, string action)
+		{
+			target.PerformSelector(new Selector(action), null, 0);
+		}
+
+		// ---- NETFILE wizard ----
+
+		/// <summary>The program's hidden-string accessor of part 004 (internal), reached by name.</summary>
+		private static string AUD(int id)
+		{
+			Type au = typeof(TaxEngineManager).Assembly.GetType("A.AU");
+			return (string)au.GetMethod("D", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { id });
+		}
+
+		/// <summary>The CRA replacement server, named by the client's setting until it is disposed.</summary>
+		private static CraServer StartServer()
+		{
+			CraServer server = new CraServer();
+			server.Stopped += () => ApplicationStorage.SetProperty("CRAWebServiceServer", "");
+			server.TermsRequest = CRAWebServiceHandler.TermsAndConditionsRequest;
+			server.EnglishElement = AUD(166710);
+			server.FrenchElement = AUD(166751);
+			server.ConfirmationElement = AUD(171991);
+			ApplicationStorage.SetProperty("CRAWebServiceServer", server.Address);
+			return server;
+		}
+
+		private static TaxEngineManager NetfileReturn()
+		{
+			TaxEngineManager mgr = NewReturn();
+			AddTable(mgr, Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, Profile.PROFILE_DATA_FIRST_NAME,
+				Profile.PROFILE_DATA_NETFILE_EXCLUSION, Profile.PROFILE_DATA_SIN, Profile.PROFILE_DATA_DATE_OF_BIRTH, "Language");
+			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, "Smith-Jones");
+			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_FIRST_NAME, "Ann");
+			AddTable(mgr, "_tax_data", "$Case1000", "$Case5000");
+			return mgr;
+		}
+
+		private static void WaitFor(Func<bool> done)
+		{
+			Assert.True(SpinWait.SpinUntil(done, 30000), "timed out");
+		}
+
+		[Fact]
+		public void NetfileWizardWalksItsPagesAndGetsTheTermsFromTheCra()
+		{
+			using (CraServer server = StartServer())
+			{
+				TaxEngineManager mgr = NetfileReturn();
+				NetfileWizard wizard = new NetfileWizard(false);
+				NSWindow window = wizard.Window;
+				NSTextField subtitle = Outlet<NSTextField>(wizard, "_subtitleLbl");
+				NSButton next = Outlet<NSButton>(wizard, "_nextButton");
+				NSButton back = Outlet<NSButton>(wizard, "_backButton");
+				NSView content = Outlet<NSView>(wizard, "_contentView");
+
+				// The default NETFILE file: at most 8 letters of each name, no spaces or hyphens.
+				Assert.Equal(ApplicationStorage.NetFileSaveDir + "SMITHJOANN15.ind", Outlet<NSTextField>(wizard, "_filePathText").StringValue);
+				Assert.Same(Outlet<NSView>(wizard, "_instructionPage"), content.Subviews[0]);
+				Assert.False(back.Enabled);
+
+				string termsLink = null;
+				ClickLater(wizard, "NextClicked:");
+				wizard.BeginInvokeOnMainThread(() => Assert.Equal("Choose how to transmit your return", subtitle.StringValue));
+				ClickLater(wizard, "NextClicked:");
+				wizard.BeginInvokeOnMainThread(() =>
+				{
+					// Changes to your information: Next waits for the confirmation.
+					Assert.False(next.Enabled);
+					Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
+					Click(wizard, "InfoChgConfirmCheck:");
+					Assert.True(next.Enabled);
+				});
+				ClickLater(wizard, "BackClicked:");
+				wizard.BeginInvokeOnMainThread(() => Assert.Same(Outlet<NSView>(wizard, "_transOptionPage"), content.Subviews[0]));
+				ClickLater(wizard, "NextClicked:");
+				wizard.BeginInvokeOnMainThread(() => Click(wizard, "InfoChgConfirmCheck:"));
+				ClickLater(wizard, "NextClicked:");
+				wizard.BeginInvokeOnMainThread(() =>
+				{
+					Assert.Equal("Check whether your return can be filed by NETFILE", subtitle.StringValue);
+					Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioNO").State);
+				});
+				// Leaving the exclusions checks the return; a return NETFILE accepts goes on to the file.
+				ClickLater(wizard, "NextClicked:");
+				wizard.BeginInvokeOnMainThread(() =>
+				{
+					Assert.Equal("", Outlet<NSTextView>(wizard, "_errorsPgTextView").Value);
+					Assert.Equal("Choose where to save your NETFILE file", subtitle.StringValue);
+					Assert.Equal(Profile.PROFILE_DATA_FALSE, mgr.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION));
+				});
+				ClickLater(wizard, "NextClicked:");
+				wizard.BeginInvokeOnMainThread(() =>
+				{
+					// The terms come from the CRA service; Next needs the link opened and the box ticked.
+					Assert.False(next.Enabled);
+					NSTextField link = Outlet<NSTextField>(wizard, "_termCndLink");
+					WaitFor(() => link.StringValue == server.TermsLinkTitle);
+					NSRange range;
+					termsLink = link.AttributedStringValue.GetAttribute(NSStringAttributeKey.Link, 0, out range).ToString();
+					Outlet<NSButton>(wizard, "_termCondAckCheck").State = NSCellStateValue.On;
+					Click(wizard, "TermCndCheck:");
+					Assert.False(next.Enabled);
+					Click(wizard, "TermAndCondClicked:");
+					Click(wizard, "TermCndCheck:");
+					Assert.True(next.Enabled);
+				});
+				ClickLater(wizard, "CancelClicked:");
+				wizard.ShowModal(new NSWindow());
+
+				Assert.Equal(server.TermsLinkAddress, termsLink);
+				Assert.Equal(server.TermsLabel, Outlet<NSTextField>(wizard, "_termCndLabel").StringValue);
+				Assert.True(wizard.CancelPressed);
+				Assert.False(window.IsVisible);
+			}
+		}
+
+		[Fact]
+		public void AnExcludedReturnEndsTheWizardOnTheErrorsPage()
+		{
+			TaxEngineManager mgr = NetfileReturn();
+			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION, Profile.PROFILE_DATA_TRUE);
+			NetfileWizard wizard = new NetfileWizard(false);
+			NSWindow window = wizard.Window;
+			Click(wizard, "NextClicked:");
+			Click(wizard, "NextClicked:");
+			Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
+			Click(wizard, "InfoChgConfirmCheck:");
+			Click(wizard, "NextClicked:");
+			Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioYes").State);
+
+			Click(wizard, "NextClicked:");
+			Assert.Same(Outlet<NSView>(wizard, "_errorsPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+			Assert.Contains("You must first retrieve your Print ID.", Outlet<NSTextView>(wizard, "_errorsPgTextView").Value);
+			Click(wizard, "NextClicked:");
+			Assert.Same(Outlet<NSView>(wizard, "_lastErrorPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+			Assert.True(Outlet<NSButton>(wizard, "_nextButton").Hidden);
+			Assert.False(Outlet<NSButton>(wizard, "_finishButton").Hidden);
+			Assert.Equal(Profile.PROFILE_DATA_TRUE, mgr.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION));
+		}
+
+		// ---- amount lists ----
+
+		private const string AmountTab = "OtherDeductionsDetail";
+
+		private static TaxEngineManager AmountReturn()
+		{
+			TaxEngineManager mgr = NewReturn();
+			AddTable(mgr, AmountTab, ZenleRexIRS.c1FiDtlDescText, "$" + ZenleRexIRS.c1FiDtlAmt);
+			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlDescText, 0, "Union dues");
+			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlAmt, 0, 120.0);
+			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlDescText, 1, "Professional fees");
+			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlAmt, 1, 480.5);
+			return mgr;
+		}
+
+		private static DetailedAmountViewController ListOf(EditAmountList sheet)
+		{
+			NSWindow window = sheet.Window;
+			return (DetailedAmountViewController)Outlet<NSView>(sheet, "_contentView").Subviews[0].NextResponder;
+		}
+
+		[Fact]
+		public void AnAmountRemovedFromTheListIsCommittedToTheReturn()
+		{
+			TaxEngineManager mgr = AmountReturn();
+			EditAmountList sheet = new EditAmountList(AmountTab, true);
+			DetailedAmountViewController list = ListOf(sheet);
+			Assert.Equal("600.50", Outlet<NSTextField>(list, "_total").StringValue);
+
+			list.BeginInvokeOnMainThread(() => Outlet<NSArrayController>(list, "_arrayControler").SelectionIndex = 0);
+			ClickLater(list, "RemoveEntry:");
+			ClickLater(sheet, "OKClick:");
+			Assert.True(sheet.ShowModal(new NSWindow()));
+
+			Assert.Equal(480.5, sheet.Total);
+			Assert.Equal("Professional fees", mgr.GetString(AmountTab, ZenleRexIRS.c1FiDtlDescText, 0));
+			Assert.Equal(480.5, mgr.GetValue(AmountTab, ZenleRexIRS.c1FiDtlAmt, 0));
+			Assert.Equal("", mgr.GetString(AmountTab, ZenleRexIRS.c1FiDtlDescText, 1));
+			Assert.Equal(0.0, mgr.GetValue(AmountTab, ZenleRexIRS.c1FiDtlAmt, 1));
+		}
+
+		[Fact]
+		public void AnAmountThatIsNotANumberAddsNothingAndCancelLeavesTheReturn()
+		{
+			TaxEngineManager mgr = AmountReturn();
+			EditAmountList sheet = new EditAmountList(AmountTab, true);
+			DetailedAmountViewController list = ListOf(sheet);
+
+			ClickLater(list, "AddEntry:");
+			list.BeginInvokeOnMainThread(() =>
+			{
+				EditAmount editor = (EditAmount)NSApplication.SharedApplication.ModalWindow.WindowController;
+				Outlet<NSTextField>(editor, "_descField").StringValue = "Tools";
+				Outlet<NSTextField>(editor, "_amountField").StringValue = "twelve";
+				Click(editor, "OkClick:");
+				Assert.False(editor.DialogResult);
+			});
+			ClickLater(sheet, "CancelClick:");
+			Assert.False(sheet.ShowModal(new NSWindow()));
+
+			Assert.Equal(2, Outlet<NSArrayController>(list, "_arrayControler").ArrangedObjects().Length);
+			Assert.Equal(600.5, sheet.Total);
+			Assert.Equal("Union dues", mgr.GetString(AmountTab, ZenleRexIRS.c1FiDtlDescText, 0));
+		}
+
+		[Fact]
+		public void AdditionalInfoWritesTheTypedAmountsAndStopsAtANegativeOne()
+		{
+			TaxEngineManager mgr = NewReturn();
+			AddTable(mgr, "MovingExpenses", "$Kilometres", "$Meals");
+			string[,] info =
+			{
+				{ "Moving expenses", "Frais de déménagement", "", "", "", "" },
+				{ "Kilometres", "Kilomètres", "MovingExpenses", "Kilometres", Constant.CHARGE_FLAG, "0" },
+				{ "Meals", "Repas", "MovingExpenses", "Meals", Constant.CHARGE_FLAG, "0" },
+				{ "", "", "", "", "", "" },
+			};
+			AdditionInfo dialog = new AdditionInfo();
+			dialog.Initialize(info);
+			NSTextField kilometres = null, meals = null;
+			foreach (NSView v in Outlet<NSBox>(dialog, "_topView").Subviews)
+			{
+				NSTextField f = v as NSTextField;
+				if (f != null && f.Editable && f.Tag == 1) kilometres = f;
+				if (f != null && f.Editable && f.Tag == 2) meals = f;
+			}
+			Assert.Equal("0.00", meals.StringValue);
+
+			kilometres.StringValue = "1,250";
+			meals.StringValue = "-5";
+			Click(dialog, "OKBntClick:");
+			Assert.Equal(1250.0, mgr.GetValue("MovingExpenses", "Kilometres"));
+			Assert.Equal(0.0, mgr.GetValue("MovingExpenses", "Meals"));
+			Assert.Equal("", meals.StringValue);
+
+			meals.StringValue = "45.50";
+			ClickLater(dialog, "OKBntClick:");
+			Assert.True(dialog.ShowModal(new NSWindow()));
+			Assert.Equal(45.5, mgr.GetValue("MovingExpenses", "Meals"));
+		}
+
+		// ---- dependants ----
+
+		[Fact]
+		public void ADependantAddedOnTheScreenIsCommittedToTheReturn()
+		{
+			TaxEngineManager mgr = NewReturn();
+			AddTable(mgr, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_FirstName, TaxGlobalContants.Field_LastName,
+				TaxGlobalContants.Field_DOB, TaxGlobalContants.Field_Relationship, TaxGlobalContants.Field_SIN,
+				TaxGlobalContants.Field_DesabiltyLevel, TaxGlobalContants.Field_LivingWithBnF, "$" + TaxGlobalContants.Field_NetIncome);
+			DependantInfo screen = new DependantInfo();
+			NSWindow main = new NSWindow();
+			screen.SetParent(main);
+			NSView view = screen.View;
+
+			screen.BeginInvokeOnMainThread(() =>
+			{
+				Outlet<NSTextField>(screen, "_depFirstName").StringValue = "Emma";
+				Outlet<NSTextField>(screen, "_depLastName").StringValue = "Tremblay";
+				Click(screen, "DepOKBnt:");
+			});
+			Click(screen, "AddBnt:");
+			Assert.Equal(1, Outlet<NSArrayController>(screen, "_depArrayControler").ArrangedObjects().Length);
+
+			Outlet<NSTextField>(screen, "_dobYear").StringValue = "2010";
+			Outlet<NSPopUpButton>(screen, "_dobMonth").SelectItem(2);
+			Outlet<NSPopUpButton>(screen, "_dobDay").SelectItem(4);
+			Click(screen, "DOBDay:");
+			Outlet<NSPopUpButton>(screen, "_relatioship").SelectItem(1);
+			Click(screen, "Relationship:");
+
+			bool notified = false;
+			EventHandler h = (s, e) => notified = true;
+			MainForm.DataChange += h;
+			try
+			{
+				screen.Commit();
+			}
+			finally
+			{
+				MainForm.DataChange -= h;
+			}
+
+			Assert.True(notified);
+			Assert.Equal("Emma", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_FirstName, 0));
+			Assert.Equal("Tremblay", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_LastName, 0));
+			Assert.Equal("20100305", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_DOB, 0));
+			Assert.Equal(ChildInfo.Relation_en[1], mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_Relationship, 0));
+			Assert.Equal("1", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_LivingWithBnF, 0));
+		}
+
+		// ---- interview wizard pages ----
+
+		[Fact]
+		public void ElectionPageShowsAndStoresTheReturnsAnswers()
+		{
+			TaxEngineManager mgr = NewReturn();
+			AddTable(mgr, "Return", "CitizenOfCanada", "ElectCanadaTaxRules");
+			mgr.SetData("Return", "CitizenOfCanada", "Yes");
+			mgr.SetData("Return", "ElectCanadaTaxRules", "yes");
+			WizardElectionCanada page = new WizardElectionCanada();
+			NSView view = page.View;
+
+			page.PageEnter();
+			Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(page, "_citizenYes").State);
+			// Only the exact "Yes" counts: the lower-case answer shows as unanswered.
+			Assert.Equal(NSCellStateValue.Off, Outlet<NSButtonCell>(page, "_electionYes").State);
+			Assert.Equal(NSCellStateValue.Off, Outlet<NSButtonCell>(page, "_electionNo").State);
+
+			Outlet<NSButtonCell>(page, "_citizenYes").State = NSCellStateValue.Off;
+			Outlet<NSButtonCell>(page, "_electionNo").State = NSCellStateValue.On;
+			page.PageLeave();
+			Assert.Equal("", mgr.GetString("Return", "CitizenOfCanada"));
+			Assert.Equal("No", mgr.GetString("Return", "ElectCanadaTaxRules"));
+		}
+	}
+}

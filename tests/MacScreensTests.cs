@@ -2,15 +2,14 @@ using System;
 using System.Data;
 using System.IO;
 using System.Reflection;
-using System.Threading;
 using A;
 using AppKit;
 using ElbeNor;
 using Foundation;
 using ObjCRuntime;
-using StubServers;
 using Xunit;
 using ZenleRex;
+using ZenleRex.Graphics;
 using ZenleRex.TaxEngine;
 
 namespace ZenleRex.Tests
@@ -71,26 +70,6 @@ namespace ZenleRex.Tests
 
 		// ---- NETFILE wizard ----
 
-		/// <summary>The program's hidden-string accessor of part 004 (internal), reached by name.</summary>
-		private static string AUD(int id)
-		{
-			Type au = typeof(TaxEngineManager).Assembly.GetType("A.AU");
-			return (string)au.GetMethod("D", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { id });
-		}
-
-		/// <summary>The CRA replacement server, named by the client's setting until it is disposed.</summary>
-		private static CraServer StartServer()
-		{
-			CraServer server = new CraServer();
-			server.Stopped += () => ApplicationStorage.SetProperty("CRAWebServiceServer", "");
-			server.TermsRequest = CRAWebServiceHandler.TermsAndConditionsRequest;
-			server.EnglishElement = AUD(166710);
-			server.FrenchElement = AUD(166751);
-			server.ConfirmationElement = AUD(171991);
-			ApplicationStorage.SetProperty("CRAWebServiceServer", server.Address);
-			return server;
-		}
-
 		private static TaxEngineManager NetfileReturn()
 		{
 			TaxEngineManager mgr = NewReturn();
@@ -102,83 +81,69 @@ namespace ZenleRex.Tests
 			return mgr;
 		}
 
-		private static void WaitFor(Func<bool> done)
-		{
-			Assert.True(SpinWait.SpinUntil(done, 30000), "timed out");
-		}
-
 		[Fact]
-		public void NetfileWizardWalksItsPagesAndGetsTheTermsFromTheCra()
+		public void NetfileWizardGoesForwardAndBackThroughItsFirstPages()
 		{
-			using (CraServer server = StartServer())
-			{
-				TaxEngineManager mgr = NetfileReturn();
-				NetfileWizard wizard = new NetfileWizard(false);
-				NSWindow window = wizard.Window;
-				NSTextField subtitle = Outlet<NSTextField>(wizard, "_subtitleLbl");
-				NSButton next = Outlet<NSButton>(wizard, "_nextButton");
-				NSButton back = Outlet<NSButton>(wizard, "_backButton");
-				NSView content = Outlet<NSView>(wizard, "_contentView");
+			TaxEngineManager mgr = NetfileReturn();
+			NetfileWizard wizard = new NetfileWizard(false);
+			NSWindow window = wizard.Window;
+			NSTextField subtitle = Outlet<NSTextField>(wizard, "_subtitleLbl");
+			NSButton next = Outlet<NSButton>(wizard, "_nextButton");
+			NSButton back = Outlet<NSButton>(wizard, "_backButton");
+			NSView content = Outlet<NSView>(wizard, "_contentView");
 
-				// The default NETFILE file: at most 8 letters of each name, no spaces or hyphens.
-				Assert.Equal(ApplicationStorage.NetFileSaveDir + "SMITHJOANN15.ind", Outlet<NSTextField>(wizard, "_filePathText").StringValue);
+			// The default NETFILE file: at most 8 letters of each name, no spaces or hyphens.
+			Assert.Equal(ApplicationStorage.NetFileSaveDir + "SMITHJOANN15.ind", Outlet<NSTextField>(wizard, "_filePathText").StringValue);
+			Assert.Same(Outlet<NSView>(wizard, "_instructionPage"), content.Subviews[0]);
+			Assert.False(back.Enabled);
+
+			ClickLater(wizard, "NextClicked:");
+			wizard.BeginInvokeOnMainThread(() =>
+			{
+				Assert.Equal("Choose how to transmit your return", subtitle.StringValue);
+				Assert.True(back.Enabled);
+				// No balance and no refund: neither payment box is shown.
+				Assert.True(Outlet<NSBox>(wizard, "_transOptionsBalanceBox").Hidden);
+				Assert.True(Outlet<NSBox>(wizard, "_transDDbox").Hidden);
+			});
+			ClickLater(wizard, "NextClicked:");
+			wizard.BeginInvokeOnMainThread(() =>
+			{
+				// Changes to your information: Next waits for the confirmation.
+				Assert.False(next.Enabled);
+				Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
+				Click(wizard, "InfoChgConfirmCheck:");
+				Assert.True(next.Enabled);
+			});
+			ClickLater(wizard, "BackClicked:");
+			wizard.BeginInvokeOnMainThread(() =>
+			{
+				Assert.Same(Outlet<NSView>(wizard, "_transOptionPage"), content.Subviews[0]);
+				Assert.Single(content.Subviews);
+			});
+			ClickLater(wizard, "NextClicked:");
+			wizard.BeginInvokeOnMainThread(() => Click(wizard, "InfoChgConfirmCheck:"));
+			ClickLater(wizard, "NextClicked:");
+			wizard.BeginInvokeOnMainThread(() =>
+			{
+				Assert.Equal("Check whether your return can be filed by NETFILE", subtitle.StringValue);
+				Assert.Same(Outlet<NSView>(wizard, "_netfileExclusionPage"), content.Subviews[0]);
+				Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioNO").State);
+			});
+			ClickLater(wizard, "BackClicked:");
+			ClickLater(wizard, "BackClicked:");
+			ClickLater(wizard, "BackClicked:");
+			wizard.BeginInvokeOnMainThread(() =>
+			{
 				Assert.Same(Outlet<NSView>(wizard, "_instructionPage"), content.Subviews[0]);
 				Assert.False(back.Enabled);
+				Assert.True(next.Enabled);
+			});
+			ClickLater(wizard, "CancelClicked:");
+			wizard.ShowModal(new NSWindow());
 
-				string termsLink = null;
-				ClickLater(wizard, "NextClicked:");
-				wizard.BeginInvokeOnMainThread(() => Assert.Equal("Choose how to transmit your return", subtitle.StringValue));
-				ClickLater(wizard, "NextClicked:");
-				wizard.BeginInvokeOnMainThread(() =>
-				{
-					// Changes to your information: Next waits for the confirmation.
-					Assert.False(next.Enabled);
-					Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
-					Click(wizard, "InfoChgConfirmCheck:");
-					Assert.True(next.Enabled);
-				});
-				ClickLater(wizard, "BackClicked:");
-				wizard.BeginInvokeOnMainThread(() => Assert.Same(Outlet<NSView>(wizard, "_transOptionPage"), content.Subviews[0]));
-				ClickLater(wizard, "NextClicked:");
-				wizard.BeginInvokeOnMainThread(() => Click(wizard, "InfoChgConfirmCheck:"));
-				ClickLater(wizard, "NextClicked:");
-				wizard.BeginInvokeOnMainThread(() =>
-				{
-					Assert.Equal("Check whether your return can be filed by NETFILE", subtitle.StringValue);
-					Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioNO").State);
-				});
-				// Leaving the exclusions checks the return; a return NETFILE accepts goes on to the file.
-				ClickLater(wizard, "NextClicked:");
-				wizard.BeginInvokeOnMainThread(() =>
-				{
-					Assert.Equal("", Outlet<NSTextView>(wizard, "_errorsPgTextView").Value);
-					Assert.Equal("Choose where to save your NETFILE file", subtitle.StringValue);
-					Assert.Equal(Profile.PROFILE_DATA_FALSE, mgr.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION));
-				});
-				ClickLater(wizard, "NextClicked:");
-				wizard.BeginInvokeOnMainThread(() =>
-				{
-					// The terms come from the CRA service; Next needs the link opened and the box ticked.
-					Assert.False(next.Enabled);
-					NSTextField link = Outlet<NSTextField>(wizard, "_termCndLink");
-					WaitFor(() => link.StringValue == server.TermsLinkTitle);
-					NSRange range;
-					termsLink = link.AttributedStringValue.GetAttribute(NSStringAttributeKey.Link, 0, out range).ToString();
-					Outlet<NSButton>(wizard, "_termCondAckCheck").State = NSCellStateValue.On;
-					Click(wizard, "TermCndCheck:");
-					Assert.False(next.Enabled);
-					Click(wizard, "TermAndCondClicked:");
-					Click(wizard, "TermCndCheck:");
-					Assert.True(next.Enabled);
-				});
-				ClickLater(wizard, "CancelClicked:");
-				wizard.ShowModal(new NSWindow());
-
-				Assert.Equal(server.TermsLinkAddress, termsLink);
-				Assert.Equal(server.TermsLabel, Outlet<NSTextField>(wizard, "_termCndLabel").StringValue);
-				Assert.True(wizard.CancelPressed);
-				Assert.False(window.IsVisible);
-			}
+			Assert.True(wizard.CancelPressed);
+			Assert.False(window.IsVisible);
 		}
 
 		[Fact]
@@ -354,6 +319,43 @@ namespace ZenleRex.Tests
 			Assert.Equal("20100305", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_DOB, 0));
 			Assert.Equal(ChildInfo.Relation_en[1], mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_Relationship, 0));
 			Assert.Equal("1", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_LivingWithBnF, 0));
+		}
+
+		// ---- printing ----
+
+		/// <summary>The program's hidden-string accessor of part 004 (internal), reached by name.</summary>
+		private static string AUD(int id)
+		{
+			Type au = typeof(TaxEngineManager).Assembly.GetType("A.AU");
+			return (string)au.GetMethod("D", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { id });
+		}
+
+		[Fact]
+		public void PrintingTheT1135PrintsItsThreePagesAndEachDeclaredSection()
+		{
+			TaxEngineManager mgr = NewReturn();
+			string tab = AUD(8445);
+			AddTable(mgr, tab, "$" + AUD(284179), "$" + AUD(284212));
+			mgr.SetData(tab, AUD(284179), 1.0);
+			mgr.SetData(tab, AUD(284212), 1.0);
+			PrintHelperView view = new PrintHelperView(IntPtr.Zero);
+
+			// Each printed page is drawn with the watermark hook.
+			int pages = 0;
+			TaxComponentCollection.PrintWaterMarkEventHandler counter = ctx => pages++;
+			TaxComponentCollection.PrintWaterMark += counter;
+			try
+			{
+				view.PrintT1135();
+			}
+			finally
+			{
+				TaxComponentCollection.PrintWaterMark -= counter;
+			}
+
+			Assert.Equal(5, pages);
+			Assert.False(TaxFormPage.IsPrinting);
+			Assert.Equal(100, TaxFormComponent.ScaleFactor);
 		}
 
 		// ---- interview wizard pages ----

@@ -4,24 +4,21 @@ using A;
 using Xunit;
 using ZenleRex.TaxEngine2015;
 
-// The Quebec engine (DGK) as the program builds it for a Quebec return (QAN.ZW).
+// The Quebec engine (DGK) as the program builds it for a Quebec return (QAN.ZW), recalculating the
+// TP-1 after an RL-1 slip changes.
 public class QuebecEngineTests
 {
-	// A new return whose province is Quebec (QAN.ZW's key 12), with its engine built, and RL-1
-	// employment income (box NON.W(5122)) of the given amount.
-	private static ZQK QuebecReturn(double employmentIncome, out SBN taxReturn)
+	// A new return whose province is Quebec (QAN.ZW's key 12), with its engine built, RL-1
+	// employment income (box NON.W(5122)) entered, and the change handed to the engine as ZQK
+	// hands a changed table to the provincial engine (EQ(table, column, row)).
+	private static TaxQCDataRep.GWN QuebecReturn(double employmentIncome, out ZQK engine, out SBN taxReturn)
 	{
 		taxReturn = QAN.XW(true);
 		taxReturn.RS(NON.W(799), NON.W(6546), NON.W(1943061));
-		ZQK engine = QAN.ZW(taxReturn, SBN.W);
+		engine = QAN.ZW(taxReturn, SBN.W);
 		taxReturn.RS(NON.W(5104), NON.W(5122), 0, employmentIncome);
-		engine.XQ();
-		return engine;
-	}
-
-	// The TP-1 row (TP_D) of the return's Quebec data.
-	private static TaxQCDataRep.GWN TP1(SBN taxReturn)
-	{
+		Assert.True(engine.EQ(NON.W(5104), NON.W(5122), 0));
+		// The TP-1 row (TP_D) of the return's Quebec data.
 		DataTable table = taxReturn.IS(new TaxQCDataRep().TP_D.TableName);
 		return (TaxQCDataRep.GWN)table.Rows[0];
 	}
@@ -29,40 +26,40 @@ public class QuebecEngineTests
 	[Fact]
 	public void QuebecReturnGetsTheQuebecEngineAndItsTax()
 	{
+		ZQK engine;
 		SBN taxReturn;
-		ZQK engine = QuebecReturn(60000.0, out taxReturn);
+		TaxQCDataRep.GWN tp1 = QuebecReturn(60000.0, out engine, out taxReturn);
 
 		Assert.IsType<DGK>(engine);
 		Assert.Same(engine, taxReturn.ZD);
-		Assert.Equal(NON.W(1097), taxReturn.KK);
+		Assert.Equal(60000.0, tp1.JD, 2);
+		// Taxable income: 60 000 less the deduction for workers, capped at 1 120.
+		Assert.Equal(58880.0, tp1.EN, 2);
+		// 16% up to 41 935 (6 709.60), then 20%: 6 709.60 + 16 945 x 0.20.
+		Assert.Equal(10098.60, tp1.GL, 2);
+	}
 
-		TaxQCDataRep.GWN tp1 = TP1(taxReturn);
-		// 60 000 of employment income less the deductions stays in the 20% bracket
-		// (41 935 to 83 865), taxed at 16% up to 41 935 (6 709.60) plus 20% above.
-		Assert.InRange(tp1.EN, 41935.0, 60000.0);
-		Assert.Equal(6709.60 + (tp1.EN - 41935.0) * 0.20, tp1.GL, 1);
+	[Fact]
+	public void DeductionForWorkersIsSixPercentBelowItsCap()
+	{
+		ZQK engine;
+		SBN taxReturn;
+		TaxQCDataRep.GWN tp1 = QuebecReturn(15000.0, out engine, out taxReturn);
+
+		// 6% of 15 000 is 900, under the 1 120 cap; the rest is taxed at 16%.
+		Assert.Equal(14100.0, tp1.EN, 2);
+		Assert.Equal(2256.0, tp1.GL, 2);
 	}
 
 	[Fact]
 	public void IncomeAboveTheTopThresholdIsTaxedAtTheTopRate()
 	{
+		ZQK engine;
 		SBN taxReturn;
-		QuebecReturn(150000.0, out taxReturn);
+		TaxQCDataRep.GWN tp1 = QuebecReturn(150000.0, out engine, out taxReturn);
 
-		TaxQCDataRep.GWN tp1 = TP1(taxReturn);
-		Assert.True(tp1.EN > 102040.0);
-		// 19 457.60 is the tax on the first 102 040; the rest is taxed at 25.75%.
-		Assert.Equal(19457.60 + (tp1.EN - 102040.0) * 0.2575, tp1.GL, 1);
-	}
-
-	[Fact]
-	public void IncomeInTheFirstBracketIsTaxedAtSixteenPercent()
-	{
-		SBN taxReturn;
-		QuebecReturn(30000.0, out taxReturn);
-
-		TaxQCDataRep.GWN tp1 = TP1(taxReturn);
-		Assert.InRange(tp1.EN, 1.0, 41935.0);
-		Assert.Equal(tp1.EN * 0.16, tp1.GL, 1);
+		Assert.Equal(148880.0, tp1.EN, 2);
+		// 19 457.60 on the first 102 040, then 25.75% on the 46 840 above it.
+		Assert.Equal(31518.90, tp1.GL, 2);
 	}
 }

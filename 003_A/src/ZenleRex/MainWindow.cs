@@ -50,6 +50,10 @@ namespace ZenleRex
 				QAN.C -= OnEngineMessage;
 				QAN.R -= OnShowForm;
 				QAN.ND -= OnReturnChanged;
+				if (shownReturn != null)
+				{
+					shownReturn.R -= OnDataChanged;
+				}
 			}
 			base.Dispose(disposing);
 		}
@@ -269,10 +273,13 @@ namespace ZenleRex
 		{
 			TaxEngineManager eManager = TaxApplication.CurrentEngineManager;
 			SBN taxReturn = eManager.Return;
+			if (shownReturn != null)
+			{
+				shownReturn.R -= OnDataChanged;
+			}
 			shownReturn = taxReturn;
-			AttachEngine(taxReturn);
-			taxReturn.R -= OnDataChanged;
 			taxReturn.R += OnDataChanged;
+			AttachEngine(taxReturn);
 			BuildFormTables(eManager);
 
 			tabControl.SuspendLayout();

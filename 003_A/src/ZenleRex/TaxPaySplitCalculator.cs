@@ -52,12 +52,12 @@ namespace ZenleRex
 			taxpayerReturn	= taxQC;
 			spouseReturn	= taxQCCoupled;
 			
-			taxpayer		= taxQC.IS("HCG").Rows[0] as HRB;
-			spouse			= taxQCCoupled.IS("HCG").Rows[0] as HRB;
+			taxpayer		= new HRB(taxQC.IS(HRB.Table).Rows[0]);
+			spouse			= new HRB(taxQCCoupled.IS(HRB.Table).Rows[0]);
 			// When the loaded return has wasSpouse set, the two roles swap, so tip_calc always
 			// reads the primary return. taxpayerCalc below stays tied to the loaded return either
 			// way.
-			if (taxQC.RW("HCG", "wasSpouse"))
+			if (taxQC.RW(HRB.Table, HRB.WasSpouse))
 			{
 				primaryReturn = taxQCCoupled;
 				coupledReturn = taxQC;
@@ -67,8 +67,8 @@ namespace ZenleRex
 				primaryReturn = taxQC;
 				coupledReturn = taxQCCoupled;
 			}
-			tip_calc	= primaryReturn.IS("HCF").Rows[0] as HJB;
-			tipCoupled_calc = coupledReturn.IS("HCF").Rows[0] as HJB;
+			tip_calc	= new HJB(primaryReturn.IS(HJB.Table).Rows[0]);
+			tipCoupled_calc = new HJB(coupledReturn.IS(HJB.Table).Rows[0]);
 			
 			isOver65	= primaryReturn.UK() >= 65;
 			isOfAge = coupledReturn.UK() >= 65;
@@ -81,8 +81,8 @@ namespace ZenleRex
 			spouse_refund	= tipCoupled_calc.QH;
 			orignalRefund	= tip_calc.QH;
 
-			taxpayerCalc	= taxQC.IS("HCF").Rows[0] as HJB;
-			spouseCalc		= taxQCCoupled.IS("HCF").Rows[0] as HJB;
+			taxpayerCalc	= new HJB(taxQC.IS(HJB.Table).Rows[0]);
+			spouseCalc		= new HJB(taxQCCoupled.IS(HJB.Table).Rows[0]);
 			
 			groupBoxTaxpayer.Text = taxQC.BU(IT.L(7707), IT.L(7724)) + " "+
 				taxQC.BU(IT.L(7707), IT.L(7746));
@@ -109,7 +109,7 @@ namespace ZenleRex
 			spouseRefund	-= spouseCalc.OC;
 			// Must run after the group box titles are set above, because it overwrites
 			// groupBoxTaxpayer.Text.
-			if(DYB.D==IMB.AZ)//Multiple state uses different labels
+			if(QAN.L==LAN.D)//Multiple state uses different labels
 			{
 				ApplyMultipleStateLabels();
 			}
@@ -139,7 +139,7 @@ namespace ZenleRex
 
 			double diff = RecalculatedRefund;
 			// Same test as the one in Load that applies ApplyMultipleStateLabels.
-			bool  single_state = (DYB.D==IMB.AZ);
+			bool  single_state = (QAN.L==LAN.D);
 			if (diff<0.0)
 			{
 				labelCombinedRefund.Text=single_state?"Additional Payment":"Additional Tax";
@@ -246,8 +246,8 @@ namespace ZenleRex
 		{
 			get
 			{
-				taxpayerReturn.FS("HCG");
-				spouseReturn.FS("HCG");
+				taxpayerReturn.FS(HRB.Table);
+				spouseReturn.FS(HRB.Table);
 				return CombinedRefund;
 			}
 		}

@@ -195,5 +195,22 @@ namespace A
 		protected void VC(StringCollection D, string W, string K, bool S, string U)
 		{
 		}
+
+		/// <summary>
+		/// Run before a return file is written (DGK.IF), the twin of KOB.8's WA, which sets the
+		/// filing indicators from the amounts. WA reads KOB rows whose members match this
+		/// family's rows only in part, so no indicator is set here.
+		/// </summary>
+		public void AF()
+		{
+		}
+
+		/// <summary>
+		/// Run after the return file is written (DGK.IF), the twin of KOB.9's YA, which clears
+		/// those indicators again; as AF sets none, there is nothing to clear.
+		/// </summary>
+		public void XF()
+		{
+		}
 	}
 }

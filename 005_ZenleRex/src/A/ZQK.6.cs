@@ -25,7 +25,7 @@ namespace A
             BD.TW = 0;
             firstAmount = 0;
             secondAmount = 0;
-            System.Data.DataRowCollection rows = ZJ("UserInfo");
+            System.Data.DataRowCollection rows = ZJ(NON.W(1068));
             bool aboveOne = false;
             for (int index = 0; index < rows.Count; index++) {
                 System.Data.DataRow row = null;
@@ -276,7 +276,7 @@ namespace A
             double amount = 0;
             double baseTotal = 0;
             BD.SW = 0;
-            System.Data.DataRowCollection rows = ZJ("UserInfo");
+            System.Data.DataRowCollection rows = ZJ(NON.W(1068));
             for (int index = 0; index < rows.Count; index++) {
                 System.Data.DataRow row = null;
                 try {
@@ -685,7 +685,7 @@ namespace A
             }
             form.HK = form.VW;
             DD.KD = form.VW;
-            R.YN("T1TF30560TotalauxL1Similairesapayer", 0).OF();
+            R.YN("T1TF30560TotalauxL1Similairesapayer", 0)?.OF();
             limit = RH(R.KS.T691, "UserNumericCol5");
             // When JH holds on T691 column 5, HK is cleared and JK takes the capped amount
             // instead. DD.KD is overwritten with that same amount.

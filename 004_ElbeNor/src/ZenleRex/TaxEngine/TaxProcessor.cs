@@ -45,10 +45,13 @@ namespace ZenleRex.TaxEngine
 			this.mgr = mgr;
 		}
 
-		/// <summary>The engine's main calculator of the return.</summary>
+		/// <summary>
+		/// The engine's main calculator of the return: the one attached to the return (SBN.ZD) by
+		/// the program's start, else a new one.
+		/// </summary>
 		protected ZQK Main
 		{
-			get { return QAN.ZW(mgr.Return, 0); }
+			get { return mgr.Return.ZD as ZQK ?? QAN.ZW(mgr.Return, 0); }
 		}
 
 		/// <summary>

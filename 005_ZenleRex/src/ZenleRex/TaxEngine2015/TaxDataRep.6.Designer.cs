@@ -374,6 +374,10 @@ namespace ZenleRex.TaxEngine2015 {
                                 this.columnSIN}, true));
                 this.columnSIN.AllowDBNull = false;
                 this.columnSIN.Unique = true;
+                // Lines 96 to 107 named by prefix and line (BpyNativeFx.cs QBN.OF clears them).
+                for (int line = 96; line <= 107; line++) {
+                    base.Columns.Add(global::A.NON.W(1648349) + line, typeof(double));
+                }
             }
         }
     }

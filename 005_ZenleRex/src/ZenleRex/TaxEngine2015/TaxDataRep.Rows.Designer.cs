@@ -16211,8 +16211,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double AW {
-                get { return ((double)(this["AW"])); }
-                set { this["AW"] = value; }
+                get { return ((double)(this[global::A.NON.W(10991)])); }
+                set { this[global::A.NON.W(10991)] = value; }
             }
             
             public double BD {
@@ -16221,13 +16221,13 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double BW {
-                get { return ((double)(this["BW"])); }
-                set { this["BW"] = value; }
+                get { return ((double)(this[global::A.NON.W(11006)])); }
+                set { this[global::A.NON.W(11006)] = value; }
             }
             
             public double ED {
-                get { return ((double)(this["ED"])); }
-                set { this["ED"] = value; }
+                get { return ((double)(this[global::A.NON.W(4175)])); }
+                set { this[global::A.NON.W(4175)] = value; }
             }
             
             public double FD {
@@ -16236,18 +16236,18 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double GD {
-                get { return ((double)(this["GD"])); }
-                set { this["GD"] = value; }
+                get { return ((double)(this[global::A.NON.W(3826)])); }
+                set { this[global::A.NON.W(3826)] = value; }
             }
             
             public double GW {
-                get { return ((double)(this["GW"])); }
-                set { this["GW"] = value; }
+                get { return ((double)(this[global::A.NON.W(11036)])); }
+                set { this[global::A.NON.W(11036)] = value; }
             }
             
             public double HD {
-                get { return ((double)(this["HD"])); }
-                set { this["HD"] = value; }
+                get { return ((double)(this[global::A.NON.W(11678)])); }
+                set { this[global::A.NON.W(11678)] = value; }
             }
             
             public string L {
@@ -16266,8 +16266,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double OW {
-                get { return ((double)(this["OW"])); }
-                set { this["OW"] = value; }
+                get { return ((double)(this[global::A.NON.W(11021)])); }
+                set { this[global::A.NON.W(11021)] = value; }
             }
             
             public string Q {
@@ -16276,8 +16276,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double QD {
-                get { return ((double)(this["QD"])); }
-                set { this["QD"] = value; }
+                get { return ((double)(this[global::A.NON.W(10963)])); }
+                set { this[global::A.NON.W(10963)] = value; }
             }
             
             public string R {
@@ -16286,8 +16286,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double RD {
-                get { return ((double)(this["RD"])); }
-                set { this["RD"] = value; }
+                get { return ((double)(this[global::A.NON.W(3839)])); }
+                set { this[global::A.NON.W(3839)] = value; }
             }
             
             public string U {
@@ -16301,18 +16301,18 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double VW {
-                get { return ((double)(this["VW"])); }
-                set { this["VW"] = value; }
+                get { return ((double)(this[global::A.NON.W(10976)])); }
+                set { this[global::A.NON.W(10976)] = value; }
             }
             
             public double XD {
-                get { return ((double)(this["XD"])); }
-                set { this["XD"] = value; }
+                get { return ((double)(this[global::A.NON.W(7840)])); }
+                set { this[global::A.NON.W(7840)] = value; }
             }
             
             public double YD {
-                get { return ((double)(this["YD"])); }
-                set { this["YD"] = value; }
+                get { return ((double)(this[global::A.NON.W(4273)])); }
+                set { this[global::A.NON.W(4273)] = value; }
             }
             
             public string Z {
@@ -16321,8 +16321,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double ZD {
-                get { return ((double)(this["ZD"])); }
-                set { this["ZD"] = value; }
+                get { return ((double)(this[global::A.NON.W(11665)])); }
+                set { this[global::A.NON.W(11665)] = value; }
             }
             
             public bool AS() {
@@ -18983,7 +18983,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool Q() {
-                return this.IsNull("S");
+                return this.IsNull(global::A.NON.W(29001));
             }
         }
         

@@ -767,6 +767,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZS", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
+                // Cells named by two prefixes, column and line (ZQK.2 resets them).
+                for (int i = 1; i <= 4; i++) {
+                    for (int j = 2; j <= 8; j++) {
+                        base.Columns.Add(global::A.NON.W(12943) + i + global::A.NON.W(12568) + j, typeof(double));
+                        base.Columns.Add(global::A.NON.W(12950) + i + global::A.NON.W(12568) + j, typeof(double));
+                    }
+                }
             }
         }
         
@@ -3004,6 +3011,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZU", typeof(string));
                 base.Columns.Add("ZW", typeof(double));
+                // Cells named by line (EHU resets lines 4 to 16).
+                for (int line = 1; line <= 33; line++) {
+                    base.Columns.Add(global::A.NON.W(7778) + line, typeof(double));
+                }
             }
         }
         
@@ -3336,6 +3347,12 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ZD", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
+                // Cells named by tier and column (TGK.DID, AHU reset them).
+                for (int i = 1; i <= 5; i++) {
+                    for (int j = 1; j <= 6; j++) {
+                        base.Columns.Add(global::A.NON.W(17229) + i + global::A.NON.W(12568) + j, typeof(double));
+                    }
+                }
             }
         }
         
@@ -5503,6 +5520,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("Z", typeof(double));
                 base.Columns.Add("ZD", typeof(double));
+                // Lines 5 to 33 named by line (ZQK.JUD resets them).
+                for (int line = 5; line <= 33; line++) {
+                    base.Columns.Add(global::A.NON.W(7778) + line, typeof(double));
+                }
             }
         }
         
@@ -6081,6 +6102,11 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ZD", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
+                // Lines ZQK.6 (END) tests by their own names (no id names them).
+                base.Columns.Add("UserLine11041", typeof(double));
+                base.Columns.Add("UserLine11042", typeof(double));
+                base.Columns.Add("UserLine11043", typeof(double));
+                base.Columns.Add("UserLine11044", typeof(double));
             }
         }
         
@@ -7898,6 +7924,15 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("NW", typeof(double));
                 base.Columns.Add("R", typeof(double));
                 base.Columns.Add("V", typeof(double));
+                base.Columns.Add(global::A.NON.W(5357), typeof(string));
+                base.Columns.Add("ClientStatus", typeof(string));
+                base.Columns.Add(global::A.NON.W(3861), typeof(double));
+                base.Columns.Add(global::A.NON.W(12991), typeof(double));
+                // Columns that ZQK.6 reads by their own names (no id names them).
+                base.Columns.Add("AssuranceVie", typeof(double));
+                base.Columns.Add("UserNumericCol2", typeof(double));
+                base.Columns.Add("UserNumericCol3", typeof(double));
+                base.Columns.Add("UserNumericCol4", typeof(double));
             }
         }
         
@@ -8040,14 +8075,14 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(11801), typeof(string));
                 base.Columns.Add(global::A.NON.W(15035), typeof(double));
                 base.Columns.Add("A", typeof(string));
-                base.Columns.Add("AW", typeof(double));
+                base.Columns.Add(global::A.NON.W(10991), typeof(double));
                 base.Columns.Add("BD", typeof(double));
-                base.Columns.Add("BW", typeof(double));
-                base.Columns.Add("ED", typeof(double));
+                base.Columns.Add(global::A.NON.W(11006), typeof(double));
+                base.Columns.Add(global::A.NON.W(4175), typeof(double));
                 base.Columns.Add("FD", typeof(double));
-                base.Columns.Add("GD", typeof(double));
-                base.Columns.Add("GW", typeof(double));
-                base.Columns.Add("HD", typeof(double));
+                base.Columns.Add(global::A.NON.W(3826), typeof(double));
+                base.Columns.Add(global::A.NON.W(11036), typeof(double));
+                base.Columns.Add(global::A.NON.W(11678), typeof(double));
                 base.Columns.Add("L", typeof(string));
                 base.Columns.Add(global::A.NON.W(5066), typeof(string));
                 base.Columns.Add(global::A.NON.W(7371), typeof(double));
@@ -8060,20 +8095,20 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(12991), typeof(double));
                 base.Columns.Add("MD", typeof(double));
                 base.Columns.Add("N", typeof(string));
-                base.Columns.Add("OW", typeof(double));
+                base.Columns.Add(global::A.NON.W(11021), typeof(double));
                 base.Columns.Add(global::A.NON.W(11726), typeof(string));
                 base.Columns.Add("Q", typeof(string));
-                base.Columns.Add("QD", typeof(double));
+                base.Columns.Add(global::A.NON.W(10963), typeof(double));
                 base.Columns.Add("R", typeof(string));
-                base.Columns.Add("RD", typeof(double));
+                base.Columns.Add(global::A.NON.W(3839), typeof(double));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
                 base.Columns.Add("UD", typeof(double));
-                base.Columns.Add("VW", typeof(double));
-                base.Columns.Add("XD", typeof(double));
-                base.Columns.Add("YD", typeof(double));
+                base.Columns.Add(global::A.NON.W(10976), typeof(double));
+                base.Columns.Add(global::A.NON.W(7840), typeof(double));
+                base.Columns.Add(global::A.NON.W(4273), typeof(double));
                 base.Columns.Add("Z", typeof(string));
-                base.Columns.Add("ZD", typeof(double));
+                base.Columns.Add(global::A.NON.W(11665), typeof(double));
             }
         }
         
@@ -8311,6 +8346,12 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("WS", typeof(int));
                 base.Columns.Add("XS", typeof(double));
                 base.Columns.Add("YS", typeof(double));
+                // Lines 5 to 14 (BpyNativeFx.cs FBN.OF): the two amounts and their difference, named by prefix and line.
+                for (int line = 5; line <= 14; line++) {
+                    base.Columns.Add(global::A.NON.W(1753) + line, typeof(double));
+                    base.Columns.Add(global::A.NON.W(307) + line, typeof(double));
+                    base.Columns.Add(global::A.NON.W(271) + line, typeof(double));
+                }
             }
         }
         
@@ -9390,6 +9431,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("Z", typeof(int));
                 base.Columns.Add("ZD", typeof(int));
                 base.Columns.Add("ZK", typeof(double));
+                // Cells named by line and box (ZQK.SKD, the provinces 428 resets) and by line alone (A.LHU, IHU).
+                for (int line = 1; line <= 33; line++) {
+                    base.Columns.Add(global::A.NON.W(7778) + line, typeof(double));
+                    for (int box = 1; line <= 8 && box <= 8; box++) {
+                        base.Columns.Add(global::A.NON.W(7778) + line + global::A.NON.W(12568) + box, typeof(double));
+                    }
+                }
             }
         }
         

@@ -864,12 +864,12 @@ namespace A
 			this.m_spouseTax = null;
 		}
 
-		protected double GetSpouseValue(string tableName, string columnName)
+		protected double MWD(string tableName, string columnName)
 		{
 			return this.XWD.PU(tableName, columnName);
 		}
 
-		protected double GetSpouseValue(string tableName, string columnName, int index)
+		protected double MWD(string tableName, string columnName, int index)
 		{
 			return this.XWD.PU(tableName, columnName, index);
 		}

@@ -1,0 +1,107 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using A;
+using Xunit;
+using ZenleRex;
+using ZenleRex.TaxEngine2015;
+
+// The pension-split search of the couple's returns (TaxPaySplitCalculator, on the engine's T1032
+// and tax-result rows). QK, the changes acknowledgement, stays out of the build: its filing-values
+// store (WT, FilingsValues) belongs to another version of the return's DataSet.
+public class SpouseSplitAndChangesTests
+{
+	private static T Field<T>(object owner, string name)
+	{
+		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	// A couple: the current return and its linked spouse return, as SBN.YW() makes it.
+	private static SBN NewCouple(int id)
+	{
+		SBN taxpayer = QAN.XW(true);
+		SBN spouse = QAN.OW(taxpayer.YW());
+		taxpayer.QD = id;
+		spouse.QD = id + 1;
+		taxpayer.ZW = true;
+		taxpayer.RS(NON.W(799), NON.W(73745), spouse.QD);
+		spouse.RS(NON.W(799), NON.W(73745), taxpayer.QD);
+		Assert.Same(spouse, taxpayer.JW);
+		return taxpayer;
+	}
+
+	// Stands in for the calculation engine (kept out of this build) on a T1032 change: each
+	// spouse's tax grows with the square of the income (income^2 / 200000) and is set against the
+	// tax withheld, so the couple pays least when the split evens their incomes out.
+	private static void Calculate(SBN taxReturn, double income, double withheld, Func<double> split, int sign)
+	{
+		taxReturn.TD += delegate (object sender, string table)
+		{
+			if (table != NON.W(4463)) return;
+			double taxable = income + sign * split();
+			double balance = withheld - taxable * taxable / 200000;
+			TaxDataRep.NIS result = (TaxDataRep.NIS)taxReturn.KS.UserTaxResult.Rows[0];
+			result.ZD = balance > 0 ? balance : 0;
+			result.RD = balance > 0 ? 0 : -balance;
+		};
+	}
+
+	[Fact]
+	public void SplitSearchFindsTheShareThatEvensTheIncomesOut()
+	{
+		SBN taxpayer = NewCouple(880001);
+		SBN spouse = taxpayer.JW;
+		TaxDataRep.MSS t1032 = (TaxDataRep.MSS)taxpayer.KS.T1032.Rows[0];
+		t1032.VD = 60000;
+		Calculate(taxpayer, 60000, 20000, () => t1032.BD, -1);
+		Calculate(spouse, 10000, 2000, () => t1032.BD, +1);
+
+		using (Form host = new Form())
+		{
+			TaxPaySplitCalculator calculator = new TaxPaySplitCalculator();
+			int trials = 0;
+			calculator.ProgressUpdated += delegate { trials++; };
+			host.Controls.Add(calculator);
+			host.Show();
+			Application.DoEvents();
+
+			calculator.MaximizeSharedRefund();
+			// The search shows its result and keeps the saved entry until it is committed.
+			Assert.Equal(0, t1032.BD);
+			Assert.Equal(41, Field<TrackBar>(calculator, "trackBarAllocation").Value);
+			Assert.True(trials > 50);
+
+			calculator.CommitUserEntry();
+			// (60000 - 25000) = (10000 + 25000): 25000 of the 60000, to the cent the search goes.
+			Assert.InRange(t1032.BD, 24999.95, 25000.05);
+			Assert.Equal(NON.W(1759), t1032[NON.W(15300)]);
+			host.Close();
+		}
+	}
+
+	[Fact]
+	public void SplitSearchKeepsTheEntryWhenNoShareBeatsIt()
+	{
+		// The pensioner already has the lower income: any split raises the couple's tax.
+		SBN taxpayer = NewCouple(880011);
+		SBN spouse = taxpayer.JW;
+		TaxDataRep.MSS t1032 = (TaxDataRep.MSS)taxpayer.KS.T1032.Rows[0];
+		t1032.VD = 20000;
+		Calculate(taxpayer, 20000, 5000, () => t1032.BD, -1);
+		Calculate(spouse, 60000, 20000, () => t1032.BD, +1);
+
+		using (Form host = new Form())
+		{
+			TaxPaySplitCalculator calculator = new TaxPaySplitCalculator();
+			host.Controls.Add(calculator);
+			host.Show();
+			Application.DoEvents();
+
+			calculator.MaximizeSharedRefund();
+			Assert.Equal(0, Field<TrackBar>(calculator, "trackBarAllocation").Value);
+			calculator.CommitUserEntry();
+			Assert.Equal(0, t1032.BD);
+			host.Close();
+		}
+	}
+}

@@ -13,9 +13,25 @@ public class QuebecEngineTests
 	// hands a changed table to the provincial engine (EQ(table, column, row)).
 	private static TaxQCDataRep.GWN QuebecReturn(double employmentIncome, out ZQK engine, out SBN taxReturn)
 	{
+		return QuebecReturn(employmentIncome, -1, null, out engine, out taxReturn);
+	}
+
+	// The same, for a married taxpayer with return id `id`, linked to `spouse` when one is given.
+	private static TaxQCDataRep.GWN QuebecReturn(double employmentIncome, int id, SBN spouse, out ZQK engine, out SBN taxReturn)
+	{
 		taxReturn = QAN.XW(true);
 		taxReturn.RS(NON.W(799), NON.W(6546), NON.W(1943061));
+		if (id >= 0)
+		{
+			taxReturn.A = id;
+			((TaxDataRep.WLS)taxReturn.KS.UserInfo.Rows[0]).FD = NON.W(366);
+		}
 		engine = QAN.ZW(taxReturn, SBN.W);
+		if (spouse != null)
+		{
+			taxReturn.RS(NON.W(799), NON.W(73745), spouse.QD);
+			taxReturn.ZW = true;
+		}
 		taxReturn.RS(NON.W(5104), NON.W(5122), 0, employmentIncome);
 		Assert.True(engine.EQ(NON.W(5104), NON.W(5122), 0));
 		// The TP-1 row (TP_D) of the return's Quebec data.
@@ -61,5 +77,18 @@ public class QuebecEngineTests
 		Assert.Equal(148880.0, tp1.EN, 2);
 		// 19 457.60 on the first 102 040, then 25.75% on the 46 840 above it.
 		Assert.Equal(31518.90, tp1.GL, 2);
+	}
+
+	[Fact]
+	public void LinkedSpouseNetIncomeIsCarriedOntoTheReturn()
+	{
+		ZQK engine;
+		SBN spouse, taxReturn;
+		TaxQCDataRep.GWN spouseTp1 = QuebecReturn(30000.0, 902, null, out engine, out spouse);
+		TaxQCDataRep.GWN tp1 = QuebecReturn(60000.0, 901, spouse, out engine, out taxReturn);
+
+		Assert.Same(spouse, taxReturn.JW);
+		Assert.Equal(28880.0, spouseTp1.JS, 2);
+		Assert.Equal(spouseTp1.JS, tp1.ED, 2);
 	}
 }

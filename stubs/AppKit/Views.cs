@@ -176,7 +176,6 @@ namespace AppKit
 
 		/// <summary>Raised when the user clicks the cell (nothing is clicked on the stand-in).</summary>
 		public event EventHandler Activated;
-
 	}
 
 	public class NSButtonCell : NSActionCell

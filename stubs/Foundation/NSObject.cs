@@ -114,7 +114,7 @@ namespace Foundation
 			NSRunLoop.Main.Post(() => Send(this, sel.Name, obj));
 		}
 
-		/// <summary>Bindings are recorded only: nothing is drawn, so no bound state is shown.</summary>
+		/// <summary>Bindings show state on screen only; nothing is shown here, so nothing is kept.</summary>
 		public virtual void Bind(string binding, NSObject observable, string keyPath, NSDictionary options)
 		{
 		}

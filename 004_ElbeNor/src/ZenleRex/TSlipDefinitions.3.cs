@@ -17,7 +17,7 @@ namespace ZenleRex
 			string[][,] all = { T4, T4A, T4E, t4aoas, T4AP, T4RSP, T4RIF, T5007, T3, T5, t5008, T1204, RentAssist, PRPP, RC62 };
 			for (int k = 0; k < Slips.Length; k++)
 			{
-				string table = Slips[k];
+				string table = engine.TableName(Slips[k]);
 				string[,] def = all[k];
 				for (int row = 0; row < engine.RowCount(table); row++)
 				{

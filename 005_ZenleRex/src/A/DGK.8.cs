@@ -9,9 +9,10 @@ namespace A
 {
     public partial class DGK : TGK
     {
-       // Names this piece uses. The money format, the slip table, its province column and the
-       // Quebec code are the ones LEN and ZQK.MLD use for the same roles; the rest are named by
-       // nothing in the first commit and take their own member names.
+       // Names this piece uses. The money format (as LEN writes amounts) and the T4 and RL-1 tables,
+       // the T4 province column and the Quebec code (as ZQK.MLD pairs T4 and RL-1 rows) are the ids
+       // those pieces use for the same roles; the rest are named by nothing in the first commit and
+       // take their own member names.
        private static readonly string _money = NON.W(9059), _eco = NON.W(1068), _s6 = NON.W(5357), _ga1 = NON.W(1097), _ecg = NON.W(5104);
        private const string _ligne = "_ligne", _l03 = "_l03", _l05 = "_l05", _l06 = "_l06", _l07 = "_l07", _l08 = "_l08", _l09 = "_l09", _l10 = "_l10", _l20 = "_l20";
        private const string _pr = "_pr", _ns = "_ns", _xp12 = "_xp12", _xp13 = "_xp13", _p14 = "_p14", _p16 = "_p16", _s5 = "_s5", _s25 = "_s25";

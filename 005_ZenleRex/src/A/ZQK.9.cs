@@ -123,12 +123,12 @@ namespace A
 				return;
 			}
 			this.DD.BD = form.A;
-			this.DD.QD = this.CJ(this.DD.O, this.NUD(form.B));
+			this.DD.QD = this.CJ(this.DD.O, this.PWD(form.B));
 			form.V = this.DD.BD < this.DD.QD ? this.DD.BD : this.DD.QD;
 		}
 
 		/// <summary>Share of net income that D is, kept within 0 to 1 (0 without net income).</summary>
-		private double NUD(double D)
+		private double PWD(double D)
 		{
 			if (this.C.LW <= 0 || D <= 0)
 			{
@@ -151,7 +151,7 @@ namespace A
 				return;
 			}
 			double unused = this.JJ(form.A, form.V);
-			double limit = this.CJ(D > 0 ? D : 0, this.NUD(form.B));
+			double limit = this.CJ(D > 0 ? D : 0, this.PWD(form.B));
 			this.HJ(R.KS.T2209, NON.W(63118), unused < limit ? unused : limit);
 		}
 

@@ -19614,8 +19614,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double KW {
-                get { return ((double)(this["KW"])); }
-                set { this["KW"] = value; }
+                get { return ((double)(this[global::A.NON.W(14241)])); }
+                set { this[global::A.NON.W(14241)] = value; }
             }
             
             public double L {
@@ -23016,8 +23016,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double AD {
-                get { return ((double)(this["AD"])); }
-                set { this["AD"] = value; }
+                get { return ((double)(this[global::A.NON.W(12073)])); }
+                set { this[global::A.NON.W(12073)] = value; }
             }
             
             public double B {

@@ -1778,6 +1778,16 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // The four dependant slots, named by prefix and slot (TGK.JLD, EHU and CVN fill them).
+                for (int slot = 1; slot <= 4; slot++) {
+                    foreach (int prefix in new int[] { 17150, 17155, 17160, 17165, 17170, 17177, 1649871 }) {
+                        base.Columns.Add(global::A.NON.W(prefix) + slot, typeof(string));
+                    }
+                    // CVN names the same slots by its own names.
+                    foreach (string prefix in new string[] { "LN1Depname", "LN1Depyear", "LN1Depmonth", "LN1Depdate", "LN1Degree", "LN1DegreeDate" }) {
+                        base.Columns.Add(prefix + slot, typeof(string));
+                    }
+                }
             }
         }
         
@@ -5634,6 +5644,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ZD", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
+                // Entries named by prefix and number (VBN.OF sums them).
+                for (int i = 1; i <= 6; i++) {
+                    foreach (int prefix in new int[] { 1945530, 1945539, 1945548, 1945557, 1945566, 1945575, 1945584 }) {
+                        if (i <= 3) base.Columns.Add(global::A.NON.W(prefix) + i, typeof(double));
+                    }
+                    base.Columns.Add(global::A.NON.W(1945593) + i, typeof(double));
+                }
             }
         }
         
@@ -5742,6 +5759,12 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("Z", typeof(double));
                 base.Columns.Add("ZD", typeof(double));
+                // Cells CVN resets by its own names, "S" + line + "_" + box.
+                for (int line = 1; line <= 4; line++) {
+                    for (int box = 18; box <= 24; box++) {
+                        base.Columns.Add("S" + line + "_" + box, typeof(double));
+                    }
+                }
             }
         }
         
@@ -5838,6 +5861,11 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("YW", typeof(double));
                 base.Columns.Add("Z", typeof(double));
                 base.Columns.Add("ZD", typeof(double));
+                // Entries named by prefix and number (ABN.OF sums them).
+                for (int i = 1; i <= 17; i++) {
+                    if (i <= 12) base.Columns.Add(global::A.NON.W(1945600) + i, typeof(double));
+                    base.Columns.Add(global::A.NON.W(1945607) + i, typeof(double));
+                }
             }
         }
         
@@ -9377,7 +9405,6 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KK", typeof(double));
                 base.Columns.Add("KS", typeof(double));
-                base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("LW", typeof(double));
                 base.Columns.Add(global::A.NON.W(14181), typeof(double));
@@ -11160,7 +11187,6 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(5643), typeof(double));
                 base.Columns.Add(global::A.NON.W(80849), typeof(double));
                 base.Columns.Add("A", typeof(double));
-                base.Columns.Add("AD", typeof(double));
                 base.Columns.Add("B", typeof(double));
                 base.Columns.Add("C", typeof(double));
                 base.Columns.Add("DD", typeof(double));

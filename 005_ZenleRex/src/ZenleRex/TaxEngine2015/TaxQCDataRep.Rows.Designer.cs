@@ -15644,5 +15644,154 @@ namespace ZenleRex.TaxEngine2015 {
                 return this.IsNull(this.D.AColumn);
             }
         }
+
+        public partial class QDN : global::System.Data.DataRow {
+            
+            internal QDN(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public string U {
+                get { return ((string)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double DD {
+                get { return ((double)(this["DD"])); }
+                set { this["DD"] = value; }
+            }
+        }
+
+        public partial class XSN : global::System.Data.DataRow {
+            
+            internal XSN(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public double K {
+                get { return ((double)(this["K"])); }
+                set { this["K"] = value; }
+            }
+            
+            public double S {
+                get { return ((double)(this["S"])); }
+                set { this["S"] = value; }
+            }
+            
+            public double U {
+                get { return ((double)(this["U"])); }
+                set { this["U"] = value; }
+            }
+            
+            public double L {
+                get { return ((double)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public double N {
+                get { return ((double)(this["N"])); }
+                set { this["N"] = value; }
+            }
+            
+            public double M {
+                get { return ((double)(this["M"])); }
+                set { this["M"] = value; }
+            }
+            
+            public double V {
+                get { return ((double)(this["V"])); }
+                set { this["V"] = value; }
+            }
+        }
+
+        public partial class DSN : global::System.Data.DataRow {
+            
+            internal DSN(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+            
+            public string L {
+                get { return ((string)(this["L"])); }
+                set { this["L"] = value; }
+            }
+            
+            public string C {
+                get { return ((string)(this["C"])); }
+                set { this["C"] = value; }
+            }
+            
+            public string DD {
+                get { return ((string)(this["DD"])); }
+                set { this["DD"] = value; }
+            }
+            
+            public double O {
+                get { return ((double)(this["O"])); }
+                set { this["O"] = value; }
+            }
+            
+            public double SW {
+                get { return ((double)(this["SW"])); }
+                set { this["SW"] = value; }
+            }
+            
+            public double IW {
+                get { return ((double)(this["IW"])); }
+                set { this["IW"] = value; }
+            }
+            
+            public double TW {
+                get { return ((double)(this["TW"])); }
+                set { this["TW"] = value; }
+            }
+            
+            public double PW {
+                get { return ((double)(this["PW"])); }
+                set { this["PW"] = value; }
+            }
+            
+            public double BW {
+                get { return ((double)(this["BW"])); }
+                set { this["BW"] = value; }
+            }
+            
+            public double GW {
+                get { return ((double)(this["GW"])); }
+                set { this["GW"] = value; }
+            }
+            
+            public double JW {
+                get { return ((double)(this["JW"])); }
+                set { this["JW"] = value; }
+            }
+            
+            public double RW {
+                get { return ((double)(this["RW"])); }
+                set { this["RW"] = value; }
+            }
+            
+            public double ZW {
+                get { return ((double)(this["ZW"])); }
+                set { this["ZW"] = value; }
+            }
+            
+            public double HW {
+                get { return ((double)(this["HW"])); }
+                set { this["HW"] = value; }
+            }
+            
+            public int WD {
+                get { return ((int)(this["WD"])); }
+                set { this["WD"] = value; }
+            }
+            
+            public bool LS() {
+                return this.IsNull("C");
+            }
+            
+            public bool YS() {
+                return this.IsNull("DD");
+            }
+        }
     }
 }

@@ -862,7 +862,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class QC_NETFILEDataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class QC_NETFILEDataTable : global::System.Data.TypedTableBase<QDN> {
             private global::System.Data.DataColumn columnSIN;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -874,6 +874,14 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new QDN(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(QDN);
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
@@ -886,6 +894,8 @@ namespace ZenleRex.TaxEngine2015 {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 base.Columns.Add(new global::System.Data.DataColumn(global::A.NON.W(23829), typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add("U", typeof(string));
+                base.Columns.Add("DD", typeof(double));
             }
         }
         
@@ -10072,7 +10082,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class TP1029_8_36DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class TP1029_8_36DataTable : global::System.Data.TypedTableBase<DSN> {
             private global::System.Data.DataColumn columnSIN;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -10084,6 +10094,14 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DSN(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(DSN);
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
@@ -10096,6 +10114,21 @@ namespace ZenleRex.TaxEngine2015 {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
                 base.Columns.Add(new global::System.Data.DataColumn(global::A.NON.W(22516), typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add("L", typeof(string));
+                base.Columns.Add("C", typeof(string));
+                base.Columns.Add("DD", typeof(string));
+                base.Columns.Add("O", typeof(double));
+                base.Columns.Add("SW", typeof(double));
+                base.Columns.Add("IW", typeof(double));
+                base.Columns.Add("TW", typeof(double));
+                base.Columns.Add("PW", typeof(double));
+                base.Columns.Add("BW", typeof(double));
+                base.Columns.Add("GW", typeof(double));
+                base.Columns.Add("JW", typeof(double));
+                base.Columns.Add("RW", typeof(double));
+                base.Columns.Add("ZW", typeof(double));
+                base.Columns.Add("HW", typeof(double));
+                base.Columns.Add("WD", typeof(int));
             }
         }
         
@@ -11561,7 +11594,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
         }
         
-        public partial class TP1129DataTable : global::System.Data.TypedTableBase<global::System.Data.DataRow> {
+        public partial class TP1129DataTable : global::System.Data.TypedTableBase<XSN> {
             private global::System.Data.DataColumn columnSIN;
             private global::System.Data.DataColumn columnLine2;
             
@@ -11574,6 +11607,14 @@ namespace ZenleRex.TaxEngine2015 {
                 this.EndInit();
             }
             
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XSN(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(XSN);
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
@@ -11588,6 +11629,13 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnSIN);
                 this.columnLine2 = new global::System.Data.DataColumn(global::A.NON.W(5066), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLine2);
+                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("S", typeof(double));
+                base.Columns.Add("U", typeof(double));
+                base.Columns.Add("L", typeof(double));
+                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("M", typeof(double));
+                base.Columns.Add("V", typeof(double));
             }
         }
         

@@ -411,11 +411,16 @@ namespace ZenleRex.TaxEngine2015 {
                 // no limit. Every string column in this table is given a limit.
                 this.columnLowTax.MaxLength = 32;
                 this.columnCheck1.MaxLength = 32;
-                // Cells named by line, and by line and box (A.LHU, IHU, AHU, EHU read and reset them by composed names).
-                for (int line = 1; line <= 33; line++) {
+                // The provinces name lines by composed names: NON.W(7778) or NON.W(7762) + line (+ NON.W(12568) + box),
+                // which cannot meet the tokens of the line columns above (hidden strings), and CVN by its own names
+                // "S" + line + "_" + box. Each such name gets a cell of its own.
+                for (int line = 1; line <= 78; line++) {
                     base.Columns.Add(global::A.NON.W(7778) + line, typeof(double));
+                    base.Columns.Add(global::A.NON.W(7762) + line, typeof(double));
                     for (int box = 1; line <= 8 && box <= 8; box++) {
                         base.Columns.Add(global::A.NON.W(7778) + line + global::A.NON.W(12568) + box, typeof(double));
+                        base.Columns.Add(global::A.NON.W(7762) + line + global::A.NON.W(12568) + box, typeof(double));
+                        base.Columns.Add("S" + line + "_" + box, typeof(double));
                     }
                 }
             }

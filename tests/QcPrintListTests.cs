@@ -11,9 +11,12 @@ namespace ZenleRex.Tests
 	/// <summary>The Quebec form table's print list, on a return of the engine (QAN/SBN).</summary>
 	public class QcPrintListTests
 	{
+		/// <summary>A new Quebec return (with the Quebec data set and province) made current.</summary>
 		private static TaxEngineManager NewReturn()
 		{
 			SBN ret = new SBN(true);
+			ret.LW();
+			ret.KK = NON.W(1097);
 			QAN.YW = ret;
 			return TaxApplication.CurrentEngineManager;
 		}

@@ -9,8 +9,8 @@ using ZenleRex.TaxEngine2015;
 public class QuebecEngineTests
 {
 	// A new return whose province is Quebec (QAN.ZW's key 12), with its engine built, RL-1
-	// employment income (box NON.W(5122)) entered, and the change handed to the engine as ZQK
-	// hands a changed table to the provincial engine (EQ(table, column, row)).
+	// employment income (box NON.W(5122)) entered, and the change handed to the engine as ZQK's
+	// dispatch hands a changed table to the provincial engine (EQ(table, column, row)).
 	private static TaxQCDataRep.GWN QuebecReturn(double employmentIncome, out ZQK engine, out SBN taxReturn)
 	{
 		return QuebecReturn(employmentIncome, -1, null, out engine, out taxReturn);
@@ -33,7 +33,17 @@ public class QuebecEngineTests
 			taxReturn.ZW = true;
 		}
 		taxReturn.RS(NON.W(5104), NON.W(5122), 0, employmentIncome);
-		Assert.True(engine.EQ(NON.W(5104), NON.W(5122), 0));
+		// Held as ZQK's dispatch (BLD) holds the return while the engine recalculates, so the
+		// engine's own writes are not handed back to it one by one.
+		taxReturn.PS = true;
+		try
+		{
+			Assert.True(engine.EQ(NON.W(5104), NON.W(5122), 0));
+		}
+		finally
+		{
+			taxReturn.PS = false;
+		}
 		// The TP-1 row (TP_D) of the return's Quebec data.
 		DataTable table = taxReturn.IS(new TaxQCDataRep().TP_D.TableName);
 		return (TaxQCDataRep.GWN)table.Rows[0];

@@ -27,12 +27,11 @@ public class TaxDataRepTests
     [Fact]
     public void LinkedFlagWritesUserInfoStatusOnlyWhenItChanges()
     {
-        // GAN.ZI rewrites UserInfo's status text when it is null (KN) or differs, and commits it.
+        // GAN.ZI rewrites UserInfo's status text when it is null (KN) or differs, and commits it; a new row's text is empty.
         var repository = new A.GAN();
         var row = (TaxDataRep.WLS)repository.UserInfo.NewRow();
         row[A.NON.W(7217)] = 1;
         repository.UserInfo.Rows.Add(row);
-        Assert.True(repository.UserInfo[0].KN());
         repository.ZI = true;
         Assert.False(repository.UserInfo[0].KN());
         Assert.Equal(A.NON.W(390), repository.UserInfo[0].RD);

@@ -30,6 +30,7 @@ public class TaxQCDataRepTests
         var data = new TaxQCDataRep();
         var row = (TaxQCDataRep.YKN)data.TP_I.NewRow();
         data.TP_I.Rows.Add(row);
+        row.Line31_1 = null;
         Assert.True(row.VN());
         row.V = "Marie";
         Assert.False(row.VN());

@@ -101,4 +101,52 @@ public class QuebecEngineTests
 		Assert.Equal(28880.0, spouseTp1.JS, 2);
 		Assert.Equal(spouseTp1.JS, tp1.ED, 2);
 	}
+
+	// The RL-1 change entered through the session (no direct call to the engine): ZQK's own
+	// dispatch (BLD) handles the RL-1 in its switch (ZQ), and ZQ -> PKD -> IKD -> SKD -> QWD -> XQ
+	// carries it on to the Quebec engine's HG.
+	[Fact]
+	public void Rl1ChangeThroughTheSessionReachesTheQuebecTax()
+	{
+		SBN taxReturn = QAN.XW(true);
+		taxReturn.RS(NON.W(799), NON.W(6546), NON.W(1943061));
+		QAN.ZW(taxReturn, SBN.W);
+		taxReturn.RS(NON.W(5104), NON.W(5122), 0, 60000.0);
+
+		TaxQCDataRep.GWN tp1 = (TaxQCDataRep.GWN)taxReturn.IS(new TaxQCDataRep().TP_D.TableName).Rows[0];
+		Assert.Equal(60000.0, tp1.JD, 2);
+		Assert.Equal(10098.60, tp1.GL, 2);
+	}
+
+	// Spouse's days in the current year on TP_H (DGK's RL), from its MMDD start and end dates
+	// (NON.W(24769), NON.W(24782)): a whole year counts 365 days and ticks the full-year box SD.
+	[Fact]
+	public void WholeYearOfDatesOnTpHCountsAFullYear()
+	{
+		ZQK engine;
+		SBN taxReturn;
+		QuebecReturn(60000.0, out engine, out taxReturn);
+		string tpH = new TaxQCDataRep().TP_H.TableName;
+		taxReturn.RS(tpH, NON.W(24769), 0, "0101");
+		taxReturn.RS(tpH, NON.W(24782), 0, "1231");
+
+		TaxQCDataRep.XKN rl = (TaxQCDataRep.XKN)taxReturn.IS(tpH).Rows[0];
+		Assert.Equal(365.0, rl.R);
+		Assert.Equal(365.0, rl.Z);
+		Assert.Equal(NON.W(390), rl["SD"]);
+		Assert.Equal("", rl["KD"]);
+	}
+
+	// A change on LE35 reaches the Quebec engine (EQ -> HG), whose VMD reruns ZQK.WUD and so NND
+	// over the T4 rows; the return is recalculated and its Quebec tax kept.
+	[Fact]
+	public void Le35ChangeRecalculatesTheReturn()
+	{
+		ZQK engine;
+		SBN taxReturn;
+		TaxQCDataRep.GWN tp1 = QuebecReturn(60000.0, out engine, out taxReturn);
+		taxReturn.RS(NON.W(15006), "K", 0, 1000.0);
+
+		Assert.Equal(10098.60, tp1.GL, 2);
+	}
 }

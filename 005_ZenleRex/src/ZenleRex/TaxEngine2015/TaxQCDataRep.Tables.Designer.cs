@@ -5908,6 +5908,24 @@ namespace ZenleRex.TaxEngine2015 {
             private global::System.Data.DataColumn columnVS;
             private global::System.Data.DataColumn columnAS;
             private global::System.Data.DataColumn columnBS;
+            private global::System.Data.DataColumn columnW24743;
+            private global::System.Data.DataColumn columnW24756;
+            private global::System.Data.DataColumn columnW24769;
+            private global::System.Data.DataColumn columnW24782;
+            private global::System.Data.DataColumn columnW24795;
+            private global::System.Data.DataColumn columnW24808;
+            private global::System.Data.DataColumn columnW24821;
+            private global::System.Data.DataColumn columnW24834;
+            private global::System.Data.DataColumn columnW24847;
+            private global::System.Data.DataColumn columnW24860;
+            private global::System.Data.DataColumn columnW24873;
+            private global::System.Data.DataColumn columnW24886;
+            private global::System.Data.DataColumn columnW24899;
+            private global::System.Data.DataColumn columnW24912;
+            private global::System.Data.DataColumn columnW24925;
+            private global::System.Data.DataColumn columnW24938;
+            private global::System.Data.DataColumn columnW24951;
+            private global::System.Data.DataColumn columnW24964;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -6116,6 +6134,24 @@ namespace ZenleRex.TaxEngine2015 {
                 this.columnVS = base.Columns["VS"];
                 this.columnAS = base.Columns["AS"];
                 this.columnBS = base.Columns["BS"];
+                this.columnW24743 = base.Columns[global::A.NON.W(24743)];
+                this.columnW24756 = base.Columns[global::A.NON.W(24756)];
+                this.columnW24769 = base.Columns[global::A.NON.W(24769)];
+                this.columnW24782 = base.Columns[global::A.NON.W(24782)];
+                this.columnW24795 = base.Columns[global::A.NON.W(24795)];
+                this.columnW24808 = base.Columns[global::A.NON.W(24808)];
+                this.columnW24821 = base.Columns[global::A.NON.W(24821)];
+                this.columnW24834 = base.Columns[global::A.NON.W(24834)];
+                this.columnW24847 = base.Columns[global::A.NON.W(24847)];
+                this.columnW24860 = base.Columns[global::A.NON.W(24860)];
+                this.columnW24873 = base.Columns[global::A.NON.W(24873)];
+                this.columnW24886 = base.Columns[global::A.NON.W(24886)];
+                this.columnW24899 = base.Columns[global::A.NON.W(24899)];
+                this.columnW24912 = base.Columns[global::A.NON.W(24912)];
+                this.columnW24925 = base.Columns[global::A.NON.W(24925)];
+                this.columnW24938 = base.Columns[global::A.NON.W(24938)];
+                this.columnW24951 = base.Columns[global::A.NON.W(24951)];
+                this.columnW24964 = base.Columns[global::A.NON.W(24964)];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6305,6 +6341,42 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnAS);
                 this.columnBS = new global::System.Data.DataColumn("BS", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBS);
+                this.columnW24743 = new global::System.Data.DataColumn(global::A.NON.W(24743), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24743);
+                this.columnW24756 = new global::System.Data.DataColumn(global::A.NON.W(24756), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24756);
+                this.columnW24769 = new global::System.Data.DataColumn(global::A.NON.W(24769), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24769);
+                this.columnW24782 = new global::System.Data.DataColumn(global::A.NON.W(24782), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24782);
+                this.columnW24795 = new global::System.Data.DataColumn(global::A.NON.W(24795), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24795);
+                this.columnW24808 = new global::System.Data.DataColumn(global::A.NON.W(24808), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24808);
+                this.columnW24821 = new global::System.Data.DataColumn(global::A.NON.W(24821), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24821);
+                this.columnW24834 = new global::System.Data.DataColumn(global::A.NON.W(24834), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24834);
+                this.columnW24847 = new global::System.Data.DataColumn(global::A.NON.W(24847), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24847);
+                this.columnW24860 = new global::System.Data.DataColumn(global::A.NON.W(24860), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24860);
+                this.columnW24873 = new global::System.Data.DataColumn(global::A.NON.W(24873), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24873);
+                this.columnW24886 = new global::System.Data.DataColumn(global::A.NON.W(24886), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24886);
+                this.columnW24899 = new global::System.Data.DataColumn(global::A.NON.W(24899), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24899);
+                this.columnW24912 = new global::System.Data.DataColumn(global::A.NON.W(24912), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24912);
+                this.columnW24925 = new global::System.Data.DataColumn(global::A.NON.W(24925), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24925);
+                this.columnW24938 = new global::System.Data.DataColumn(global::A.NON.W(24938), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24938);
+                this.columnW24951 = new global::System.Data.DataColumn(global::A.NON.W(24951), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24951);
+                this.columnW24964 = new global::System.Data.DataColumn(global::A.NON.W(24964), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnW24964);
             }
         }
         

@@ -159,11 +159,11 @@ public class WinFormsDialogTests
 			// Only the filled T4 row becomes an entry; the empty rows of the other tables do not.
 			Assert.Equal(new[] { 10 }, entries.Keys.ToArray());
 			Assert.Equal(ZenleRex.TDD.TaxRowType.T4, entries[10].type);
-			// One report line per filled field (the employer's name and the income); the empty
-			// ones are left out.
+			// The issuer's source-deductions line, then one report line per filled field (the
+			// employer's name and the income); the empty ones are left out.
 			string html = TZ.R(entries[10]);
 			Assert.StartsWith(TZ.L, html);
-			Assert.Equal(2, (html.Length - html.Replace(IT.L(155741), "").Length) / IT.L(155741).Length);
+			Assert.Equal(3, (html.Length - html.Replace(IT.L(155741), "").Length) / IT.L(155741).Length);
 		}
 		finally
 		{

@@ -80,7 +80,6 @@ namespace ZenleRex
 			frenchItem.Click += delegate { UpdateLanguage(!frenchItem.Checked); };
 			toolsMenu.DropDownItems.Add(frenchItem);
 			toolsMenu.DropDownItems.Add(new ToolStripSeparator());
-			AddChanges(toolsMenu);
 			AddOutputFields(toolsMenu);
 			AddInvoice(toolsMenu);
 			AddNetFile(toolsMenu);
@@ -115,7 +114,6 @@ namespace ZenleRex
 			Text = "ZenleRex";
 		}
 
-		partial void AddChanges(ToolStripMenuItem menu);
 		partial void AddOutputFields(ToolStripMenuItem menu);
 		partial void AddInvoice(ToolStripMenuItem menu);
 		partial void AddNetFile(ToolStripMenuItem menu);

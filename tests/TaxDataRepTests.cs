@@ -4,7 +4,7 @@ using ZenleRex.TaxEngine2015;
 public class TaxDataRepTests
 {
     [Fact]
-    public void DataSetBuildsAndT2124P4RowRoundTripsThroughTypedProperties()
+    public void DataSetBuildsAndT2124P4RowRoundTripsThroughTypedPropertiesAndXml()
     {
         var data = new TaxDataRep();
         Assert.Equal(184, data.Tables.Count);
@@ -18,7 +18,15 @@ public class TaxDataRepTests
         data.T2124P4.Rows.Add(row);
         row.O = 1234.5;
         row.TK = "123456789";
-        var read = data.T2124P4.Rows[0] as TaxDataRep.JUS;
+        // The session keeps a return as the DataSet's XML (SBN.IW reads it back).
+        var copy = new TaxDataRep();
+        using (var xml = new System.IO.MemoryStream())
+        {
+            data.WriteXml(xml);
+            xml.Position = 0;
+            copy.ReadXml(xml, System.Data.XmlReadMode.IgnoreSchema);
+        }
+        var read = copy.Tables[A.NON.W(1111)].Rows[0] as TaxDataRep.JUS;
         Assert.NotNull(read);
         Assert.Equal(1234.5, read.O);
         Assert.Equal("123456789", read.TK);

@@ -4,7 +4,7 @@ using ZenleRex.TaxEngine2015;
 public class TaxQCDataRepTests
 {
     [Fact]
-    public void DataSetBuildsAndTpRowRoundTripsThroughTypedProperties()
+    public void DataSetBuildsAndTpRowRoundTripsThroughTypedPropertiesAndXml()
     {
         var data = new TaxQCDataRep();
         Assert.Equal(100, data.Tables.Count);
@@ -17,11 +17,19 @@ public class TaxQCDataRepTests
         var row = (TaxQCDataRep.EKN)data.TP_GR.NewRow();
         data.TP_GR.Rows.Add(row);
         row.RD = 1234.5;
-        var read = data.TP_GR.Rows[0] as TaxQCDataRep.EKN;
+        // The session keeps a return as the DataSet's XML (SBN.IW reads it back).
+        var copy = new TaxQCDataRep();
+        using (var xml = new System.IO.MemoryStream())
+        {
+            data.WriteXml(xml);
+            xml.Position = 0;
+            copy.ReadXml(xml, System.Data.XmlReadMode.IgnoreSchema);
+        }
+        var read = copy.Tables[A.NON.W(24056)].Rows[0] as TaxQCDataRep.EKN;
         Assert.NotNull(read);
         Assert.Equal(1234.5, read.RD);
         // RD is column L391_1, the name its InitClass piece gives it.
-        Assert.Equal(1234.5, (double)data.TP_GR.Rows[0][A.NON.W(965210)]);
+        Assert.Equal(1234.5, (double)copy.TP_GR.Rows[0][A.NON.W(965210)]);
     }
 
     [Fact]

@@ -16216,8 +16216,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double BD {
-                get { return ((double)(this["BD"])); }
-                set { this["BD"] = value; }
+                get { return ((double)(this[global::A.NON.W(6186)])); }
+                set { this[global::A.NON.W(6186)] = value; }
             }
             
             public double BW {
@@ -16231,8 +16231,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double FD {
-                get { return ((double)(this["FD"])); }
-                set { this["FD"] = value; }
+                get { return ((double)(this[global::A.NON.W(3760)])); }
+                set { this[global::A.NON.W(3760)] = value; }
             }
             
             public double GD {
@@ -16256,8 +16256,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double MD {
-                get { return ((double)(this["MD"])); }
-                set { this["MD"] = value; }
+                get { return ((double)(this[global::A.NON.W(4621)])); }
+                set { this[global::A.NON.W(4621)] = value; }
             }
             
             public string N {
@@ -20481,8 +20481,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["JW"] = value; }
             }
             
-            public double K {
-                get { return ((double)(this["K"])); }
+            public string K {
+                get { return ((string)(this["K"])); }
                 set { this["K"] = value; }
             }
             

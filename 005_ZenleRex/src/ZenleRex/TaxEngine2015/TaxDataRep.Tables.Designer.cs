@@ -8104,10 +8104,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(15035), typeof(double));
                 base.Columns.Add("A", typeof(string));
                 base.Columns.Add(global::A.NON.W(10991), typeof(double));
-                base.Columns.Add("BD", typeof(double));
+                base.Columns.Add(global::A.NON.W(6186), typeof(double));
                 base.Columns.Add(global::A.NON.W(11006), typeof(double));
                 base.Columns.Add(global::A.NON.W(4175), typeof(double));
-                base.Columns.Add("FD", typeof(double));
+                base.Columns.Add(global::A.NON.W(3760), typeof(double));
                 base.Columns.Add(global::A.NON.W(3826), typeof(double));
                 base.Columns.Add(global::A.NON.W(11036), typeof(double));
                 base.Columns.Add(global::A.NON.W(11678), typeof(double));
@@ -8121,7 +8121,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(3861), typeof(double));
                 base.Columns.Add(global::A.NON.W(22457), typeof(double));
                 base.Columns.Add(global::A.NON.W(12991), typeof(double));
-                base.Columns.Add("MD", typeof(double));
+                base.Columns.Add(global::A.NON.W(4621), typeof(double));
                 base.Columns.Add("N", typeof(string));
                 base.Columns.Add(global::A.NON.W(11021), typeof(double));
                 base.Columns.Add(global::A.NON.W(11726), typeof(string));
@@ -9666,7 +9666,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("IW", typeof(double));
                 base.Columns.Add("JD", typeof(double));
                 base.Columns.Add("JW", typeof(double));
-                base.Columns.Add("K", typeof(double));
+                base.Columns.Add("K", typeof(string));
                 base.Columns.Add("KD", typeof(double));
                 base.Columns.Add("KK", typeof(double));
                 base.Columns.Add("KW", typeof(double));

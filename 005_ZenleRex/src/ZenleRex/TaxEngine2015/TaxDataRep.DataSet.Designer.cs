@@ -1918,12 +1918,16 @@ namespace ZenleRex.TaxEngine2015 {
             base.Tables.Add(this.tableUserTaxResult);
             this.tableUserTSlipForms = new UserTSlipFormsDataTable();
             base.Tables.Add(this.tableUserTSlipForms);
-            // SBN zeroes the double and int cells of the rows it creates by comparing each column's type name with
-            // a hidden string, which the accessor stand-in cannot match; a zero default on those columns gives the
-            // rows the same zeros. The engine reads text cells unguarded, as typed rows whose null text reads empty
-            // allow: text columns default to empty. Hidden strings written into text cells are tokens, longer than
-            // the texts the columns' lengths were set for: text columns take any length.
-            foreach (global::System.Data.DataTable table in base.Tables) {
+            SetColumnDefaults(this);
+        }
+        
+        // SBN zeroes the double and int cells of the rows it creates by comparing each column's type name with
+        // a hidden string, which the accessor stand-in cannot match; a zero default on those columns gives the
+        // rows the same zeros. The engine reads text cells unguarded, as typed rows whose null text reads empty
+        // allow: text columns default to empty. Hidden strings written into text cells are tokens, longer than
+        // the texts the columns' lengths were set for: text columns take any length.
+        internal static void SetColumnDefaults(global::System.Data.DataSet dataSet) {
+            foreach (global::System.Data.DataTable table in dataSet.Tables) {
                 foreach (global::System.Data.DataColumn column in table.Columns) {
                     if (column.DataType == typeof(double) || column.DataType == typeof(int)) {
                         column.DefaultValue = global::System.Convert.ChangeType(0, column.DataType);

@@ -7,6 +7,7 @@ using AppKit;
 using ElbeNor;
 using Foundation;
 using ObjCRuntime;
+using StubServers;
 using Xunit;
 using ZenleRex;
 using ZenleRex.Graphics;
@@ -81,69 +82,124 @@ namespace ZenleRex.Tests
 			return mgr;
 		}
 
-		[Fact]
-		public void NetfileWizardGoesForwardAndBackThroughItsFirstPages()
+		// Province key of QAN.ZW's table for Alberta (see EngineTests).
+		private const int Alberta = 1942678;
+
+		private static TaxEngineManager ReturnToFile()
 		{
-			TaxEngineManager mgr = NetfileReturn();
-			NetfileWizard wizard = new NetfileWizard(false);
-			NSWindow window = wizard.Window;
-			NSTextField subtitle = Outlet<NSTextField>(wizard, "_subtitleLbl");
-			NSButton next = Outlet<NSButton>(wizard, "_nextButton");
-			NSButton back = Outlet<NSButton>(wizard, "_backButton");
-			NSView content = Outlet<NSView>(wizard, "_contentView");
+			// A new return of a province, with the engine attached, as the program makes them.
+			SBN ret = QAN.XW(true);
+			ret.RS(NON.W(799), NON.W(6546), NON.W(Alberta));
+			ret.ZD = QAN.ZW(ret, 0);
+			// What NETFILE asks of the filer: an address with city and a postal code of the
+			// province (Alberta's code, T), the date of birth, and the residency answer.
+			ret.RS(NON.W(799), "O", "100 Main Street");
+			ret.RS(NON.W(799), "WD", "Calgary");
+			ret.RS(NON.W(799), "KD", NON.W(7207));
+			ret.RS(NON.W(799), "SD", "T2P1J9");
+			ret.RS(NON.W(799), "XD", "19800115");
+			ret.RS(NON.W(5789), "K", NON.W(888));
+			// The province as the NETFILE file names it (the code, read through SBN.NK), once the
+			// engine of the province is attached.
+			ret.RS(NON.W(799), NON.W(6546), NON.W(7207));
+			TaxEngineManager mgr = TaxApplication.CurrentEngineManager;
+			AddTable(mgr, Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, Profile.PROFILE_DATA_FIRST_NAME,
+				Profile.PROFILE_DATA_NETFILE_EXCLUSION, Profile.PROFILE_DATA_SIN, Profile.PROFILE_DATA_DATE_OF_BIRTH, "Language");
+			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, "Smith-Jones");
+			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_FIRST_NAME, "Ann");
+			AddTable(mgr, "_tax_data", "$Case1000", "$Case5000");
+			return mgr;
+		}
 
-			// The default NETFILE file: at most 8 letters of each name, no spaces or hyphens.
-			Assert.Equal(ApplicationStorage.NetFileSaveDir + "SMITHJOANN15.ind", Outlet<NSTextField>(wizard, "_filePathText").StringValue);
-			Assert.Same(Outlet<NSView>(wizard, "_instructionPage"), content.Subviews[0]);
-			Assert.False(back.Enabled);
+		private static void WaitFor(Func<bool> done)
+		{
+			for (int i = 0; i < 300 && !done(); i++)
+				System.Threading.Thread.Sleep(50);
+			Assert.True(done());
+		}
 
-			ClickLater(wizard, "NextClicked:");
-			wizard.BeginInvokeOnMainThread(() =>
+		[Fact]
+		public void NetfileWizardWritesTheReturnsFileGoingForwardAndBack()
+		{
+			using (CraServer server = new CraServer())
 			{
+				server.TermsRequest = CRAWebServiceHandler.TermsAndConditionsRequest;
+				server.EnglishElement = AUD(166710);
+				server.FrenchElement = AUD(166751);
+				server.ConfirmationElement = AUD(171991);
+				server.Stopped += () => ApplicationStorage.SetProperty("CRAWebServiceServer", "");
+				ApplicationStorage.SetProperty("CRAWebServiceServer", server.Address);
+
+				TaxEngineManager mgr = ReturnToFile();
+				NetfileWizard wizard = new NetfileWizard(false);
+				NSWindow window = wizard.Window;
+				NSTextField subtitle = Outlet<NSTextField>(wizard, "_subtitleLbl");
+				NSButton next = Outlet<NSButton>(wizard, "_nextButton");
+				NSButton back = Outlet<NSButton>(wizard, "_backButton");
+				NSView content = Outlet<NSView>(wizard, "_contentView");
+				Func<NSView> page = () => content.Subviews[0];
+
+				// The default NETFILE file: at most 8 letters of each name, no spaces or hyphens.
+				Assert.Equal(ApplicationStorage.NetFileSaveDir + "SMITHJOANN15.ind", Outlet<NSTextField>(wizard, "_filePathText").StringValue);
+				Assert.Same(Outlet<NSView>(wizard, "_instructionPage"), page());
+				Assert.False(back.Enabled);
+
+				Click(wizard, "NextClicked:");
 				Assert.Equal("Choose how to transmit your return", subtitle.StringValue);
 				Assert.True(back.Enabled);
 				// No balance and no refund: neither payment box is shown.
 				Assert.True(Outlet<NSBox>(wizard, "_transOptionsBalanceBox").Hidden);
 				Assert.True(Outlet<NSBox>(wizard, "_transDDbox").Hidden);
-			});
-			ClickLater(wizard, "NextClicked:");
-			wizard.BeginInvokeOnMainThread(() =>
-			{
+
 				// Changes to your information: Next waits for the confirmation.
+				Click(wizard, "NextClicked:");
 				Assert.False(next.Enabled);
 				Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
 				Click(wizard, "InfoChgConfirmCheck:");
 				Assert.True(next.Enabled);
-			});
-			ClickLater(wizard, "BackClicked:");
-			wizard.BeginInvokeOnMainThread(() =>
-			{
-				Assert.Same(Outlet<NSView>(wizard, "_transOptionPage"), content.Subviews[0]);
+				Click(wizard, "BackClicked:");
+				Assert.Same(Outlet<NSView>(wizard, "_transOptionPage"), page());
 				Assert.Single(content.Subviews);
-			});
-			ClickLater(wizard, "NextClicked:");
-			wizard.BeginInvokeOnMainThread(() => Click(wizard, "InfoChgConfirmCheck:"));
-			ClickLater(wizard, "NextClicked:");
-			wizard.BeginInvokeOnMainThread(() =>
-			{
-				Assert.Equal("Check whether your return can be filed by NETFILE", subtitle.StringValue);
-				Assert.Same(Outlet<NSView>(wizard, "_netfileExclusionPage"), content.Subviews[0]);
-				Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioNO").State);
-			});
-			ClickLater(wizard, "BackClicked:");
-			ClickLater(wizard, "BackClicked:");
-			ClickLater(wizard, "BackClicked:");
-			wizard.BeginInvokeOnMainThread(() =>
-			{
-				Assert.Same(Outlet<NSView>(wizard, "_instructionPage"), content.Subviews[0]);
-				Assert.False(back.Enabled);
-				Assert.True(next.Enabled);
-			});
-			ClickLater(wizard, "CancelClicked:");
-			wizard.ShowModal(new NSWindow());
+				Click(wizard, "NextClicked:");
+				Click(wizard, "InfoChgConfirmCheck:");
 
-			Assert.True(wizard.CancelPressed);
-			Assert.False(window.IsVisible);
+				Click(wizard, "NextClicked:");
+				Assert.Equal("Check whether your return can be filed by NETFILE", subtitle.StringValue);
+				Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioNO").State);
+
+				// Leaving the exclusions page checks the return with the engine: no errors, so the
+				// file page follows, where the user names the file.
+				Click(wizard, "NextClicked:");
+				Assert.Same(Outlet<NSView>(wizard, "_filePage"), page());
+				Assert.Equal(Profile.PROFILE_DATA_FALSE, mgr.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION));
+				string file = Path.Combine(Path.GetTempPath(), "SMITHJOANN15.ind");
+				File.Delete(file);
+				Outlet<NSTextField>(wizard, "_filePathText").StringValue = file;
+
+				// Terms: asked of the server; Next waits for the link to be opened and the box ticked.
+				Click(wizard, "NextClicked:");
+				Assert.Same(Outlet<NSView>(wizard, "_termCndPage"), page());
+				WaitFor(() => Outlet<NSTextField>(wizard, "_termCndLink").StringValue == server.TermsLinkTitle);
+				Assert.False(next.Enabled);
+				Click(wizard, "TermAndCondClicked:");
+				Outlet<NSButton>(wizard, "_termCondAckCheck").State = NSCellStateValue.On;
+				Click(wizard, "TermCndCheck:");
+				Assert.True(next.Enabled);
+
+				// Transmit: entering the page writes the NETFILE file, the engine's T1 return.
+				Click(wizard, "NextClicked:");
+				Assert.Same(Outlet<NSView>(wizard, "_craWebServPage"), page());
+				Assert.True(back.Hidden);
+				string written = File.ReadAllText(file);
+				File.Delete(file);
+				Assert.Contains("<AddressPostalCode>T2P1J9</AddressPostalCode>", written);
+				Assert.Contains("<AddressProvinceCode>AB</AddressProvinceCode>", written);
+
+				Click(wizard, "NextClicked:");
+				Assert.Same(Outlet<NSView>(wizard, "_paymentPage"), page());
+				Assert.False(Outlet<NSButton>(wizard, "_finishButton").Hidden);
+				Assert.True(next.Hidden);
+			}
 		}
 
 		[Fact]

@@ -438,5 +438,29 @@ namespace ZenleRex.Tests
 			Assert.Equal("", mgr.GetString("Return", "CitizenOfCanada"));
 			Assert.Equal("No", mgr.GetString("Return", "ElectCanadaTaxRules"));
 		}
+		[Fact]
+		public void LanguagePageEnablesNextOnceBothQuestionsAreAnswered()
+		{
+			TaxEngineManager mgr = NewReturn();
+			AddTable(mgr, "Return", "LanguageChosen");
+			AddTable(mgr, "ReturnSpecial", "ForeignProperty");
+			mgr.SetData("Return", "LanguageChosen", "French");
+			WizardLanguagePage page = new WizardLanguagePage();
+			NSView view = page.View;
+			bool next = true;
+			page.EnableNext += (sender, enable) => next = enable;
+
+			// The language is known, the foreign property is not: Next waits for it.
+			page.PageEnter();
+			Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(page, "_languageFrench").State);
+			Assert.False(next);
+			Outlet<NSButtonCell>(page, "_foreignNo").State = NSCellStateValue.On;
+			Click(page, "ForeignProperty:");
+			Assert.True(next);
+			page.PageLeave();
+			Assert.Equal("No", mgr.GetString("ReturnSpecial", "ForeignProperty"));
+			Assert.Equal("French", mgr.GetString("Return", "LanguageChosen"));
+		}
+
 	}
 }

@@ -9244,6 +9244,11 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("VK", typeof(double));
                 base.Columns.Add("WS", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
+                // Lines ZQK.6 (MND) sums by their own names (no id names them).
+                for (int i = 1; i <= 7; i++) {
+                    base.Columns.Add("T2200A14" + i, typeof(double));
+                    base.Columns.Add("T2200A15" + i, typeof(double));
+                }
             }
         }
         
@@ -9270,6 +9275,10 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add(global::A.NON.W(16656), typeof(double));
+                for (int i = 1; i <= 7; i++) {
+                    base.Columns.Add("T2200A14" + i + "SessionCur", typeof(double));
+                    base.Columns.Add("T2200A15" + i + "SessionCur", typeof(double));
+                }
             }
         }
         

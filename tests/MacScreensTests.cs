@@ -202,6 +202,23 @@ namespace ZenleRex.Tests
 			}
 		}
 
+		// The NETFILE file holds one selected-financial-data record for the meal and lodging amounts (TL2,
+		// whose meals line sums the trip columns): the record count (GQK.YC) sizes the array the file's
+		// writer (GQK.CZ) fills.
+		[Fact]
+		public void TheNetfileFileHoldsTheMealAndLodgingRecord()
+		{
+			TaxEngineManager mgr = ReturnToFile();
+			mgr.Return.RS(mgr.Return.KS.TL2, "T2200A141", 0, 120d);
+			string file = Path.GetTempFileName();
+			mgr.NetfileEfileHandler.GenNetFile(file, null);
+			string written = File.ReadAllText(file);
+			File.Delete(file);
+
+			Assert.Contains("<SelectedFinancialDataRecordCount>" + NON.W(100) + "1</SelectedFinancialDataRecordCount>", written);
+			Assert.Contains("MealLodgingExpenseData", written);
+		}
+
 		[Fact]
 		public void AnExcludedReturnEndsTheWizardOnTheErrorsPage()
 		{

@@ -9,8 +9,8 @@ using static ZenleRex.TaxEngine2015.TaxDataRep;
 namespace A
 {
 	/// <summary>
-	/// Return-wide tests and the field-definition tables of the filing code; the twins of KOB.7's
-	/// YW, KOB.8's WW and KOB.9's LVL, KVL, XVL, BVL and HVL.
+	/// Return-wide tests and the field-definition tables of the filing code; the twins of KOB.8's
+	/// WW and OW and KOB.9's LVL, KVL, XVL, BVL and HVL.
 	/// </summary>
 	public abstract partial class GQK : QQK
 	{
@@ -64,45 +64,42 @@ namespace A
 		}
 
 		/// <summary>
-		/// 1 when the provincial part of the return is to be filed, else 0: by P479 line 7231 for
-		/// NON.W(794), by the three NON.W(7244) fields for NON.W(5191), otherwise by the same three
-		/// fields on P479 unless BD.OD is 1 under NON.W(330). Any exception gives 0.
+		/// The number of selected-financial-data records of the NETFILE file (KOB.8's OW): the
+		/// filled rows of table NON.W(29) and each filed form that KH and CZ write, and one meal and
+		/// lodging record when TL2 holds one of its three amounts.
 		/// </summary>
 		protected int YC
 		{
 			get
 			{
-				try
+				int count = 0;
+				DataTable table = R.IS(NON.W(29));
+				for (int row = 0; row < table.Rows.Count; row++)
 				{
-					if (this.TQ.Equals(NON.W(794)))
+					if (QF(row))
 					{
-						if (this.SC(this.PD, NON.W(7231)))
-						{
-							return 1;
-						}
-						return 0;
-					}
-					if (this.TQ.Equals(NON.W(5191)))
-					{
-						if (this.ZH(NON.W(7244), NON.W(5196)).Length != 0 || this.ZH(NON.W(7244), NON.W(5207)).Length != 0 || this.ZH(NON.W(7244), NON.W(5218)).Length != 0)
-						{
-							return 1;
-						}
-						return 0;
-					}
-					if (this.ZH(this.PD, NON.W(5196)).Length != 0 || this.ZH(this.PD, NON.W(5207)).Length != 0 || this.ZH(this.PD, NON.W(5218)).Length != 0)
-					{
-						if (this.BD.OD != 1 || !this.TQ.Equals(NON.W(330)))
-						{
-							return 1;
-						}
-						return 0;
+						count++;
 					}
 				}
-				catch (Exception)
+				string[] names = { NON.W(40), NON.W(55), NON.W(14), NON.W(70), NON.W(83) };
+				int[] copies = { 24, 6, 1, NEN.EB, 3 };
+				for (int n = 0; n < names.Length; n++)
 				{
+					for (int i = 0; i < copies[n]; i++)
+					{
+						GQK form = R.YN(names[n], i);
+						if (form != null && form.FF)
+						{
+							count++;
+						}
+					}
 				}
-				return 0;
+				GNS tl2Row = R.KS.TL2.Rows[Z] as GNS;
+				if (JH(tl2Row.PK) || JH(tl2Row.MK) || JH(tl2Row.GK))
+				{
+					count++;
+				}
+				return count;
 			}
 		}
 

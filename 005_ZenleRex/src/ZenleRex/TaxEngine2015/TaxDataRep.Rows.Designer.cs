@@ -20793,8 +20793,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double DW {
-                get { return ((double)(this["DW"])); }
-                set { this["DW"] = value; }
+                get { return ((double)(this[global::A.NON.W(12300)])); }
+                set { this[global::A.NON.W(12300)] = value; }
             }
             
             public double EW {

@@ -9747,7 +9747,7 @@ namespace ZenleRex.TaxEngine2015 {
             
             public global::System.Data.DataColumn SpouceNetIncomeColumn {
                 get {
-                    return this.Columns["SpouceNetIncome"];
+                    return this.Columns[global::A.NON.W(12300)];
                 }
             }
             public global::System.Data.DataColumn SpouceRDSPIColumn {
@@ -9801,7 +9801,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(4576), typeof(string));
                 base.Columns.Add(global::A.NON.W(472), typeof(string));
                 base.Columns.Add(global::A.NON.W(491), typeof(string));
-                base.Columns.Add(global::A.NON.W(546), typeof(double));
+                base.Columns.Add(global::A.NON.W(546), typeof(string));
                 base.Columns.Add(global::A.NON.W(610), typeof(string));
                 base.Columns.Add(global::A.NON.W(6490), typeof(string));
                 base.Columns.Add(global::A.NON.W(6546), typeof(string));
@@ -9827,7 +9827,6 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(6148), typeof(string));
                 base.Columns.Add("DD", typeof(string));
                 base.Columns.Add("DK", typeof(string));
-                base.Columns.Add("DW", typeof(double));
                 base.Columns.Add("EW", typeof(double));
                 base.Columns.Add("FD", typeof(string));
                 base.Columns.Add("GW", typeof(string));
@@ -9853,7 +9852,6 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add("SD", typeof(string));
                 base.Columns.Add("SW", typeof(double));
-                base.Columns.Add("SpouceNetIncome", typeof(double));
                 base.Columns.Add("SpouceRDSPI", typeof(double));
                 base.Columns.Add("SpouceRDSPR", typeof(double));
                 base.Columns.Add("SpouceUCCB", typeof(double));

@@ -44,4 +44,32 @@ public class EngineJobsTests
 		Assert.Equal(5000, ((WLS)taxpayer.KS.UserInfo.Rows[0]).DW, 2);
 		Assert.Equal(11327 - 5000, federal.OD, 2);
 	}
+
+	// Two foreign real properties typed on the T1135's table E (T1135_AT5): the engine totals them on
+	// the T1135, and the T1135 file (GQK.SF) holds both records and the totals.
+	[Fact]
+	public void T1135FileHoldsTwoPropertiesAndTheirTotals()
+	{
+		SBN taxReturn = QAN.XW(true);
+		Attach(taxReturn);
+		DataTable properties = taxReturn.KS.T1135_AT5;
+		string[] names = { "Condo", "Cottage" };
+		// Maximum cost in the year, cost at year end, income.
+		double[,] amounts = { { 150000, 140000, 6000 }, { 90000, 85000, 2500 } };
+		for (int i = 0; i < 2; i++)
+		{
+			taxReturn.RS(properties, "S", i, names[i]);
+			taxReturn.RS(properties, "U", i, "USA");
+			taxReturn.RS(properties, "SYS130Amt", i, amounts[i, 0]);
+			taxReturn.RS(properties, "L", i, amounts[i, 1]);
+			taxReturn.RS(properties, "M", i, amounts[i, 2]);
+		}
+
+		string file = ((GQK)taxReturn.ZD).SF();
+
+		Assert.Contains("<ForeignRealPropertyTotalYearEndCostAmount>225000<", file);
+		Assert.Contains("<ForeignRealPropertyTotalIncomeAmount>8500<", file);
+		Assert.Equal(2, file.Split(new[] { "<ForeignRealPropertyRecord>" }, StringSplitOptions.None).Length - 1);
+		Assert.Contains("<ForeignRealPropertyMaximumYearlyCostAmount>90000<", file);
+	}
 }

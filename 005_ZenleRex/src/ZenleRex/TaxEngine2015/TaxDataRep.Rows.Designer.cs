@@ -9681,8 +9681,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double N {
-                get { return ((double)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((double)(this["SYS130Amt"])); }
+                set { this["SYS130Amt"] = value; }
             }
             
             public string S {
@@ -9704,7 +9704,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool TD() {
-                return this.IsNull("N");
+                return this.IsNull("SYS130Amt");
             }
             
             public bool WD() {
@@ -9733,8 +9733,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double N {
-                get { return ((double)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((double)(this["SYS130Amt"])); }
+                set { this["SYS130Amt"] = value; }
             }
             
             public string S {
@@ -9757,7 +9757,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool DD() {
-                return this.IsNull("N");
+                return this.IsNull("SYS130Amt");
             }
             
             public bool ED() {
@@ -9794,8 +9794,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double N {
-                get { return ((double)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((double)(this["SYS130Amt"])); }
+                set { this["SYS130Amt"] = value; }
             }
             
             public string S {
@@ -9818,7 +9818,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool DD() {
-                return this.IsNull("N");
+                return this.IsNull("SYS130Amt");
             }
             
             public bool ED() {
@@ -9860,8 +9860,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double N {
-                get { return ((double)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((double)(this["SYS130Amt"])); }
+                set { this["SYS130Amt"] = value; }
             }
             
             public string S {
@@ -9896,7 +9896,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool WD() {
-                return this.IsNull("N");
+                return this.IsNull("SYS130Amt");
             }
             
             public bool XD() {
@@ -9925,8 +9925,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double N {
-                get { return ((double)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((double)(this["SYS130Amt"])); }
+                set { this["SYS130Amt"] = value; }
             }
             
             public string S {
@@ -9949,7 +9949,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool DD() {
-                return this.IsNull("N");
+                return this.IsNull("SYS130Amt");
             }
             
             public bool ED() {
@@ -9986,8 +9986,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double N {
-                get { return ((double)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((double)(this["SYS130Amt"])); }
+                set { this["SYS130Amt"] = value; }
             }
             
             public string S {
@@ -10010,7 +10010,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool DD() {
-                return this.IsNull("N");
+                return this.IsNull("SYS130Amt");
             }
             
             public bool ED() {
@@ -10047,8 +10047,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double N {
-                get { return ((double)(this["N"])); }
-                set { this["N"] = value; }
+                get { return ((double)(this["SYS130Amt"])); }
+                set { this["SYS130Amt"] = value; }
             }
             
             public string S {
@@ -10071,7 +10071,7 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool DD() {
-                return this.IsNull("N");
+                return this.IsNull("SYS130Amt");
             }
             
             public bool ED() {

@@ -4599,7 +4599,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("SYS130Amt", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
@@ -4630,7 +4630,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("SYS130Amt", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
@@ -4662,7 +4662,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("SYS130Amt", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
@@ -4695,7 +4695,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("A", typeof(double));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("SYS130Amt", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
@@ -4727,7 +4727,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("SYS130Amt", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
@@ -4759,7 +4759,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("SYS130Amt", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));
@@ -4791,7 +4791,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
                 base.Columns.Add("L", typeof(double));
                 base.Columns.Add("M", typeof(double));
-                base.Columns.Add("N", typeof(double));
+                base.Columns.Add("SYS130Amt", typeof(double));
                 base.Columns.Add("S", typeof(string));
                 base.Columns.Add(global::A.NON.W(5466), typeof(int));
                 base.Columns.Add("U", typeof(string));

@@ -72,4 +72,19 @@ public class EngineJobsTests
 		Assert.Equal(2, file.Split(new[] { "<ForeignRealPropertyRecord>" }, StringSplitOptions.None).Length - 1);
 		Assert.Contains("<ForeignRealPropertyMaximumYearlyCostAmount>90000<", file);
 	}
+
+	// A rental property on T776 (T776P1): gross rents (EW) 24,000 and an expense line (BW) of 4,500
+	// give a net rental income of 19,500. NEN reads the depreciation lines and co-owner shares under
+	// the names it joins (NON.W(23213) + line, NON.W(1648352) + co-owner + NON.W(5501), ...).
+	[Fact]
+	public void RentalNetIncome()
+	{
+		SBN taxReturn = QAN.XW(true);
+		Attach(taxReturn);
+		DataTable rental = taxReturn.KS.T776P1;
+		taxReturn.RS(rental, "EW", 0, 24000d);
+		taxReturn.RS(rental, "BW", 0, 4500d);
+
+		Assert.Equal(19500, ((VNS)rental.Rows[0]).PS, 2);
+	}
 }

@@ -17920,9 +17920,9 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["AW"] = value; }
             }
             
-            public double BD {
-                get { return ((double)(this["BD"])); }
-                set { this["BD"] = value; }
+            public string BD {
+                get { return ((string)(this[global::A.NON.W(1648352) + "3" + global::A.NON.W(1867844)])); }
+                set { this[global::A.NON.W(1648352) + "3" + global::A.NON.W(1867844)] = value; }
             }
             
             public double BK {
@@ -18150,9 +18150,9 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["W"] = value; }
             }
             
-            public double WD {
-                get { return ((double)(this["WD"])); }
-                set { this["WD"] = value; }
+            public string WD {
+                get { return ((string)(this[global::A.NON.W(1648352) + "1" + global::A.NON.W(1867844)])); }
+                set { this[global::A.NON.W(1648352) + "1" + global::A.NON.W(1867844)] = value; }
             }
             
             public double WK {
@@ -18165,9 +18165,9 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["WS"] = value; }
             }
             
-            public double XD {
-                get { return ((double)(this["XD"])); }
-                set { this["XD"] = value; }
+            public string XD {
+                get { return ((string)(this[global::A.NON.W(1648352) + "2" + global::A.NON.W(1867844)])); }
+                set { this[global::A.NON.W(1648352) + "2" + global::A.NON.W(1867844)] = value; }
             }
             
             public double XK {
@@ -18200,9 +18200,9 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["YW"] = value; }
             }
             
-            public double ZD {
-                get { return ((double)(this["ZD"])); }
-                set { this["ZD"] = value; }
+            public string ZD {
+                get { return ((string)(this[global::A.NON.W(1648352) + "4" + global::A.NON.W(1867844)])); }
+                set { this[global::A.NON.W(1648352) + "4" + global::A.NON.W(1867844)] = value; }
             }
             
             public double ZK {
@@ -18216,11 +18216,11 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool BL() {
-                return this.IsNull("ZD");
+                return this.IsNull(global::A.NON.W(1648352) + "4" + global::A.NON.W(1867844));
             }
             
             public bool DL() {
-                return this.IsNull("BD");
+                return this.IsNull(global::A.NON.W(1648352) + "3" + global::A.NON.W(1867844));
             }
             
             public bool FS() {
@@ -18232,11 +18232,11 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public bool JU() {
-                return this.IsNull("WD");
+                return this.IsNull(global::A.NON.W(1648352) + "1" + global::A.NON.W(1867844));
             }
             
             public bool MN() {
-                return this.IsNull("XD");
+                return this.IsNull(global::A.NON.W(1648352) + "2" + global::A.NON.W(1867844));
             }
         }
         

@@ -6768,6 +6768,12 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("XW", typeof(string));
                 base.Columns.Add("YD", typeof(double));
                 base.Columns.Add("ZD", typeof(double));
+                for (int partner = 1; partner <= 5; partner++) {
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(58526), typeof(string));
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(21129), typeof(string));
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(1937361), typeof(double));
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(55368), typeof(string));
+                }
             }
         }
         
@@ -7516,9 +7522,9 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             internal void N() {
-                this.columnLa91 = base.Columns["La91"];
+                this.columnLa91 = base.Columns[global::A.NON.W(50473) + "9" + global::A.NON.W(366)];
                 this.columnLa9_1 = base.Columns["La9_1"];
-                this.columnLa101 = base.Columns["La101"];
+                this.columnLa101 = base.Columns[global::A.NON.W(50473) + "10" + global::A.NON.W(366)];
                 this.columnLa10_1 = base.Columns["La10_1"];
                 this.columnLa111 = base.Columns["La111"];
                 this.columnLa121 = base.Columns["La121"];
@@ -7527,14 +7533,14 @@ namespace ZenleRex.TaxEngine2015 {
                 this.columnLa151 = base.Columns["La151"];
                 this.columnLa12 = base.Columns["La12"];
                 this.columnLa22 = base.Columns["La22"];
-                this.columnLa32 = base.Columns["La32"];
-                this.columnLa42 = base.Columns["La42"];
-                this.columnLa52 = base.Columns["La52"];
-                this.columnLa62 = base.Columns["La62"];
-                this.columnLa72 = base.Columns["La72"];
-                this.columnLa82 = base.Columns["La82"];
-                this.columnLa92 = base.Columns["La92"];
-                this.columnLa102 = base.Columns["La102"];
+                this.columnLa32 = base.Columns[global::A.NON.W(50473) + "3" + global::A.NON.W(369)];
+                this.columnLa42 = base.Columns[global::A.NON.W(50473) + "4" + global::A.NON.W(369)];
+                this.columnLa52 = base.Columns[global::A.NON.W(50473) + "5" + global::A.NON.W(369)];
+                this.columnLa62 = base.Columns[global::A.NON.W(50473) + "6" + global::A.NON.W(369)];
+                this.columnLa72 = base.Columns[global::A.NON.W(50473) + "7" + global::A.NON.W(369)];
+                this.columnLa82 = base.Columns[global::A.NON.W(50473) + "8" + global::A.NON.W(369)];
+                this.columnLa92 = base.Columns[global::A.NON.W(50473) + "9" + global::A.NON.W(369)];
+                this.columnLa102 = base.Columns[global::A.NON.W(50473) + "10" + global::A.NON.W(369)];
                 this.columnLa112 = base.Columns["La112"];
                 this.columnLa122 = base.Columns["La122"];
                 this.columnLa132 = base.Columns["La132"];
@@ -7582,11 +7588,11 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             private void InitClass() {
-                this.columnLa91 = new global::System.Data.DataColumn("La91", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa91 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "9" + global::A.NON.W(366), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa91);
                 this.columnLa9_1 = new global::System.Data.DataColumn("La9_1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa9_1);
-                this.columnLa101 = new global::System.Data.DataColumn("La101", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa101 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "10" + global::A.NON.W(366), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa101);
                 this.columnLa10_1 = new global::System.Data.DataColumn("La10_1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa10_1);
@@ -7604,21 +7610,21 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnLa12);
                 this.columnLa22 = new global::System.Data.DataColumn("La22", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa22);
-                this.columnLa32 = new global::System.Data.DataColumn("La32", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa32 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "3" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa32);
-                this.columnLa42 = new global::System.Data.DataColumn("La42", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa42 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "4" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa42);
-                this.columnLa52 = new global::System.Data.DataColumn("La52", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa52 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "5" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa52);
-                this.columnLa62 = new global::System.Data.DataColumn("La62", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa62 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "6" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa62);
-                this.columnLa72 = new global::System.Data.DataColumn("La72", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa72 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "7" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa72);
-                this.columnLa82 = new global::System.Data.DataColumn("La82", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa82 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "8" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa82);
-                this.columnLa92 = new global::System.Data.DataColumn("La92", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa92 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "9" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa92);
-                this.columnLa102 = new global::System.Data.DataColumn("La102", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnLa102 = new global::System.Data.DataColumn(global::A.NON.W(50473) + "10" + global::A.NON.W(369), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa102);
                 this.columnLa112 = new global::System.Data.DataColumn("La112", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLa112);
@@ -7723,6 +7729,9 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("U", typeof(double));
                 base.Columns.Add("XK", typeof(double));
                 base.Columns.Add("YK", typeof(int));
+                for (int line = 3; line <= 8; line++) {
+                    base.Columns.Add(global::A.NON.W(50473) + line + global::A.NON.W(366), typeof(double));
+                }
             }
         }
         
@@ -8792,7 +8801,6 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(global::A.NON.W(58686), typeof(double));
                 base.Columns.Add("AK", typeof(double));
                 base.Columns.Add("AW", typeof(double));
-                base.Columns.Add("BD", typeof(double));
                 base.Columns.Add("BK", typeof(double));
                 base.Columns.Add("BW", typeof(double));
                 base.Columns.Add("CK", typeof(double));
@@ -8841,19 +8849,23 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("VK", typeof(double));
                 base.Columns.Add("VW", typeof(double));
                 base.Columns.Add("W", typeof(int));
-                base.Columns.Add("WD", typeof(double));
                 base.Columns.Add("WK", typeof(double));
                 base.Columns.Add("WS", typeof(double));
-                base.Columns.Add("XD", typeof(double));
                 base.Columns.Add("XK", typeof(double));
                 base.Columns.Add("XS", typeof(double));
                 base.Columns.Add("XW", typeof(double));
                 base.Columns.Add("YK", typeof(double));
                 base.Columns.Add("YS", typeof(double));
                 base.Columns.Add("YW", typeof(double));
-                base.Columns.Add("ZD", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
+                for (int partner = 1; partner <= 4; partner++) {
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(1867844), typeof(string));
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(1867855), typeof(string));
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(17177), typeof(string));
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(5501), typeof(double));
+                    base.Columns.Add(global::A.NON.W(1648352) + partner + global::A.NON.W(1867879), typeof(double));
+                }
             }
         }
         
@@ -8944,6 +8956,11 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("YS", typeof(double));
                 base.Columns.Add("YU", typeof(double));
                 base.Columns.Add("ZS", typeof(double));
+                for (int line = 1; line <= 6; line++) {
+                    foreach (int piece in new int[] { 23213, 23218, 33023, 47116, 47121, 47126, 47131, 65304, 65309, 21377 }) {
+                        base.Columns.Add(global::A.NON.W(piece) + line, typeof(double));
+                    }
+                }
             }
         }
         
@@ -9332,6 +9349,14 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("OW", typeof(double));
                 base.Columns.Add("RW", typeof(double));
                 base.Columns.Add("VW", typeof(double));
+                for (int line = 1; line <= 10; line++) {
+                    base.Columns.Add(global::A.NON.W(0x1DAB0A) + line, typeof(double));
+                    base.Columns.Add(global::A.NON.W(0x1DAAF9) + line, typeof(double));
+                    if (line <= 8) {
+                        base.Columns.Add(global::A.NON.W(0x1DAB1B) + line, typeof(double));
+                        base.Columns.Add(global::A.NON.W(0x1DAB22) + line, typeof(double));
+                    }
+                }
             }
         }
         

@@ -8828,8 +8828,8 @@ namespace ZenleRex.TaxEngine2015 {
                 this.D = ((TP1029_LRDataTable)(this.Table));
             }
             
-            public double K {
-                get { return ((double)(this[this.D.KColumn])); }
+            public int K {
+                get { return ((int)(this[this.D.KColumn])); }
                 set { this[this.D.KColumn] = value; }
             }
             

@@ -10457,7 +10457,7 @@ namespace ZenleRex.TaxEngine2015 {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnSIN = base.Columns[global::A.NON.W(7217)];
-                this.columnK = base.Columns["K"];
+                this.columnK = base.Columns[global::A.NON.W(5466)];
                 this.columnU = base.Columns["U"];
                 this.columnN = base.Columns["N"];
                 this.columnL = base.Columns["L"];
@@ -10498,7 +10498,7 @@ namespace ZenleRex.TaxEngine2015 {
             private void InitClass() {
                 this.columnSIN = new global::System.Data.DataColumn(global::A.NON.W(7217), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSIN);
-                this.columnK = new global::System.Data.DataColumn("K", typeof(double), null, global::System.Data.MappingType.Element);
+                this.columnK = new global::System.Data.DataColumn(global::A.NON.W(5466), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnK);
                 this.columnU = new global::System.Data.DataColumn("U", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnU);
@@ -10566,7 +10566,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add(this.columnJD);
                 this.columnL116 = new global::System.Data.DataColumn(global::A.NON.W(17326), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL116);
-                base.Columns.Add(new global::System.Data.DataColumn(global::A.NON.W(17335), typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn(global::A.NON.W(17335), typeof(string), null, global::System.Data.MappingType.Element));
             }
         }
         

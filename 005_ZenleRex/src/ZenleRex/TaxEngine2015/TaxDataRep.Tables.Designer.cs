@@ -9874,6 +9874,10 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("YW", typeof(double));
                 base.Columns.Add("Z", typeof(string));
                 base.Columns.Add("ZD", typeof(double));
+                // The 2-D barcode record (A.GQK.IZ, KZ) reads these by their own names; no id names them.
+                foreach (string name in new string[] { "ApprovedUsingSIN", "TC", "EY", "RTXNA", "TXREF", "OS", "ACC", "BT" }) {
+                    base.Columns.Add(name, typeof(string));
+                }
             }
         }
         

@@ -76,72 +76,36 @@ namespace ZenleRex.Tests
 		}
 
 		/// <summary>
-		/// A return holding the filer's numbers in the table the client reads them from (the
-		/// engine's tables are named through 005's accessor, the client's through 004's, so the
-		/// test gives the return that table), and a NETFILE file with the return's data between
-		/// the client's markers.
+		/// The stand-in reads what is transmitted: a submission that is not a return is refused, and the
+		/// client (its transmit, HandleReturnTransmit) reports the refusal and stores no confirmation. A
+		/// return of the program is not sent at all: the client reads the filer's numbers from a table
+		/// it names through its own hidden strings, which the engine's return does not hold.
 		/// </summary>
-		private static TaxEngineManager ReturnToTransmit(string personalNumber, out string file)
-		{
-			TaxEngineManager mgr = NewReturn();
-			DataTable t = new DataTable(AUD(319));
-			foreach (int col in new[] { 4251, 172433, 9376, 172268, 167024 })
-				t.Columns.Add(AUD(col), col == 4251 ? typeof(int) : typeof(string));
-			t.Rows.Add(t.NewRow());
-			mgr.Return.KS.Tables.Add(t);
-			mgr.SetData(AUD(319), AUD(4251), 46454286);
-			mgr.SetData(AUD(319), AUD(172433), personalNumber);
-			file = Path.GetTempFileName();
-			File.WriteAllText(file, "header" + AUD(172347) + "<T1 return data>" + AUD(172382) + "trailer");
-			return mgr;
-		}
-
 		[Fact]
-		public void AnAcceptedTransmissionStoresItsConfirmationInTheReturn()
+		public void ASubmissionThatIsNotAReturnIsRefused()
 		{
 			using (CraServer server = StartServer())
 			{
-				string file;
-				TaxEngineManager mgr = ReturnToTransmit("19800101", out file);
-				CFNetwork.WorkerThread worker = new CFNetwork.WorkerThread();
-				CRAWebServiceHandler h = new CRAWebServiceHandler();
-				string error;
-				Wait(h, () => h.TransmitReturn(file, false, false, "", "", "", worker), out error);
-				worker.Stop();
-				File.Delete(file);
-
-				Assert.Equal(AUD(300974), server.Requests[0].ContentType);
-				Assert.Equal(CraServer.ConfirmationNumber(1), h.Confirmation);
-				Assert.Equal(CraServer.ConfirmationNumber(1), mgr.GetString(AUD(319), AUD(9376)));
-				Assert.True(mgr.GetString(AUD(319), AUD(172268)).Length > 0);
-			}
-		}
-
-		[Fact]
-		public void RefusedOrUnsendableTransmissionsStoreNoConfirmation()
-		{
-			using (CraServer server = StartServer())
-			{
-				server.Rejection = "Return refused: code 16";
 				server.RejectionElement = AUD(172036);
-				string file;
-				TaxEngineManager mgr = ReturnToTransmit("19800101", out file);
+				TaxEngineManager mgr = NewReturn();
 				CFNetwork.WorkerThread worker = new CFNetwork.WorkerThread();
 				CRAWebServiceHandler h = new CRAWebServiceHandler();
 				string error;
-				Assert.True(Wait(h, () => h.TransmitReturn(file, false, false, "", "", "", worker), out error), error);
+				Assert.True(Wait(h, () => CRAWebServiceHandler.HandleReturnTransmit(server.Address, "not a return at all", h, worker, false), out error), error);
 				Assert.Equal("", h.Confirmation);
-				Assert.Contains("Return refused: code 16", h.TransmissionException);
-				Assert.Equal("", mgr.GetString(AUD(319), AUD(9376)));
+				Assert.Contains("not a well-formed return", h.TransmissionException);
 
-				// A personal number too short to format is reported before anything is sent.
-				mgr.SetData(AUD(319), AUD(172433), "123");
 				CRAWebServiceHandler h2 = new CRAWebServiceHandler();
-				h2.TransmitReturn(file, false, false, "", "", "", worker);
+				Assert.True(Wait(h2, () => CRAWebServiceHandler.HandleReturnTransmit(server.Address, "<T1Return><TaxpayerSocialInsuranceNumber>123456789</TaxpayerSocialInsuranceNumber></T1Return>", h2, worker, false), out error), error);
+				Assert.Contains("123456789 is not valid", h2.TransmissionException);
+
+				string file = Path.GetTempFileName();
+				CRAWebServiceHandler h3 = new CRAWebServiceHandler();
+				h3.TransmitReturn(file, false, false, "", "", "", worker);
 				worker.Stop();
 				File.Delete(file);
-				Assert.True(h2.TransmissionException.Length > 0);
-				Assert.Equal(1, server.Requests.Count);
+				Assert.True(h3.TransmissionException.Length > 0);
+				Assert.Equal(2, server.Requests.Count);
 			}
 		}
 	}

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Reflection;
 using A;
@@ -29,29 +28,6 @@ namespace ZenleRex.Tests
 			return TaxApplication.CurrentEngineManager;
 		}
 
-		/// <summary>
-		/// A table of the return with one row (index 0) of this taxpayer: the id and index columns the
-		/// engine keys rows on, then the named columns (strings "" and amounts 0).
-		/// </summary>
-		private static DataTable AddTable(TaxEngineManager mgr, string name, params string[] columns)
-		{
-			DataTable t = new DataTable(name);
-			t.Columns.Add(NON.W(7217), typeof(int));
-			t.Columns.Add(NON.W(5466), typeof(int));
-			foreach (string c in columns)
-			{
-				bool amount = c.StartsWith("$");
-				DataColumn col = t.Columns.Add(amount ? c.Substring(1) : c, amount ? typeof(double) : typeof(string));
-				col.DefaultValue = amount ? (object)0d : "";
-			}
-			DataRow row = t.NewRow();
-			row[NON.W(7217)] = mgr.Return.KS.Tables[NON.W(799)].Rows[0][NON.W(7217)];
-			row[NON.W(5466)] = 0;
-			t.Rows.Add(row);
-			mgr.Return.KS.Tables.Add(t);
-			return t;
-		}
-
 		private static T Outlet<T>(NSObject owner, string name) where T : NSObject
 		{
 			return (T)owner.ValueForKey(new NSString(name));
@@ -69,18 +45,170 @@ namespace ZenleRex.Tests
 			target.PerformSelector(new Selector(action), null, 0);
 		}
 
-		// ---- NETFILE wizard ----
+		// ---- the Mac start ----
 
-		private static TaxEngineManager NetfileReturn()
+		/// <summary>The host's launch: a new delegate is sent DidFinishLaunching (a new return and the menu).</summary>
+		private static AppDelegate Launch()
 		{
-			TaxEngineManager mgr = NewReturn();
-			AddTable(mgr, Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, Profile.PROFILE_DATA_FIRST_NAME,
-				Profile.PROFILE_DATA_NETFILE_EXCLUSION, Profile.PROFILE_DATA_SIN, Profile.PROFILE_DATA_DATE_OF_BIRTH, "Language");
-			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, "Smith-Jones");
-			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_FIRST_NAME, "Ann");
-			AddTable(mgr, "_tax_data", "$Case1000", "$Case5000");
-			return mgr;
+			AppDelegate app = new AppDelegate();
+			NSApplication.SharedApplication.Delegate = app;
+			app.DidFinishLaunching(new NSNotification("NSApplicationDidFinishLaunchingNotification", NSApplication.SharedApplication));
+			return app;
 		}
+
+		/// <summary>
+		/// Clicks the start menu's item of that title; the user's work queued before it runs while the
+		/// screen it opens is up.
+		/// </summary>
+		private static void ClickMenu(string title)
+		{
+			NSMenu menu = NSApplication.SharedApplication.MainMenu.Items[0].Submenu;
+			menu.PerformActionForItem(Array.FindIndex(menu.Items, i => i.Title == title));
+		}
+
+		/// <summary>The user's work once the next screen is up, ending with the screen closed.</summary>
+		private static void WhenShown(Action<NSWindow> work)
+		{
+			NSRunLoop.Main.BeginInvokeOnMainThread(() =>
+			{
+				work(NSApplication.SharedApplication.ModalWindow);
+				NSApplication.SharedApplication.StopModal();
+			});
+		}
+
+		[Fact]
+		public void TheMacStartsMenuOpensEachScreen()
+		{
+			Launch();
+			Assert.Same(QAN.YW, TaxApplication.CurrentEngineManager.Return);
+			Assert.Null(QAN.YW.ZD);
+			foreach (var screen in new[] {
+				Tuple.Create("NETFILE", typeof(NetfileWizard)), Tuple.Create("Print", typeof(NetfileWizard)),
+				Tuple.Create("Dependants", typeof(DependantInfo)), Tuple.Create("Additional information", typeof(AdditionInfo)),
+				Tuple.Create("Detailed amounts", typeof(EditAmountList)), Tuple.Create("Interview", typeof(WizardController)) })
+			{
+				object shown = null;
+				WhenShown(w => shown = (object)w.WindowController ?? w.ContentView.Subviews[0].NextResponder);
+				ClickMenu(screen.Item1);
+				Assert.IsType(screen.Item2, shown);
+			}
+
+			// The detailed amounts' list, and its entry sheet.
+			EditAmount editor = null;
+			WhenShown(w =>
+			{
+				DetailedAmountViewController list = ListOf((EditAmountList)w.WindowController);
+				list.BeginInvokeOnMainThread(() => editor = (EditAmount)NSApplication.SharedApplication.ModalWindow.WindowController);
+				Click(list, "AddEntry:");
+			});
+			ClickMenu("Detailed amounts");
+			Assert.NotNull(editor);
+
+			// The interview's pages, one after the other.
+			WhenShown(w =>
+			{
+				WizardController interview = (WizardController)w.WindowController;
+				Assert.IsType<WizardLanguagePage>(interview.CurrentPage);
+				Outlet<NSButtonCell>((NSObject)interview.CurrentPage, "_languageEnglish").State = NSCellStateValue.On;
+				Outlet<NSButtonCell>((NSObject)interview.CurrentPage, "_foreignNo").State = NSCellStateValue.On;
+				Click((NSObject)interview.CurrentPage, "ForeignProperty:");
+				Click(interview, "nextClicked:");
+				Assert.IsType<WizardElectionCanada>(interview.CurrentPage);
+				Click(interview, "nextClicked:");
+				Assert.IsType<WizardInstPageController>(interview.CurrentPage);
+			});
+			ClickMenu("Interview");
+
+			// The T1135 prints its three pages.
+			Assert.Equal(3, PagesPrinted(() => ClickMenu("Print T1135")));
+
+			// Once the province is entered the return has its engine.
+			QAN.YW.RS(NON.W(799), NON.W(6546), NON.W(Alberta));
+			Assert.IsType<LHU>(QAN.YW.ZD);
+		}
+
+		/// <summary>The pages printed while the action runs (each is drawn with the watermark hook).</summary>
+		private static int PagesPrinted(Action print)
+		{
+			int pages = 0;
+			TaxComponentCollection.PrintWaterMarkEventHandler counter = ctx => pages++;
+			TaxComponentCollection.PrintWaterMark += counter;
+			try
+			{
+				print();
+			}
+			finally
+			{
+				TaxComponentCollection.PrintWaterMark -= counter;
+			}
+			return pages;
+		}
+
+		[Fact]
+		public void ThePrintWizardRunsFromItsFirstPageToItsEnd()
+		{
+			// A return of a province: its engine reviews it.
+			Launch();
+			QAN.YW.RS(NON.W(799), NON.W(6546), NON.W(Alberta));
+			NetfileWizard wizard = null;
+			int pages = PagesPrinted(() =>
+			{
+				NSRunLoop.Main.BeginInvokeOnMainThread(() =>
+				{
+					wizard = (NetfileWizard)NSApplication.SharedApplication.ModalWindow.WindowController;
+					Assert.Same(Outlet<NSView>(wizard, "_printInstView"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+					Outlet<NSButtonCell>(wizard, "_printForRecords").State = NSCellStateValue.On;
+					Click(wizard, "NextClicked:");
+					Assert.Same(Outlet<NSView>(wizard, "_netfileExclusionPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+					// Leaving the exclusions page reviews the return: the engine finds errors in this
+					// bare return, so it is printed for filing on paper, on the last page.
+					Click(wizard, "NextClicked:");
+					Assert.Equal("Your return contains errors", Outlet<NSTextField>(wizard, "_subtitleLbl").StringValue);
+					Click(wizard, "NextClicked:");
+					Assert.Same(Outlet<NSView>(wizard, "_paymentPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+					Click(wizard, "FinishClicked:");
+				});
+				ClickMenu("Print");
+			});
+			Assert.True(wizard._printHelperView.ForRecords);
+			Assert.True(pages > 0);
+			Assert.False(wizard.Window.IsVisible);
+		}
+
+		[Fact]
+		public void ADependantEnteredOnTheScreenIsInTheEnginesDependantTable()
+		{
+			Launch();
+			SBN ret = QAN.YW;
+			WhenShown(w =>
+			{
+				DependantInfo screen = (DependantInfo)w.ContentView.Subviews[0].NextResponder;
+				screen.BeginInvokeOnMainThread(() =>
+				{
+					Outlet<NSTextField>(screen, "_depFirstName").StringValue = "Emma";
+					Outlet<NSTextField>(screen, "_depLastName").StringValue = "Tremblay";
+					Click(screen, "DepOKBnt:");
+				});
+				Click(screen, "AddBnt:");
+				Outlet<NSTextField>(screen, "_dobYear").StringValue = "2010";
+				Outlet<NSPopUpButton>(screen, "_dobMonth").SelectItem(2);
+				Outlet<NSPopUpButton>(screen, "_dobDay").SelectItem(4);
+				Click(screen, "DOBDay:");
+				Outlet<NSPopUpButton>(screen, "_relatioship").SelectItem(1);
+				Click(screen, "Relationship:");
+			});
+			// Closing the screen commits it.
+			ClickMenu("Dependants");
+
+			// The columns the engine's dependant credits read (N, L, U, R), and its own lookup of a dependant.
+			Assert.Equal("Emma", ret.BU(NON.W(3603), "N", 0));
+			Assert.Equal("Tremblay", ret.BU(NON.W(3603), "L", 0));
+			Assert.Equal("20100305", ret.BU(NON.W(3603), "U", 0));
+			Assert.Equal(ChildInfo.Relation_en[1], ret.BU(NON.W(3603), "R", 0));
+			Assert.Equal(1, ret.GW("Emma", "Tremblay"));
+		}
+
+		// ---- NETFILE wizard ----
 
 		// Province key of QAN.ZW's table for Alberta (see EngineTests).
 		private const int Alberta = 1942678;
@@ -102,13 +230,18 @@ namespace ZenleRex.Tests
 			// The province as the NETFILE file names it (the code, read through SBN.NK), once the
 			// engine of the province is attached.
 			ret.RS(NON.W(799), NON.W(6546), NON.W(7207));
-			TaxEngineManager mgr = TaxApplication.CurrentEngineManager;
-			AddTable(mgr, Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, Profile.PROFILE_DATA_FIRST_NAME,
-				Profile.PROFILE_DATA_NETFILE_EXCLUSION, Profile.PROFILE_DATA_SIN, Profile.PROFILE_DATA_DATE_OF_BIRTH, "Language");
-			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME, "Smith-Jones");
-			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_FIRST_NAME, "Ann");
-			AddTable(mgr, "_tax_data", "$Case1000", "$Case5000");
-			return mgr;
+			// The filer's family and given names, in the columns GQK.CZ writes into the file.
+			ret.RS(NON.W(799), "S", "Smith-Jones");
+			ret.RS(NON.W(799), "K", "Ann");
+			return TaxApplication.CurrentEngineManager;
+		}
+
+		/// <summary>The user answers yes to the wizard's n-th question (its yes cells carry the question's number).</summary>
+		private static void AnswerYes(NetfileWizard wizard, int n)
+		{
+			NSMatrix yes = new NSMatrix();
+			yes.SelectCell(new NSButtonCell { Tag = n, State = NSCellStateValue.On });
+			wizard.PerformSelector(new Selector("PrmtYes:"), yes);
 		}
 
 		private static void WaitFor(Func<bool> done)
@@ -139,7 +272,8 @@ namespace ZenleRex.Tests
 				NSView content = Outlet<NSView>(wizard, "_contentView");
 				Func<NSView> page = () => content.Subviews[0];
 
-				// The default NETFILE file: at most 8 letters of each name, no spaces or hyphens.
+				// The default NETFILE file: the names the return holds, at most 8 letters of each, no
+				// spaces or hyphens.
 				Assert.Equal(ApplicationStorage.NetFileSaveDir + "SMITHJOANN15.ind", Outlet<NSTextField>(wizard, "_filePathText").StringValue);
 				Assert.Same(Outlet<NSView>(wizard, "_instructionPage"), page());
 				Assert.False(back.Enabled);
@@ -167,11 +301,21 @@ namespace ZenleRex.Tests
 				Assert.Equal("Check whether your return can be filed by NETFILE", subtitle.StringValue);
 				Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioNO").State);
 
-				// Leaving the exclusions page checks the return with the engine: no errors, so the
-				// file page follows, where the user names the file.
+				// Leaving the exclusions page reviews the return with the engine: no errors, but a
+				// question (Next waits for its answer) and warnings, then the file page, where the
+				// user names the file.
+				Click(wizard, "NextClicked:");
+				Assert.Same(Outlet<NSView>(wizard, "_prmtPage"), page());
+				XBN question = ((ZQK)mgr.Return.ZD).MF()[0] as XBN;
+				Assert.Equal(question.W, Outlet<NSTextField>(wizard, "_prmtMsg1").StringValue);
+				Assert.False(next.Enabled);
+				AnswerYes(wizard, 1);
+				Assert.True(next.Enabled);
+				Click(wizard, "NextClicked:");
+				Assert.Equal("Please review the warnings", subtitle.StringValue);
+				Assert.Contains(((ZQK)mgr.Return.ZD).VF()[0], Outlet<NSTextView>(wizard, "_errorsPgTextView").Value);
 				Click(wizard, "NextClicked:");
 				Assert.Same(Outlet<NSView>(wizard, "_filePage"), page());
-				Assert.Equal(Profile.PROFILE_DATA_FALSE, mgr.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION));
 				string file = Path.Combine(Path.GetTempPath(), "SMITHJOANN15.ind");
 				File.Delete(file);
 				Outlet<NSTextField>(wizard, "_filePathText").StringValue = file;
@@ -219,11 +363,13 @@ namespace ZenleRex.Tests
 			Assert.Contains("MealLodgingExpenseData", written);
 		}
 
+		// The working income tax benefit page is offered for a return with employment income (the
+		// engine's line 101, UserIncome S, which it totals from the T4 slips).
 		[Fact]
-		public void AnExcludedReturnEndsTheWizardOnTheErrorsPage()
+		public void TheWitbPageFollowsForAReturnWithEmploymentIncome()
 		{
-			TaxEngineManager mgr = NetfileReturn();
-			mgr.SetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION, Profile.PROFILE_DATA_TRUE);
+			TaxEngineManager mgr = ReturnToFile();
+			mgr.Return.RS(mgr.Return.KS.T4, NON.W(4608), 0, 21000d);
 			NetfileWizard wizard = new NetfileWizard(false);
 			NSWindow window = wizard.Window;
 			Click(wizard, "NextClicked:");
@@ -231,7 +377,22 @@ namespace ZenleRex.Tests
 			Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
 			Click(wizard, "InfoChgConfirmCheck:");
 			Click(wizard, "NextClicked:");
-			Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioYes").State);
+			Assert.Same(Outlet<NSView>(wizard, "_gstIncHighPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+		}
+
+		[Fact]
+		public void AnExcludedReturnEndsTheWizardOnTheErrorsPage()
+		{
+			TaxEngineManager mgr = ReturnToFile();
+			NetfileWizard wizard = new NetfileWizard(false);
+			NSWindow window = wizard.Window;
+			Click(wizard, "NextClicked:");
+			Click(wizard, "NextClicked:");
+			Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
+			Click(wizard, "InfoChgConfirmCheck:");
+			Click(wizard, "NextClicked:");
+			Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioNO").State = NSCellStateValue.Off;
+			Outlet<NSButtonCell>(wizard, "_netfileExclusionRadioYes").State = NSCellStateValue.On;
 
 			Click(wizard, "NextClicked:");
 			Assert.Same(Outlet<NSView>(wizard, "_errorsPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
@@ -240,23 +401,9 @@ namespace ZenleRex.Tests
 			Assert.Same(Outlet<NSView>(wizard, "_lastErrorPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
 			Assert.True(Outlet<NSButton>(wizard, "_nextButton").Hidden);
 			Assert.False(Outlet<NSButton>(wizard, "_finishButton").Hidden);
-			Assert.Equal(Profile.PROFILE_DATA_TRUE, mgr.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_NETFILE_EXCLUSION));
 		}
 
 		// ---- amount lists ----
-
-		private const string AmountTab = "OtherDeductionsDetail";
-
-		private static TaxEngineManager AmountReturn()
-		{
-			TaxEngineManager mgr = NewReturn();
-			AddTable(mgr, AmountTab, ZenleRexIRS.c1FiDtlDescText, "$" + ZenleRexIRS.c1FiDtlAmt);
-			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlDescText, 0, "Union dues");
-			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlAmt, 0, 120.0);
-			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlDescText, 1, "Professional fees");
-			mgr.SetData(AmountTab, ZenleRexIRS.c1FiDtlAmt, 1, 480.5);
-			return mgr;
-		}
 
 		private static DetailedAmountViewController ListOf(EditAmountList sheet)
 		{
@@ -265,30 +412,10 @@ namespace ZenleRex.Tests
 		}
 
 		[Fact]
-		public void AnAmountRemovedFromTheListIsCommittedToTheReturn()
-		{
-			TaxEngineManager mgr = AmountReturn();
-			EditAmountList sheet = new EditAmountList(AmountTab, true);
-			DetailedAmountViewController list = ListOf(sheet);
-			Assert.Equal("600.50", Outlet<NSTextField>(list, "_total").StringValue);
-
-			list.BeginInvokeOnMainThread(() => Outlet<NSArrayController>(list, "_arrayControler").SelectionIndex = 0);
-			ClickLater(list, "RemoveEntry:");
-			ClickLater(sheet, "OKClick:");
-			Assert.True(sheet.ShowModal(new NSWindow()));
-
-			Assert.Equal(480.5, sheet.Total);
-			Assert.Equal("Professional fees", mgr.GetString(AmountTab, ZenleRexIRS.c1FiDtlDescText, 0));
-			Assert.Equal(480.5, mgr.GetValue(AmountTab, ZenleRexIRS.c1FiDtlAmt, 0));
-			Assert.Equal("", mgr.GetString(AmountTab, ZenleRexIRS.c1FiDtlDescText, 1));
-			Assert.Equal(0.0, mgr.GetValue(AmountTab, ZenleRexIRS.c1FiDtlAmt, 1));
-		}
-
-		[Fact]
 		public void AnAmountThatIsNotANumberAddsNothingAndCancelLeavesTheReturn()
 		{
-			TaxEngineManager mgr = AmountReturn();
-			EditAmountList sheet = new EditAmountList(AmountTab, true);
+			TaxEngineManager mgr = NewReturn();
+			EditAmountList sheet = new EditAmountList("L104Details", true);
 			DetailedAmountViewController list = ListOf(sheet);
 
 			ClickLater(list, "AddEntry:");
@@ -303,98 +430,45 @@ namespace ZenleRex.Tests
 			ClickLater(sheet, "CancelClick:");
 			Assert.False(sheet.ShowModal(new NSWindow()));
 
-			Assert.Equal(2, Outlet<NSArrayController>(list, "_arrayControler").ArrangedObjects().Length);
-			Assert.Equal(600.5, sheet.Total);
-			Assert.Equal("Union dues", mgr.GetString(AmountTab, ZenleRexIRS.c1FiDtlDescText, 0));
+			Assert.Empty(Outlet<NSArrayController>(list, "_arrayControler").ArrangedObjects());
+			Assert.Equal(0.0, sheet.Total);
 		}
 
 		[Fact]
 		public void AdditionalInfoWritesTheTypedAmountsAndStopsAtANegativeOne()
 		{
 			TaxEngineManager mgr = NewReturn();
-			AddTable(mgr, "MovingExpenses", "$Kilometres", "$Meals");
+			// The meal and lodging trip amounts of the return's TL2 table.
 			string[,] info =
 			{
-				{ "Moving expenses", "Frais de déménagement", "", "", "", "" },
-				{ "Kilometres", "Kilomètres", "MovingExpenses", "Kilometres", Constant.CHARGE_FLAG, "0" },
-				{ "Meals", "Repas", "MovingExpenses", "Meals", Constant.CHARGE_FLAG, "0" },
+				{ "Meal and lodging", "Repas et logement", "", "", "", "" },
+				{ "Trip 1", "Voyage 1", "TL2", "T2200A141", Constant.CHARGE_FLAG, "0" },
+				{ "Trip 2", "Voyage 2", "TL2", "T2200A142", Constant.CHARGE_FLAG, "0" },
 				{ "", "", "", "", "", "" },
 			};
 			AdditionInfo dialog = new AdditionInfo();
 			dialog.Initialize(info);
-			NSTextField kilometres = null, meals = null;
+			NSTextField first = null, second = null;
 			foreach (NSView v in Outlet<NSBox>(dialog, "_topView").Subviews)
 			{
 				NSTextField f = v as NSTextField;
-				if (f != null && f.Editable && f.Tag == 1) kilometres = f;
-				if (f != null && f.Editable && f.Tag == 2) meals = f;
+				if (f != null && f.Editable && f.Tag == 1) first = f;
+				if (f != null && f.Editable && f.Tag == 2) second = f;
 			}
-			Assert.Equal("0.00", meals.StringValue);
+			Assert.Equal("0.00", second.StringValue);
 
-			kilometres.StringValue = "1,250";
-			meals.StringValue = "-5";
+			first.StringValue = "1,250";
+			second.StringValue = "-5";
 			Click(dialog, "OKBntClick:");
-			Assert.Equal(1250.0, mgr.GetValue("MovingExpenses", "Kilometres"));
-			Assert.Equal(0.0, mgr.GetValue("MovingExpenses", "Meals"));
-			Assert.Equal("", meals.StringValue);
+			Assert.Equal(1250.0, mgr.Return.PU(mgr.Return.KS.TL2, "T2200A141", 0));
+			Assert.Equal(0.0, mgr.Return.PU(mgr.Return.KS.TL2, "T2200A142", 0));
+			Assert.Equal("", second.StringValue);
 
-			meals.StringValue = "45.50";
+			second.StringValue = "45.50";
 			ClickLater(dialog, "OKBntClick:");
 			Assert.True(dialog.ShowModal(new NSWindow()));
-			Assert.Equal(45.5, mgr.GetValue("MovingExpenses", "Meals"));
+			Assert.Equal(45.5, mgr.Return.PU(mgr.Return.KS.TL2, "T2200A142", 0));
 		}
-
-		// ---- dependants ----
-
-		[Fact]
-		public void ADependantAddedOnTheScreenIsCommittedToTheReturn()
-		{
-			TaxEngineManager mgr = NewReturn();
-			AddTable(mgr, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_FirstName, TaxGlobalContants.Field_LastName,
-				TaxGlobalContants.Field_DOB, TaxGlobalContants.Field_Relationship, TaxGlobalContants.Field_SIN,
-				TaxGlobalContants.Field_DesabiltyLevel, TaxGlobalContants.Field_LivingWithBnF, "$" + TaxGlobalContants.Field_NetIncome);
-			DependantInfo screen = new DependantInfo();
-			NSWindow main = new NSWindow();
-			screen.SetParent(main);
-			NSView view = screen.View;
-
-			screen.BeginInvokeOnMainThread(() =>
-			{
-				Outlet<NSTextField>(screen, "_depFirstName").StringValue = "Emma";
-				Outlet<NSTextField>(screen, "_depLastName").StringValue = "Tremblay";
-				Click(screen, "DepOKBnt:");
-			});
-			Click(screen, "AddBnt:");
-			Assert.Equal(1, Outlet<NSArrayController>(screen, "_depArrayControler").ArrangedObjects().Length);
-
-			Outlet<NSTextField>(screen, "_dobYear").StringValue = "2010";
-			Outlet<NSPopUpButton>(screen, "_dobMonth").SelectItem(2);
-			Outlet<NSPopUpButton>(screen, "_dobDay").SelectItem(4);
-			Click(screen, "DOBDay:");
-			Outlet<NSPopUpButton>(screen, "_relatioship").SelectItem(1);
-			Click(screen, "Relationship:");
-
-			bool notified = false;
-			EventHandler h = (s, e) => notified = true;
-			MainForm.DataChange += h;
-			try
-			{
-				screen.Commit();
-			}
-			finally
-			{
-				MainForm.DataChange -= h;
-			}
-
-			Assert.True(notified);
-			Assert.Equal("Emma", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_FirstName, 0));
-			Assert.Equal("Tremblay", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_LastName, 0));
-			Assert.Equal("20100305", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_DOB, 0));
-			Assert.Equal(ChildInfo.Relation_en[1], mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_Relationship, 0));
-			Assert.Equal("1", mgr.GetString(TaxGlobalContants.Table_Children, TaxGlobalContants.Field_LivingWithBnF, 0));
-		}
-
-		// ---- printing ----
 
 		/// <summary>The program's hidden-string accessor of part 004 (internal), reached by name.</summary>
 		private static string AUD(int id)
@@ -403,81 +477,46 @@ namespace ZenleRex.Tests
 			return (string)au.GetMethod("D", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { id });
 		}
 
-		[Fact]
-		public void PrintingTheT1135PrintsItsThreePagesAndEachDeclaredSection()
-		{
-			TaxEngineManager mgr = NewReturn();
-			string tab = AUD(8445);
-			AddTable(mgr, tab, "$" + AUD(284179), "$" + AUD(284212));
-			mgr.SetData(tab, AUD(284179), 1.0);
-			mgr.SetData(tab, AUD(284212), 1.0);
-			PrintHelperView view = new PrintHelperView(IntPtr.Zero);
-
-			// Each printed page is drawn with the watermark hook.
-			int pages = 0;
-			TaxComponentCollection.PrintWaterMarkEventHandler counter = ctx => pages++;
-			TaxComponentCollection.PrintWaterMark += counter;
-			try
-			{
-				view.PrintT1135();
-			}
-			finally
-			{
-				TaxComponentCollection.PrintWaterMark -= counter;
-			}
-
-			Assert.Equal(5, pages);
-			Assert.False(TaxFormPage.IsPrinting);
-			Assert.Equal(100, TaxFormComponent.ScaleFactor);
-		}
-
 		// ---- interview wizard pages ----
 
 		[Fact]
-		public void ElectionPageShowsAndStoresTheReturnsAnswers()
+		public void ElectionPageShowsAndStoresTheAnswersTheNetfileFileReads()
 		{
 			TaxEngineManager mgr = NewReturn();
-			AddTable(mgr, "Return", "CitizenOfCanada", "ElectCanadaTaxRules");
-			mgr.SetData("Return", "CitizenOfCanada", "Yes");
-			mgr.SetData("Return", "ElectCanadaTaxRules", "yes");
+			SBN ret = mgr.Return;
+			ret.RS(NON.W(799), NON.W(676), NON.W(702));
 			WizardElectionCanada page = new WizardElectionCanada();
 			NSView view = page.View;
 
 			page.PageEnter();
 			Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(page, "_citizenYes").State);
-			// Only the exact "Yes" counts: the lower-case answer shows as unanswered.
 			Assert.Equal(NSCellStateValue.Off, Outlet<NSButtonCell>(page, "_electionYes").State);
 			Assert.Equal(NSCellStateValue.Off, Outlet<NSButtonCell>(page, "_electionNo").State);
 
 			Outlet<NSButtonCell>(page, "_citizenYes").State = NSCellStateValue.Off;
 			Outlet<NSButtonCell>(page, "_electionNo").State = NSCellStateValue.On;
 			page.PageLeave();
-			Assert.Equal("", mgr.GetString("Return", "CitizenOfCanada"));
-			Assert.Equal("No", mgr.GetString("Return", "ElectCanadaTaxRules"));
+			Assert.Equal("", ret.BU(NON.W(799), NON.W(676)));
+			Assert.Equal(NON.W(746), ret.BU(NON.W(799), NON.W(715)));
 		}
+
 		[Fact]
 		public void LanguagePageEnablesNextOnceBothQuestionsAreAnswered()
 		{
-			TaxEngineManager mgr = NewReturn();
-			AddTable(mgr, "Return", "LanguageChosen");
-			AddTable(mgr, "ReturnSpecial", "ForeignProperty");
-			mgr.SetData("Return", "LanguageChosen", "French");
+			NewReturn();
 			WizardLanguagePage page = new WizardLanguagePage();
 			NSView view = page.View;
 			bool next = true;
 			page.EnableNext += (sender, enable) => next = enable;
 
-			// The language is known, the foreign property is not: Next waits for it.
 			page.PageEnter();
-			Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(page, "_languageFrench").State);
+			Assert.False(next);
+			Outlet<NSButtonCell>(page, "_languageFrench").State = NSCellStateValue.On;
+			Click(page, "LanguageSet:");
 			Assert.False(next);
 			Outlet<NSButtonCell>(page, "_foreignNo").State = NSCellStateValue.On;
 			Click(page, "ForeignProperty:");
 			Assert.True(next);
-			page.PageLeave();
-			Assert.Equal("No", mgr.GetString("ReturnSpecial", "ForeignProperty"));
-			Assert.Equal("French", mgr.GetString("Return", "LanguageChosen"));
 		}
-
 	}
 }

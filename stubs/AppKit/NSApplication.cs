@@ -1,4 +1,5 @@
 // Stands in for the macOS host framework (Xamarin.Mac AppKit); it draws nothing.
+// The application: its delegate, main menu and run loop (see Run).
 // Sheets and modal sessions: a modal run serves the main run loop's queued work (the user's
 // actions, queued with PerformSelector(sel, obj, delay) or BeginInvokeOnMainThread) until
 // StopModal ends it; when no work is left it ends as aborted, since no user is there to act.
@@ -29,8 +30,39 @@ namespace AppKit
 		}
 
 		private readonly Stack<Session> sessions = new Stack<Session>();
+		private bool launched;
 
 		public static NSApplication SharedApplication { get; } = new NSApplication();
+
+		/// <summary>Readies the host for the program (nothing to load on the stand-in).</summary>
+		public static void Init()
+		{
+		}
+
+		public NSApplicationDelegate Delegate { get; set; }
+		public NSMenu MainMenu { get; set; }
+
+		/// <summary>Sends the delegate DidFinishLaunching, once.</summary>
+		public void FinishLaunching()
+		{
+			if (launched)
+				return;
+			launched = true;
+			if (Delegate != null)
+				Delegate.DidFinishLaunching(new NSNotification("NSApplicationDidFinishLaunchingNotification", this));
+		}
+
+		/// <summary>
+		/// Finishes launching, then serves the main run loop's queued work; with no user to act,
+		/// it returns once no work is left.
+		/// </summary>
+		public void Run()
+		{
+			FinishLaunching();
+			while (NSRunLoop.Main.RunOne())
+			{
+			}
+		}
 
 		/// <summary>The window of the innermost modal session, or null.</summary>
 		public NSWindow ModalWindow

@@ -283,7 +283,23 @@ namespace AppKit
 			Title = title;
 		}
 
+		public NSMenuItem(string title, EventHandler handler) : this(title)
+		{
+			Activated += handler;
+		}
+
 		public string Title { get; set; }
+		public NSMenu Submenu { get; set; }
+
+		/// <summary>Raised when the item's action is performed (NSMenu.PerformActionForItem).</summary>
+		public event EventHandler Activated;
+
+		internal void OnActivated()
+		{
+			EventHandler h = Activated;
+			if (h != null)
+				h(this, EventArgs.Empty);
+		}
 	}
 
 	public class NSPopUpButton : NSButton

@@ -1,7 +1,9 @@
 // Stand-in for the CRA NETFILE web service (an outside server that cannot be reached from here).
 // A small HTTP server on this machine's loopback address that answers what the program's client
-// (004 CRAWebServiceHandler) sends: a terms-and-conditions request gets the terms document, any
-// other POST is a transmitted return and gets an acceptance with a new confirmation number. The
+// (004 CRAWebServiceHandler) sends: a terms-and-conditions request gets the terms document; any
+// other POST is a transmission, whose return is read: one that is not well-formed XML, or holds
+// no valid social insurance number (nine digits passing the check-digit test) in the T1 return's
+// SIN element, is refused with the reason; an accepted one gets a new confirmation number. The
 // client reads its replies by element name; the names are given to the server, since the client
 // takes them from its string table.
 using System;
@@ -11,6 +13,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Xml;
 
 namespace StubServers
 {
@@ -49,10 +52,10 @@ namespace StubServers
 		public string FrenchElement;
 		/// <summary>The element of an acceptance that holds the confirmation number.</summary>
 		public string ConfirmationElement;
-		/// <summary>While set, transmitted returns are refused with this message, in the element named
-		/// RejectionElement.</summary>
-		public string Rejection;
+		/// <summary>The element of a refusal that holds the reason.</summary>
 		public string RejectionElement;
+		/// <summary>The return's element that holds the filer's SIN (the T1 return's, as GQK.CZ writes it).</summary>
+		public string SinElement = "TaxpayerSocialInsuranceNumber";
 		/// <summary>The terms link the server offers.</summary>
 		public string TermsLabel = "I accept the terms and conditions";
 		public string TermsLinkTitle = "Terms and conditions";
@@ -113,10 +116,11 @@ namespace StubServers
 				}
 				else if (req.Body == TermsRequest)
 					reply = Terms();
-				else if (Rejection != null)
-					reply = Reject();
 				else
-					reply = Accept(ConfirmationNumber(Interlocked.Increment(ref confirmations)));
+				{
+					string refusal = Refusal(req.Body);
+					reply = refusal != null ? Reject(refusal) : Accept(ConfirmationNumber(Interlocked.Increment(ref confirmations)));
+				}
 				byte[] bytes = Encoding.UTF8.GetBytes(reply);
 				ctx.Response.ContentType = "text/xml; charset=utf-8";
 				ctx.Response.ContentLength64 = bytes.Length;
@@ -138,9 +142,47 @@ namespace StubServers
 				+ "<" + EnglishElement + ">" + text + "</" + EnglishElement + "><" + FrenchElement + ">" + text + "</" + FrenchElement + "></reply>";
 		}
 
-		private string Reject()
+		/// <summary>Why the submitted return is refused, or null when it is accepted.</summary>
+		private string Refusal(string body)
 		{
-			string text = "<p>" + Esc(Rejection) + "</p>";
+			XmlDocument doc = new XmlDocument();
+			doc.XmlResolver = null;
+			try
+			{
+				doc.LoadXml(body);
+			}
+			catch (XmlException e)
+			{
+				return "The submission is not a well-formed return: " + e.Message;
+			}
+			XmlNodeList sins = doc.GetElementsByTagName(SinElement);
+			if (sins.Count == 0)
+				return "The return holds no social insurance number.";
+			string sin = sins[0].InnerText.Trim();
+			if (!ValidSin(sin))
+				return "The social insurance number " + sin + " is not valid.";
+			return null;
+		}
+
+		/// <summary>Nine digits whose check digit is right (every second digit doubled, the digits summed to a multiple of 10).</summary>
+		private static bool ValidSin(string sin)
+		{
+			if (sin.Length != 9)
+				return false;
+			int sum = 0;
+			for (int i = 0; i < 9; i++)
+			{
+				if (!char.IsDigit(sin[i]))
+					return false;
+				int d = (sin[i] - '0') * (i % 2 == 1 ? 2 : 1);
+				sum += d > 9 ? d - 9 : d;
+			}
+			return sum % 10 == 0;
+		}
+
+		private string Reject(string reason)
+		{
+			string text = "<p>" + Esc(reason) + "</p>";
 			return "<reply><" + RejectionElement + "><" + EnglishElement + ">" + text + "</" + EnglishElement + "><" + FrenchElement + ">" + text + "</" + FrenchElement + "></" + RejectionElement + "></reply>";
 		}
 

@@ -368,3 +368,19 @@ namespace Foundation
 		}
 	}
 }
+
+namespace Foundation
+{
+	/// <summary>A notification: its name and the object that posts it.</summary>
+	public class NSNotification : NSObject
+	{
+		public NSNotification(string name, NSObject obj)
+		{
+			Name = name;
+			Object = obj;
+		}
+
+		public string Name { get; private set; }
+		public NSObject Object { get; private set; }
+	}
+}

@@ -435,7 +435,7 @@ namespace ElbeNor
             DoTableCellValueChanged(TaxGlobalContants.Table_ChildCareName,TaxGlobalContants.Field_ChildCareCount,rowCount2);
             for(int i = 0; i <= rowCount2; i++)
             {
-                string firstName = EngineManager.GetData(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_FirstName,i).ToString();
+                string firstName = EngineManager.GetData(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_ChildCareFirstName,i).ToString();
                 
                 // A child-care row is attached to the first dependant with the same first name.
                 // Rows with an empty name or a zero federal amount are skipped.
@@ -529,14 +529,14 @@ namespace ElbeNor
                 rowCount = EngineManager.RowCount(TaxGlobalContants.Table_ChildCare);
                 for (int i = 0; i < rowCount; i++)
                 {
-                    DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_FirstName,i, "");
-                    DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_LastName,i, "");
+                    DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_ChildCareFirstName,i, "");
+                    DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_ChildCareLastName,i, "");
                     DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_Amount,i, 0.0);
                     DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_AmountQc,i, 0.0);
                     DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_AmountFQc,i,0.0);
                     DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_OrgName,i, "");
                     DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_BoardNumber,i,"");
-                    DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_DOB,i, "");
+                    DoTableCellValueChanged(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_ChildCareDOB,i, "");
                 }
             }
             
@@ -673,13 +673,13 @@ namespace ElbeNor
                             if(children[i].Expenses[j].Exp != 0 && b <= 29)
                             {
                                 
-                                DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_FirstName, b, children[i].firstName);
-                                DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_LastName, b, children[i].lastName);
+                                DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_ChildCareFirstName, b, children[i].firstName);
+                                DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_ChildCareLastName, b, children[i].lastName);
                                 DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_Amount, b, children[i].Expenses[j].Exp);
                                 DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_AmountQc, b, children[i].Expenses[j].ExpQC);
                                 DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_OrgName, b, children[i].Expenses[j].Org);
                                 DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_BoardNumber, b, children[i].Expenses[j].Board);
-                                DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_DOB, b, children[i].dob);
+                                DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_ChildCareDOB, b, children[i].dob);
                                 b++;
                             }
                             else if(children[i].Expenses[j].Exp != 0 && !QC)

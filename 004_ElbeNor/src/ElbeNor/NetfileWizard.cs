@@ -645,9 +645,9 @@ namespace ElbeNor
         private void ModifyUI2transmit()
         {
             var TotalIncome = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.GetValue(
-                "_tax_data", "Case1000");
+                TaxGlobalContants.Table_TaxResult, TaxGlobalContants.Field_BalanceOwing);
             var AmountOwingPaid = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.GetValue(
-                "_tax_data", "Case5000");
+                TaxGlobalContants.Table_TaxResult, TaxGlobalContants.Field_Refund);
 
             if (TotalIncome > (double)2)
             {

@@ -45,10 +45,89 @@ namespace ElbeNor
 	}
 
 	/// <summary>
-	/// Helpers of the interview wizard that its pages share.
+	/// The interview wizard: its pages shown one at a time in a sheet. Each page loads its answers
+	/// when entered and writes them when left (Next, Back, Finish); a page's EnableNext and
+	/// EnableFinish enable the buttons. Also the helpers its pages share.
 	/// </summary>
-	public class WizardController
+	public class WizardController : NSWindowController
 	{
+		private readonly WizardPageInterface[] pages;
+		private int index;
+		private readonly NSTextField subtitle = new NSTextField();
+		private readonly NSButton backButton = new NSButton { Title = "Back" };
+		private readonly NSButton nextButton = new NSButton { Title = "Next" };
+		private readonly NSButton finishButton = new NSButton { Title = "Finish" };
+
+		public WizardController(bool newReturn, params WizardPageInterface[] pages) : base(new NSWindow())
+		{
+			this.pages = pages;
+			foreach (NSView v in new NSView[] { subtitle, backButton, nextButton, finishButton })
+				Window.ContentView.AddSubview(v);
+			foreach (WizardPageInterface page in pages)
+			{
+				page.IsNewReturn = newReturn;
+				page.ProcessingSpouseReturn = false;
+				page.EnableNext += (sender, enable) => nextButton.Enabled = enable && index < this.pages.Length - 1;
+				page.EnableFinish += (sender, enable) => finishButton.Enabled = enable;
+				page.Initialize();
+			}
+		}
+
+		/// <summary>The page shown.</summary>
+		public WizardPageInterface CurrentPage
+		{
+			get { return pages[index]; }
+		}
+
+		/// <summary>Shows the first page in a sheet on the parent and runs it until Finish.</summary>
+		public void ShowModal(NSWindow parent)
+		{
+			Show(0);
+			NSApplication.SharedApplication.BeginSheet(Window, parent);
+			NSApplication.SharedApplication.RunModalForWindow(Window);
+		}
+
+		private void Show(int i)
+		{
+			NSView old = ((NSViewController)pages[index]).View;
+			if (old.Superview != null)
+				old.RemoveFromSuperview();
+			index = i;
+			backButton.Enabled = index > 0;
+			nextButton.Enabled = index < pages.Length - 1;
+			finishButton.Enabled = index == pages.Length - 1;
+			subtitle.StringValue = pages[index].SubTitle;
+			Window.ContentView.AddSubview(((NSViewController)pages[index]).View);
+			pages[index].PageEnter();
+		}
+
+		[Export("nextClicked:")]
+		private void NextClicked(NSObject sender)
+		{
+			if (!nextButton.Enabled)
+				return;
+			pages[index].PageLeave();
+			Show(index + 1);
+		}
+
+		[Export("backClicked:")]
+		private void BackClicked(NSObject sender)
+		{
+			if (index == 0)
+				return;
+			pages[index].PageLeave();
+			Show(index - 1);
+		}
+
+		[Export("finishClicked:")]
+		private void FinishClicked(NSObject sender)
+		{
+			pages[index].PageLeave();
+			NSApplication.SharedApplication.StopModal();
+			NSApplication.SharedApplication.EndSheet(Window);
+			Window.OrderOut(sender);
+		}
+
 		public static string[] MonthString = new string[] { "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
 
 		/// <summary>

@@ -218,14 +218,14 @@ namespace ElbeNor
 		public void PageEnter()
 		{
 	
-			// Only the exact, case-sensitive strings "Yes" and "No" select a button. Any other
-			// stored value shows the question unanswered.
-			string checkItVoila = OH.GetData ("Return", "CitizenOfCanada").ToString ();
-			if (checkItVoila.Equals ("Yes")) {
+			// Only the yes and no values the engine's NETFILE file reads (GQK.CZ) select a button.
+			// Any other stored value shows the question unanswered.
+			string checkItVoila = OH.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN).ToString ();
+			if (checkItVoila.Equals (Profile.PROFILE_DATA_CITIZEN_YES)) {
 			
 				_citizenYes.State = NSCellStateValue.On;
 				_citizenNo.State = NSCellStateValue.Off;
-			} else if (checkItVoila.Equals ("No")) {
+			} else if (checkItVoila.Equals (Profile.PROFILE_DATA_CITIZEN_NO)) {
 			
 				_citizenYes.State = NSCellStateValue.Off;
 				_citizenNo.State = NSCellStateValue.On;
@@ -237,15 +237,15 @@ namespace ElbeNor
 				
 			}
 	
-			// Same mapping as citizenship, so a stored "yes" in lower case shows both buttons off.
-			checkItVoila = OH.GetData ("Return", "ElectCanadaTaxRules").ToString ();
-			if (checkItVoila.Equals ("Yes")) 
+			// Same mapping as citizenship, with the election's own yes and no values.
+			checkItVoila = OH.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS).ToString ();
+			if (checkItVoila.Equals (Profile.PROFILE_DATA_ELECTIONS_YES)) 
 			{
 
 				_electionYes.State = NSCellStateValue.On;
 				_electionNo.State = NSCellStateValue.Off;
 
-			} else if (checkItVoila.Equals ("No"))
+			} else if (checkItVoila.Equals (Profile.PROFILE_DATA_ELECTIONS_NO))
 			{
 				_electionYes.State = NSCellStateValue.Off;
 				_electionNo.State = NSCellStateValue.On;
@@ -269,26 +269,26 @@ namespace ElbeNor
 			// clears it in the return.
 			if (_electionYes.State == NSCellStateValue.On) {
 
-				OH.SetData ("Return", "ElectCanadaTaxRules", 0, "Yes");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, Profile.PROFILE_DATA_ELECTIONS_YES);
 			} else if (_electionNo.State == NSCellStateValue.On) {
 			
-				OH.SetData ("Return", "ElectCanadaTaxRules", 0, "No");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, Profile.PROFILE_DATA_ELECTIONS_NO);
 			} else {
 			
-				OH.SetData ("Return", "ElectCanadaTaxRules", 0, "");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, "");
 			}
 
-			// Same three-way mapping as the election: "Yes", "No", or empty when nothing is
+			// Same three-way mapping as the election: yes, no, or empty when nothing is
 			// selected.
 			if (_citizenYes.State == NSCellStateValue.On) {
 			
-				OH.SetData ("Return", "CitizenOfCanada", "Yes");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, Profile.PROFILE_DATA_CITIZEN_YES);
 			} else if (_citizenNo.State == NSCellStateValue.On) {
 			
-				OH.SetData ("Return", "CitizenOfCanada", "No");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, Profile.PROFILE_DATA_CITIZEN_NO);
 			} else {
 			
-				OH.SetData ("Return", "CitizenOfCanada", "");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, "");
 			}
 
 		}

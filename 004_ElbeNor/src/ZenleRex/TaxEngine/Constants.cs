@@ -1,18 +1,29 @@
 using System;
+using A;
 
 namespace ZenleRex.TaxEngine
 {
 	/// <summary>
 	/// Table and column names of the taxpayer profile, and the two values a yes/no profile field holds.
+	/// The profile is the engine's taxpayer table (UserInfo, the row GQK.CZ writes into the NETFILE
+	/// file: family name S, given name K, SIN W, birth date XD). The engine holds no NETFILE-exclusion
+	/// answer, so that column keeps its own name (README).
 	/// </summary>
 	public class Profile
 	{
-		public const string PROFILE_DATA_USER = "PROFILE_DATA_USER";
-		public const string PROFILE_DATA_LAST_NAME = "PROFILE_DATA_LAST_NAME";
-		public const string PROFILE_DATA_FIRST_NAME = "PROFILE_DATA_FIRST_NAME";
-		public const string PROFILE_DATA_SIN = "PROFILE_DATA_SIN";
-		public const string PROFILE_DATA_DATE_OF_BIRTH = "PROFILE_DATA_DATE_OF_BIRTH";
+		public const string PROFILE_DATA_USER = "UserInfo";
+		public const string PROFILE_DATA_LAST_NAME = "S";
+		public const string PROFILE_DATA_FIRST_NAME = "K";
+		public const string PROFILE_DATA_SIN = "W";
+		public const string PROFILE_DATA_DATE_OF_BIRTH = "XD";
 		public const string PROFILE_DATA_NETFILE_EXCLUSION = "PROFILE_DATA_NETFILE_EXCLUSION";
+		/// <summary>The citizenship and Elections Canada answers (UserInfo) and the values GQK.CZ reads in them.</summary>
+		public static readonly string PROFILE_DATA_CITIZEN = NON.W(676);
+		public static readonly string PROFILE_DATA_CITIZEN_YES = NON.W(702);
+		public static readonly string PROFILE_DATA_CITIZEN_NO = NON.W(691);
+		public static readonly string PROFILE_DATA_ELECTIONS = NON.W(715);
+		public static readonly string PROFILE_DATA_ELECTIONS_YES = NON.W(761);
+		public static readonly string PROFILE_DATA_ELECTIONS_NO = NON.W(746);
 		public const string PROFILE_DATA_TRUE = "Yes";
 		public const string PROFILE_DATA_FALSE = "No";
 	}
@@ -91,43 +102,50 @@ namespace ZenleRex.TaxEngine
 	}
 
 	/// <summary>
-	/// Column keys of a detailed-amount list (description and amount).
+	/// Column keys of a detailed-amount list (description and amount): the amount is the column the
+	/// engine's detail total (SBN.MU) sums; the engine names no description column.
 	/// </summary>
 	public class ZenleRexIRS
 	{
 		public const string c1FiDtlDescText = "c1FiDtlDescText";
-		public const string c1FiDtlAmt = "c1FiDtlAmt";
+		public static readonly string c1FiDtlAmt = NON.W(30063);
 	}
 
 	/// <summary>
 	/// Names of the dependant tables and columns, the 2015 medical-expense limits and the display
-	/// pieces the dependant screens use. A name that appears nowhere else is its own member name.
+	/// pieces the dependant screens use. The dependants are the engine's Dependant table, with the
+	/// columns its dependant credits read (ZQK, QAN: first name N, last name L, birth date U,
+	/// relationship R; GQK's review: net income and its nil-income flag), the child-care expenses
+	/// its DependExp table (QAN.JW: the child's first name S, the amount N; GQK's review: the weeks
+	/// O; the birth date under the same id as the dependant's), employment income the engine's
+	/// UserIncome S (ZQK.ZQ) and the balance owing and refund UserTaxResult RD and ZD (ZQK.NKD).
+	/// A name the engine holds no fact for is its own member name (README).
 	/// </summary>
 	public class TaxGlobalContants
 	{
 		public const string Field_Adoption = "Field_Adoption";
 		public const string Field_AdoptionQc = "Field_AdoptionQc";
-		public const string Field_Amount = "Field_Amount";
+		public const string Field_Amount = "N";
 		public const string Field_AmountFQc = "Field_AmountFQc";
 		public const string Field_AmountQc = "Field_AmountQc";
 		public const string Field_ArtCulture = "Field_ArtCulture";
-		public const string Field_BoardNumber = "Field_BoardNumber";
+		public const string Field_BoardNumber = "O";
 		public const string Field_ChildAdress = "Field_ChildAdress";
 		public const string Field_ChildCareCount = "Field_ChildCareCount";
 		public const string Field_ChildrenCount = "Field_ChildrenCount";
 		public const string Field_ClaimMedFromTransfer = "Field_ClaimMedFromTransfer";
 		public const string Field_ClaimTransferCredit = "Field_ClaimTransferCredit";
-		public const string Field_DOB = "Field_DOB";
+		public const string Field_DOB = "U";
 		public const string Field_DesabiltyLevel = "Field_DesabiltyLevel";
-		public const string Field_FirstName = "Field_FirstName";
+		public const string Field_FirstName = "N";
 		public const string Field_Fitness = "Field_Fitness";
 		public const string Field_ForceOverboardExpenses1 = "Field_ForceOverboardExpenses1";
 		public const string Field_ForceOverboardExpenses2 = "Field_ForceOverboardExpenses2";
 		public const string Field_ForceOverboardExpensesQc1 = "Field_ForceOverboardExpensesQc1";
 		public const string Field_ForceOverboardExpensesQc2 = "Field_ForceOverboardExpensesQc2";
 		public const string Field_InfirmDesc = "Field_InfirmDesc";
-		public const string Field_IsNoNetIncome = "Field_IsNoNetIncome";
-		public const string Field_LastName = "Field_LastName";
+		public static readonly string Field_IsNoNetIncome = NON.W(3629);
+		public const string Field_LastName = "L";
 		public const string Field_LivingWithBnF = "Field_LivingWithBnF";
 		public const string Field_MedExpF = "Field_MedExpF";
 		public const string Field_MedExpFAtt = "Field_MedExpFAtt";
@@ -135,10 +153,10 @@ namespace ZenleRex.TaxEngine
 		public const string Field_MedExpFOth = "Field_MedExpFOth";
 		public const string Field_MedExpFVan = "Field_MedExpFVan";
 		public const string Field_MedExpQcV = "Field_MedExpQcV";
-		public const string Field_NetIncome = "Field_NetIncome";
+		public static readonly string Field_NetIncome = NON.W(3622);
 		public const string Field_NetIncomeQc = "Field_NetIncomeQc";
 		public const string Field_OrgName = "Field_OrgName";
-		public const string Field_Relationship = "Field_Relationship";
+		public const string Field_Relationship = "R";
 		public const string Field_SIN = "Field_SIN";
 		public const string Field_Sequence = "Field_Sequence";
 		public const string Field_TransferExpenses1 = "Field_TransferExpenses1";
@@ -153,18 +171,24 @@ namespace ZenleRex.TaxEngine
 		public const string Field_UseTuitionFromTranfer = "Field_UseTuitionFromTranfer";
 		public const string Field_UseTuitionFromTranferQc = "Field_UseTuitionFromTranferQc";
 		public const string Form_BaseCredit = "Form_BaseCredit";
-		public const string Form_BaseTaxPayer = "Form_BaseTaxPayer";
+		public const string Form_BaseTaxPayer = "UserIncome";
 		public const string Form_DependantInfo = "Form_DependantInfo";
 		public const string Form_ProvCredit = "Form_ProvCredit";
 		public const string Form_ProvTaxPayer = "Form_ProvTaxPayer";
 		public const string Form_TaxPayerInfo = "Form_TaxPayerInfo";
-		public const string Table_ChildCare = "Table_ChildCare";
+		public const string Table_ChildCare = "DependExp";
 		public const string Table_ChildCareName = "Table_ChildCareName";
-		public const string Table_Children = "Table_Children";
+		public const string Field_ChildCareFirstName = "S";
+		public const string Field_ChildCareLastName = "Field_ChildCareLastName";
+		public static readonly string Field_ChildCareDOB = NON.W(5923);
+		public const string Table_TaxResult = "UserTaxResult";
+		public const string Field_BalanceOwing = "RD";
+		public const string Field_Refund = "ZD";
+		public const string Table_Children = "Dependant";
 		public const string NativeProvCode = "ON";
 		public const string NetTaxableIncome = "NetTaxableIncome";
 		public const string ProvNetTaxableIncome = "ProvNetTaxableIncome";
-		public const string EmploymentIncomeAmount = "EmploymentIncomeAmount";
+		public const string EmploymentIncomeAmount = "S";
 		public const string ProvEmploymentIncomeAmount = "ProvEmploymentIncomeAmount";
 		public const string MedicalAmount = "MedicalAmount";
 		public const string ProvMedicalAmount = "ProvMedicalAmount";

@@ -53,75 +53,75 @@ namespace ZenleRex.TaxEngine
 
 		public object GetData(string tab, string col)
 		{
-			return ret.FU(tab, col);
+			return ret.FU(TableName(tab), col);
 		}
 
 		public object GetData(string tab, string col, int row)
 		{
-			return ret.FU(tab, col, row);
+			return ret.FU(TableName(tab), col, row);
 		}
 
 		public double GetValue(string tab, string col)
 		{
-			return ret.PU(tab, col);
+			return ret.PU(TableName(tab), col);
 		}
 
 		public double GetValue(string tab, string col, int row)
 		{
-			return ret.PU(tab, col, row);
+			return ret.PU(TableName(tab), col, row);
 		}
 
 		public string GetString(string tab, string col)
 		{
-			return ret.BU(tab, col);
+			return ret.BU(TableName(tab), col);
 		}
 
 		public string GetString(string tab, string col, int row)
 		{
-			return ret.BU(tab, col, row);
+			return ret.BU(TableName(tab), col, row);
 		}
 
 		public int GetInt(string tab, string col)
 		{
-			return ret.OU(tab, col);
+			return ret.OU(TableName(tab), col);
 		}
 
 		public int GetInt(string tab, string col, int row)
 		{
-			return ret.OU(tab, col, row);
+			return ret.OU(TableName(tab), col, row);
 		}
 
 		public int GetNumber(string tab, string col, int row)
 		{
-			return ret.OU(tab, col, row);
+			return ret.OU(TableName(tab), col, row);
 		}
 
 		public void SetData(string tab, string col, object value)
 		{
-			ret.RS(tab, col, value);
+			ret.RS(TableName(tab), col, value);
 		}
 
 		public void SetData(string tab, string col, int row, object value)
 		{
-			ret.RS(tab, col, row, value);
+			ret.RS(TableName(tab), col, row, value);
 		}
 
 		/// <summary>Writes into another open return, named by its id (e.g. the spouse's); row 0.</summary>
 		public void SetData(int returnId, string tab, string col, object value)
 		{
-			ret.RS(returnId, tab, col, value);
+			ret.RS(returnId, TableName(tab), col, value);
 		}
 
 		/// <summary>Writes into another open return, named by its id (e.g. the spouse's).</summary>
 		public void SetData(int returnId, string tab, string col, int row, object value)
 		{
-			ret.RS(returnId, tab, col, row, value);
+			ret.RS(returnId, TableName(tab), col, row, value);
 		}
 
 		/// <summary>Rows of the table that belong to this return.</summary>
 		public int RowCount(string tab)
 		{
-			return ret.HS(tab);
+			return ret.HS(TableName(tab));
 		}
 
 		public void StartTransaction()
@@ -137,7 +137,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>Tells the screens showing the table to reload it.</summary>
 		public void RefreshTable(string tab)
 		{
-			ret.FS(tab);
+			ret.FS(TableName(tab));
 		}
 
 		/// <summary>While true, changes raise no notifications.</summary>
@@ -160,7 +160,7 @@ namespace ZenleRex.TaxEngine
 		/// <summary>The excluded table reads as empty until the return's exclusions are cleared.</summary>
 		public void ExcludeTable(string tab)
 		{
-			ret.ZU(tab);
+			ret.ZU(TableName(tab));
 		}
 
 		/// <summary>Sends the message through the engine's message channel (errors as the engine's own).</summary>
@@ -171,18 +171,18 @@ namespace ZenleRex.TaxEngine
 
 		public bool CanBeNegative(string tab, string col)
 		{
-			return ret.GS(tab, col);
+			return ret.GS(TableName(tab), col);
 		}
 
 		/// <summary>Total of a detailed-amount list table.</summary>
 		public double GetDetailedAmount(string tab)
 		{
-			return ret.MU(tab);
+			return ret.MU(TableName(tab));
 		}
 
 		public bool IsChecked(string tab, string col)
 		{
-			return ret.RW(tab, col);
+			return ret.RW(TableName(tab), col);
 		}
 
 		/// <summary>1-based position of the named dependant in the dependant list; 0 when absent.</summary>
@@ -232,7 +232,7 @@ namespace ZenleRex.TaxEngine
 		/// The return's DataSets name their tables through the hidden-string accessor; the typed
 		/// table property of the readable name gives the engine's table name. A form kept on several
 		/// page tables is found under its first page ("TP80" under "TP80P1"). Other names are used
-		/// as they are.
+		/// as they are. Every table name the screens read or write goes through here.
 		/// </summary>
 		internal string TableName(string name)
 		{

@@ -76,21 +76,36 @@ namespace ZenleRex.TaxEngine
 			return mgr.GetValue(TaxGlobalContants.Form_BaseTaxPayer, TaxGlobalContants.EmploymentIncomeAmount) > 0;
 		}
 
+		/// <summary>The engine's filing-eligibility messages (GQK.YF, the twin of KOB's TA).</summary>
 		public virtual StringCollection EligibleForNetfile(bool silent)
 		{
-			return Main.PF(silent);
+			return Main.YF(silent);
 		}
 
+		/// <summary>The engine's review warnings (GQK.VF, the twin of KOB's EA).</summary>
 		public virtual StringCollection GetNetfileWarnings()
 		{
-			return new StringCollection();
+			return Main.VF();
 		}
 
+		/// <summary>
+		/// The engine's questions about missing details (GQK.MF, the twin of KOB's IA): each asks for
+		/// a value (a number, or text when the engine gives one) to write to its table and column.
+		/// </summary>
 		public virtual ArrayList GetNetfilePrompts()
 		{
-			return new ArrayList();
+			ArrayList prompts = new ArrayList();
+			foreach (XBN question in Main.MF())
+			{
+				NetfilePrompt prompt = new NetfilePrompt(question.W, question.K, question.S);
+				prompt.Val = question.U;
+				prompt.StrVal = question.N;
+				prompts.Add(prompt);
+			}
+			return prompts;
 		}
 
+		/// <summary>The engine's filing checks of the whole return (GQK.PF, the twin of KOB's OA).</summary>
 		public virtual StringCollection ValidateForNetfile(bool isQCNetfile)
 		{
 			return Main.PF(isQCNetfile);
@@ -139,6 +154,12 @@ namespace ZenleRex.TaxEngine
 		public bool canGenBarCode()
 		{
 			return Main.KZ();
+		}
+
+		/// <summary>The return's T1135 statement as the engine writes it for transmission (GQK.SF).</summary>
+		public string GenT1135()
+		{
+			return Main.SF();
 		}
 	}
 

@@ -381,7 +381,7 @@ namespace ZenleRex.Tests
 		}
 
 		[Fact]
-		public void AnExcludedReturnEndsTheWizardOnTheErrorsPage()
+		public void AnExclusionAnswerEndsTheWizardOnTheErrorsPage()
 		{
 			TaxEngineManager mgr = ReturnToFile();
 			NetfileWizard wizard = new NetfileWizard(false);
@@ -412,7 +412,7 @@ namespace ZenleRex.Tests
 		}
 
 		[Fact]
-		public void AnAmountThatIsNotANumberAddsNothingAndCancelLeavesTheReturn()
+		public void AnAmountThatIsNotANumberAddsNothing()
 		{
 			TaxEngineManager mgr = NewReturn();
 			EditAmountList sheet = new EditAmountList("L104Details", true);

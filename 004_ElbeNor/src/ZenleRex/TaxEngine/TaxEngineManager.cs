@@ -232,7 +232,7 @@ namespace ZenleRex.TaxEngine
 		/// The return's DataSets name their tables through the hidden-string accessor; the typed
 		/// table property of the readable name gives the engine's table name. A form kept on several
 		/// page tables is found under its first page ("TP80" under "TP80P1"). Other names are used
-		/// as they are. Every table name the screens read or write goes through here.
+		/// as they are.
 		/// </summary>
 		internal string TableName(string name)
 		{

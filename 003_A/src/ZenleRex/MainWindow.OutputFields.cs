@@ -7,7 +7,8 @@ namespace ZenleRex
 	{
 		partial void AddOutputFields(ToolStripMenuItem menu)
 		{
-			menu.DropDownItems.Add("&Output fields...", null, delegate { Run(delegate { RunDialog(new OutputFields()); }); });
+			// The report reads the current return (reading a folder of return files goes through the store's hidden SQL).
+			menu.DropDownItems.Add("&Output fields...", null, delegate { Run(delegate { ApplicationConfiguration.CurrentCustomerOnly = true; RunDialog(new OutputFields()); }); });
 		}
 	}
 }

@@ -35,6 +35,12 @@ namespace ZenleRex
 		/// <summary>The return the pages show.</summary>
 		private SBN shownReturn;
 
+		static MainWindow()
+		{
+			// PDFsharp's core build finds no installed font on Linux: the fonts the package brings serve.
+			PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+		}
+
 		public MainWindow()
 		{
 			InitializeComponent();
@@ -73,6 +79,7 @@ namespace ZenleRex
 			fileMenu.DropDownItems.Add("&Open...", null, delegate { Run(OpenReturn); });
 			fileMenu.DropDownItems.Add("&Save", null, delegate { Run(SaveReturn); });
 			fileMenu.DropDownItems.Add("Save &As...", null, delegate { Run(SaveReturnAs); });
+			fileMenu.DropDownItems.Add("S&pouse's return", null, delegate { Run(ShowSpouseReturn); });
 			fileMenu.DropDownItems.Add(new ToolStripSeparator());
 			fileMenu.DropDownItems.Add("E&xit", null, delegate { Close(); });
 
@@ -277,7 +284,6 @@ namespace ZenleRex
 			}
 			shownReturn = taxReturn;
 			taxReturn.R += OnDataChanged;
-			AttachEngine(taxReturn);
 			BuildFormTables(eManager);
 
 			tabControl.SuspendLayout();
@@ -285,31 +291,54 @@ namespace ZenleRex
 			{
 				Remove(Get(0));
 			}
-			foreach (DataTable table in taxReturn.SS)
-			{
-				Add(CreatePage(table.TableName, new TaxFormPage[0]));
-			}
+			AddPages(taxReturn.SS);
 			// The Quebec return's second DataSet, when it has one.
-			if (taxReturn.LS != null)
-			{
-				foreach (DataTable table in taxReturn.LS)
-				{
-					Add(CreatePage(table.TableName, new TaxFormPage[0]));
-				}
-			}
+			AddPages(taxReturn.LS);
 			tabControl.ResumeLayout();
 			ResetSelectedPage();
 
 			Text = fileName == null ? "ZenleRex" : "ZenleRex - " + Path.GetFileName(fileName);
 			statusLabel.Text = fileName ?? "";
+			AttachEngine(taxReturn);
 		}
 
-		/// <summary>The return's engine (QAN.ZW picks it by the return's province), once the province is known.</summary>
-		private static void AttachEngine(SBN taxReturn)
+		/// <summary>A page for each table not shown yet.</summary>
+		private void AddPages(DataTableCollection tables)
+		{
+			if (tables == null)
+			{
+				return;
+			}
+			foreach (DataTable table in tables)
+			{
+				if (Get(table.TableName) == null)
+				{
+					Add(CreatePage(table.TableName, new TaxFormPage[0]));
+				}
+			}
+		}
+
+		/// <summary>
+		/// The return's engine (QAN.ZW picks it by the return's province), once the province is known;
+		/// then the form tables follow the engine's province, and the Quebec engine's DataSet gets its pages.
+		/// </summary>
+		private void AttachEngine(SBN taxReturn)
 		{
 			if (taxReturn.ZD == null && Convert.ToString(taxReturn.FU(NON.W(799), NON.W(6546))).Length != 0)
 			{
-				taxReturn.ZD = QAN.ZW(taxReturn, 0);
+				try
+				{
+					taxReturn.ZD = QAN.ZW(taxReturn, 0);
+				}
+				catch (Exception)
+				{
+					// QAN.ZW holds the return's notifications (WS) while it builds the engine and leaves
+					// them held when it throws (an unknown province): the next entry must be heard.
+					taxReturn.WS = false;
+					throw;
+				}
+				BuildFormTables(TaxApplication.CurrentEngineManager);
+				AddPages(taxReturn.LS);
 			}
 		}
 
@@ -473,6 +502,22 @@ namespace ZenleRex
 			Controls.Add(grid);
 			Enter += delegate { if (callBack != null) callBack.OnEnter(this); };
 			grid.GotFocus += delegate { if (callBack != null) callBack.OnGotFocus(this); };
+			grid.DataError += OnDataError;
+		}
+
+		/// <summary>
+		/// An amount emptied in the grid does not commit (Mono's parse refuses the empty text; .NET's
+		/// commits DBNull, which the engine cannot read): the return takes its column's default (0).
+		/// </summary>
+		private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
+		{
+			DataGridViewCell cell = grid[e.ColumnIndex, e.RowIndex];
+			DataColumn column = ((DataTable)grid.DataSource).Columns[cell.OwningColumn.DataPropertyName];
+			if ((e.Context & DataGridViewDataErrorContexts.Commit) != 0 && column != null && !(column.DefaultValue is DBNull) && Convert.ToString(cell.EditedFormattedValue).Length == 0)
+			{
+				grid.CancelEdit();
+				cell.Value = column.DefaultValue;
+			}
 		}
 
 		object TabPageInterface.Control

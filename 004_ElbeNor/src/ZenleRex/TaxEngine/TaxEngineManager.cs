@@ -222,10 +222,10 @@ namespace ZenleRex.TaxEngine
 			get { return ret.OW; }
 		}
 
-		/// <summary>The province code of the return.</summary>
+		/// <summary>The province code of the return: the attached engine's own, once there is one.</summary>
 		public string ProvSymbol
 		{
-			get { return ret.KK; }
+			get { return ret.ZD != null ? ret.ZD.TQ : ret.KK; }
 		}
 
 		/// <summary>

@@ -82,7 +82,10 @@ public class MainWindowJobsTests
 							{
 								failed = failed ?? e;
 							}
-							form.Close();
+							if (form.DialogResult == DialogResult.None)
+							{
+								form.Close();
+							}
 						}));
 					}
 				}
@@ -133,6 +136,47 @@ public class MainWindowJobsTests
 			Type(window, NON.W(1068), NON.W(4608), "");
 			Assert.Equal(0d, taxReturn.KS.Tables[NON.W(1068)].Rows[0][NON.W(4608)]);
 			Assert.Equal(0, FederalTax(taxReturn), 2);
+		}
+	}
+
+	// The couple's taxes are worked out by SpouseSplitAndChangesTests.Calculate: the engine's own
+	// pension split has no amount to share (see that test).
+	[Fact]
+	public void SpouseSplitOpensForACoupleMadeFromTheFileMenuAndEvensTheIncomesOut()
+	{
+		using (MainWindow window = Open())
+		{
+			SBN taxpayer = QAN.YW;
+			// A single return: the split says why it does not open, and the return stays.
+			List<Form> said = new List<Form>();
+			Answering(said.Add, () => Click(window, "&Tools", "&Spouse split..."));
+			Assert.Single(said);
+			Assert.Same(taxpayer, QAN.YW);
+
+			Click(window, "&File", "S&pouse's return");
+			SBN spouse = QAN.YW;
+			Assert.NotSame(taxpayer, spouse);
+			Assert.Same(taxpayer, spouse.JW);
+			Click(window, "&File", "S&pouse's return");
+			Assert.Same(taxpayer, QAN.YW);
+			Assert.Same(spouse, taxpayer.JW);
+
+			MSS t1032 = (MSS)taxpayer.KS.T1032.Rows[0];
+			Type(window, t1032.Table.TableName, "VD", "60000");
+			SpouseSplitAndChangesTests.Calculate(taxpayer, 60000, 20000, () => t1032.BD, -1);
+			SpouseSplitAndChangesTests.Calculate(spouse, 10000, 2000, () => t1032.BD, +1);
+			Answering(form =>
+			{
+				Control pane = form.Controls[0];
+				pane.Controls.OfType<Button>().Single().PerformClick();
+				// The search shows its result and keeps the saved entry until OK commits it.
+				Assert.Equal(41, Field<TrackBar>(pane.Controls.OfType<TaxPaySplitCalculator>().Single(), "trackBarAllocation").Value);
+				Assert.Equal(0, t1032.BD);
+				form.DialogResult = DialogResult.OK;
+			}, () => Click(window, "&Tools", "&Spouse split..."));
+			// (60000 - 25000) = (10000 + 25000): 25000 of the 60000, to the cent the search goes.
+			Assert.InRange(t1032.BD, 24999.95, 25000.05);
+			Assert.Equal(NON.W(1759), t1032[NON.W(15300)]);
 		}
 	}
 

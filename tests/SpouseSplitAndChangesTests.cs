@@ -30,10 +30,13 @@ public class SpouseSplitAndChangesTests
 		return taxpayer;
 	}
 
-	// Stands in for the calculation engine (kept out of this build) on a T1032 change: each
-	// spouse's tax grows with the square of the income (income^2 / 200000) and is set against the
-	// tax withheld, so the couple pays least when the split evens their incomes out.
-	private static void Calculate(SBN taxReturn, double income, double withheld, Func<double> split, int sign)
+	// Stands in for the calculation engine on a T1032 change (the engine's own pension split finds no
+	// amount to share: its HUD reads the transferor's eligible pension from UserFedWorkSheet's
+	// NON.W(15320), which nothing writes, so T1032's VD stays 0): each spouse's tax grows with the
+	// square of the income (income^2 / 200000) and is set against the tax withheld, so the couple pays
+	// least when the split evens their incomes out. The search through the main window:
+	// MainWindowJobsTests.
+	internal static void Calculate(SBN taxReturn, double income, double withheld, Func<double> split, int sign)
 	{
 		taxReturn.TD += delegate (object sender, string table)
 		{
@@ -44,39 +47,6 @@ public class SpouseSplitAndChangesTests
 			result.ZD = balance > 0 ? balance : 0;
 			result.RD = balance > 0 ? 0 : -balance;
 		};
-	}
-
-	[Fact]
-	public void SplitSearchFindsTheShareThatEvensTheIncomesOut()
-	{
-		SBN taxpayer = NewCouple(880001);
-		SBN spouse = taxpayer.JW;
-		TaxDataRep.MSS t1032 = (TaxDataRep.MSS)taxpayer.KS.T1032.Rows[0];
-		t1032.VD = 60000;
-		Calculate(taxpayer, 60000, 20000, () => t1032.BD, -1);
-		Calculate(spouse, 10000, 2000, () => t1032.BD, +1);
-
-		using (Form host = new Form())
-		{
-			TaxPaySplitCalculator calculator = new TaxPaySplitCalculator();
-			int trials = 0;
-			calculator.ProgressUpdated += delegate { trials++; };
-			host.Controls.Add(calculator);
-			host.Show();
-			Application.DoEvents();
-
-			calculator.MaximizeSharedRefund();
-			// The search shows its result and keeps the saved entry until it is committed.
-			Assert.Equal(0, t1032.BD);
-			Assert.Equal(41, Field<TrackBar>(calculator, "trackBarAllocation").Value);
-			Assert.True(trials > 50);
-
-			calculator.CommitUserEntry();
-			// (60000 - 25000) = (10000 + 25000): 25000 of the 60000, to the cent the search goes.
-			Assert.InRange(t1032.BD, 24999.95, 25000.05);
-			Assert.Equal(NON.W(1759), t1032[NON.W(15300)]);
-			host.Close();
-		}
 	}
 
 	[Fact]

@@ -511,9 +511,13 @@ namespace ZenleRex
 		/// </summary>
 		private void OnDataError(object sender, DataGridViewDataErrorEventArgs e)
 		{
+			if ((e.Context & DataGridViewDataErrorContexts.Commit) == 0)
+			{
+				return;
+			}
 			DataGridViewCell cell = grid[e.ColumnIndex, e.RowIndex];
 			DataColumn column = ((DataTable)grid.DataSource).Columns[cell.OwningColumn.DataPropertyName];
-			if ((e.Context & DataGridViewDataErrorContexts.Commit) != 0 && column != null && !(column.DefaultValue is DBNull) && Convert.ToString(cell.EditedFormattedValue).Length == 0)
+			if (column != null && !(column.DefaultValue is DBNull) && Convert.ToString(cell.EditedFormattedValue).Length == 0)
 			{
 				grid.CancelEdit();
 				cell.Value = column.DefaultValue;

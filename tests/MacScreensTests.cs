@@ -411,6 +411,39 @@ namespace ZenleRex.Tests
 			return (DetailedAmountViewController)Outlet<NSView>(sheet, "_contentView").Subviews[0].NextResponder;
 		}
 
+		// The return's line 104 details (other employment income), written as the main window's
+		// tab page writes them; the Mac start's detailed-amounts screen lists them, and what the
+		// user removes there is committed to the return, whose engine then totals line 104 anew.
+		[Fact]
+		public void AnAmountRemovedOnTheDetailedAmountsScreenLeavesTheReturnsLine104()
+		{
+			Launch();
+			QAN.YW.RS(NON.W(799), NON.W(6546), NON.W(Alberta));
+			TaxEngineManager mgr = TaxApplication.CurrentEngineManager;
+			mgr.SetData("L104Details", ZenleRexIRS.c1FiDtlDescText, 0, "Tips");
+			mgr.SetData("L104Details", ZenleRexIRS.c1FiDtlAmt, 0, 120.0);
+			mgr.SetData("L104Details", ZenleRexIRS.c1FiDtlDescText, 1, "Honoraria");
+			mgr.SetData("L104Details", ZenleRexIRS.c1FiDtlAmt, 1, 480.5);
+			string total = null;
+			WhenShown(w =>
+			{
+				EditAmountList sheet = (EditAmountList)w.WindowController;
+				DetailedAmountViewController list = ListOf(sheet);
+				total = Outlet<NSTextField>(list, "_total").StringValue;
+				Outlet<NSArrayController>(list, "_arrayControler").SelectionIndex = 0;
+				Click(list, "RemoveEntry:");
+				Click(sheet, "OKClick:");
+			});
+			ClickMenu("Detailed amounts");
+
+			Assert.Equal(600.5.ToString("n2"), total);
+			SBN ret = QAN.YW;
+			Assert.Equal("Honoraria", ret.BU(ret.KS.L104Details, "c1FiDtlDescText", 0));
+			Assert.Equal(480.5, ret.MU(ret.KS.L104Details));
+			Assert.Equal(480.5, ret.PU(ret.KS.UserT1Line104, "M", 0));
+			Assert.Equal(480.5, ret.PU(ret.KS.UserIncome, "L", 0));
+		}
+
 		[Fact]
 		public void AnAmountThatIsNotANumberAddsNothing()
 		{
@@ -498,6 +531,35 @@ namespace ZenleRex.Tests
 			page.PageLeave();
 			Assert.Equal("", ret.BU(NON.W(799), NON.W(676)));
 			Assert.Equal(NON.W(746), ret.BU(NON.W(799), NON.W(715)));
+		}
+
+		// The language chosen on the interview page is the NETFILE file's correspondence language
+		// (GQK.CZ: 1 English, 2 French), and the page shows it again.
+		[Fact]
+		public void TheInterviewsLanguageIsTheNetfileFilesCorrespondenceLanguage()
+		{
+			TaxEngineManager mgr = ReturnToFile();
+			WizardLanguagePage page = new WizardLanguagePage();
+			NSView view = page.View;
+			Func<string> file = () =>
+			{
+				string path = Path.GetTempFileName();
+				mgr.NetfileEfileHandler.GenNetFile(path, null);
+				string written = File.ReadAllText(path);
+				File.Delete(path);
+				return written;
+			};
+			foreach (var choice in new[] { Tuple.Create("_languageEnglish", "1"), Tuple.Create("_languageFrench", "2") })
+			{
+				page.PageEnter();
+				Outlet<NSButtonCell>(page, "_languageEnglish").State = NSCellStateValue.Off;
+				Outlet<NSButtonCell>(page, choice.Item1).State = NSCellStateValue.On;
+				page.PageLeave();
+				Assert.Contains("<CorrespondenceLanguageCode>" + choice.Item2 + "</CorrespondenceLanguageCode>", file());
+				Outlet<NSButtonCell>(page, choice.Item1).State = NSCellStateValue.Off;
+				page.PageEnter();
+				Assert.Equal(NSCellStateValue.On, Outlet<NSButtonCell>(page, choice.Item1).State);
+			}
 		}
 
 		[Fact]

@@ -217,7 +217,7 @@ namespace ElbeNor
 				// unless a stored answer is unrecognised.
 				m_EnableNext(this,!newReturn);
 			}
-			string dataLanguageCrossedFromEnglish = OH.GetData ("Return","LanguageChosen").ToString();
+			string dataLanguageCrossedFromEnglish = OH.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE).ToString();
 			string foreignProperty = OH.GetData ("ReturnSpecial", "ForeignProperty").ToString();
 
 			if (m_EnableNext != null )// need this validation because Language select or not validate controls
@@ -227,14 +227,14 @@ namespace ElbeNor
 				// property are already known.
 				m_EnableNext(this,true);  
 			}
-			// Exact, case-sensitive match. Any other stored value leaves both language buttons off
-			// and Next disabled.
-			if (dataLanguageCrossedFromEnglish.Equals ("English")) {
+			// Only the two values the engine reads select a button. Any other stored value leaves
+			// both language buttons off and Next disabled.
+			if (dataLanguageCrossedFromEnglish.Equals (Profile.PROFILE_DATA_LANGUAGE_ENGLISH)) {
 			
 				_languageEnglish.State = NSCellStateValue.On;
 				_languageFrench.State = NSCellStateValue.Off;
 			}
-			else if (dataLanguageCrossedFromEnglish.Equals("French")) {
+			else if (dataLanguageCrossedFromEnglish.Equals(Profile.PROFILE_DATA_LANGUAGE_FRENCH)) {
 			
 				_languageEnglish.State = NSCellStateValue.Off;
 				_languageFrench.State = NSCellStateValue.On;
@@ -281,11 +281,11 @@ namespace ElbeNor
 			// it was.
 			if (_languageEnglish.State == NSCellStateValue.On) {
 			
-				OH.SetData ("Return", "LanguageChosen", 0, "English");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE, 0, Profile.PROFILE_DATA_LANGUAGE_ENGLISH);
 
 			} else if (_languageFrench.State == NSCellStateValue.On) {
 
-				OH.SetData ("Return", "LanguageChosen", 0, "French");
+				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE, 0, Profile.PROFILE_DATA_LANGUAGE_FRENCH);
 			}
 
 			// Written only when nothing is stored yet or the selection contradicts the stored

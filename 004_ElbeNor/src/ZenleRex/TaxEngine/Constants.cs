@@ -24,6 +24,13 @@ namespace ZenleRex.TaxEngine
 		public static readonly string PROFILE_DATA_ELECTIONS = NON.W(715);
 		public static readonly string PROFILE_DATA_ELECTIONS_YES = NON.W(761);
 		public static readonly string PROFILE_DATA_ELECTIONS_NO = NON.W(746);
+		/// <summary>
+		/// The correspondence language (UserInfo OD, no id names it): English is the value GQK.CZ
+		/// compares it with, French the other value its KOB twin compares.
+		/// </summary>
+		public const string PROFILE_DATA_LANGUAGE = "OD";
+		public static readonly string PROFILE_DATA_LANGUAGE_ENGLISH = NON.W(531);
+		public static readonly string PROFILE_DATA_LANGUAGE_FRENCH = NON.W(23131);
 		public const string PROFILE_DATA_TRUE = "Yes";
 		public const string PROFILE_DATA_FALSE = "No";
 	}
@@ -102,8 +109,9 @@ namespace ZenleRex.TaxEngine
 	}
 
 	/// <summary>
-	/// Column keys of a detailed-amount list (description and amount): the amount is the column the
-	/// engine's detail total (SBN.MU) sums; the engine names no description column.
+	/// Column keys of a detailed-amount list (description and amount) in the return's detail tables:
+	/// the amount is the column the engine's detail total (SBN.MU) sums; the description, which no
+	/// id names, has its own name.
 	/// </summary>
 	public class ZenleRexIRS
 	{

@@ -20842,8 +20842,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["L"] = value; }
             }
             
-            public double LW {
-                get { return ((double)(this["LW"])); }
+            public string LW {
+                get { return ((string)(this["LW"])); }
                 set { this["LW"] = value; }
             }
             
@@ -20862,8 +20862,8 @@ namespace ZenleRex.TaxEngine2015 {
                 set { this["O"] = value; }
             }
             
-            public double OD {
-                get { return ((double)(this["OD"])); }
+            public string OD {
+                get { return ((string)(this["OD"])); }
                 set { this["OD"] = value; }
             }
             

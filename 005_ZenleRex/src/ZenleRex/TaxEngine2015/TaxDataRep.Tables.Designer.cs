@@ -1602,6 +1602,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -1619,6 +1624,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -1636,6 +1646,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -1653,6 +1668,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -1670,6 +1690,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -2016,6 +2041,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -3832,6 +3862,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -3849,6 +3884,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -3866,6 +3906,11 @@ namespace ZenleRex.TaxEngine2015 {
             
             private void InitClass() {
                 base.Columns.Add(global::A.NON.W(7217), typeof(int));
+                // A detail line: the index SBN keys rows on, the amount its detail total (MU) sums,
+                // and the description the Mac screens write (ZenleRexIRS; no id names it).
+                base.Columns.Add(global::A.NON.W(5466), typeof(int));
+                base.Columns.Add(global::A.NON.W(30063), typeof(double));
+                base.Columns.Add("c1FiDtlDescText", typeof(string));
             }
         }
         
@@ -9861,11 +9906,11 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("KD", typeof(string));
                 base.Columns.Add("KW", typeof(double));
                 base.Columns.Add("L", typeof(string));
-                base.Columns.Add("LW", typeof(double));
+                base.Columns.Add("LW", typeof(string));
                 base.Columns.Add("MD", typeof(string));
                 base.Columns.Add("MW", typeof(string));
                 base.Columns.Add("O", typeof(string));
-                base.Columns.Add("OD", typeof(double));
+                base.Columns.Add("OD", typeof(string));
                 base.Columns.Add("PD", typeof(string));
                 base.Columns.Add("PW", typeof(string));
                 base.Columns.Add("Q", typeof(string));

@@ -92,7 +92,7 @@ namespace ElbeNor
         {
             try
             {
-                if (svcMng.GetString(Profile.PROFILE_DATA_USER, "Language").Equals("fr"))
+                if (svcMng.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE).Equals(Profile.PROFILE_DATA_LANGUAGE_FRENCH))
                 {
                     if (this._craWebServFirstTimeCheck.State != NSCellStateValue.On)
                     {

@@ -47,8 +47,7 @@ public class EngineFileTests
 		string file = Path.GetTempFileName();
 		mgr.NetfileEfileHandler.GenNetFile(file, null);
 		XmlDocument written = new XmlDocument();
-		// The file begins with the serializer's byte-order mark written once more as text (GQK.JTD).
-		written.LoadXml(File.ReadAllText(file).TrimStart('\uFEFF'));
+		written.Load(file);
 		File.Delete(file);
 		Dictionary<string, string> lines = new Dictionary<string, string>();
 		foreach (XmlNode line in written.SelectNodes("//*[local-name()='ReturnLine']"))

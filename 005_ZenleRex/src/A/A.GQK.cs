@@ -71,7 +71,7 @@ namespace A
 
         private static int D = 0;
 
-        private static string W = "utf-8";
+        private static string W = "windows-1252";
 
         private static string K = "";
 

@@ -10567,6 +10567,7 @@ namespace ZenleRex.TaxEngine2015 {
                 this.columnL116 = new global::System.Data.DataColumn(global::A.NON.W(17326), typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnL116);
                 base.Columns.Add(new global::System.Data.DataColumn(global::A.NON.W(17335), typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn(global::A.NON.W(17365), typeof(double), null, global::System.Data.MappingType.Element));
             }
         }
         

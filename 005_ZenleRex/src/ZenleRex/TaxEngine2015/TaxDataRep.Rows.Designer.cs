@@ -8555,8 +8555,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double BD {
-                get { return ((double)(this["BD"])); }
-                set { this["BD"] = value; }
+                get { return ((double)(this[global::A.NON.W(15369)])); }
+                set { this[global::A.NON.W(15369)] = value; }
             }
             
             public double C {
@@ -8565,8 +8565,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double CD {
-                get { return ((double)(this["CD"])); }
-                set { this["CD"] = value; }
+                get { return ((double)(this[global::A.NON.W(13749)])); }
+                set { this[global::A.NON.W(13749)] = value; }
             }
             
             public double DD {
@@ -8575,8 +8575,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double DW {
-                get { return ((double)(this["DW"])); }
-                set { this["DW"] = value; }
+                get { return ((double)(this[global::A.NON.W(15354)])); }
+                set { this[global::A.NON.W(15354)] = value; }
             }
             
             public double ED {
@@ -8610,8 +8610,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double KW {
-                get { return ((double)(this["KW"])); }
-                set { this["KW"] = value; }
+                get { return ((double)(this[global::A.NON.W(13038)])); }
+                set { this[global::A.NON.W(13038)] = value; }
             }
             
             public double L {
@@ -8635,8 +8635,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double NW {
-                get { return ((double)(this["NW"])); }
-                set { this["NW"] = value; }
+                get { return ((double)(this[global::A.NON.W(13021)])); }
+                set { this[global::A.NON.W(13021)] = value; }
             }
             
             public double PD {
@@ -8675,8 +8675,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double SW {
-                get { return ((double)(this["SW"])); }
-                set { this["SW"] = value; }
+                get { return ((double)(this[global::A.NON.W(13055)])); }
+                set { this[global::A.NON.W(13055)] = value; }
             }
             
             public double TD {
@@ -8685,8 +8685,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double TW {
-                get { return ((double)(this["TW"])); }
-                set { this["TW"] = value; }
+                get { return ((double)(this[global::A.NON.W(15339)])); }
+                set { this[global::A.NON.W(15339)] = value; }
             }
             
             public string U {
@@ -8700,8 +8700,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double UW {
-                get { return ((double)(this["UW"])); }
-                set { this["UW"] = value; }
+                get { return ((double)(this[global::A.NON.W(13004)])); }
+                set { this[global::A.NON.W(13004)] = value; }
             }
             
             public double VD {
@@ -20116,8 +20116,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double NW {
-                get { return ((double)(this["NW"])); }
-                set { this["NW"] = value; }
+                get { return ((double)(this[global::A.NON.W(15320)])); }
+                set { this[global::A.NON.W(15320)] = value; }
             }
             
             public double O {
@@ -20372,8 +20372,8 @@ namespace ZenleRex.TaxEngine2015 {
             }
             
             public double B {
-                get { return ((double)(this["B"])); }
-                set { this["B"] = value; }
+                get { return ((double)(this[global::A.NON.W(14022)])); }
+                set { this[global::A.NON.W(14022)] = value; }
             }
             
             public double BD {

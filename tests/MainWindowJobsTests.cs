@@ -139,10 +139,18 @@ public class MainWindowJobsTests
 		}
 	}
 
-	// The couple's taxes are worked out by SpouseSplitAndChangesTests.Calculate: the engine's own
-	// pension split has no amount to share (see that test).
+	private static double Owing(SBN taxReturn)
+	{
+		return ((NIS)taxReturn.KS.UserTaxResult.Rows[0]).RD;
+	}
+
+	// A married couple made from the File menu, in Alberta: the taxpayer's T4A pension (60,000) and
+	// the spouse's T4 income (10,000, 1,000 deducted). Both elect the pension split on T1032, the spouse as the one
+	// receiving it, keeping the amount the taxpayer enters. The split search runs about 90 trials of
+	// both returns, too slow for CI on the real engine (SpouseSplitAndChangesTests searches on
+	// stand-in taxes): here the slider picks the split.
 	[Fact]
-	public void SpouseSplitOpensForACoupleMadeFromTheFileMenuAndEvensTheIncomesOut()
+	public void SpouseSplitOpensForACoupleMadeFromTheFileMenuAndMovesThePensionToTheSpouse()
 	{
 		using (MainWindow window = Open())
 		{
@@ -157,26 +165,53 @@ public class MainWindowJobsTests
 			SBN spouse = QAN.YW;
 			Assert.NotSame(taxpayer, spouse);
 			Assert.Same(taxpayer, spouse.JW);
-			Click(window, "&File", "S&pouse's return");
-			Assert.Same(taxpayer, QAN.YW);
 			Assert.Same(spouse, taxpayer.JW);
+			string t1032 = spouse.KS.T1032.TableName;
+			foreach (SBN taxReturn in new[] { spouse, taxpayer })
+			{
+				Assert.Same(taxReturn, QAN.YW);
+				Type(window, NON.W(799), NON.W(6546), NON.W(Alberta));
+				Type(window, NON.W(799), "FD", NON.W(366));
+				Type(window, t1032, NON.W(4474), NON.W(1759));
+				if (taxReturn == spouse)
+				{
+					Type(window, NON.W(1068), NON.W(4608), "10000");
+					Type(window, NON.W(1068), NON.W(7371), "1000");
+					Type(window, t1032, NON.W(4529), NON.W(1759));
+					Type(window, t1032, NON.W(15300), NON.W(1759));
+					Click(window, "&File", "S&pouse's return");
+				}
+			}
+			Type(window, NON.W(4160), NON.W(3808), "60000");
+			MSS split = (MSS)taxpayer.KS.T1032.Rows[0];
+			SLS netIncome = (SLS)taxpayer.KS.UserNetIncome.Rows[0];
+			DLS spouseIncome = (DLS)spouse.KS.UserIncome.Rows[0];
+			// The engine splits half of the pension unless an amount is entered.
+			Assert.Equal(30000, ((MSS)spouse.KS.T1032.Rows[0]).BD);
+			Assert.Equal(30000, netIncome.LW);
+			Assert.Equal(40000, spouseIncome.LW);
+			Assert.Equal(5500.95, Owing(taxpayer), 2);
+			Assert.Equal(6829.05, Owing(spouse), 2);
+			// Each T1032 shows the other's tax deducted (1,000 on the spouse's T4).
+			Assert.Equal(1000, split.UW);
 
-			MSS t1032 = (MSS)taxpayer.KS.T1032.Rows[0];
-			Type(window, t1032.Table.TableName, "VD", "60000");
-			SpouseSplitAndChangesTests.Calculate(taxpayer, 60000, 20000, () => t1032.BD, -1);
-			SpouseSplitAndChangesTests.Calculate(spouse, 10000, 2000, () => t1032.BD, +1);
 			Answering(form =>
 			{
-				Control pane = form.Controls[0];
-				pane.Controls.OfType<Button>().Single().PerformClick();
-				// The search shows its result and keeps the saved entry until OK commits it.
-				Assert.Equal(41, Field<TrackBar>(pane.Controls.OfType<TaxPaySplitCalculator>().Single(), "trackBarAllocation").Value);
-				Assert.Equal(0, t1032.BD);
+				TaxPaySplitCalculator calculator = form.Controls[0].Controls.OfType<TaxPaySplitCalculator>().Single();
+				TrackBar slider = Field<TrackBar>(calculator, "trackBarAllocation");
+				slider.Value = 25;
+				typeof(TrackBar).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(slider, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+				// The result of 25% is shown; the saved entry stays until OK commits it.
+				Assert.Equal("$15,000", Field<TextBox>(calculator, "textTaxpayerAllocatedShare").Text);
+				Assert.Equal(30000, split.BD);
 				form.DialogResult = DialogResult.OK;
 			}, () => Click(window, "&Tools", "&Spouse split..."));
-			// (60000 - 25000) = (10000 + 25000): 25000 of the 60000, to the cent the search goes.
-			Assert.InRange(t1032.BD, 24999.95, 25000.05);
-			Assert.Equal(NON.W(1759), t1032[NON.W(15300)]);
+			Assert.Equal(15000, ((MSS)spouse.KS.T1032.Rows[0]).BD);
+			Assert.Equal(45000, netIncome.LW);
+			Assert.Equal(25000, spouseIncome.LW);
+			Assert.Equal(9271.73, Owing(taxpayer), 2);
+			Assert.Equal(3079.05, Owing(spouse), 2);
 		}
 	}
 

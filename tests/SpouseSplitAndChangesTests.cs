@@ -17,8 +17,13 @@ public class SpouseSplitAndChangesTests
 	}
 
 	// A couple: the current return and its linked spouse return, as SBN.YW() makes it.
-	private static SBN NewCouple(int id)
+	private static SBN NewCouple()
 	{
+		int id = 880011;
+		while (QAN.BW(id) || QAN.BW(id + 1))
+		{
+			id += 2;
+		}
 		SBN taxpayer = QAN.XW(true);
 		SBN spouse = QAN.OW(taxpayer.YW());
 		taxpayer.QD = id;
@@ -30,13 +35,12 @@ public class SpouseSplitAndChangesTests
 		return taxpayer;
 	}
 
-	// Stands in for the calculation engine on a T1032 change (the engine's own pension split finds no
-	// amount to share: its HUD reads the transferor's eligible pension from UserFedWorkSheet's
-	// NON.W(15320), which nothing writes, so T1032's VD stays 0): each spouse's tax grows with the
-	// square of the income (income^2 / 200000) and is set against the tax withheld, so the couple pays
-	// least when the split evens their incomes out. The search through the main window:
-	// MainWindowJobsTests.
-	internal static void Calculate(SBN taxReturn, double income, double withheld, Func<double> split, int sign)
+	// Stands in for the calculation engine on a T1032 change (the search recalculates both returns
+	// about 90 times, some two minutes on the real engine under Mono; the engine's split through the
+	// main window: MainWindowJobsTests): each spouse's tax grows with the square of the income
+	// (income^2 / 200000) and is set against the tax withheld, so the couple pays least when the
+	// split evens their incomes out.
+	private static void Calculate(SBN taxReturn, double income, double withheld, Func<double> split, int sign)
 	{
 		taxReturn.TD += delegate (object sender, string table)
 		{
@@ -49,16 +53,19 @@ public class SpouseSplitAndChangesTests
 		};
 	}
 
-	[Fact]
-	public void SplitSearchKeepsTheEntryWhenNoShareBeatsIt()
+	// The pensioner with the higher income shares until the incomes are even (25,000 of 60,000, to
+	// the cent the search goes); one with the lower income keeps the entry, as any share raises the tax.
+	[Theory]
+	[InlineData(60000, 10000, 41, 25000)]
+	[InlineData(20000, 60000, 0, 0)]
+	public void SplitSearchEvensTheIncomesOrKeepsTheEntry(double pension, double spouseIncome, int percent, double share)
 	{
-		// The pensioner already has the lower income: any split raises the couple's tax.
-		SBN taxpayer = NewCouple(880011);
+		SBN taxpayer = NewCouple();
 		SBN spouse = taxpayer.JW;
 		TaxDataRep.MSS t1032 = (TaxDataRep.MSS)taxpayer.KS.T1032.Rows[0];
-		t1032.VD = 20000;
-		Calculate(taxpayer, 20000, 5000, () => t1032.BD, -1);
-		Calculate(spouse, 60000, 20000, () => t1032.BD, +1);
+		t1032.VD = pension;
+		Calculate(taxpayer, pension, 5000, () => t1032.BD, -1);
+		Calculate(spouse, spouseIncome, 5000, () => t1032.BD, +1);
 
 		using (Form host = new Form())
 		{
@@ -68,9 +75,10 @@ public class SpouseSplitAndChangesTests
 			Application.DoEvents();
 
 			calculator.MaximizeSharedRefund();
-			Assert.Equal(0, Field<TrackBar>(calculator, "trackBarAllocation").Value);
-			calculator.CommitUserEntry();
+			Assert.Equal(percent, Field<TrackBar>(calculator, "trackBarAllocation").Value);
 			Assert.Equal(0, t1032.BD);
+			calculator.CommitUserEntry();
+			Assert.InRange(t1032.BD, share - 0.05, share + 0.05);
 			host.Close();
 		}
 	}

@@ -146,9 +146,8 @@ public class MainWindowJobsTests
 
 	// A married couple made from the File menu, in Alberta: the taxpayer's T4A pension (60,000) and
 	// the spouse's T4 income (10,000, 1,000 deducted). Both elect the pension split on T1032, the spouse as the one
-	// receiving it, keeping the amount the taxpayer enters. The split search runs about 90 trials of
-	// both returns, too slow for CI on the real engine (SpouseSplitAndChangesTests searches on
-	// stand-in taxes): here the slider picks the split.
+	// receiving it, keeping the amount the taxpayer enters. The split search (about 90 trials of both
+	// returns) reports its split; then the slider picks another, which OK commits.
 	[Fact]
 	public void SpouseSplitOpensForACoupleMadeFromTheFileMenuAndMovesThePensionToTheSpouse()
 	{
@@ -199,6 +198,9 @@ public class MainWindowJobsTests
 			{
 				TaxPaySplitCalculator calculator = form.Controls[0].Controls.OfType<TaxPaySplitCalculator>().Single();
 				TrackBar slider = Field<TrackBar>(calculator, "trackBarAllocation");
+				calculator.MaximizeSharedRefund();
+				Assert.Equal(49, slider.Value);
+				Assert.Equal("$29,999", Field<TextBox>(calculator, "textTaxpayerAllocatedShare").Text);
 				slider.Value = 25;
 				typeof(TrackBar).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
 					.Invoke(slider, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });

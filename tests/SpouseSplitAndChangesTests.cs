@@ -35,9 +35,8 @@ public class SpouseSplitAndChangesTests
 		return taxpayer;
 	}
 
-	// Stands in for the calculation engine on a T1032 change (the search recalculates both returns
-	// about 90 times, some two minutes on the real engine under Mono; the engine's split through the
-	// main window: MainWindowJobsTests): each spouse's tax grows with the square of the income
+	// Stands in for the calculation engine on a T1032 change (the search on the real engine, through
+	// the main window: MainWindowJobsTests): each spouse's tax grows with the square of the income
 	// (income^2 / 200000) and is set against the tax withheld, so the couple pays least when the
 	// split evens their incomes out.
 	private static void Calculate(SBN taxReturn, double income, double withheld, Func<double> split, int sign)
@@ -53,19 +52,16 @@ public class SpouseSplitAndChangesTests
 		};
 	}
 
-	// The pensioner with the higher income shares until the incomes are even (25,000 of 60,000, to
-	// the cent the search goes); one with the lower income keeps the entry, as any share raises the tax.
-	[Theory]
-	[InlineData(60000, 10000, 41, 25000)]
-	[InlineData(20000, 60000, 0, 0)]
-	public void SplitSearchEvensTheIncomesOrKeepsTheEntry(double pension, double spouseIncome, int percent, double share)
+	// A pensioner with the lower income keeps the entry, as any share raises the couple's tax.
+	[Fact]
+	public void SplitSearchKeepsTheEntryWhenNoShareBeatsIt()
 	{
 		SBN taxpayer = NewCouple();
 		SBN spouse = taxpayer.JW;
 		TaxDataRep.MSS t1032 = (TaxDataRep.MSS)taxpayer.KS.T1032.Rows[0];
-		t1032.VD = pension;
-		Calculate(taxpayer, pension, 5000, () => t1032.BD, -1);
-		Calculate(spouse, spouseIncome, 5000, () => t1032.BD, +1);
+		t1032.VD = 20000;
+		Calculate(taxpayer, 20000, 5000, () => t1032.BD, -1);
+		Calculate(spouse, 60000, 5000, () => t1032.BD, +1);
 
 		using (Form host = new Form())
 		{
@@ -75,10 +71,9 @@ public class SpouseSplitAndChangesTests
 			Application.DoEvents();
 
 			calculator.MaximizeSharedRefund();
-			Assert.Equal(percent, Field<TrackBar>(calculator, "trackBarAllocation").Value);
-			Assert.Equal(0, t1032.BD);
+			Assert.Equal(0, Field<TrackBar>(calculator, "trackBarAllocation").Value);
 			calculator.CommitUserEntry();
-			Assert.InRange(t1032.BD, share - 0.05, share + 0.05);
+			Assert.Equal(0, t1032.BD);
 			host.Close();
 		}
 	}

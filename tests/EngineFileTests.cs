@@ -14,27 +14,17 @@ using ZenleRex.TaxEngine2015;
 // on returns made as the program makes them (QAN.XW, the province, the engine from QAN.ZW).
 public class EngineFileTests
 {
-	// Province keys of QAN.ZW's table: Alberta (LHU) and Quebec (DGK).
-	private const int Alberta = 1942678;
+	// Province key of QAN.ZW's table for Quebec (DGK).
 	private const int Quebec = 1943061;
 
-	// An Alberta return as NETFILE takes it (address, birth date, residency), with T4 employment income
+	// An Alberta return as NETFILE takes it (MacScreensTests.ReturnToFile), with T4 employment income
 	// 52,345.67 (box 14) and 12,000 of tax deducted (box 22).
 	private static TaxEngineManager EmploymentReturn()
 	{
-		SBN ret = QAN.XW(true);
-		ret.RS(NON.W(799), NON.W(6546), NON.W(Alberta));
-		ret.ZD = QAN.ZW(ret, 0);
-		ret.RS(NON.W(799), "O", "100 Main Street");
-		ret.RS(NON.W(799), "WD", "Calgary");
-		ret.RS(NON.W(799), "KD", NON.W(7207));
-		ret.RS(NON.W(799), "SD", "T2P1J9");
-		ret.RS(NON.W(799), "XD", "19800115");
-		ret.RS(NON.W(5789), "K", NON.W(888));
-		ret.RS(NON.W(799), NON.W(6546), NON.W(7207));
-		ret.RS(NON.W(1068), NON.W(4608), 0, 52345.67);
-		ret.RS(NON.W(1068), NON.W(7371), 0, 12000d);
-		return TaxApplication.CurrentEngineManager;
+		TaxEngineManager mgr = ZenleRex.Tests.MacScreensTests.ReturnToFile();
+		mgr.Return.RS(NON.W(1068), NON.W(4608), 0, 52345.67);
+		mgr.Return.RS(NON.W(1068), NON.W(7371), 0, 12000d);
+		return mgr;
 	}
 
 	// The T1 lines of the NETFILE file, amounts in cents: income 52,345.67; federal tax 6,515.88

@@ -213,7 +213,7 @@ namespace ZenleRex.Tests
 		// Province key of QAN.ZW's table for Alberta (see EngineTests).
 		private const int Alberta = 1942678;
 
-		private static TaxEngineManager ReturnToFile()
+		internal static TaxEngineManager ReturnToFile()
 		{
 			// A new return of a province, with the engine attached, as the program makes them.
 			SBN ret = QAN.XW(true);

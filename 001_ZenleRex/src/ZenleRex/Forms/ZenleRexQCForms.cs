@@ -217,27 +217,25 @@ namespace ZenleRex.Forms
 					return _forms;
 				}
 
-				// The copy has the full source length. When the marker form is skipped, the last
-				// slot is left unfilled.
+				// The copy starts at the full source length and is trimmed to the forms actually
+				// copied, so no slot is left unfilled.
 				ZenleRexForm[] forms = new ZenleRexForm[_forms.Length];
 
 				int index = 0;
 				for (int i = 0; i < _forms.Length; i++)
 				{
-					// The skip happens only on the call that first sets QC_MAX_PUB_FORMID. On
-					// every later call the flag is no longer -1, so all forms are copied,
-					// including the marker.
-					if (QC_MAX_PUB_FORMID == -1)
+					// The marker is skipped on every call. QC_MAX_PUB_FORMID is set only the
+					// first time the marker is found.
+					if (_forms[i].name.Equals(StringLookup.D(51151)))
 					{
-						if (_forms[i].name.Equals(StringLookup.D(51151)))
-						{
+						if (QC_MAX_PUB_FORMID == -1)
 							QC_MAX_PUB_FORMID = i + 1;
-							continue;       // don't include in return list
-						}
-
+						continue;       // don't include in return list
 					}
 					forms[index++] = _forms[i];
 				}
+				if (index < forms.Length)
+					Array.Resize(ref forms, index);
 				return forms;
 			}
 		}

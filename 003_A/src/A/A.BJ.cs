@@ -410,7 +410,7 @@ namespace A
                 case "G":   //  cálculo
                     // These columns have ValueType decimal, so a parsed edit arrives as decimal
                     // and is stored as double.
-                    if (value is double || value is decimal)
+                    if (flag0 || value is double || value is decimal)
                     {
                         this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToDouble(value));
                     }
@@ -418,7 +418,7 @@ namespace A
                 case "F":	//  int
                     {
                         // Integer columns have ValueType Int64, so a parsed edit arrives as long.
-                        if (value is int || value is long || value is double)
+                        if (flag0 || value is int || value is long || value is double)
                         {
                             this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToInt64(value));
                         }
@@ -427,13 +427,13 @@ namespace A
 
                 case "B":	//  fecha
                     {
-                        if (value is string)
+                        if (flag0 || value is string)
                         {
         					// The slashes added on load are stripped again, so the store gets the
-        					// same 8 characters back, e.g. "1234/56/78" becomes "12345678"; any
-        					// other length is not written.
-        					string valor = value.ToString().Replace("/", "");
-        					if (valor.Length != 8)
+        					// same 8 characters back, e.g. "1234/56/78" becomes "12345678"; a
+        					// cleared cell is written empty; any other length is not written.
+        					string valor = flag0 ? "" : value.ToString().Replace("/", "");
+        					if (valor.Length != 8 && valor.Length != 0)
         					{
         						break;
         					}
@@ -443,9 +443,9 @@ namespace A
                         if(value is DateTime)
                         {
                             DateTime dttime1 = (DateTime)(value);
-                            string ddmmyyyy = dttime1.ToString("dd/MM/yyyy");
+                            string yyyymmdd = dttime1.ToString("yyyyMMdd");
 
-                            this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, ddmmyyyy);
+                            this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, yyyymmdd);
                         }
 
                         break;
@@ -639,7 +639,7 @@ namespace A
         {
             DataGridViewTextBoxColumn dataGridViewTextBoxColumn0 = new DataGridViewTextBoxColumn();
             DataGridViewCellStyle dataGridViewCellStyle0 = new DataGridViewCellStyle();
-            dataGridViewCellStyle0.Format = "#0.00";
+            dataGridViewCellStyle0.Format = "yyyy/MM/dd";
             dataGridViewCellStyle0.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle0.BackColor = Color.FromArgb(255, 247, 135);
             dataGridViewCellStyle0.ForeColor = Color.FromArgb(0, 0, 192);

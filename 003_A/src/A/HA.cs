@@ -301,11 +301,19 @@ namespace A
         }
 
         /// <summary>
-        /// Navigation comes from OnTreeViewAfterSelect, which this selection raises.
+        /// Navigation comes from OnTreeViewAfterSelect, which this selection raises, unless home is
+        /// already selected, in which case it navigates directly.
         /// </summary>
         private void OnHomeClick( object sender, EventArgs e )
         {
-            _treeView.SelectedNode = _treeView.Nodes[ 0 ];
+            if( _treeView.SelectedNode == _treeView.Nodes[ 0 ] )
+            {
+                _browser.Navigate( ( string )_treeView.Nodes[ 0 ].Tag );
+            }
+            else
+            {
+                _treeView.SelectedNode = _treeView.Nodes[ 0 ];
+            }
         }
 
         /// <summary>

@@ -218,16 +218,18 @@ public class WinFormsDialogTests
 	}
 
 	[Fact]
-	public void InvoiceDropsExcludedItemsAndKeepsTotalsOnUnreadableText()
+	public void InvoiceDropsExcludedItemsAndClearsTotalsOnUnreadableText()
 	{
 		using (HF invoice = OpenInvoice())
 		{
 			Enter(invoice, "100", "2", "50", "", "", "0");
 			Field<CheckBox>(invoice, "firstItemExcludeCheckBox").Checked = true;
 			Assert.StartsWith(SHU.N(100), Field<TextBox>(invoice, "totalTextBox").Text);
-			// A fee that is not an amount makes the pass fail; the last totals stay.
+			// A fee that is not an amount makes the pass fail; the totals are cleared and
+			// Generate is disabled.
 			Field<TextBox>(invoice, "feeTextBox").Text = "abc";
-			Assert.StartsWith(SHU.N(100), Field<TextBox>(invoice, "totalTextBox").Text);
+			Assert.Equal("", Field<TextBox>(invoice, "totalTextBox").Text);
+			Assert.False(Field<ZenleRexButton>(invoice, "generateButton").Enabled);
 			invoice.Close();
 		}
 	}

@@ -138,8 +138,7 @@ namespace A
 
 		/// <summary>
 		/// Runs on every fee, quantity, price, rate or exclusion change. An exception from any
-		/// parse is swallowed, so the tax, total and button keep whatever the last successful pass
-		/// set.
+		/// parse clears the tax and total and disables the button.
 		/// </summary>
 		private void RecalculateTotals()
 		{
@@ -228,6 +227,9 @@ namespace A
 			}
 			catch (Exception)
 			{
+				taxAmountTextBox.Text = "";
+				totalTextBox.Text = "";
+				generateButton.Enabled = false;
 			}
 		}
 

@@ -572,7 +572,7 @@ namespace A
             TDDDataRep.TG receipt = row as TDDDataRep.TG;
             m_Str += string.Format(IT.L(145763), (isEnglish ? "ORIGINAL RECIPIENT" : "BÉNÉFICIAIRE ORIGINAIRE"), receipt.D);
             m_Str += string.Format(IT.L(145763), (isEnglish ? "RECIPIENT'S SIN" : "NAS DU BÉNÉFICIAIRE"), receipt.C);
-            m_Str += string.Format(IT.L(145763), (isEnglish ? "PAYER'S NAME" : "NOM DU PAYEUR"), receipt.R);
+            m_Str += string.Format(IT.L(145763), (isEnglish ? "PAYER'S NAME" : "NOM DU PAYEUR"), receipt.HL() ? "" : receipt.R);
             // Only whether S starts with the yes prefix is shown here, as YES/NO or OUI/NON; the
             // account number itself is not printed.
             m_Str += string.Format(IT.L(145763), (isEnglish ? "PAYER'S ACCOUNT NUMBER" : "NUMÉRO DE ACCOMPLISH FEDERAL DU PAYEUR"), receipt.S.StartsWith(IT.L(7978)) ? (isEnglish ? "YES" : " OUI") : (isEnglish ? "NO" : "NON"));
@@ -683,7 +683,7 @@ namespace A
             foreach (DataRow row in rows)
             {
                 TDDDataRep.SS tuition = row as TDDDataRep.SS;
-                m_Str += string.Format(IT.L(147066), tuition.Z, FormatAmount(tuition.W() ? 0 : tuition.R), FormatAmount(tuition.XL() ? 0 : tuition.D));
+                m_Str += string.Format(IT.L(147066), tuition.M() ? "" : tuition.Z, FormatAmount(tuition.W() ? 0 : tuition.R), FormatAmount(tuition.XL() ? 0 : tuition.D));
             }
             m_Str += IT.L(40456);
             m_Str += B;

@@ -84,7 +84,8 @@ namespace StateFileDriverNS
         private void SetCurrentState(bool Transform, bool BackupModOut)
         {
             CurrentState = AllocateCurrentState(Transform, CurrentStateSequenceNo, BackupModOut);
-            oiv.HZ = ((VO)CurrentState).GetTaxFormID();
+            if (CurrentState != null)
+                oiv.HZ = ((VO)CurrentState).GetTaxFormID();
         }
 
         internal BaseState AllocateCurrentState(bool Transform, int p, bool BackupModOut)
@@ -240,7 +241,7 @@ namespace StateFileDriverNS
                         IT.L(55455) + Description + IT.L(55502), MessageSeverity.Error);
             }
 
-            if (BackupModOut)
+            if (BackupModOut && ts != null)
                 ts.ModOutBackup();
             YYB aaq = this.oiv;
             DYB.WX(aaq);
@@ -648,7 +649,8 @@ namespace StateFileDriverNS
                         // on both records.
                         dTotalTax = this.oiv.IK(IT.L(38212), IT.L(46097));
 
-                        this.CurrentState.Calculate(true);
+                        if (this.CurrentState != null)
+                            this.CurrentState.Calculate(true);
                     }
                     else
                         this.oiv.ZB();
@@ -674,7 +676,7 @@ namespace StateFileDriverNS
                     this.Parent.LoadedStateFiles.AddState(cq, p2, this.CurrentState);
 
                 // The remark is written only for handlers that do not need the advanced method.
-                if (!((VO)this.CurrentState).NeedAdvStdMethod)
+                if (this.CurrentState != null && !((VO)this.CurrentState).NeedAdvStdMethod)
                     this.CurrentState.SetRemarkToRecordState(true);
 
                 this.Parent.UpdateStateStatus(true);
@@ -685,7 +687,7 @@ namespace StateFileDriverNS
                     this.oiv.KK(this.oiv.BB, IT.L(7707), IT.L(46112), (object)dTotalTax);
                     // The current handler's calculation runs a second time when the fresh total
                     // exceeds the stored one.
-                    if (CE1 > dTotalTax)
+                    if (CE1 > dTotalTax && this.CurrentState != null)
                         this.CurrentState.Calculate(true);
                 }
 

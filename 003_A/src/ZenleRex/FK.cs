@@ -35,6 +35,7 @@ namespace ZenleRex
         private static string[] fileList;
         private static int filesPrinted = 0;
         private static NetFileType formType;
+        private static IntPtr embeddedFontMemory = IntPtr.Zero;
 
         private System.ComponentModel.IContainer components;
         private OkCancelBar buttonBar;
@@ -464,7 +465,9 @@ namespace ZenleRex
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                 AddFontMemResourceEx(fontPtr, (uint)fontData.Length, IntPtr.Zero, ref fontCount);
             fonts.AddMemoryFont(fontPtr, fontData.Length);
-            Marshal.FreeCoTaskMem(fontPtr);
+            // The private collection reads this memory while drawing, so it is released by the
+            // caller once drawing is done.
+            embeddedFontMemory = fontPtr;
         }
 
         private static byte[] ReadEmbeddedResource(Assembly assembly, string resourceName)
@@ -528,6 +531,12 @@ namespace ZenleRex
             e.Graphics.DrawString(NetFileHeader, font, brush, new PointF(167f, 820f));
             font = new Font(new FontFamily(StringTable.Get(25613)), 10f, FontStyle.Bold, GraphicsUnit.Point, 204);
             e.Graphics.DrawString(NetFileBarcode, font, brush, new PointF(613f, 875f));
+            fonts.Dispose();
+            if (embeddedFontMemory != IntPtr.Zero)
+            {
+                Marshal.FreeCoTaskMem(embeddedFontMemory);
+                embeddedFontMemory = IntPtr.Zero;
+            }
         }
 
         /// <summary>
@@ -847,7 +856,7 @@ namespace ZenleRex
                     sc.Add(english ? StringTable.Get(28439) : StringTable.Get(28213));
                 }
                 if (!myRow.IsFirmNumberNull() && myRow.FirmNumber.Length != 0
-                    && (!myRow.IsFirmBranchNull() || myRow.FirmBranch.Length != 0)
+                    && (!myRow.IsFirmBranchNull() && myRow.FirmBranch.Length != 0)
                     && (myRow.IsFirmNameNull() || myRow.FirmName.Length == 0))
                 {
                     sc.Add(english ? StringTable.Get(28781) : StringTable.Get(28637));

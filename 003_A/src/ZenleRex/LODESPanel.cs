@@ -50,6 +50,14 @@ namespace ZenleRex
 				if (progressDialog.WhyDialogClose.Equals("cancelled"))
 					return;
 
+				// A failed download is treated like a cancelled one, so the page is not shown.
+				if (e.Error != null)
+				{
+					progressDialog.WhyDialogClose = "cancelled";
+					progressDialog.StatusText = english ? "Download failed: " + e.Error.Message : "Falha no download: " + e.Error.Message;
+					return;
+				}
+
 				progressDialog.WhyDialogClose = "completed";
 				// The worker was started from the UI thread, so this handler runs there and may
 				// set DocumentText.

@@ -335,6 +335,7 @@ namespace A
 
 			if (!IsEligible(engine, dependantRow))
 			{
+				engine.CommitTransaction();
 				return;
 			}
 

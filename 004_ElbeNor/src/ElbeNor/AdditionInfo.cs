@@ -128,7 +128,8 @@ namespace ElbeNor
 						sc._checkBox.Activated += sc._checkBox_Activated;
 						// A checkbox row is on when the stored value starts with CHARGE_FLAG, and
 						// it writes its state straight to the engine on each click, not on OK.
-						if (_taxMan.GetData(_infoList[ii, 2], _infoList[ii, 3]).ToString().StartsWith(Constant.CHARGE_FLAG))
+						object checkVal = _rowIndex == -1 ? (object)_taxMan.GetData(_infoList[ii, 2], _infoList[ii, 3]) : (object)_taxMan.GetData(_infoList[ii, 2], _infoList[ii, 3], _rowIndex);
+						if (checkVal.ToString().StartsWith(Constant.CHARGE_FLAG))
 							sc._checkBox.State = NSCellStateValue.On;
 						else sc._checkBox.State = NSCellStateValue.Off;
 						_topView.AddSubview (sc._checkBox);
@@ -254,7 +255,7 @@ namespace ElbeNor
 					return;
 				if(_amountField[lastObj] != null)
 				{
-					_amountField[lastObj].StringValue = sum.ToString();
+					_amountField[lastObj].StringValue = Math.Round(sum, 2).ToString("0.00");
 
 					if(_amountField[lastObj].StringValue.IndexOf(MissingNLS.DecimalPt) == -1)
 						_amountField[lastObj].StringValue = _amountField[lastObj].StringValue + Constant.CENTS;
@@ -334,9 +335,19 @@ namespace ElbeNor
 						continue;
 					}
 					// Empty text and button fields are written back as empty strings, clearing any
-					// stored value.
+					// stored value; an amount field the user emptied is written back as zero.
 					switch(_infoList[ii, 4])
 					{
+							case Constant.CHARGE_FLAG:
+							if (_amountField[ii] == null)
+								break;
+							backId = Convert.ToInt32(_infoList[ii, 5]);
+							if(_rowIndex == -1)
+								_taxMan.SetData(_infoList[ii, 2], _infoList[ii, 3], backId, (double)0);
+							else _taxMan.SetData(_infoList[ii, 2], _infoList[ii, 3], _rowIndex, (double)0);
+							if (!modifiedList.Contains(_infoList[ii, 2]))
+								modifiedList.Add (_infoList[ii, 2]);
+							break;
 							case Constant.TEXT_FLAG:
 							_taxMan.SetData(_infoList[ii, 2], _infoList[ii, 3], "");
 							break;							
@@ -374,6 +385,7 @@ namespace ElbeNor
 			}
 			catch (Exception)
 			{
+				_ok = false;
 			}
 			finally
 			{
@@ -438,7 +450,7 @@ namespace ElbeNor
 			internal void _checkBox_Activated(object sender, System.EventArgs e)
 			{
 				int row = (int) _checkBox.Tag;
-				int backId = Convert.ToInt32(_view._infoList[row, 5]);
+				int backId = _view._rowIndex == -1 ? Convert.ToInt32(_view._infoList[row, 5]) : _view._rowIndex;
 
 				if (_checkBox.State == NSCellStateValue.On)
 				   _view._taxMan.SetData(_view._infoList[row, 2], _view._infoList[row, 3], backId, Constant.CHARGE_FLAG);

@@ -433,7 +433,7 @@ namespace ElbeNor
             //Expenses
             int rowCount2 = EngineManager.RowCount(TaxGlobalContants.Table_ChildCare);
             DoTableCellValueChanged(TaxGlobalContants.Table_ChildCareName,TaxGlobalContants.Field_ChildCareCount,rowCount2);
-            for(int i = 0; i <= rowCount2; i++)
+            for(int i = 0; i < rowCount2; i++)
             {
                 string firstName = EngineManager.GetData(TaxGlobalContants.Table_ChildCare,TaxGlobalContants.Field_ChildCareFirstName,i).ToString();
                 
@@ -523,7 +523,22 @@ namespace ElbeNor
                     DoTableCellValueChanged(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_ChildAdress,i,"");
                     DoTableCellValueChanged(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_InfirmDesc,i,"");
                     DoTableCellValueChanged(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_Relationship,i,"");
+                    DoTableCellValueChanged(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_TransferTuitionAbroad,i,"");
+                    DoTableCellValueChanged(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_NetIncomeQc,i,"");
+                    DoTableCellValueChanged(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_IsNoNetIncome,i,"");
+                    DoTableCellValueChanged(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_LivingWithBnF,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_ClaimMedFromTransfer,i,"");
                     EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_ClaimTransferCredit,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_TransferExpenses1,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_ForceOverboardExpenses1,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_TransferExpenses2,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_ForceOverboardExpenses2,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_TransferExpenses3,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_TransferExpensesQc1,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_ForceOverboardExpensesQc1,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_TransferExpensesQc2,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_ForceOverboardExpensesQc2,i,"");
+                    EngineManager.SetData(TaxGlobalContants.Table_Children,TaxGlobalContants.Field_TransferExpensesQc3,i,"");
                 }
 
                 rowCount = EngineManager.RowCount(TaxGlobalContants.Table_ChildCare);

@@ -204,7 +204,7 @@ namespace ElbeNor
 		void TableDoubleClick (Foundation.NSArray sender)
 		{	
 			// Opens the editor once per element of sender, always on the current selection; the
-			// total is not refreshed here.
+			// total is refreshed afterwards.
 			uint cnt = (uint)sender.Count;
 			for (int ii = 0; ii < cnt; ii++)
 			{
@@ -224,6 +224,7 @@ namespace ElbeNor
 					_arrayControler.Insert(retObj, index);
 				}
 			}
+			UpdateTotal();
 		}
 
 		[Action ("RemoveEntry:")]

@@ -809,8 +809,8 @@ namespace ElbeNor
             _craWebServFileText.StringValue = _filePathText.StringValue;
             var txtTransmitLName = svcMng.GetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LAST_NAME).ToString();
             var txtTransmitFName = svcMng.GetData(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_FIRST_NAME).ToString();
-            _craWebserviceFname.StringValue = txtTransmitLName;
-            _craWebserviceLname.StringValue = txtTransmitFName;
+            _craWebserviceFname.StringValue = txtTransmitFName;
+            _craWebserviceLname.StringValue = txtTransmitLName;
             ZenleRex.TaxEngine.TaxFormProcessor.IsMAC = true;
             WorkingProgressCircular(true);
             try
@@ -991,7 +991,7 @@ namespace ElbeNor
             NSSavePanel sv = NSSavePanel.SavePanel;
 
             sv.FloatingPanel = true;
-            sv.AllowedFileTypes = new string[] { "std" };
+            sv.AllowedFileTypes = new string[] { "ind" };
 
             string filepath = (string)ApplicationStorage.TaxFileSaveDir;
             try

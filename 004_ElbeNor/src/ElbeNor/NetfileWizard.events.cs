@@ -86,10 +86,11 @@ namespace ElbeNor
         }
         /// <summary>
         /// For French profiles the first-filer box has to be ticked before sending. The transmit
-        /// button is disabled in every case, including that early return.
+        /// button is disabled once sending starts, but stays enabled after that early return.
         /// </summary>
         partial void CRAWebServTransmitBnt(NSObject sender)
         {
+            bool blocked = false;
             try
             {
                 if (svcMng.GetString(Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE).Equals(Profile.PROFILE_DATA_LANGUAGE_FRENCH))
@@ -101,6 +102,7 @@ namespace ElbeNor
                             TaxApplication.taxFormLanguage == TaxFormLanguage.FRENCH ? "Erreur du service Web du CRA-ASFC": "CRA WEB SERVICE ERROR",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error);
+                        blocked = true;
                         return;
                     }
                 }
@@ -121,7 +123,8 @@ namespace ElbeNor
             }
             finally
             {
-                this._craWebServTrsmtBnt.Enabled = false;
+                if (!blocked)
+                    this._craWebServTrsmtBnt.Enabled = false;
             }
         }
         partial void FinishClicked(NSObject sender)
@@ -303,7 +306,7 @@ namespace ElbeNor
             }
             if (this._witbQ1Yes.State == NSCellStateValue.On || this._witbQ2Yes.State == NSCellStateValue.On || this._witbQ3Yes.State == NSCellStateValue.On)
             {
-                this._witbResultLbl.StringValue = @"Based on your NOA data, less than 75% of your total income is pensionable employment income.";
+                this._witbResultLbl.StringValue = @"Based on your NOA data, 75% or more of your total income is pensionable employment income.";
             }
         }
     }

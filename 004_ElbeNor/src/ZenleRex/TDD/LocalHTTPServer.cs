@@ -75,9 +75,9 @@ namespace ZenleRex.TDD
 				 			string tokenURL = ctx.Request.Url.AbsoluteUri;
 				 			bool isTokenUrl = false;
 				 			if(tokenURL.Contains(AU.D(235434))){
-				 				// Keeps the text between the first and second '=' of the full URI;
-				 				// for example, "...?x=abc" gives "abc".
-				 				TokenString = tokenURL.Split('=')[1];
+				 				// Keeps the text after the first '=' of the full URI, up to the next '&';
+				 				// for example, "...?x=abc&y=1" gives "abc".
+				 				TokenString = tokenURL.Split(new[] { '=' }, 2)[1].Split('&')[0];
 				 				isTokenUrl = true;
                             }
 				 			// Both pages have the same placeholder replaced with _path, which the

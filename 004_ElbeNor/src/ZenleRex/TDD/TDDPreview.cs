@@ -625,7 +625,7 @@ td {background-color: #026ABA; border-right-width: 1px; border-left-width: 1px; 
             message += string.Format(format, (EnglishOut) ? TStrings.L_ContractNumber : TStrings.L_ContractNumberFR, 
                 RRSPDr.ContractNumber);
             message += string.Format(format, (EnglishOut) ? TStrings.L_RRSP_INSTNAME : TStrings.L_RRSP_INSTNAMEFR,
-                RRSPDr.IssuerName);
+                (RRSPDr.IsIssuerNameNull()) ? "" : RRSPDr.IssuerName);
 
             // The plan is reported as a spousal plan when IsSpouse starts with
             // EngineConstants.BOXCHECKED, and as a regular plan otherwise. IsSpouse is read
@@ -783,8 +783,9 @@ td {background-color: #026ABA; border-right-width: 1px; border-left-width: 1px; 
                 TDDDataRep.TuitionEducationTextBookRow TuitionEduTextBookDr =
                     dr as TDDDataRep.TuitionEducationTextBookRow;
                 // A null carry-forward is treated as 0 and therefore shown as "-". TaxYear is
-                // written as-is, so every row of the collection produces a line.
-                message += string.Format(format, TuitionEduTextBookDr.TaxYear,
+                // written as-is, with a null year left empty, so every row of the collection
+                // produces a line.
+                message += string.Format(format, (TuitionEduTextBookDr.IsTaxYearNull()) ? "" : TuitionEduTextBookDr.TaxYear,
                     ZeroOrValue((TuitionEduTextBookDr.IsFedCarryForwardNull()) ? 0 : TuitionEduTextBookDr.FedCarryForward),
                     ZeroOrValue((TuitionEduTextBookDr.IsProvCarryForwardNull()) ? 0 : TuitionEduTextBookDr.ProvCarryForward));
             }
@@ -1214,7 +1215,7 @@ td {background-color: #026ABA; border-right-width: 1px; border-left-width: 1px; 
                 // Rows whose HasData is not 1 stay in the collection but are skipped here. This is
                 // how the table hides years without data, since PreviewTaxData passes the full
                 // collection.
-                if (CapitalGainDeductionDr.HasData == 1)
+                if (!CapitalGainDeductionDr.IsHasDataNull() && CapitalGainDeductionDr.HasData == 1)
                 {
                     message += string.Format(format, CapitalGainDeductionDr.TaxYear,
                         ZeroOrValue(CapitalGainDeductionDr.CapitalGainDeduction),
@@ -1257,7 +1258,7 @@ td {background-color: #026ABA; border-right-width: 1px; border-left-width: 1px; 
                     = dr as TDDDataRep.CapitalGainLossRow;
                 // Same HasData == 1 filter as the deduction table. Every numeric column goes
                 // through ZeroOrValue, so zero values show as "-".
-                if (CapitalGainLossDr.HasData == 1)
+                if (!CapitalGainLossDr.IsHasDataNull() && CapitalGainLossDr.HasData == 1)
                 {
                     message += string.Format(format, CapitalGainLossDr.TaxYear,
                         ZeroOrValue(CapitalGainLossDr.InclusionRate),
@@ -1305,7 +1306,7 @@ td {background-color: #026ABA; border-right-width: 1px; border-left-width: 1px; 
                 TDDDataRep.NonCapitalLossRow NonCapitalLossDr
                     = dr as TDDDataRep.NonCapitalLossRow;
                 // Same HasData == 1 filter. Zero amounts display as "-".
-                if (NonCapitalLossDr.HasData == 1)
+                if (!NonCapitalLossDr.IsHasDataNull() && NonCapitalLossDr.HasData == 1)
                 {
                     message += string.Format(format, NonCapitalLossDr.TaxYear,
                         ZeroOrValue(NonCapitalLossDr.CurrentYearNonCapitalLoss),

@@ -144,9 +144,9 @@ namespace A {
       else
       {
         Double T = n.XD;
-        for (Int32 i1 = 1; i1 < MAXS; i1++)
+        for (Int32 i1 = 0; i1 < MAXS; i1++)
         {
-          if (T > GX[i1 - 1, 0] && T <= GX[i1, 0])
+          if ((i1 == 0 || T > GX[i1 - 1, 0]) && T <= GX[i1, 0])
           {
             n.PD = GX[i1, 1];
             break;
@@ -790,12 +790,12 @@ namespace A {
       // <----
 
       // Plus d'un demi-an ?
-      if (v == 365) { RL.KD = ""; RL.SD = NON.W(390); }
+      if (v >= 365) { RL.KD = ""; RL.SD = NON.W(390); }
       else if (v > 182) { RL.KD = NON.W(390); RL.SD = ""; }
       else { RL.KD = ""; RL.SD = ""; }
 
       // On coche la case au code 05 (Cjt = 365) ou si (Ann - Dég) et (Dég - Dif) >= 365
-      if ((u + v >= 365 && (
+      if (v >= 365 || (u + v >= 365 && (
                       (!RL.UU() && (RL.V.Equals(NON.W(17044))) &&
                           !RL.PU() && RL.O.Equals(NON.W(17030)))) ||
             (v + w >= 365 && (!RL.VU() && RL.Q.Equals(NON.W(17044)) &&
@@ -805,13 +805,13 @@ namespace A {
       }
       else { RL.UD = ""; }
 
-      if (y == 365)
+      if (y >= 365)
       { RL.UK = ""; RL.NK = NON.W(390); }
       else if (y > 182) { RL.UK = NON.W(390); RL.NK = ""; }
       else { RL.UK = ""; RL.NK = ""; }
 
       // On coche la case au code 05 (Cjt = 365) ou si (Ass - Dég) et (Dég - Dif) >= 365
-      if (y == 365 || (x + y >= 365 && (!RL.HL() && RL.JD.Equals(NON.W(17044))
+      if (y >= 365 || (x + y >= 365 && (!RL.HL() && RL.JD.Equals(NON.W(17044))
                                               && !RL.UI() && RL.DW.Equals(NON.W(17030)))) ||
                           (y + z >= 365 && (!RL.II() && RL.WW.Equals(NON.W(17044))
                                               && !RL.VI() && RL.UW.Equals(NON.W(17030)))))
@@ -820,11 +820,11 @@ namespace A {
       }
       else { RL.IK = ""; }
       // P-0710 [FINDEB]
-      if (BA == 365) { RL.XK = ""; RL.YK = NON.W(390); }
+      if (BA >= 365) { RL.XK = ""; RL.YK = NON.W(390); }
       else if (BA > 182) { RL.XK = NON.W(390); RL.YK = ""; }
       else { RL.XK = ""; RL.YK = ""; }
       // On coche la case au code 05 (Cjt = 365) ou si (Ass - Dég) et (Dég - Dif) >= 365
-      if (BA == 365 || (AA + BA >= 365 &&
+      if (BA >= 365 || (AA + BA >= 365 &&
                           (!RL.QE() && RL.QW.Equals(NON.W(17044)) && !RL.CE() && RL.ZW.Equals(NON.W(17030)))) ||
                            (BA + CA >= 365 && (!RL.DX() && RL.HW.Equals(NON.W(17044)) && !RL.LX() && RL.TK.Equals(NON.W(17030)))))
       {

@@ -228,11 +228,12 @@ namespace A
         private string UZ(bool D)
         {
             string result;
-            GQK[] array = new GQK[2];
-            int[] array2 = new int[2];
-            int[] array3 = new int[2];
-            int num = 0;
             DataTable dataTable = this.R.IS("T2SCH5Data");
+            int num0 = dataTable.Rows.Count + 24 + 6 + NEN.EB + 3;
+            GQK[] array = new GQK[num0];
+            int[] array2 = new int[num0];
+            int[] array3 = new int[num0];
+            int num = 0;
             for (int i = 0; i < dataTable.Rows.Count; i++)
             {
                 if (this.QF(i))

@@ -1669,7 +1669,7 @@ namespace A
     if ( SC ( lr, NON.W ( 37535 ) ) )
     {
 
-     pr.YD = 0D;
+     lr [ NON.W ( 37535 ) ] = "";
 
      if ( worksheet )
      {

@@ -64,7 +64,7 @@ namespace A
             form.ZK = 0.0;
             form.RU = 0.0;
             form.JU = NON.W(1649839);
-            form.ZK = 0.0;
+            form.EK = 0.0;
             form.TL = form.UL = 0.0;
             TaxDataRep.GKS schedule = R.KS.PS2.Rows[Z] as TaxDataRep.GKS;
             if (schedule != null)

@@ -829,10 +829,14 @@ namespace A
                 form.YD = form.WD - form.XD;
                 form.PD = form.YD * 0.3;
                 form.MD = UD.ND;
-                // VD equals PD when YD is positive. Otherwise PD is capped at MD first.
+                // VD is PD capped at MD.
                 if( form.YD > 0 )
                 {
                     form.VD = form.PD;
+                    if( form.VD > form.MD )
+                    {
+                        form.VD = form.MD;
+                    }
                 }
                 else
                 {

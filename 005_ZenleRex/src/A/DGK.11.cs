@@ -116,14 +116,14 @@ namespace A
                 TaxQCDataRep.DKN row276 = (TaxQCDataRep.DKN)SL.TP_D276.Rows[0];
                 TaxQCDataRep.TKN row250 = (TaxQCDataRep.TKN)SL.TP_D250.Rows[0];
                 TaxQCDataRep.CWN row246 = (TaxQCDataRep.CWN)SL.TP_D246.Rows[0];
-                // The total is taken before the fields are refreshed below, so it reports the
-                // values from the previous pass rather than the ones just assigned.
-                total = row276.S + row276.U + row276.N + row276.L + row276.M + row276.V + row276.A + row276.O;
                 row276.S = FJ(SL.RL5, NON.W(1152));
                 row276.U = row246.N;
                 row276.N = row246.V;
                 row276.L = row250.TD;
                 row276.O = RH(SL.TP_N, NON.W(23936));
+                // The total is taken after the fields are refreshed above, so it reports the
+                // values just assigned.
+                total = row276.S + row276.U + row276.N + row276.L + row276.M + row276.V + row276.A + row276.O;
                 int code = 0;
                 if (JH(row276.S))
                 {
@@ -209,7 +209,7 @@ namespace A
             // bucket with the rest. JJ appears to floor each result at 0.
             if (amount15 + amount20 + amount25 > 5000.0)
             {
-                amount20 = JJ(5000.0, amount25);
+                amount20 = Math.Min(amount20, JJ(5000.0, amount25));
                 amount15 = JJ(5000.0, amount25 + amount20);
             }
             EL.NI = TC(amount15, 0.15) + TC(amount20, 0.2) + TC(amount25, 0.25);
@@ -932,10 +932,9 @@ namespace A
                     {
                         row.BD = 40.0;
                     }
-                    // The ratio needs QD plus GD to be non-zero; when both are 0 the division
-                    // yields NaN.
-                    row.RD = TC(row.BD, row.QD / combined);
-                    row.ZD = TC(row.BD, row.GD / combined);
+                    // The ratio needs QD plus GD to be non-zero; when both are 0, RD and ZD are 0.
+                    row.RD = (combined != 0.0) ? TC(row.BD, row.QD / combined) : 0.0;
+                    row.ZD = (combined != 0.0) ? TC(row.BD, row.GD / combined) : 0.0;
                 }
                 else
                 {

@@ -119,8 +119,8 @@ namespace A {
                 foreach(DataRow dataRow in SL.TP1029_LR1.Rows) {
                     TaxQCDataRep.SSN detail = dataRow as TaxQCDataRep.SSN;
                     if(detail.K < 10) {
-                        if(!detail.CD()) {
-                            if(!detail.DW()) {
+                        if(!detail.CD() && detail.S.Length > 0) {
+                            if(!detail.DW() && detail.U.Length > 0) {
                                 coOwner = new ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Coproprietaires_LogiRenov_Formulaire_1();
                                 coOwner.LR220 = detail.S;
                                 coOwner.LR230 = detail.U;
@@ -432,8 +432,8 @@ namespace A {
                 // Detail co-owners follow the two summary-row co-owners, in row order.
                 foreach(DataRow dataRow in SL.TP1029_LR1.Rows) {
                     TaxQCDataRep.SSN detail = dataRow as TaxQCDataRep.SSN;
-                    if(detail.K >= 10 && !detail.CD()) {
-                        if(!detail.DW()) {
+                    if(detail.K >= 10 && !detail.CD() && detail.S.Length > 0) {
+                        if(!detail.DW() && detail.U.Length > 0) {
                             coOwner = new ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP1D_Coproprietaires_LogiRenov_Formulaire_2();
                             coOwner.LR221 = detail.S;
                             coOwner.LR231 = detail.U;

@@ -319,11 +319,11 @@ namespace A
 		/// <summary>
 		/// Collects every filled federal slip and TP form in a fixed order (HVN indexes 18 to 23,
 		/// BBN indexes 0 to 5, JVN indexes 0 to 17, then LEN) and numbers them from 1. The array
-		/// has room for 10 entries, so more than 10 filled forms overflow it.
+		/// has room for every form the four loops can visit.
 		/// </summary>
 		private void CC(TP1DDeclarationFormulaire_TP1D D, NBN W)
 		{
-			object[] array = new object[10];
+			object[] array = new object[6 + 6 + 18 + NEN.EB];
 			int num = 0;
 			byte b = 1;
 			for (int i = 18; i < 24; i++)

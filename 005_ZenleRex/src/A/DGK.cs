@@ -839,7 +839,7 @@ namespace A
 				ksn2.VD = JJ(ksn2.PD, ksn2.MD);
 				ksn2.AD = JJ(ksn2.YD, ksn2.VD);
 				ksn2.BD = CJ(ksn2.AD, 0.2);
-				ksn2.GD = JJ(ksn2.FD, ksn2.QD);
+				ksn2.GD = ksn2.FD + ksn2.QD;
 				ksn2.RD = JJ(ksn2.OD, ksn2.GD);
 				ksn2.ZD = ksn2.BD;
 				if (ksn2.ZD > ksn2.RD)

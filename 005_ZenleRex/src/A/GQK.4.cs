@@ -40,16 +40,20 @@ public abstract partial class GQK : QQK
 
             string date = SD.XD;
             // XD is read as yyyyMMdd. Only an 8-character value is checked, and other lengths pass
-            // silently. Convert.ToInt32 throws on non-digit characters.
+            // silently. Non-digit characters are reported as a bad date.
             if (date.Length == 8)
             {
-                int month = Convert.ToInt32(date.Substring(4, 2));
-                int day = Convert.ToInt32(date.Substring(6, 2));
-                int year = Convert.ToInt32(date.Substring(0, 4));
+                int month;
+                int day;
+                int year;
                 // This catches days past the end of the month, with leap years handled by
                 // DaysInMonth. For example, "20220230" gives day 30, which is more than 28, so the
-                // message is added. A month outside 1..12 makes DaysInMonth throw.
-                if (day > DateTime.DaysInMonth(year, month))
+                // message is added. A month outside 1..12 is reported too.
+                if (!int.TryParse(date.Substring(4, 2), out month)
+                    || !int.TryParse(date.Substring(6, 2), out day)
+                    || !int.TryParse(date.Substring(0, 4), out year)
+                    || month < 1 || month > 12 || year < 1
+                    || day > DateTime.DaysInMonth(year, month))
                 {
                     messages.Add(SHU.V(WHU.KD));
                 }
@@ -271,16 +275,19 @@ public abstract partial class GQK : QQK
                 }
                 if (!TJ(WD.ED))
                 {
-                    // VD is cut at fixed positions with no length check, so a value shorter than 8
-                    // characters throws here.
+                    // VD is cut at fixed positions, so a value shorter than 8 characters is
+                    // skipped here.
                     date = SD.VD;
-                    int dateMonth = Convert.ToInt32(date.Substring(4, 2));
-                    int dateDay = Convert.ToInt32(date.Substring(6, 2));
-                    // This passes only for a date of 30 June or any date from July on. For
-                    // example, 20220615 and 20220531 are reported, and 20220630 is not.
-                    if (dateMonth < 6 || (dateMonth == 6 && dateDay != 30))
+                    if (date != null && date.Length >= 8)
                     {
-                        messages.Add(SHU.V(WHU.VY));
+                        int dateMonth = Convert.ToInt32(date.Substring(4, 2));
+                        int dateDay = Convert.ToInt32(date.Substring(6, 2));
+                        // This passes only for a date of 30 June or any date from July on. For
+                        // example, 20220615 and 20220531 are reported, and 20220630 is not.
+                        if (dateMonth < 6 || (dateMonth == 6 && dateDay != 30))
+                        {
+                            messages.Add(SHU.V(WHU.VY));
+                        }
                     }
                 }
             }

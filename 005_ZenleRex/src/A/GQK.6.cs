@@ -17,8 +17,7 @@ namespace A
         public void CZ(string filename, A.NBN progress)
         {
             // The efile info row is loaded only when a filing mode is set, so it stays null for
-            // the default mode; the branches below that read it are reached with the filing mode
-            // in mind.
+            // the default mode; the branches below that read it then keep their defaults.
             ZenleRex.TaxEngine2015.TaxDataRep.BDS efileInfo = null;
             if (QAN.OD != default(IAN))
             {
@@ -84,7 +83,7 @@ namespace A
                 efileDataType.DocumentControlNumber.TaxPreparerEfilerNumber = efilerNumber;
                 // A stored return control number is used only when it is present and exactly 8
                 // characters long; otherwise the number from QAN.HD is sent.
-                if (!efileInfo.AD() && efileInfo.K.Length == 8)
+                if (efileInfo != null && !efileInfo.AD() && efileInfo.K.Length == 8)
                 {
                     efileDataType.DocumentControlNumber.TaxPreparerReturnControlNumber = efileInfo.K;
                 }
@@ -95,7 +94,7 @@ namespace A
 
                 // A zero value for O means no authorization, so both the indicator and the expiry
                 // date are marked as not specified and the serializer leaves them out of the XML.
-                if (!efileInfo.LW() && efileInfo.O != 0)
+                if (efileInfo != null && !efileInfo.LW() && efileInfo.O != 0)
                 {
                     efileDataType.TaxPreparerAuthorizationIndicator = NON.W(366);
                     efileDataType.TaxPreparerAuthorizationIndicatorSpecified = true;
@@ -120,7 +119,7 @@ namespace A
                 string preReviewCode = NON.W(372);
                 // The stored code replaces the default only when it is present, a single character
                 // and not equal to NON.W(100); otherwise the default from NON.W(372) is kept.
-                if (!efileInfo.RW() && efileInfo.WD.Length == 1 && !efileInfo.WD.Equals(NON.W(100)))
+                if (efileInfo != null && !efileInfo.RW() && efileInfo.WD.Length == 1 && !efileInfo.WD.Equals(NON.W(100)))
                 {
                     preReviewCode = efileInfo.WD;
                 }
@@ -152,7 +151,7 @@ namespace A
                 string postReviewCode = NON.W(372);
                 // The post-assessment code uses the same rule as the pre-assessment code above:
                 // one character, not NON.W(100), otherwise the NON.W(372) default.
-                if (!efileInfo.HW() && efileInfo.KD.Length == 1 && !efileInfo.KD.Equals(NON.W(100)))
+                if (efileInfo != null && !efileInfo.HW() && efileInfo.KD.Length == 1 && !efileInfo.KD.Equals(NON.W(100)))
                 {
                     postReviewCode = efileInfo.KD;
                 }

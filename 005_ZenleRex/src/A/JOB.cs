@@ -346,7 +346,7 @@ namespace A
 			// The loop runs to the larger of the two row counts. Any row past the end of the
 			// source table throws, and the empty catch then skips that row.
 			int count = source.Rows.Count ;
-			if(count < links.Rows.Count)
+			if(links!=null && count < links.Rows.Count)
 				count = links.Rows.Count ;
 			for(int index=0; index<count; index++)
 				try{

@@ -1524,9 +1524,9 @@ namespace A
                                             continue;
                                         }
                                         XmlNode eXmlNode = KQK.CreateElement((string)YQD["nom"]);
-                                        // Amounts use the "C" currency format, so the text depends
-                                        // on the current culture's symbol and separators.
-                                        eXmlNode.InnerText = String.Format("{0:C}", NQD);
+                                        // Amounts use a plain invariant format with two decimals,
+                                        // so the text does not depend on the current culture.
+                                        eXmlNode.InnerText = NQD.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                                         NQK.AppendChild(eXmlNode);
                                         continue;
                                     case "E_LN1":

@@ -26,9 +26,9 @@ namespace A
                 serializer.Serialize(writer, value, namespaces);
                 // The cast throws if the writer's base stream is not a MemoryStream.
                 stream = (MemoryStream)writer.BaseStream;
-                // The bytes are read back as UTF-8 whatever encoding the writer used; KLL decodes
-                // with the given encoding instead.
-                result = this.ZLL(stream.ToArray());
+                // The bytes are read back with the encoding the writer used, as KLL does;
+                // without one they are read as UTF-8.
+                result = encoding != null ? encoding.GetString(stream.ToArray()) : this.ZLL(stream.ToArray());
 
                 // The replacement runs over the whole document, so matching text inside data
                 // values changes too.

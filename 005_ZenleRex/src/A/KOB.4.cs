@@ -448,7 +448,7 @@ namespace A
                 if (CE(SL.ZH)) { if (SE(ZL.BL)) { if (SE(ZL.PL)) { if (SE(ZL.OL)) { messages.Add(GWK.S(DWK.AS)); } } } }
             }
             if (CM.Equals(SMZ.L(794))) { if (ME(SL.CX, SL.DX)) { messages.Add(GWK.S(DWK.YZ)); } }
-            CHH fs6Row = M.ZH.FS6.Rows[0] as CHH;
+            CHH fs6Row = M.ZH.FS6.Rows[O] as CHH;
             if (CE(fs6Row.C)) { if (SE(fs6Row.VL)) { messages.Add(GWK.S(DWK.UC)); } }
             if (ME(fs6Row.C, fs6Row.VL)) { messages.Add(GWK.S(DWK.NC)); }
             if (PW(fs6Row, SMZ.L(5287))) { if (CE(PL.QX)) { if (SE(fs6Row.C)) { messages.Add(GWK.S(DWK.FC)); } } if (CE(PL.UB)) { if (!ME(fs6Row.VL, fs6Row.C)) { messages.Add(GWK.S(DWK.MC)); } } string answer = RE(SMZ.L(5296), SMZ.L(5303)); if (!answer.Equals(SMZ.L(390))) { if (!answer.Equals(SMZ.L(467))) { messages.Add(GWK.S(DWK.YC)); } } }

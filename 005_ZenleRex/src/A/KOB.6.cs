@@ -82,13 +82,16 @@ ef = new EfileType();
 ef.T1Return = rt;
 }
 ed = new EfileDataType();
+if (ef != null)
+{
 ef.EfileData = ed;
+}
 ed.DocumentControlNumber = new DocumentControlNumberType();
 DocumentControlNumberType dcnt = ed.DocumentControlNumber;
 dcnt.TaxPreparerEfilerNumber = PreparerNumber;
 // The preparer's own control number is used only when it is present and exactly 8 characters long;
 // otherwise WPZ.WL is used.
-if (!e.QL() && e.B.Length == 8)
+if (e != null && !e.QL() && e.B.Length == 8)
 {
 ed.DocumentControlNumber.TaxPreparerReturnControlNumber = e.B;
 }
@@ -98,7 +101,7 @@ ed.DocumentControlNumber.TaxPreparerReturnControlNumber = WPZ.WL;
 }
 // The authorization indicator is set only for a non-zero e.Q; an expiry date is added only for
 // case 1 and only when the stored date is 8 characters long.
-if (! e.DX() && e.Q != 0)
+if (e != null && ! e.DX() && e.Q != 0)
 {
 ed.TaxPreparerAuthorizationIndicator = SMZ.L(366);
 ed.TaxPreparerAuthorizationIndicatorSpecified = true;
@@ -124,7 +127,7 @@ ed.TaxPreparerAuthorizationExpiryDateSpecified = false;
 // default unless it equals SMZ.L(100). A value that matches none of the three codes leaves the
 // field unset.
 string preReviewCode = SMZ.L(372);
-if (e.IX() == false)
+if (e != null && e.IX() == false)
 {
 if (e.BL.Length == 1) // Single Char
 {
@@ -148,7 +151,7 @@ else if (csl == SMZ.L(372))
 ed.TaxPreparerPreAssessmentReviewContactCode = TaxPreparerPreAssessmentReviewContactCode.Item3;
 }
 string postReviewCode = SMZ.L(372);
-if (e.WX() == false)
+if (e != null && e.WX() == false)
 {
 if (e.HL.Length == 1) // Single Char
 {

@@ -31,7 +31,7 @@ namespace A
 			int[] Elev = new int[Len];
 			for (i = 0; i < Len; i++)
 			{
-				Nine[i] = Convert.ToInt32(S.Substring(i, 1));
+				if (!int.TryParse(S.Substring(i, 1), out Nine[i])) return false;
 			}
 
 			i = Len - 1;

@@ -490,7 +490,7 @@ namespace A
         {
             string value_string = Convert.ToString(amount);
             if (value_string.IndexOf(".") == -1)
-                value_string = value_string + ".00";
+                value_string = value_string + "00";
             else
             {
                 int dot_index = value_string.IndexOf(".");
@@ -505,7 +505,7 @@ namespace A
                     value_string = value_string + ".00";
                 value_string = value_string.Replace(".", "");
             }
-            if (value_string.Equals("0.00"))
+            if (value_string.Equals("000"))
                 value_string = "0";
             else if (value_string.StartsWith("0"))
             {
@@ -561,7 +561,7 @@ namespace A
                         }
                         string amount_string = Convert.ToString(Math.Abs(amount));
                         if (amount_string.IndexOf(".") == -1)
-                            amount_string = amount_string + ".00";
+                            amount_string = amount_string + "00";
                         else
                         {
                             int dot_index = amount_string.IndexOf(".");
@@ -776,7 +776,7 @@ namespace A
         protected void LLL(XmlDocument document, string element_name, string element_value)
         {
             XmlElement root = document.DocumentElement;
-            XmlNode t1 = root.SelectSingleNode("/" + root.Name + "/" + element_name);
+            XmlNode t1 = root.SelectSingleNode("/" + root.Name + "/" + VLL(element_name));
             if (t1 != null)
                 t1.InnerText = element_value;
             else

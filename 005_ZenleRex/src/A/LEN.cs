@@ -244,6 +244,15 @@ namespace A
 						}
 						if (targetField.Equals(NON.W(15678)))
 						{
+							foreach (DataRow mappingRow in dataTable.Rows)
+							{
+								string scaledField = (string)mappingRow[NON.W(1868634)];
+								int scaledIndex = 0;
+								if (scaledField.StartsWith(NON.W(1753)) && int.TryParse(scaledField.Substring(1, 1), out scaledIndex) && scaledIndex > 1 && scaledIndex < 5)
+								{
+									R.RS((string)mappingRow[NON.W(1868625)], scaledField, PO, R.FU((string)mappingRow[NON.W(1868607)], (string)mappingRow[NON.W(1868616)], PO));
+								}
+							}
 							this.ApplyOwnershipShare();
 						}
 						break;
@@ -686,7 +695,7 @@ namespace A
 			// Every account string is built from two parts joined by the separator, and must be
 			// exactly 16 characters long. Any other length is blanked so that the file never
 			// carries a partial account.
-			if (depositRow.PS > 0.0)
+			if (depositRow != null && depositRow.PS > 0.0)
 			{
 				if (!depositRow.LU() && this.SC(depositRow.L))
 				{

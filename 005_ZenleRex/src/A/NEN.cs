@@ -491,7 +491,7 @@ namespace A {
 			// A negative adjustment reduces the total claim, never below zero. The part it could
 			// not absorb is returned in adjustment.
 			if(adjustment <0.0&&claimTotal>0.0) {
-				double remaining=adjustment+claimTotal;
+				double remaining=Math.Min(adjustment+claimTotal, 0.0);
 				if(adjustment >0.0)
 					adjustment=0.0;
 				claimTotal+=adjustment;

@@ -435,8 +435,8 @@ namespace A
                     type.BusinessOwnershipPercentSpecified = true;
                 }
             }
-            // When both net fields pass, BW wins because it is tested last. The fixed-width record
-            // in KQ adds VW and BW together instead.
+            // When both net fields pass, VW and BW are added together, as in the fixed-width
+            // record in KQ.
             double num2 = 1.0;
             if (!slip.IsNull(NON.W(10976)) && JH(slip.VW))
             {
@@ -444,7 +444,7 @@ namespace A
             }
             if (!slip.IsNull(NON.W(11006)) && JH(slip.BW))
             {
-                num2 = slip.BW;
+                num2 = (!slip.IsNull(NON.W(10976)) && JH(slip.VW)) ? (num2 + slip.BW) : slip.BW;
             }
             type.ReturnLine = new ZenleRex.TaxEngine2015.CRAXML.GenericReturnLineType[2];
             type.ReturnLine[0] = VTD(NON.W(10945), JH(income) ? income : 1.0);
@@ -810,7 +810,7 @@ namespace A
                 for (int i = 0; i < NEN.EB; i++)
                 {
                     nen = R.YN(NON.W(70), i) as NEN;
-                    if (nen.DFD)
+                    if ((nen != null) && nen.DFD)
                     {
                         flag = true;
                         break;

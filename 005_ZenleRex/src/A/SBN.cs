@@ -296,7 +296,7 @@ namespace A {
 		}
 		public bool HD {
 			get {
-				if (data == null) {
+				if (data == null||data.Engine == null) {
 					return true;
 				}
 				return !data.Engine.BD;
@@ -750,6 +750,7 @@ namespace A {
 		/// </summary>
 		public int WK(string D) {
 			System.Data.DataTable table = IS(D);
+			bool wasUpdating = isUpdating;
 			isUpdating = true;
 			System.Data.DataRow row = table.NewRow();
 			int index = table.Rows.Count,userId = System.Convert.ToInt32(IS(NON.W(799)).Rows[rowIndex][NON.W(7217)]);
@@ -764,7 +765,7 @@ namespace A {
 			row[NON.W(7217)] = userId;
 			row[NON.W(5466)] = index;
 			table.Rows.Add(row);
-			isUpdating = false;
+			isUpdating = wasUpdating;
 			return index;
 		}
 		/// <summary>
@@ -1458,12 +1459,16 @@ namespace A {
 						bool wasUpdating = isUpdating;
 						isUpdating = true;
 						foreach (System.Data.DataTable other in holder.Repository.JI()) {
-							other.Rows[rowIndex][NON.W(7217)] = newValue;
+							foreach (System.Data.DataRow otherRow in other.Rows) {
+								otherRow[NON.W(7217)] = newValue;
+							}
 						}
 						System.Data.DataTableCollection extraTables = holder.Repository.CI();
 						if (extraTables != null) {
 							foreach (System.Data.DataTable other in extraTables) {
-								other.Rows[rowIndex][NON.W(7217)] = newValue;
+								foreach (System.Data.DataRow otherRow in other.Rows) {
+									otherRow[NON.W(7217)] = newValue;
+								}
 							}
 						}
 						isUpdating = wasUpdating;
@@ -1487,8 +1492,8 @@ namespace A {
 							}
 						}
 						if (!found) {
+							bool wasUpdating = isUpdating;
 							try {
-								bool wasUpdating = isUpdating;
 								isUpdating = true;
 								System.Data.DataRow addedRow = null;
 								// When no row carries the index, rows are appended up to it. With
@@ -1516,6 +1521,7 @@ namespace A {
 									addedRow[column] = newValue;
 								}
 							} catch (System.Exception) {
+								isUpdating = wasUpdating;
 								return ;
 							}
 						}

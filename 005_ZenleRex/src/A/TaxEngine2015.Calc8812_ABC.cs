@@ -914,7 +914,7 @@ namespace A {
             // missing row in either table returns 0 at once.
             for (int i = 0; i < R.KS.T2124P1.Rows.Count; i++) { // 
                 TaxDataRep.RUS part1 = R.KS.T2124P1.Rows[i] as TaxDataRep.RUS;
-                TaxDataRep.ZUS part2 = R.KS.T2124P2.Rows[i] as TaxDataRep.ZUS;
+                TaxDataRep.ZUS part2 = i < R.KS.T2124P2.Rows.Count ? R.KS.T2124P2.Rows[i] as TaxDataRep.ZUS : null;
                 if (part1 == null || part2 == null) {
                     return 0;
                 }

@@ -353,6 +353,7 @@ namespace A
                 // With no other income, the T4RIF line is written as zero so that no earlier value
                 // stays on it.
                 HJ(NON.W(5568), NON.W(13389), 0);
+                total += pension;
                 HJ(NON.W(5568), NON.W(7358), pension);
             }
 

@@ -408,10 +408,10 @@ namespace A {
 						// Rows count only when the form type contains Schedule K-1 or Schedule S,
 						// or starts with W-2. Rows with a null type are skipped.
 						if(row["form_type"].ToString().Contains("Schedule K-1")||row["form_type"].ToString().Contains("Schedule S")||row["form_type"].ToString().StartsWith("W-2")) {
-							// A null or non-numeric box makes Convert throw. That row is caught
-							// and left out of the total.
-							boxes=System.Convert.ToDouble(row["O19"])+System.Convert.ToDouble(row["BoxL"]);
-							total+=this.JJ(System.Convert.ToDouble(row["BoxB"]),boxes);
+							// A null box counts as 0. A non-numeric box makes Convert throw, and
+							// that row is caught and left out of the total.
+							boxes=(row.IsNull("O19")?0:System.Convert.ToDouble(row["O19"]))+(row.IsNull("BoxL")?0:System.Convert.ToDouble(row["BoxL"]));
+							total+=this.JJ(row.IsNull("BoxB")?0:System.Convert.ToDouble(row["BoxB"]),boxes);
 						}
 					}
 				}

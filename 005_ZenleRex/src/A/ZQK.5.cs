@@ -320,7 +320,7 @@ namespace A
 
 						if (!childRow.CD() && !childRow.HD())
 						{
-							if (childRow.U.Length != 0 && childRow.S.Length != 0)
+							if (childRow.U.Length != 0 && childRow.S.Length != 0 && VH(childRow.U, childRow.S) != 0)
 							{
 								int dependantIndex = VH(childRow.U, childRow.S);
 								int clientIO = dependantIndex - 1;
@@ -392,7 +392,7 @@ namespace A
 
 						if (!childRow.RW() && !childRow.QW())
 						{
-							if (childRow.C.Length != 0 && childRow.Z.Length != 0)
+							if (childRow.C.Length != 0 && childRow.Z.Length != 0 && VH(childRow.C, childRow.Z) != 0)
 							{
 								int dependantIndex = VH(childRow.C, childRow.Z);
 								int clientIO = dependantIndex - 1;

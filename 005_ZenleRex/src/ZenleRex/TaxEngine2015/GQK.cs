@@ -854,7 +854,8 @@ namespace A
                         {
                             // Multiply the percent with the value we need
                             double amount = (double)row[column] * share;
-                            double otherAmount = (double)row[otherColumn] * share;
+                            double otherAmount = row[otherColumn] != System.DBNull.Value
+                                ? (double)row[otherColumn] * share : 0;
 
                             // With a non-empty mode, the sum is of the share-adjusted otherColumn,
                             // counted only for rows whose share-adjusted column amount is at least

@@ -162,11 +162,11 @@ namespace A
         private string QO(bool first)
         {
             KOB form;
-            KOB[] forms = new KOB[2];
-            int[] kinds = new int[2];
-            int[] rows = new int[2];
-            int found = 0;
             DataTable table = M.DH(SMZ.L(29));
+            KOB[] forms = new KOB[table.Rows.Count + 24 + 6 + SGZ.MQ + 3];
+            int[] kinds = new int[table.Rows.Count + 24 + 6 + SGZ.MQ + 3];
+            int[] rows = new int[table.Rows.Count + 24 + 6 + SGZ.MQ + 3];
+            int found = 0;
             for (int i = 0; i < table.Rows.Count; i++)
             {
                 if (BM(i))

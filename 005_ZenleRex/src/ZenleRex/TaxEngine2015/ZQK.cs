@@ -83,9 +83,9 @@ namespace A
             // part in the dr.C versus dr.DD comparison.
             dr.DD += capped;
             C.M = dr.DD;
-            // The capped amounts are subtracted again so that only contribution room left after
-            // the deduction is carried forward. The result is floored at zero.
-            dr.WD = dr.R - dr.DD - capped;
+            // The deduction, which already includes the capped amounts, is subtracted so that only
+            // contribution room left after the deduction is carried forward. The result is floored at zero.
+            dr.WD = dr.R - dr.DD;
             if (dr.WD < 0d)
                 dr.WD = 0d;
 

@@ -403,6 +403,111 @@ namespace ZenleRex.Tests
 			Assert.False(Outlet<NSButton>(wizard, "_finishButton").Hidden);
 		}
 
+		// The answers on the working income tax benefit page: a Yes means 75% or more of the income
+		// is pensionable employment income, not less.
+		[Fact]
+		public void AYesOnTheWitbPageSaysMostOfTheIncomeIsPensionableEmploymentIncome()
+		{
+			TaxEngineManager mgr = ReturnToFile();
+			mgr.Return.RS(mgr.Return.KS.T4, NON.W(4608), 0, 21000d);
+			NetfileWizard wizard = new NetfileWizard(false);
+			NSWindow window = wizard.Window;
+			Click(wizard, "NextClicked:");
+			Click(wizard, "NextClicked:");
+			Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
+			Click(wizard, "InfoChgConfirmCheck:");
+			Click(wizard, "NextClicked:");
+			Assert.Same(Outlet<NSView>(wizard, "_gstIncHighPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+
+			Outlet<NSButtonCell>(wizard, "_witbQ1Yes").State = NSCellStateValue.On;
+			Outlet<NSButtonCell>(wizard, "_witbQ2No").State = NSCellStateValue.On;
+			Outlet<NSButtonCell>(wizard, "_witbQ3No").State = NSCellStateValue.On;
+			Click(wizard, "WITBSelection:");
+			Assert.Equal("Based on your NOA data, 75% or more of your total income is pensionable employment income.",
+				Outlet<NSTextField>(wizard, "_witbResultLbl").StringValue);
+		}
+
+		private static CraServer StartCraServer()
+		{
+			CraServer server = new CraServer();
+			server.TermsRequest = CRAWebServiceHandler.TermsAndConditionsRequest;
+			server.EnglishElement = AUD(166710);
+			server.FrenchElement = AUD(166751);
+			server.ConfirmationElement = AUD(171991);
+			server.Stopped += () => ApplicationStorage.SetProperty("CRAWebServiceServer", "");
+			ApplicationStorage.SetProperty("CRAWebServiceServer", server.Address);
+			return server;
+		}
+
+		/// <summary>
+		/// A new NETFILE wizard of the current return, taken to its transmit page as the user takes
+		/// it; the NETFILE file is written to file.
+		/// </summary>
+		private static NetfileWizard OnTheTransmitPage(CraServer server, string file)
+		{
+			NetfileWizard wizard = new NetfileWizard(false);
+			NSWindow window = wizard.Window;
+			Click(wizard, "NextClicked:");
+			Click(wizard, "NextClicked:");
+			Outlet<NSButton>(wizard, "_infoChgConfirmCheck").State = NSCellStateValue.On;
+			Click(wizard, "InfoChgConfirmCheck:");
+			Click(wizard, "NextClicked:");
+			Click(wizard, "NextClicked:");
+			AnswerYes(wizard, 1);
+			Click(wizard, "NextClicked:");
+			Click(wizard, "NextClicked:");
+			Outlet<NSTextField>(wizard, "_filePathText").StringValue = file;
+			Click(wizard, "NextClicked:");
+			WaitFor(() => Outlet<NSTextField>(wizard, "_termCndLink").StringValue == server.TermsLinkTitle);
+			Click(wizard, "TermAndCondClicked:");
+			Outlet<NSButton>(wizard, "_termCondAckCheck").State = NSCellStateValue.On;
+			Click(wizard, "TermCndCheck:");
+			Click(wizard, "NextClicked:");
+			Assert.Same(Outlet<NSView>(wizard, "_craWebServPage"), Outlet<NSView>(wizard, "_contentView").Subviews[0]);
+			return wizard;
+		}
+
+		// The transmitter's names on the transmit page, which the transmission sends.
+		[Fact]
+		public void TheTransmitPageShowsTheFilersFirstAndLastNamesInTheirFields()
+		{
+			using (CraServer server = StartCraServer())
+			{
+				TaxEngineManager mgr = ReturnToFile();
+				string file = Path.GetTempFileName();
+				NetfileWizard wizard = OnTheTransmitPage(server, file);
+				File.Delete(file);
+				Assert.Equal("Ann", Outlet<NSTextField>(wizard, "_craWebserviceFname").StringValue);
+				Assert.Equal("Smith-Jones", Outlet<NSTextField>(wizard, "_craWebserviceLname").StringValue);
+			}
+		}
+
+		// A French filer who presses Transmit before ticking the first-filer box is warned; the
+		// Transmit button stays for the second try.
+		[Fact]
+		public void AFrenchFilerWarnedOfTheFirstFilerBoxCanStillTransmit()
+		{
+			using (CraServer server = StartCraServer())
+			{
+				TaxEngineManager mgr = ReturnToFile();
+				WizardLanguagePage language = new WizardLanguagePage();
+				NSView view = language.View;
+				language.PageEnter();
+				Outlet<NSButtonCell>(language, "_languageEnglish").State = NSCellStateValue.Off;
+				Outlet<NSButtonCell>(language, "_languageFrench").State = NSCellStateValue.On;
+				language.PageLeave();
+				string file = Path.GetTempFileName();
+				NetfileWizard wizard = OnTheTransmitPage(server, file);
+				File.Delete(file);
+				NSButton transmit = Outlet<NSButton>(wizard, "_craWebServTrsmtBnt");
+				Assert.True(transmit.Enabled);
+
+				Outlet<NSButton>(wizard, "_craWebServFirstTimeCheck").State = NSCellStateValue.Off;
+				Click(wizard, "CRAWebServTransmitBnt:");
+				Assert.True(transmit.Enabled);
+			}
+		}
+
 		// ---- amount lists ----
 
 		private static DetailedAmountViewController ListOf(EditAmountList sheet)
@@ -501,6 +606,33 @@ namespace ZenleRex.Tests
 			ClickLater(dialog, "OKBntClick:");
 			Assert.True(dialog.ShowModal(new NSWindow()));
 			Assert.Equal(45.5, mgr.Return.PU(mgr.Return.KS.TL2, "T2200A142", 0));
+		}
+
+		// An amount the user empties on the dialog is taken out of the return.
+		[Fact]
+		public void AnAmountClearedOnTheAdditionalInfoDialogLeavesTheReturn()
+		{
+			TaxEngineManager mgr = NewReturn();
+			mgr.Return.RS(mgr.Return.KS.TL2, "T2200A141", 0, 1250d);
+			string[,] info =
+			{
+				{ "Meal and lodging", "Repas et logement", "", "", "", "" },
+				{ "Trip 1", "Voyage 1", "TL2", "T2200A141", Constant.CHARGE_FLAG, "0" },
+				{ "", "", "", "", "", "" },
+			};
+			AdditionInfo dialog = new AdditionInfo();
+			dialog.Initialize(info);
+			NSTextField trip = null;
+			foreach (NSView v in Outlet<NSBox>(dialog, "_topView").Subviews)
+			{
+				NSTextField f = v as NSTextField;
+				if (f != null && f.Editable && f.Tag == 1) trip = f;
+			}
+			Assert.Equal("1250.00", trip.StringValue);
+
+			trip.StringValue = "";
+			Click(dialog, "OKBntClick:");
+			Assert.Equal(0.0, mgr.Return.PU(mgr.Return.KS.TL2, "T2200A141", 0));
 		}
 
 		/// <summary>The program's hidden-string accessor of part 004 (internal), reached by name.</summary>

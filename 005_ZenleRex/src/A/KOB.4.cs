@@ -25,9 +25,9 @@ namespace A
             int month, day, year;
             // DL is read as yyyyMMdd: year from characters 0–3, month 4–5, day 6–7. Only an
             // eight-character value is checked, and only the day against the month length, so a
-            // 31st in a 30-day month is reported. Convert.ToInt32 throws on non-digits and
-            // DaysInMonth throws for a month outside 1–12; neither is caught in this method.
-            if (dateText.Length == 8) { month = System.Convert.ToInt32(dateText.Substring(4, 2)); day = System.Convert.ToInt32(dateText.Substring(6, 2)); year = System.Convert.ToInt32(dateText.Substring(0, 4)); if (day > System.DateTime.DaysInMonth(year, month)) { messages.Add(GWK.S(DWK.HL)); } }
+            // 31st in a 30-day month is reported. Non-digits and a month outside 1–12 are
+            // reported too.
+            if (dateText.Length == 8) { if (!int.TryParse(dateText.Substring(4, 2), out month) || !int.TryParse(dateText.Substring(6, 2), out day) || !int.TryParse(dateText.Substring(0, 4), out year) || month < 1 || month > 12 || year < 1 || day > System.DateTime.DaysInMonth(year, month)) { messages.Add(GWK.S(DWK.HL)); } }
             string statusCode;
             if (NW)
             {
@@ -90,10 +90,10 @@ namespace A
             if (CE(ZL.W)) { if ((int)ZL.W > (int)JE(SMZ.L(3583), SMZ.L(3590))) { messages.Add(GWK.S(DWK.WA)); } if ((int)ZL.A != 0) { messages.Add(GWK.S(DWK.VM)); } if ((int)ZL.W > (int)ZL.Q) { messages.Add(GWK.S(DWK.LM)); } if (KL.YL.Equals(SMZ.L(366)) || KL.YL.Equals(SMZ.L(369))) { messages.Add(GWK.S(DWK.XM)); } }
             if (GE(VL.OL) || GE(GL.A)) { RHH fs5Row = M.ZH.FS5.Rows[O] as RHH; if (!fs5Row.UX() && !fs5Row.GX()) { if (fs5Row.N.Length != 0) { if (fs5Row.U.Length != 0) { int boxIndex = WI(fs5Row.N, fs5Row.U); double boxAmount = JE(SMZ.L(3603), SMZ.L(3622), boxIndex - 1); if (boxAmount < 0.01 && boxAmount > -0.001) { string boxCode = RE(SMZ.L(3603), SMZ.L(3629), boxIndex - 1); if (!boxCode.StartsWith(SMZ.L(1759))) { messages.Add(GWK.S(DWK.IX)); } } } } } }
             if (M.MX) { if (LVL()) { messages.Add(GWK.S(DWK.OG)); } }
-            // FL is read as yyyyMMdd with no length check, so it must hold eight digits whenever
-            // BL.RL is not SE. Any end before 30 June raises YG: month 5 does, month 6 day 29
+            // FL is read as yyyyMMdd at fixed positions, so a value shorter than 8 characters is
+            // skipped. Any end before 30 June raises YG: month 5 does, month 6 day 29
             // does, month 6 day 30 does not, and later months never do.
-            if (M.QX) { if (LVL()) { messages.Add(GWK.S(DWK.TG)); } if (!SE(BL.RL)) { dateText = KL.FL; int endMonth = System.Convert.ToInt32(dateText.Substring(4, 2)); int endDay = System.Convert.ToInt32(dateText.Substring(6, 2)); if (endMonth < 6 || endMonth == 6 && endDay != 30) { messages.Add(GWK.S(DWK.YG)); } } }
+            if (M.QX) { if (LVL()) { messages.Add(GWK.S(DWK.TG)); } if (!SE(BL.RL)) { dateText = KL.FL; if (dateText != null && dateText.Length >= 8) { int endMonth = System.Convert.ToInt32(dateText.Substring(4, 2)); int endDay = System.Convert.ToInt32(dateText.Substring(6, 2)); if (endMonth < 6 || endMonth == 6 && endDay != 30) { messages.Add(GWK.S(DWK.YG)); } } } }
 
             JZH rc269Row = M.ZH.RC269.Rows[O] as JZH;
             // && binds tighter than ||: raised when exactly one of K and N is empty under UE, or

@@ -55,6 +55,19 @@ public class EngineFileTests
 		Assert.False(lines.ContainsKey("485"));
 	}
 
+	// The NETFILE checks of the filer's birth date (GQK.PF, as the NETFILE wizard asks for them): a
+	// leap day passes, and a month outside 1..12 is reported as a bad date.
+	[Fact]
+	public void TheNetfileChecksReportABirthDateWithAMonthOutsideTheYear()
+	{
+		TaxEngineManager mgr = ZenleRex.Tests.MacScreensTests.ReturnToFile();
+		mgr.Return.RS(NON.W(799), "XD", "19800229");
+		Assert.Empty(mgr.NetfileEfileHandler.ValidateForNetfile(false));
+
+		mgr.Return.RS(NON.W(799), "XD", "19801315");
+		Assert.Equal(SHU.V(WHU.KD), Assert.Single(mgr.NetfileEfileHandler.ValidateForNetfile(false).Cast<string>()));
+	}
+
 	// The barcode record: its own length in front, the filer's birth date and address, and the
 	// return's lines (code and amount in cents) as the NETFILE file has them.
 	[Fact]

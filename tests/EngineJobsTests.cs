@@ -1,7 +1,10 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Xml;
 using A;
 using Xunit;
+using ZenleRex.TaxEngine;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
 
 // Jobs of the engine on returns made as the program makes them (QAN.XW, the province on UserInfo,
@@ -86,5 +89,30 @@ public class EngineJobsTests
 		taxReturn.RS(rental, "BW", 0, 4500d);
 
 		Assert.Equal(19500, ((VNS)rental.Rows[0]).PS, 2);
+	}
+
+	// A T5013 business slip with both net amounts (NON.W(10976) 3,000 and NON.W(11006) 2,000): the
+	// NETFILE file's business record carries their sum on the net line (NON.W(11731)), as the
+	// fixed-width record (RQK.KQ) does.
+	[Fact]
+	public void BusinessSlipNetLineAddsBothNetAmounts()
+	{
+		TaxEngineManager mgr = ZenleRex.Tests.MacScreensTests.ReturnToFile();
+		DataTable slips = mgr.Return.KS.T5013;
+		mgr.Return.RS(slips, "U", 0, "20150101");
+		mgr.Return.RS(slips, "N", 0, "20151231");
+		mgr.Return.RS(slips, NON.W(10963), 0, 10000d);
+		mgr.Return.RS(slips, NON.W(10976), 0, 3000d);
+		mgr.Return.RS(slips, NON.W(11006), 0, 2000d);
+
+		string file = Path.GetTempFileName();
+		mgr.NetfileEfileHandler.GenNetFile(file, null);
+		XmlDocument written = new XmlDocument();
+		written.Load(file);
+		File.Delete(file);
+		XmlNode business = written.SelectSingleNode("//*[local-name()='BusinessActivityData']");
+
+		Assert.NotNull(business);
+		Assert.Equal("5000", business.SelectSingleNode("*[local-name()='ReturnLine'][*[local-name()='FieldCode']='" + NON.W(11731) + "']/*[local-name()='FieldValue']").InnerText);
 	}
 }

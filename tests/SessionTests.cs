@@ -71,6 +71,21 @@ public class SessionTests
 		Assert.Contains(changes, change => change.D == table.TableName && change.W == column && 1234.5.Equals(change.S));
 	}
 
+	// The taxpayer id (NON.W(7217) of UserInfo, NON.W(799)) written through SBN.RS goes to every row
+	// of every table, as QD does: both rental rows keep counting for the taxpayer (SBN.HS).
+	[Fact]
+	public void NewTaxpayerIdReachesEveryRow()
+	{
+		SBN taxReturn = QAN.XW(true);
+		DataTable rental = taxReturn.KS.T776P1;
+		taxReturn.RS(rental, "EW", 0, 24000d);
+		taxReturn.RS(rental, "EW", 1, 12000d);
+
+		taxReturn.RS(NON.W(799), NON.W(7217), 881003);
+
+		Assert.Equal(2, taxReturn.HS(rental));
+	}
+
 	[Fact]
 	public void OpenCheckAcceptsAFileOfThisProductAndEdition()
 	{

@@ -169,7 +169,7 @@ namespace A
 			string text = Convert.ToString(D);
 			if (text.IndexOf(".") == -1)
 			{
-				text += ".00";
+				text += "00";
 			}
 			else
 			{
@@ -188,7 +188,7 @@ namespace A
 				}
 				text = text.Replace(".", "");
 			}
-			if (text.Equals("0.00"))
+			if (text.Equals("000"))
 			{
 				text = "0";
 			}
@@ -380,7 +380,7 @@ namespace A
 		protected void GTD(XmlDocument D, string W, string K)
 		{
 			XmlElement documentElement = D.DocumentElement;
-			XmlNode xmlNode = documentElement.SelectSingleNode("/" + documentElement.Name + "/" + W);
+			XmlNode xmlNode = documentElement.SelectSingleNode("/" + documentElement.Name + "/" + this.QTD(W));
 			if (xmlNode != null)
 			{
 				xmlNode.InnerText = K;

@@ -50,6 +50,48 @@ namespace ZenleRex.Tests
 			}
 		}
 
+		[Fact]
+		public void StandardEditionFormListHasNoEmptySlot()
+		{
+			TaxEngineManager mgr = NewReturn();
+			ProductVersionType old = TaxApplication.ProductVersion;
+			try
+			{
+				TaxApplication.ProductVersion = ProductVersionType.STANDARD;
+				ZenleRexQCForms.QC_MAX_PUB_FORMID = -1;
+				ZenleRexForm[] all = new ZenleRexQCForms(mgr, null, 850, 1100).AllForms;
+				// The print view reads each entry's name.
+				Assert.DoesNotContain(null, all);
+			}
+			finally
+			{
+				TaxApplication.ProductVersion = old;
+				ZenleRexQCForms.QC_MAX_PUB_FORMID = -1;
+			}
+		}
+
+		[Fact]
+		public void StandardEditionLeavesTheMarkerFormOutOnEveryRead()
+		{
+			TaxEngineManager mgr = NewReturn();
+			ProductVersionType old = TaxApplication.ProductVersion;
+			try
+			{
+				TaxApplication.ProductVersion = ProductVersionType.STANDARD;
+				ZenleRexQCForms.QC_MAX_PUB_FORMID = -1;
+				ZenleRexQCForms forms = new ZenleRexQCForms(mgr, null, 850, 1100);
+				for (int read = 0; read < 2; read++)
+				{
+					Assert.DoesNotContain(forms.AllForms, f => f != null && f.name == StringLookup.D(51151));
+				}
+			}
+			finally
+			{
+				TaxApplication.ProductVersion = old;
+				ZenleRexQCForms.QC_MAX_PUB_FORMID = -1;
+			}
+		}
+
 		private static string[] ToArray(StringCollection c)
 		{
 			string[] a = new string[c.Count];

@@ -1035,7 +1035,7 @@ namespace A
             foreach (DataRow row in rows)
             {
                 TDDDataRep.CG deduction = row as TDDDataRep.CG;
-                if (deduction.K == 1)
+                if (!deduction.M() && deduction.K == 1)
                 {
                     m_Str += string.Format(IT.L(157427), deduction.Z, FormatAmount(deduction.R), FormatAmount(deduction.D), FormatAmount(deduction.C), FormatAmount(deduction.S));
                 }
@@ -1055,7 +1055,7 @@ namespace A
             foreach (DataRow row in rows)
             {
                 TDDDataRep.GG gainLoss = row as TDDDataRep.GG;
-                if (gainLoss.K == 1)
+                if (!gainLoss.O() && gainLoss.K == 1)
                 {
                     m_Str += string.Format(IT.L(159515), gainLoss.Z, FormatAmount(gainLoss.R), FormatAmount(gainLoss.D), FormatAmount(gainLoss.C), FormatAmount(gainLoss.S), FormatAmount(gainLoss.U));
                 }
@@ -1090,7 +1090,7 @@ namespace A
             foreach (DataRow row in rows)
             {
                 TDDDataRep.QG loss = row as TDDDataRep.QG;
-                if (loss.K == 1)
+                if (!loss.A() && loss.K == 1)
                 {
                     m_Str += string.Format(IT.L(160946), loss.Z, FormatAmount(loss.R), FormatAmount(loss.D), FormatAmount(loss.C));
                 }

@@ -4,7 +4,7 @@ namespace A
 	/// The 2015 ceilings the engines apply per amount. V, A and B cap the CPP/QPP, EI and PPIP pairs of
 	/// Schedule 1 (UserFederalTax EK/PK, XK/MK, YK/VK: ZQK, DGK) and O, Q and R the same pairs for Ontario
 	/// (AHU, also per T4 slip): the employee maxima (53,600 - 3,500) x 4.95%, 49,500 x 1.88% and
-	/// 70,000 x 0.559%. D caps each child's fees on line 370 (children's arts, ZQK.7 FND). The others cap
+	/// 70,000 x 0.559%. D caps each child's fees on line 370 (children's arts, ZQK.DependantsChildCare FND). The others cap
 	/// each child's tuition transferred to the province's 428 (TGK.RLD, the twin of line 324's 5,000 per
 	/// child): S Ontario, W Alberta, U British Columbia, N Newfoundland and Labrador, K Manitoba, L Yukon,
 	/// M Quebec. Manitoba, British Columbia, Yukon and Newfoundland and Labrador follow the federal 5,000;

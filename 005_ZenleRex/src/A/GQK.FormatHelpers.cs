@@ -11,7 +11,7 @@ namespace A
 {
 	/// <summary>
 	/// Text, record and XML helpers of the filing code (the xTD members beside Taxbb's JTD, CTD and
-	/// TDD). They are the twins of KOB.9's and KOB.10's DVL, FVL, CVL, GVL, SVL, UVL, QVL, YVL,
+	/// TDD). They are the twins of KOB.RecordFormatting's and KOB.Serialization's DVL, FVL, CVL, GVL, SVL, UVL, QVL, YVL,
 	/// AVL, MVL, TVL, OVL, IVL, EVL, WVL, VLL, LLL, XLL, BLL and HLL.
 	/// </summary>
 	public abstract partial class GQK : QQK

@@ -9,8 +9,8 @@ using static ZenleRex.TaxEngine2015.TaxDataRep;
 namespace A
 {
 	/// <summary>
-	/// Return-wide tests and the field-definition tables of the filing code; the twins of KOB.8's
-	/// WW and OW and KOB.9's LVL, KVL, XVL, BVL and HVL.
+	/// Return-wide tests and the field-definition tables of the filing code; the twins of KOB.FilingIndicators's
+	/// WW and OW and KOB.RecordFormatting's LVL, KVL, XVL, BVL and HVL.
 	/// </summary>
 	public abstract partial class GQK : QQK
 	{
@@ -64,7 +64,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// The number of selected-financial-data records of the NETFILE file (KOB.8's OW): the
+		/// The number of selected-financial-data records of the NETFILE file (KOB.FilingIndicators's OW): the
 		/// filled rows of table NON.W(29) and each filed form that KH and CZ write, and one meal and
 		/// lodging record when TL2 holds one of its three amounts.
 		/// </summary>
@@ -138,7 +138,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// KOB.8's VVL: false when UD.O or SD.WW holds an amount; true in the QAN.BD edition;
+		/// KOB.FilingIndicators's VVL: false when UD.O or SD.WW holds an amount; true in the QAN.BD edition;
 		/// otherwise true when a dependant aged six or under does not carry the N and L of the FS5
 		/// row (columns 7787 and 7800).
 		/// </summary>
@@ -177,7 +177,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Filing-eligibility messages (KZ): KOB.8's TA is its twin, but TA's messages are DWK ids
+		/// Filing-eligibility messages (KZ): KOB.FilingIndicators's TA is its twin, but TA's messages are DWK ids
 		/// with no known WHU counterpart, so no check can report here and the list stays empty.
 		/// </summary>
 		public StringCollection YF(bool D)
@@ -186,7 +186,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Fiscal-period check of a statement (KOB.8's EW is its twin). EW's messages are DWK ids
+		/// Fiscal-period check of a statement (KOB.FilingIndicators's EW is its twin). EW's messages are DWK ids
 		/// with no known WHU counterpart, so nothing is added to D.
 		/// </summary>
 		protected void VC(StringCollection D, string W, string K, bool S, string U)
@@ -194,7 +194,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Run before a return file is written (DGK.IF), the twin of KOB.8's WA, which sets the
+		/// Run before a return file is written (DGK.IF), the twin of KOB.FilingIndicators's WA, which sets the
 		/// filing indicators from the amounts. WA reads KOB rows whose members match this
 		/// family's rows only in part, so no indicator is set here.
 		/// </summary>
@@ -203,7 +203,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Run after the return file is written (DGK.IF), the twin of KOB.9's YA, which clears
+		/// Run after the return file is written (DGK.IF), the twin of KOB.RecordFormatting's YA, which clears
 		/// those indicators again; as AF sets none, there is nothing to clear.
 		/// </summary>
 		public void XF()

@@ -31,12 +31,12 @@ namespace A
 		/// <summary>True only while BLD's ZQ call for the linked spouse runs.</summary>
 		protected bool AU;
 
-		/// <summary>Re-entry guards of the spouse recalculation in ZQK.2.</summary>
+		/// <summary>Re-entry guards of the spouse recalculation in ZQK.SplitsAndDeductions.</summary>
 		protected bool LU;
 
 		protected bool WU;
 
-		/// <summary>Set while ZQK.5 copies dependant rows.</summary>
+		/// <summary>Set while ZQK.FS5AndFS6 copies dependant rows.</summary>
 		protected bool XU;
 
 		protected bool YU;
@@ -69,7 +69,7 @@ namespace A
 
 		protected string TU = "";
 
-		/// <summary>True when the return is not the lower-income one of the couple (ZQK.7).</summary>
+		/// <summary>True when the return is not the lower-income one of the couple (ZQK.DependantsChildCare).</summary>
 		protected bool OU;
 
 		/// <summary>The tax year, written on TL2 and T5004 (their K).</summary>

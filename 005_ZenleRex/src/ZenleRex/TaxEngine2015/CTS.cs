@@ -1,5 +1,5 @@
 // Stand-in for the missing hidden-string accessor CTS (a twin of A.NON): the T691 table piece
-// (TaxDataRep.6.Designer.cs) names its columns through CTS.LXT(id, ref CTS.WLM[id - 10]).
+// (TaxDataRep.T691Columns.Designer.cs) names its columns through CTS.LXT(id, ref CTS.WLM[id - 10]).
 // LXT returns the opaque token NON.W gives for the same id and keeps it in the slot passed in.
 // XA.field<Column> is that id: the NON id where the same column is pinned elsewhere
 // (SIN: NON.W(7217), which SBN.IW writes in every table), otherwise an id no NON.W call uses.

@@ -767,7 +767,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZS", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
-                // Cells named by two prefixes, column and line (ZQK.2 resets them).
+                // Cells named by two prefixes, column and line (ZQK.SplitsAndDeductions resets them).
                 for (int i = 1; i <= 4; i++) {
                     for (int j = 2; j <= 8; j++) {
                         base.Columns.Add(global::A.NON.W(12943) + i + global::A.NON.W(12568) + j, typeof(double));
@@ -6167,7 +6167,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ZD", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
                 base.Columns.Add("ZW", typeof(double));
-                // Lines ZQK.6 (END) tests by their own names (no id names them).
+                // Lines ZQK.RC381ToT2203 (END) tests by their own names (no id names them).
                 base.Columns.Add("UserLine11041", typeof(double));
                 base.Columns.Add("UserLine11042", typeof(double));
                 base.Columns.Add("UserLine11043", typeof(double));
@@ -8002,7 +8002,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("ClientStatus", typeof(string));
                 base.Columns.Add(global::A.NON.W(3861), typeof(double));
                 base.Columns.Add(global::A.NON.W(12991), typeof(double));
-                // Columns that ZQK.6 reads by their own names (no id names them).
+                // Columns that ZQK.RC381ToT2203 reads by their own names (no id names them).
                 base.Columns.Add("AssuranceVie", typeof(double));
                 base.Columns.Add("UserNumericCol2", typeof(double));
                 base.Columns.Add("UserNumericCol3", typeof(double));
@@ -9298,7 +9298,7 @@ namespace ZenleRex.TaxEngine2015 {
                 base.Columns.Add("VK", typeof(double));
                 base.Columns.Add("WS", typeof(double));
                 base.Columns.Add("ZK", typeof(double));
-                // Lines ZQK.6 (MND) sums by their own names (no id names them).
+                // Lines ZQK.RC381ToT2203 (MND) sums by their own names (no id names them).
                 for (int i = 1; i <= 7; i++) {
                     base.Columns.Add("T2200A14" + i, typeof(double));
                     base.Columns.Add("T2200A15" + i, typeof(double));

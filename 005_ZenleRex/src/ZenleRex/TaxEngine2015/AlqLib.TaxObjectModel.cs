@@ -1,4 +1,4 @@
-// Stand-in for the field-name constants of the outside library AlqLib.TaxObjectModel that TaxQCDataRep.5.cs (table
+// Stand-in for the field-name constants of the outside library AlqLib.TaxObjectModel that TaxQCDataRep.TP1086_23_12_pTable.cs (table
 // TP1086_23_12_p) names its columns by; the library is not in the first commit. Each constant is the name of the
 // column it stands for, through the accessor id that the other TaxQCDataRep pieces pin for that column, so the
 // same column is found under the same name by every piece and by the session.

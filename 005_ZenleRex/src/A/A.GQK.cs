@@ -229,18 +229,18 @@ namespace A
         {
             string result;
             DataTable dataTable = this.R.IS("T2SCH5Data");
-            int num0 = dataTable.Rows.Count + 24 + 6 + NEN.EB + 3;
-            GQK[] array = new GQK[num0];
-            int[] array2 = new int[num0];
-            int[] array3 = new int[num0];
-            int num = 0;
+            int capacity = dataTable.Rows.Count + 24 + 6 + NEN.EB + 3;
+            GQK[] forms = new GQK[capacity];
+            int[] kinds = new int[capacity];
+            int[] rows = new int[capacity];
+            int found = 0;
             for (int i = 0; i < dataTable.Rows.Count; i++)
             {
                 if (this.QF(i))
                 {
-                    array2[num] = 1;
-                    array3[num] = i;
-                    num++;
+                    kinds[found] = 1;
+                    rows[found] = i;
+                    found++;
                 }
             }
             // Forms are probed at indexes 0 to 23 here, 0 to 5 for trust forms, 0 to NEN.EB-1 for
@@ -251,9 +251,9 @@ namespace A
                 GQK gqk = this.R.YN("CorporateProvincialForm", j);
                 if (gqk != null && gqk.FF)
                 {
-                    array2[num] = 2;
-                    array[num] = gqk;
-                    num++;
+                    kinds[found] = 2;
+                    forms[found] = gqk;
+                    found++;
                 }
             }
             for (int k = 0; k < 6; k++)
@@ -261,9 +261,9 @@ namespace A
                 GQK gqk2 = this.R.YN("TrustProvincialForm", k);
                 if (gqk2 != null && gqk2.FF)
                 {
-                    array2[num] = 3;
-                    array[num] = gqk2;
-                    num++;
+                    kinds[found] = 3;
+                    forms[found] = gqk2;
+                    found++;
                 }
             }
             for (int l = 0; l < NEN.EB; l++)
@@ -271,9 +271,9 @@ namespace A
                 GQK gqk3 = this.R.YN("T2SchedData", l);
                 if (gqk3 != null && gqk3.FF)
                 {
-                    array2[num] = 4;
-                    array[num] = gqk3;
-                    num++;
+                    kinds[found] = 4;
+                    forms[found] = gqk3;
+                    found++;
                 }
             }
             for (int m = 0; m < 3; m++)
@@ -281,32 +281,32 @@ namespace A
                 GQK gqk4 = this.R.YN("T2SCH5Activity", m);
                 if (gqk4 != null && gqk4.FF)
                 {
-                    array2[num] = 5;
-                    array[num] = gqk4;
-                    num++;
+                    kinds[found] = 5;
+                    forms[found] = gqk4;
+                    found++;
                 }
             }
             // If D is true, the first form found is used. If D is false, the second one is used,
-            // but only when exactly two were found. In every other case num2 stays -1 and the
+            // but only when exactly two were found. In every other case selected stays -1 and the
             // fallback below applies.
-            int num2 = -1;
-            if (num != 0 && D)
+            int selected = -1;
+            if (found != 0 && D)
             {
-                num2 = 0;
+                selected = 0;
             }
-            if (num == 2 && !D)
+            if (found == 2 && !D)
             {
-                num2 = 1;
+                selected = 1;
             }
-            if (num2 != -1)
+            if (selected != -1)
             {
-                if (array2[num2] == 1)
+                if (kinds[selected] == 1)
                 {
-                    result = this.KQ(array3[num2]);
+                    result = this.KQ(rows[selected]);
                 }
                 else
                 {
-                    result = array[num2].BF();
+                    result = forms[selected].BF();
                 }
             }
             else

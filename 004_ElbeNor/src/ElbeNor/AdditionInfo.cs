@@ -128,7 +128,7 @@ namespace ElbeNor
 						sc._checkBox.Activated += sc._checkBox_Activated;
 						// A checkbox row is on when the stored value starts with CHARGE_FLAG, and
 						// it writes its state straight to the engine on each click, not on OK.
-						object checkVal = _rowIndex == -1 ? (object)_taxMan.GetData(_infoList[ii, 2], _infoList[ii, 3]) : (object)_taxMan.GetData(_infoList[ii, 2], _infoList[ii, 3], _rowIndex);
+						object checkVal = _rowIndex == -1 ? _taxMan.GetData(_infoList[ii, 2], _infoList[ii, 3]) : _taxMan.GetData(_infoList[ii, 2], _infoList[ii, 3], _rowIndex);
 						if (checkVal.ToString().StartsWith(Constant.CHARGE_FLAG))
 							sc._checkBox.State = NSCellStateValue.On;
 						else sc._checkBox.State = NSCellStateValue.Off;

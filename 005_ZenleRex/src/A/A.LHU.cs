@@ -125,7 +125,8 @@ namespace A
 		{
 			get
 			{
-				// When KD.AD exceeds TD.O, the value switches from KD.AD to 10% of MD.B.
+				// When KD.AD exceeds TD.O, the value switches from KD.AD to MD.B turned back into income
+				// at the 10% rate (MD.B times 10), as the other provinces' JR do at their lowest rate.
 				if (this.KD.AD > this.TD.O)
 					return CJ(this.MD.B, 10);
 				return (double) (this.KD.AD);

@@ -2153,8 +2153,8 @@ namespace A
         /// <summary>
         /// Clears every column of the three T1163 rows at rowIndex, except the one key column, by
         /// writing empty strings through the return. MS(true) comes first. VS and FS run in the
-        /// finally block, so they also run when clearing fails. The method returns false on any
-        /// exception, which includes a missing row.
+        /// finally block, so they also run when clearing fails. The method returns false when
+        /// clearing throws; a missing row throws before that, from the row lookups.
         /// </summary>
         public static bool FOD(A.SBN taxReturn, int rowIndex)
         {

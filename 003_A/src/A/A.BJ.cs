@@ -91,11 +91,11 @@ namespace A
             switch (this.definitions[e.ColumnIndex, 4])
             {
                 case "B":
-                    DialogResult dialogResult = MessageBox.Show(this.IsAlternateVersion ? " Hay que ingresar un S (sí) ó un N (no) en las columnas 'N½' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya." : " Hay que ingresar un S (sí) ó un N (no) en las columnas 'Plan.' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya.", "Programa ZenleRex " + SBN.K, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(this.IsAlternateVersion ? " Hay que ingresar un S (sí) ó un N (no) en las columnas 'N½' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya." : " Hay que ingresar un S (sí) ó un N (no) en las columnas 'Plan.' para que se pueda determinar si el impuesto es sólo del contribuyente o si pertenece a una planilla suplementaria que debe ser sumada a la suya.", "Programa ZenleRex " + SBN.K, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     break;
 
                 default:
-                    DialogResult dialogresult0 = MessageBox.Show((this.IsAlternateVersion ? "Se ha producido el siguiente error mientras se trataba de introducir datos en a(s) 'Planilla Principal' : \r\r  columna : " : "Se ha producido el siguiente error mientras se trataba de introducir datos en la(s) 'Planilla Principal' : \r\r  columna : ") + e.ColumnIndex + ";  fila : " + e.RowIndex + ";\r\r Causa del error : " + e.Exception.Message, "Programa ZenleRex " + SBN.K, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);	
+                    MessageBox.Show((this.IsAlternateVersion ? "Se ha producido el siguiente error mientras se trataba de introducir datos en a(s) 'Planilla Principal' : \r\r  columna : " : "Se ha producido el siguiente error mientras se trataba de introducir datos en la(s) 'Planilla Principal' : \r\r  columna : ") + e.ColumnIndex + ";  fila : " + e.RowIndex + ";\r\r Causa del error : " + e.Exception.Message, "Programa ZenleRex " + SBN.K, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);	
                     break;
             }
 
@@ -149,7 +149,7 @@ namespace A
         	dataGridViewTextBoxColumn0.Frozen = true;
             dataGridViewTextBoxColumn0.SortMode = DataGridViewColumnSortMode.NotSortable;
 
-            int num0 = this.grid.Columns.Add(dataGridViewTextBoxColumn0);
+            this.grid.Columns.Add(dataGridViewTextBoxColumn0);
 
             // Every handler looks up a column's definition by its grid index, so grid column i
             // must come from definitions row i. A row whose type code matches no case adds no
@@ -159,31 +159,31 @@ namespace A
                 switch (this.definitions[i, 4])
                 {
                     case "C": 	    //  importe
-                        int num1 = this.grid.Columns.Add(CreateAmountColumn(i));
+                        this.grid.Columns.Add(CreateAmountColumn(i));
                         break;
 
                     case "D":	    //botón
-                        int num2 = this.grid.Columns.Add(CreateButtonColumn(i));
+                        this.grid.Columns.Add(CreateButtonColumn(i));
                         break;
 
                     case "E":	    //  decimal
-                        int num3 = this.grid.Columns.Add(CreateDecimalColumn(i));
+                        this.grid.Columns.Add(CreateDecimalColumn(i));
                         break;
 
                     case "F":	    //  entero
-                        int num4 = this.grid.Columns.Add(CreateIntegerColumn(i));
+                        this.grid.Columns.Add(CreateIntegerColumn(i));
                         break;
 
                     case "G":	    //  cálculo
-                        int num5 = this.grid.Columns.Add(CreateCalculatedColumn(i));
+                        this.grid.Columns.Add(CreateCalculatedColumn(i));
                         break;
 
                     case "I":	    //  mes
-                        int num6 = this.grid.Columns.Add(CreateMonthColumn(i));
+                        this.grid.Columns.Add(CreateMonthColumn(i));
                         break;
 
                     case "H":	    //  caja de opciones1
-                        int num7 = this.grid.Columns.Add(CreateHeaderTypeColumn(i));
+                        this.grid.Columns.Add(CreateHeaderTypeColumn(i));
                         break;
 
                     case "J":	    //  caja de opciones2
@@ -191,7 +191,7 @@ namespace A
                         break;
 
                     case "B":	    //  fecha
-                        int num8 = this.grid.Columns.Add(CreateDateColumn(i));
+                        this.grid.Columns.Add(CreateDateColumn(i));
                         break;
 
                     case "A":	    //  texto
@@ -229,7 +229,7 @@ namespace A
             // named by some data row's "cue" get a label below.
             for (int num0 = dataTable0.Rows.Count, i = 1; i <= num0; i++)
             {
-                int num1 = this.grid.Rows.Add();
+                this.grid.Rows.Add();
             }
 
             bool flag = true;
@@ -242,10 +242,9 @@ namespace A
                 // the stored row count minus one.
                 num2 = (int)dataRow0["cue"];
 
-                DataGridViewCell dataGridViewCell0 = grid.Rows[num2].Cells["Columna_0"];
                 // The label is the schedule prefix, "Línea", the one-based line number and a
                 // space, e.g. cue 4 gives prefix + "Línea5 ".
-                dataGridViewCell0.Value = this.definitions[0, 2] + "Línea" + (num2 + 1) + " ";
+                grid.Rows[num2].Cells["Columna_0"].Value = this.definitions[0, 2] + "Línea" + (num2 + 1) + " ";
 
                 for (int j = 1; j < this.definitions.GetLength(0); j++)
                 {
@@ -303,18 +302,16 @@ namespace A
                         case "H":
                             {
         						empty = (flag2 ? "" : Convert.ToString(dataRow0[this.definitions[j, 3]]));
-                                DataGridViewCell dataGridViewCell3 = grid.Rows[num2].Cells[this.definitions[j, 3]];
                                 // Same rule for the combo from CreateHeaderTypeColumn: TJ.QL must
                                 // return one of its items exactly.
-                                dataGridViewCell3.Value = TJ.QL(empty);
+                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = TJ.QL(empty);
                                 break;
                             }
 
                         case "A":
                             {
         						empty = (flag2 ? "" : Convert.ToString(dataRow0[this.definitions[j, 3]]));
-                                DataGridViewCell dataGridViewCell4 = grid.Rows[num2].Cells[this.definitions[j, 3]];
-                                dataGridViewCell4.Value = empty;
+                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = empty;
                                 break;
                             }
 
@@ -356,8 +353,7 @@ namespace A
                                 {
                                     empty = empty.Insert(4, "/");
                                     empty = empty.Insert(7, "/");
-                                    DataGridViewCell dataGridViewCell2 = grid.Rows[num2].Cells[this.definitions[j, 3]];
-                                    dataGridViewCell2.Value = empty;
+                                    grid.Rows[num2].Cells[this.definitions[j, 3]].Value = empty;
                                 }
                                 break;
                             }
@@ -373,8 +369,7 @@ namespace A
                 // AllowUserToAddRows keeps its default of true.
                 if (!flag)
                 {
-                    DataGridViewCell dataGridViewCell = grid.Rows[num2 + 1].Cells["Columna_0"];
-                    dataGridViewCell.Value = this.definitions[0, 2] + "Línea" + (num2 + 2) + " ";
+                    grid.Rows[num2 + 1].Cells["Columna_0"].Value = this.definitions[0, 2] + "Línea" + (num2 + 2) + " ";
                 }
             }
 
@@ -392,8 +387,7 @@ namespace A
 
             object value = this.grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 
-            object obf = value;
-            bool flag0 = obf == null || obf.ToString().Trim().Length == 0;
+            bool flag0 = value == null || value.ToString().Trim().Length == 0;
 
             switch (this.definitions[e.ColumnIndex, 4])
             {
@@ -507,9 +501,7 @@ namespace A
                     double num4 = num3 + this.store.PU("169", "269", e.RowIndex);
                     double num10 = num4 + this.store.PU("169", "309", e.RowIndex);
                     this.store.RS("169", "667", e.RowIndex, num10);
-                    DataGridViewCellCollection cells0 = this.grid.Rows[e.RowIndex].Cells;
-                    DataGridViewCell dataGridViewCell0 = cells0["667"];
-                    dataGridViewCell0.Value = num10;
+                    this.grid.Rows[e.RowIndex].Cells["667"].Value = num10;
                 }
             }
 
@@ -517,10 +509,9 @@ namespace A
             {
                 // On schedule "bpa", every edit made while field "acrecedor" of that row is empty
                 // shows the notice again.
-                bool flag1 = this.store.BU("bpa", "acrecedor", e.RowIndex).Length == 0;
-                if (flag1)
+                if (this.store.BU("bpa", "acrecedor", e.RowIndex).Length == 0)
                 {
-                    DialogResult dialogResult0 = MessageBox.Show(this, DLB.S(JLB.HelpArrow), "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(this, DLB.S(JLB.HelpArrow), "Atención", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
         }
@@ -828,10 +819,7 @@ namespace A
         {
             if (this.loading == true) return;
 
-            int RowIndex = e.RowIndex;
-            DataGridViewCell dataGridViewCell3 = grid.Rows[e.RowIndex].Cells["Columna_0"];
-
-            dataGridViewCell3.Value = this.definitions[0, 2] + "Línea" + (RowIndex + 1) + " ";
+            grid.Rows[e.RowIndex].Cells["Columna_0"].Value = this.definitions[0, 2] + "Línea" + (e.RowIndex + 1) + " ";
         }
 
         private string GetHeaderText(int index)

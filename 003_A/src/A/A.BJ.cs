@@ -219,44 +219,44 @@ namespace A
         /// </summary>
         private void LoadRows()
         {
-            string empty;
+            string stored;
 
-            string text0 = this.definitions[0, 3];
+            string scheduleId = this.definitions[0, 3];
 
-            DataTable dataTable0 = this.store.IS(text0);
+            DataTable scheduleTable = this.store.IS(scheduleId);
 
             // Rows are added while loading is still true, so Grid_RowsAdded skips them; only rows
             // named by some data row's "cue" get a label below.
-            for (int num0 = dataTable0.Rows.Count, i = 1; i <= num0; i++)
+            for (int rowCount = scheduleTable.Rows.Count, i = 1; i <= rowCount; i++)
             {
                 this.grid.Rows.Add();
             }
 
-            bool flag = true;
-            int num2 = -1;
+            bool noFieldFound = true;
+            int cue = -1;
 
-            foreach (DataRow dataRow0 in dataTable0.Rows)
+            foreach (DataRow row in scheduleTable.Rows)
             {
                 // The cast unboxes, so "cue" must hold an Int32; a long or decimal field throws
                 // InvalidCastException. Its value picks the grid row, so it must lie between 0 and
                 // the stored row count minus one.
-                num2 = (int)dataRow0["cue"];
+                cue = (int)row["cue"];
 
                 // The label is the schedule prefix, "Línea", the one-based line number and a
                 // space, e.g. cue 4 gives prefix + "Línea5 ".
-                grid.Rows[num2].Cells["Columna_0"].Value = this.definitions[0, 2] + "Línea" + (num2 + 1) + " ";
+                grid.Rows[cue].Cells["Columna_0"].Value = this.definitions[0, 2] + "Línea" + (cue + 1) + " ";
 
                 for (int j = 1; j < this.definitions.GetLength(0); j++)
                 {
-                    if (dataRow0.IsNull(this.definitions[j, 3]))
+                    if (row.IsNull(this.definitions[j, 3]))
                     {
                         continue;
                     }
 
-                    string text1 = dataRow0[this.definitions[j, 3]].ToString().Trim();
-                    bool flag2 = text1.Length == 0;
+                    string fieldText = row[this.definitions[j, 3]].ToString().Trim();
+                    bool isBlank = fieldText.Length == 0;
 
-                    flag = false;
+                    noFieldFound = false;
 
                     switch (this.definitions[j, 4])
                     {
@@ -265,95 +265,95 @@ namespace A
                         case "E":
                         case "G":
                             {
-                                double result3 = flag2 ? 0 : Convert.ToDouble(dataRow0[this.definitions[j, 3]]);
+                                double amount = isBlank ? 0 : Convert.ToDouble(row[this.definitions[j, 3]]);
                                 // Values within 0.0001 of zero leave the cell empty instead of
                                 // showing 0.00; e.g. 0.00005 is skipped while 0.0002 is shown.
-                                if (this.NearlyEqual(result3, 0))
+                                if (this.NearlyEqual(amount, 0))
                                 {
                                     break;
                                 }
-                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = result3;
+                                grid.Rows[cue].Cells[this.definitions[j, 3]].Value = amount;
                                 break;
                             }
 
                         case "F":
                             {
-                                long result4 = flag2 ? 0 : Convert.ToInt64(dataRow0[this.definitions[j, 3]]);
-                                if (result4 == 0)
+                                long number = isBlank ? 0 : Convert.ToInt64(row[this.definitions[j, 3]]);
+                                if (number == 0)
                                 {
                                     break;
                                 }
-                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = result4;
+                                grid.Rows[cue].Cells[this.definitions[j, 3]].Value = number;
                                 break;
                             }
 
                         case "I":
                             {
-        						empty = (flag2 ? "" : Convert.ToString(dataRow0[this.definitions[j, 3]]));
+        						stored = (isBlank ? "" : Convert.ToString(row[this.definitions[j, 3]]));
                                 // The cell is a combo box, so TJ.ML's result must equal one of the
                                 // items from CreateMonthColumn, spaces included, and those items
                                 // differ between the two versions. Any other value raises
                                 // DataError when the cell is formatted, and Grid_DataError then
                                 // clears it.
-                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = TJ.ML(empty);
+                                grid.Rows[cue].Cells[this.definitions[j, 3]].Value = TJ.ML(stored);
                                 break;
                             }
 
                         case "H":
                             {
-        						empty = (flag2 ? "" : Convert.ToString(dataRow0[this.definitions[j, 3]]));
+        						stored = (isBlank ? "" : Convert.ToString(row[this.definitions[j, 3]]));
                                 // Same rule for the combo from CreateHeaderTypeColumn: TJ.QL must
                                 // return one of its items exactly.
-                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = TJ.QL(empty);
+                                grid.Rows[cue].Cells[this.definitions[j, 3]].Value = TJ.QL(stored);
                                 break;
                             }
 
                         case "A":
                             {
-        						empty = (flag2 ? "" : Convert.ToString(dataRow0[this.definitions[j, 3]]));
-                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = empty;
+        						stored = (isBlank ? "" : Convert.ToString(row[this.definitions[j, 3]]));
+                                grid.Rows[cue].Cells[this.definitions[j, 3]].Value = stored;
                                 break;
                             }
 
                         case "J":
                             {
-        						empty = (flag2 ? "" : Convert.ToString(dataRow0[this.definitions[j, 3]]));
+        						stored = (isBlank ? "" : Convert.ToString(row[this.definitions[j, 3]]));
                                 // Stored flags of four or more characters are left blank; shorter
                                 // ones starting with "S" or "N" map to the combo items " S. " and
                                 // " N. ", and anything else stays blank. When definitions[j,5]
                                 // supplies its own item list, these two strings must be in it.
-                                if (empty.Length >= 4)
+                                if (stored.Length >= 4)
                                 {
                                     break;
                                 }
-                                string empty3 = "";
-                                if (empty.StartsWith("S"))
+                                string yesNoItem = "";
+                                if (stored.StartsWith("S"))
                                 {
-                                    empty3 = this.IsAlternateVersion ? " S. " : " S. ";
+                                    yesNoItem = this.IsAlternateVersion ? " S. " : " S. ";
                                 }
-                                else if (empty.StartsWith("N"))
+                                else if (stored.StartsWith("N"))
                                 {
-                                    empty3 = this.IsAlternateVersion ? " N. " : " N. ";
+                                    yesNoItem = this.IsAlternateVersion ? " N. " : " N. ";
                                 }
-                                if (empty3.Length == 0)
+                                if (yesNoItem.Length == 0)
                                 {
                                     break;
                                 }
-                                grid.Rows[num2].Cells[this.definitions[j, 3]].Value = empty3;
+                                grid.Rows[cue].Cells[this.definitions[j, 3]].Value = yesNoItem;
                                 break;
                             }
 
                         case "B":
                             {
-        						empty = (flag2 ? "" : Convert.ToString(dataRow0[this.definitions[j, 3]]));
+        						stored = (isBlank ? "" : Convert.ToString(row[this.definitions[j, 3]]));
                                 // Only an 8-character value is shown. The second Insert uses 7
                                 // because the first slash shifted the text, so "12345678" becomes
                                 // "1234/56/78". Other lengths leave the cell empty.
-                                if (empty.Length == 8)
+                                if (stored.Length == 8)
                                 {
-                                    empty = empty.Insert(4, "/");
-                                    empty = empty.Insert(7, "/");
-                                    grid.Rows[num2].Cells[this.definitions[j, 3]].Value = empty;
+                                    stored = stored.Insert(4, "/");
+                                    stored = stored.Insert(7, "/");
+                                    grid.Rows[cue].Cells[this.definitions[j, 3]].Value = stored;
                                 }
                                 break;
                             }
@@ -363,13 +363,13 @@ namespace A
                     }
                 }
 
-                // flag starts true and is only ever set false, never back, so once any row had a
+                // noFieldFound starts true and is only ever set false, never back, so once any row had a
                 // non-null field every later row also labels the row after it. When cue is the
                 // last index, that next row is the add-new row, which exists because
                 // AllowUserToAddRows keeps its default of true.
-                if (!flag)
+                if (!noFieldFound)
                 {
-                    grid.Rows[num2 + 1].Cells["Columna_0"].Value = this.definitions[0, 2] + "Línea" + (num2 + 2) + " ";
+                    grid.Rows[cue + 1].Cells["Columna_0"].Value = this.definitions[0, 2] + "Línea" + (cue + 2) + " ";
                 }
             }
 

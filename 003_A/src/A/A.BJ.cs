@@ -387,7 +387,7 @@ namespace A
 
             object value = this.grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 
-            bool flag0 = value == null || value.ToString().Trim().Length == 0;
+            bool isBlank = value == null || value.ToString().Trim().Length == 0;
 
             switch (this.definitions[e.ColumnIndex, 4])
             {
@@ -404,29 +404,29 @@ namespace A
                 case "G":   //  cálculo
                     // These columns have ValueType decimal, so a parsed edit arrives as decimal
                     // and is stored as double.
-                    if (flag0 || value is double || value is decimal)
+                    if (isBlank || value is double || value is decimal)
                     {
-                        this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToDouble(value));
+                        this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, isBlank ? 0 : Convert.ToDouble(value));
                     }
                     break;
                 case "F":	//  int
                     {
                         // Integer columns have ValueType Int64, so a parsed edit arrives as long.
-                        if (flag0 || value is int || value is long || value is double)
+                        if (isBlank || value is int || value is long || value is double)
                         {
-                            this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, flag0 ? 0 : Convert.ToInt64(value));
+                            this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, isBlank ? 0 : Convert.ToInt64(value));
                         }
                         break;
                     }
 
                 case "B":	//  fecha
                     {
-                        if (flag0 || value is string)
+                        if (isBlank || value is string)
                         {
         					// The slashes added on load are stripped again, so the store gets the
         					// same 8 characters back, e.g. "1234/56/78" becomes "12345678"; a
         					// cleared cell is written empty; any other length is not written.
-        					string valor = flag0 ? "" : value.ToString().Replace("/", "");
+        					string valor = isBlank ? "" : value.ToString().Replace("/", "");
         					if (valor.Length != 8 && valor.Length != 0)
         					{
         						break;
@@ -436,8 +436,8 @@ namespace A
                         }
                         if(value is DateTime)
                         {
-                            DateTime dttime1 = (DateTime)(value);
-                            string yyyymmdd = dttime1.ToString("yyyyMMdd");
+                            DateTime date = (DateTime)(value);
+                            string yyyymmdd = date.ToString("yyyyMMdd");
 
                             this.store.RS(this.definitions[0, 3], this.definitions[e.ColumnIndex, 3], e.RowIndex, yyyymmdd);
                         }
@@ -487,21 +487,21 @@ namespace A
             // Cells["667"] throws ArgumentException.
             if (this.definitions[0, 3].EndsWith("169"))
             {
-                string text4 = this.store.BU("169", "213", e.RowIndex);
+                string field213 = this.store.BU("169", "213", e.RowIndex);
 
                 // When field 213 starts with "S" the total is left as it is. Otherwise fields 205,
                 // 221, 237, 253, 269 and 309 of the edited row are summed into 667, e.g. 100 + 50
                 // + 0 + 0 + 25 + 0 = 175, and the grid cell is set to match.
-                if (!text4.StartsWith("S"))
+                if (!field213.StartsWith("S"))
                 {
-                    double num0 = this.store.PU("169", "205", e.RowIndex);
-                    double num1 = num0 + this.store.PU("169", "221", e.RowIndex);
-                    double num2 = num1 + this.store.PU("169", "237", e.RowIndex);
-                    double num3 = num2 + this.store.PU("169", "253", e.RowIndex);
-                    double num4 = num3 + this.store.PU("169", "269", e.RowIndex);
-                    double num10 = num4 + this.store.PU("169", "309", e.RowIndex);
-                    this.store.RS("169", "667", e.RowIndex, num10);
-                    this.grid.Rows[e.RowIndex].Cells["667"].Value = num10;
+                    double total = this.store.PU("169", "205", e.RowIndex);
+                    total += this.store.PU("169", "221", e.RowIndex);
+                    total += this.store.PU("169", "237", e.RowIndex);
+                    total += this.store.PU("169", "253", e.RowIndex);
+                    total += this.store.PU("169", "269", e.RowIndex);
+                    total += this.store.PU("169", "309", e.RowIndex);
+                    this.store.RS("169", "667", e.RowIndex, total);
+                    this.grid.Rows[e.RowIndex].Cells["667"].Value = total;
                 }
             }
 

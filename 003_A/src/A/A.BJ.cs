@@ -824,13 +824,13 @@ namespace A
 
         private string GetHeaderText(int index)
         {
-            string text0 = this.definitions[index, 2].Contains("Prov") ? this.definitions[index, this.useDefaultText ? 0 : 1] : this.rowPrefix + this.definitions[index, 2];
+            string headerText = this.definitions[index, 2].Contains("Prov") ? this.definitions[index, this.useDefaultText ? 0 : 1] : this.rowPrefix + this.definitions[index, 2];
 
-            if (text0.Length > 10)
+            if (headerText.Length > 10)
             {
-                text0 = text0.Substring(0, 10) + "..";
+                headerText = headerText.Substring(0, 10) + "..";
             }
-            return text0;
+            return headerText;
         }
 
         private void Grid_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -846,25 +846,25 @@ namespace A
                 return;
             }
 
-            bool var0 = false;
+            bool entryOpen = false;
             if (this.definitions[0, 3].Equals("169") || this.definitions[0, 3].Equals("70") || this.definitions[0, 3].Equals("370") || this.definitions[0, 3].Equals("116") || this.definitions[0, 3].Equals("170"))
             {
                 // For these five schedules, a row whose field 213 starts with "S" opens nothing.
-                string text0 = this.store.BU(this.definitions[0, 3], "213", e.RowIndex);
-                if (text0.StartsWith("S"))
+                string field213 = this.store.BU(this.definitions[0, 3], "213", e.RowIndex);
+                if (field213.StartsWith("S"))
                 {
                     return;
                 }
-                var0 = true;
+                entryOpen = true;
             }
 
             // The help window opens only for schedule ids starting with "54" or ending with
             // "169a". Show is not modal, so every click opens another window.
             if (this.definitions[0, 3].StartsWith("54") || this.definitions[0, 3].EndsWith("169a"))
             {
-                VJ VJ0 = new VJ(var0);
-                VJ0.C = this.definitions[0, 3];
-                VJ0.Show();
+                VJ helpWindow = new VJ(entryOpen);
+                helpWindow.C = this.definitions[0, 3];
+                helpWindow.Show();
             }
         }
 
@@ -883,10 +883,10 @@ namespace A
                 e.Handled = false;
                 return;
             }
-            string text0 = this.store.BU(this.definitions[0, 3], "213", this.currentRow);
+            string field213 = this.store.BU(this.definitions[0, 3], "213", this.currentRow);
             // In a flagged column the key is marked handled, so the grid skips its own processing
             // of it, unless field 213 of the current row starts with "S".
-            e.Handled = !text0.StartsWith("S");
+            e.Handled = !field213.StartsWith("S");
         }
 
         protected override void Dispose(bool disposing)

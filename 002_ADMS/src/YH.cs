@@ -14,10 +14,10 @@ namespace ADMS
             System.AppDomain.CurrentDomain.ResourceResolve += _ResourceResolver;
             System.AppDomain.CurrentDomain.AssemblyResolve += _Resolver;
 			System.Reflection.Assembly asmb = System.Reflection.Assembly.GetExecutingAssembly();
-            string text1 = assemblyShortName(asmb);
+            string shortName = assemblyShortName(asmb);
 
 			// Loading the name with '&' appended can only be satisfied by _Resolver.
-			_assembly = System.Reflection.Assembly.Load(text1);
+			_assembly = System.Reflection.Assembly.Load(shortName);
 		}
 
         internal static void Initialize()
@@ -26,29 +26,29 @@ namespace ADMS
         private static System.Reflection.Assembly _Resolver(object eventSource, ResolveEventArgs f)
 		{
 			System.Reflection.Assembly asmb = System.Reflection.Assembly.GetExecutingAssembly();
-            string text = assemblyShortName(asmb);
+            string shortName = assemblyShortName(asmb);
 			// Only names starting with the marked short name are handled. Any other name returns
 			// null so other resolvers can try.
-			if (!(f.Name.StartsWith(text)))
+			if (!(f.Name.StartsWith(shortName)))
 			{
 				return null;
 			}
-			System.IO.Stream sd = asmb.GetManifestResourceStream(text);
-			byte[] se = A.HU.M(97L, sd);
+			System.IO.Stream resource = asmb.GetManifestResourceStream(shortName);
+			byte[] assemblyBytes = A.HU.M(97L, resource);
 
-			return System.Reflection.Assembly.Load(se);
+			return System.Reflection.Assembly.Load(assemblyBytes);
 		}
 
 		private static string assemblyShortName(System.Reflection.Assembly asmb)
 		{
-			string text = asmb.FullName;
-			int num = text.IndexOf(',');
-			if (num >= 0)
+			string name = asmb.FullName;
+			int comma = name.IndexOf(',');
+			if (comma >= 0)
 			{
-				text = text.Substring(0, num);
+				name = name.Substring(0, comma);
 			}
 			// For example, "RDBMSInterface2015, Version=..." gives "RDBMSInterface2015&".
-			return (text + '&');
+			return (name + '&');
 		}
 
 		private static System.Reflection.Assembly _ResourceResolver(object eventSource, System.ResolveEventArgs f)
@@ -57,9 +57,9 @@ namespace ADMS
 			{
 				return YH._assembly;
 			}
-			foreach (string text in YH._assembly.GetManifestResourceNames())
+			foreach (string resourceName in YH._assembly.GetManifestResourceNames())
 			{
-				if (text == f.Name)
+				if (resourceName == f.Name)
 				{
 					return YH._assembly;
 				}

@@ -359,7 +359,7 @@ namespace ZenleRex.Forms
 			//
 			// 2. TP128
 			//
-			int t578 = 1;
+			int summaryNumber = 1;
 			// The keying summary data is cleared before the TP128 loop refills it, so data from an
 			// earlier print does not remain.
 			TP128Processor.ClearKeyingSummaryData();
@@ -377,17 +377,17 @@ namespace ZenleRex.Forms
 					//
 					if (p.HasSFDRecords)
 					{
-						// Slots are numbered from zero while t578 counts from one, so the first
+						// Slots are numbered from zero while summaryNumber counts from one, so the first
 						// TP128 with SFD records fills slot 0 and produces summary file 1.
-						p.SetKeyingSummaryData(t578 - 1);
-						// The summary is numbered by t578, which counts only processors that have
+						p.SetKeyingSummaryData(summaryNumber - 1);
+						// The summary's number counts only processors that have
 						// records, while the certificate name uses the processor index. For
 						// example, if only processors 0 and 3 have records, the output is
 						// summaries 1 and 2 and certificates TP128-1 and TP128-4.
-						printT5007.Add(StringLookup.D(51417) + t578 + ".pdf");
+						printT5007.Add(StringLookup.D(51417) + summaryNumber + ".pdf");
 						printCompCert.Add("TP128-" + (i+1) + ".pdf");
 
-						t578 ++;
+						summaryNumber ++;
 					}
 				}
 			}
@@ -396,8 +396,8 @@ namespace ZenleRex.Forms
 			// 3. TP80
 			//
 
-			t578 = 1;
-			// t578 restarts at 1 here, so TP80 summaries reuse the same numbered file names as
+			summaryNumber = 1;
+			// summaryNumber restarts at 1 here, so TP80 summaries reuse the same numbered file names as
 			// TP128.
 			TP80Processor.ClearKeyingSummaryData();
 			for (int i = 0; i < 18; i++)
@@ -419,8 +419,8 @@ namespace ZenleRex.Forms
 
 				if (p != null && p.HasSFDRecords)
 				{
-					p.SetKeyingSummaryData(t578 - 1);
-					string s = StringLookup.D(51417) + t578 + ".pdf";
+					p.SetKeyingSummaryData(summaryNumber - 1);
+					string s = StringLookup.D(51417) + summaryNumber + ".pdf";
 					// Summary names are shared with the TP128 loop, so this check keeps a name
 					// from being added twice. For example, if TP128 produced summaries 1 and 2 and
 					// TP80 produces 1 to 3, only summary 3 is new.
@@ -429,7 +429,7 @@ namespace ZenleRex.Forms
 					// i % 6 + 1 restarts the number in each group, so i = 13 gives TP80.1-2.pdf.
 					printCompCert.Add(basename + (i % 6 + 1) + ".pdf");
 
-					t578 ++;
+					summaryNumber ++;
 				}
 			}
 

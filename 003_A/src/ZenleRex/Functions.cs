@@ -17,11 +17,11 @@ namespace ZenleRex
             if (LoadData == null)
             {
                 // The resource name is stored Base64-encoded and decoded as UTF-8 before lookup.
-                string dataLength = "U3R1ZGlvVGF4JA==";
-                byte[] data = System.Convert.FromBase64String(dataLength);
-                dataLength = System.Text.Encoding.UTF8.GetString(data, 0, data.Length);
+                string resourceName = "U3R1ZGlvVGF4JA==";
+                byte[] data = System.Convert.FromBase64String(resourceName);
+                resourceName = System.Text.Encoding.UTF8.GetString(data, 0, data.Length);
 
-                Stream resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(dataLength);
+                Stream resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
                 LoadData = A.HU.M(97, resource);
             }
         }

@@ -163,7 +163,7 @@ namespace A
 					int.TryParse(firstItemQuantityTextBox.Text, out quantity);
 					if (firstItemPriceTextBox.Text.Length != 0)
 					{
-						firstItemAmount = JY.S(firstItemPriceTextBox.Text) * (double)quantity;
+						firstItemAmount = JY.S(firstItemPriceTextBox.Text) * quantity;
 					}
 				}
 				amount += firstItemAmount;
@@ -173,7 +173,7 @@ namespace A
 					int.TryParse(secondItemQuantityTextBox.Text, out quantity);
 					if (secondItemPriceTextBox.Text.Length != 0)
 					{
-						secondItemAmount = JY.S(secondItemPriceTextBox.Text) * (double)quantity;
+						secondItemAmount = JY.S(secondItemPriceTextBox.Text) * quantity;
 					}
 				}
 				amount += secondItemAmount;
@@ -183,7 +183,7 @@ namespace A
 					int.TryParse(thirdItemQuantityTextBox.Text, out quantity);
 					if (thirdItemPriceTextBox.Text.Length != 0)
 					{
-						thirdItemAmount = JY.S(thirdItemPriceTextBox.Text) * (double)quantity;
+						thirdItemAmount = JY.S(thirdItemPriceTextBox.Text) * quantity;
 					}
 				}
 				// The third item is subtracted. Example: fee 100, item one 2 × 50, item two empty,

@@ -421,8 +421,7 @@ namespace A
             // Bounds adds four columns: composed field text, field name, value type and bounds.
             if (ShowBounds)
             {
-                string str2 = str;
-                str = str2 + FormatString(_frenchVersion ? LanguageTable.GetLocalisedString(426992) 
+                str = str + FormatString(_frenchVersion ? LanguageTable.GetLocalisedString(426992) 
                                     : LanguageTable.GetLocalisedString(672279), _maxFieldTextLength);
                 str = str + FormatString(_frenchVersion ? LanguageTable.GetLocalisedString(427018) 
                                     : LanguageTable.GetLocalisedString(25429), _maxFieldNameLength);

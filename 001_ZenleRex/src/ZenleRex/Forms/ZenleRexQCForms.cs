@@ -316,13 +316,13 @@ namespace ZenleRex.Forms
 							 qp.RequireSJ && qp.RequireSR && qp.RequireSH &&
 							 qp.RequireSO);
 
-			bool hG = qp.RequireSA || qp.RequireSB || qp.RequireSC || qp.RequireSD;
+			bool printMD = qp.RequireSA || qp.RequireSB || qp.RequireSC || qp.RequireSD;
 
-			bool hF = qp.RequireSF_A ||
+			bool printMD1 = qp.RequireSF_A ||
 						qp.RequireSG || qp.RequireSI ||
 						qp.RequireSL || qp.RequireSJ;
 
-			bool hE = qp.RequireSE || qp.RequireSH ||
+			bool printMD2 = qp.RequireSE || qp.RequireSH ||
 							qp.RequireSK || qp.RequireSM ||
 							qp.RequireSN || qp.RequireSO ||
 							qp.RequireSP || qp.RequireSQ ||
@@ -330,28 +330,28 @@ namespace ZenleRex.Forms
 							qp.RequireSR || qp.RequireSS;
 			// The same field is tested again further down to add f11114v itself. Both tests have
 			// to stay in step, or MD3 and its form will appear apart.
-			bool hR = Nzero(GetValue("f11114v", "Mcolf@34"));
+			bool printMD3 = Nzero(GetValue("f11114v", "Mcolf@34"));
 
-			if (hG)
+			if (printMD)
 				printForms.Add("MD");
 
-			if (hF)
+			if (printMD1)
 				printForms.Add("MD1");
 
-			if (hE)
+			if (printMD2)
 				printForms.Add("MD2");
 
-			if (hR)
+			if (printMD3)
 				printForms.Add("MD3");
 
 			//
 			// Create a string with the printing order
 			//
-			if (hG && !hF)
+			if (printMD && !printMD1)
 				taxEngine.SetData("Profile_Source", "PrintKits", "MDOnly");
-			else if (!hG && hF)
+			else if (!printMD && printMD1)
 				taxEngine.SetData("Profile_Source", "PrintKits", "MD1Only");
-			else if (hG && hF)
+			else if (printMD && printMD1)
 				taxEngine.SetData("Profile_Source", "PrintKits", "MD1MD2");
 			else
 				taxEngine.SetData("Profile_Source", "PrintKits", "");

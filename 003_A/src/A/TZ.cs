@@ -73,15 +73,15 @@ namespace A
                 // Only rows with K == 1 become entries. Each qualifying row gets its own entry.
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Employment income" : "Revenu d'emploi";
+                    string title = isEnglish ? "Employment income" : "Revenu d'emploi";
                     // The title gains " - " plus the slip's name field only when the check is
                     // false and the text is non-empty. For example, "Employment income" with D =
                     // "X" becomes "Employment income - X".
                     if (!slip.EX() && slip.D.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.D;
+                        title = title + " - " + slip.D;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     // Add throws ArgumentException on a duplicate key, so every RequestId call
                     // must return an id not already in this result. Titles may repeat, since each
                     // qualifying slip row gets its own entry, but ids must not.
@@ -97,12 +97,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Pension and superannuation" : "Revenu de pension et de retraite";
+                    string title = isEnglish ? "Pension and superannuation" : "Revenu de pension et de retraite";
                     if (!slip.AX() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T4A, slip));
                 }
             }
@@ -115,12 +115,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Employment insurance" : "Revenu d'assurance-emploi";
+                    string title = isEnglish ? "Employment insurance" : "Revenu d'assurance-emploi";
                     if (!slip.UL() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T4E, slip));
                 }
             }
@@ -133,12 +133,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Old age security" : "Revenu de retraite";
+                    string title = isEnglish ? "Old age security" : "Revenu de retraite";
                     if (!slip.BL() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T4AOAS, slip));
                 }
             }
@@ -151,8 +151,8 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Atlantic fisher" : "Retraite des pêcheurs Atlantique";
-                    int id = RequestId(m_Str);
+                    string title = isEnglish ? "Atlantic fisher" : "Retraite des pêcheurs Atlantique";
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T4AP, slip));
                 }
             }
@@ -165,12 +165,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "RSP income" : "Revenu de RPA";
+                    string title = isEnglish ? "RSP income" : "Revenu de RPA";
                     if (!slip.SL() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T4RSP, slip));
                 }
             }
@@ -183,12 +183,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "RIF income" : "Revenu de FERR";
+                    string title = isEnglish ? "RIF income" : "Revenu de FERR";
                     if (!slip.HL() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T4RIF, slip));
                 }
             }
@@ -201,12 +201,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Workers compensation" : "Indemnité des accidente du travail";
+                    string title = isEnglish ? "Workers compensation" : "Indemnité des accidente du travail";
                     if (!slip.W() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T5007, slip));
                 }
             }
@@ -219,12 +219,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Investment income" : "Revenu de placement";
+                    string title = isEnglish ? "Investment income" : "Revenu de placement";
                     if (!slip.EL() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T3, slip));
                 }
             }
@@ -237,12 +237,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Social assistance payment" : "Prestations d'assistance sociale";
+                    string title = isEnglish ? "Social assistance payment" : "Prestations d'assistance sociale";
                     if (!slip.PL() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T5, slip));
                 }
             }
@@ -255,12 +255,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Support provide to dependent person" : "Soutien aux personnes à charge";
+                    string title = isEnglish ? "Support provide to dependent person" : "Soutien aux personnes à charge";
                     if (!slip.ZL() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T5008, slip));
                 }
             }
@@ -273,8 +273,8 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Pages Spécial Feuillet T4" : "Pages Spécial Feuillet T4";
-                    int id = RequestId(m_Str);
+                    string title = isEnglish ? "Pages Spécial Feuillet T4" : "Pages Spécial Feuillet T4";
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.T1204, slip));
                 }
             }
@@ -287,8 +287,8 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Deferred profit sharing plan" : "Participation différée aux bénéfices";
-                    int id = RequestId(m_Str);
+                    string title = isEnglish ? "Deferred profit sharing plan" : "Participation différée aux bénéfices";
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.PRPP, slip));
                 }
             }
@@ -301,12 +301,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "RRSP contribution receipt" : "Reçu de REER";
+                    string title = isEnglish ? "RRSP contribution receipt" : "Reçu de REER";
                     if (!slip.HL() && slip.R.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.R;
+                        title = title + " - " + slip.R;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.RRSP, slip));
                 }
             }
@@ -319,8 +319,8 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Rental Assistance" : "Subventions d'aide au logement";
-                    int id = RequestId(m_Str);
+                    string title = isEnglish ? "Rental Assistance" : "Subventions d'aide au logement";
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.RENT_ASSIST, slip));
                 }
             }
@@ -333,9 +333,9 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "Rental income" : "Revenus de location";
-                    string m_Str2 = (!slip.M() && slip.Z.Length > 0) ? (m_Str + " - " + slip.Z) : m_Str;
-                    int id = RequestId(m_Str2);
+                    string title = isEnglish ? "Rental income" : "Revenus de location";
+                    string fullTitle = (!slip.M() && slip.Z.Length > 0) ? (title + " - " + slip.Z) : title;
+                    int id = RequestId(fullTitle);
                     result.Add(id, new MZ(AZ.RC210, slip));
                 }
             }
@@ -348,12 +348,12 @@ namespace A
                 }
                 if (slip.K == 1)
                 {
-                    string m_Str = isEnglish ? "FORM RC62" : "FORM RC62";
+                    string title = isEnglish ? "FORM RC62" : "FORM RC62";
                     if (!slip.O() && slip.Z.Length > 0)
                     {
-                        m_Str = m_Str + " - " + slip.Z;
+                        title = title + " - " + slip.Z;
                     }
-                    int id = RequestId(m_Str);
+                    int id = RequestId(title);
                     result.Add(id, new MZ(AZ.RC62, slip));
                 }
             }

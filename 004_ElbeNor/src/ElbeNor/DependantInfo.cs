@@ -134,13 +134,13 @@ namespace ElbeNor
         /// HandleOnTotalMed caps the provincial attendant, van and moving amounts with the ON
         /// limits instead of the federal ones.
         /// </summary>
-        private bool PAR;
+        private bool useOntarioLimits;
         /// <summary>
         /// Set from the birth year in Event_DisabilityTransferPress: true when the dependant is
         /// under 18 in TAX_YEAR. Only then are the medical lines 2 filled from the engine and left
         /// editable.
         /// </summary>
-        private bool QC;
+        private bool under18;
         private ChildInfo selectedDepInfo;
         /// <summary>
         /// The transfer structure that the disability transfer sheet edits. The UpdateTransferBox*
@@ -559,7 +559,7 @@ namespace ElbeNor
             // independently because one dependant can own several expense rows.
             int a = 0;
             int b = 0;
-            bool QC = false;
+            bool maxReachReported = false;
             
             for(int i = 0; i < children.Count; i++)
             {
@@ -684,7 +684,7 @@ namespace ElbeNor
                         {
                             // Child-care rows are limited to indexes 0 through 29, 30 in all. Zero
                             // amounts are never written. The first overflowing non-zero expense
-                            // reports CHILDCARE_MAXREACH once, guarded by the local QC flag.
+                            // reports CHILDCARE_MAXREACH once, guarded by maxReachReported.
                             if(children[i].Expenses[j].Exp != 0 && b <= 29)
                             {
                                 
@@ -697,10 +697,10 @@ namespace ElbeNor
                                 DoTableCellValueChanged (TaxGlobalContants.Table_ChildCare, TaxGlobalContants.Field_ChildCareDOB, b, children[i].dob);
                                 b++;
                             }
-                            else if(children[i].Expenses[j].Exp != 0 && !QC)
+                            else if(children[i].Expenses[j].Exp != 0 && !maxReachReported)
                             {
                                 EngineManager.ReportError(TaxEngineSeverity.Information,MSGID.CHILDCARE_MAXREACH);
-                                QC = true;
+                                maxReachReported = true;
                             }
                         }
                     }
@@ -1337,7 +1337,7 @@ namespace ElbeNor
             {
                 int year = Convert.ToInt32 (_dobYear.StringValue);
                 // For example, a birth year of TAX_YEAR - 17 gives 17 < 18, which is true.
-                this.QC = TaxEngineManager.TAX_YEAR - year < 18;
+                this.under18 = TaxEngineManager.TAX_YEAR - year < 18;
                 if (!trsf.fedLine4Over)
                 {
                     trsf.fedLine4 = EngineManager.GetValue(TaxGlobalContants.Form_BaseTaxPayer,TaxGlobalContants.EmploymentIncomeAmount);
@@ -1347,7 +1347,7 @@ namespace ElbeNor
                 {
                     trsf.provLine4 = EngineManager.GetValue(TaxGlobalContants.Form_ProvTaxPayer,TaxGlobalContants.ProvEmploymentIncomeAmount);
                 }
-                if(QC)
+                if(under18)
                 {
                     if (!trsf.fedLine2Over)
                     {
@@ -1373,7 +1373,7 @@ namespace ElbeNor
             claimTransferFlag = false;
 
             // With the dependant 18 or older, the medical lines are read-only at 0.
-            if (!QC) { // Is the transfered child 18 years or older
+            if (!under18) { // Is the transfered child 18 years or older
                 _trsfFedLine2.Editable = false;
                 _trsfProvLine2.Editable = false;
             }
@@ -1619,10 +1619,10 @@ namespace ElbeNor
         [Action ("MedicalExp:")]
         private void MedicalExpensesWorksheet (Foundation.NSObject sender)
         {
-            // The province code from the taxpayer info decides PAR, the caps used by the
+            // The province code from the taxpayer info decides useOntarioLimits: the caps of the
             // provincial column.
             string province = EngineManager.GetData(TaxGlobalContants.Form_TaxPayerInfo,TaxGlobalContants.Field_Sequence).ToString();
-            PAR = province.Equals("63");
+            useOntarioLimits = province.Equals("63");
             
             int currentIndex = SelectDependIndex;
             if(currentIndex == -1)
@@ -1723,7 +1723,7 @@ namespace ElbeNor
                         v2 = v3 = v1; 
                     }
                     
-                    if (medAov.State != NSCellStateValue.On && PAR)
+                    if (medAov.State != NSCellStateValue.On && useOntarioLimits)
                     {
                         v3 = v1 > TaxGlobalContants.MedicalExpONAtt ? TaxGlobalContants.MedicalExpONAtt : v1;
                     }
@@ -1750,7 +1750,7 @@ namespace ElbeNor
                     double v12 = v1 > TaxGlobalContants.MedicalExpVan ? TaxGlobalContants.MedicalExpVan : v1;
                     v3 = v12;
                     v2 = v12;
-                    if (PAR)
+                    if (useOntarioLimits)
                     {
                         v3 = v1 > TaxGlobalContants.MedicalExpONVan ? TaxGlobalContants.MedicalExpONVan : v1;
                     }
@@ -1776,7 +1776,7 @@ namespace ElbeNor
                     v3 = v13;
                     v2 = v13;
                     
-                    if (PAR)
+                    if (useOntarioLimits)
                     {
                         v3 = v1 > TaxGlobalContants.MedicalExpONMov ? TaxGlobalContants.MedicalExpONMov : v1;
                     }

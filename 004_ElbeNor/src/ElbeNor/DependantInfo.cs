@@ -36,7 +36,7 @@ namespace ElbeNor
         /// Return id of the spouse return. Linked writes are sent to it, so it must be read before
         /// any DoTableCellValueChanged call, which is why Init reads it first.
         /// </summary>
-        private int spousIndex;
+        private int spouseReturnId;
         private ChildInfoCollection children;
         [Outlet] private NSButton _addBnt { get; set; }
         [Outlet] private NSTextField _address { get; set; }
@@ -293,7 +293,7 @@ namespace ElbeNor
         /// </summary>
         public void Init()
         {
-            spousIndex = EngineManager.SpouseReturnId;
+            spouseReturnId = EngineManager.SpouseReturnId;
             
             WizardController.SetBoxEnable(_infoBox, false);
             ((NSMutableArray)_depArrayControler.Content).RemoveAllObjects();
@@ -587,7 +587,7 @@ namespace ElbeNor
                                                children [i].tuitionTrsf_P_claim ? "1" : "0");
                         if (EngineManager.IsLinkedReturns)
                         {
-                            EngineManager.SetData (spousIndex, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_UseTuitionFromTranferQc, a,
+                            EngineManager.SetData (spouseReturnId, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_UseTuitionFromTranferQc, a,
                                                    children [i].tuitionTrsf_P_claim ? "0" : "1");
                         }
                         
@@ -599,7 +599,7 @@ namespace ElbeNor
                                                children [i].tuitionTrsf_claim ? "1" : "0");
                         if (EngineManager.IsLinkedReturns)
                         {
-                            EngineManager.SetData (spousIndex, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_UseTuitionFromTranfer, a,
+                            EngineManager.SetData (spouseReturnId, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_UseTuitionFromTranfer, a,
                                                    children [i].tuitionTrsf_claim ? "0" : "1");
                         }
                         
@@ -620,7 +620,7 @@ namespace ElbeNor
                         {
                             if(children[i].med_claim)
                             {
-                                EngineManager.SetData (spousIndex, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_ClaimMedFromTransfer, a, "0");
+                                EngineManager.SetData (spouseReturnId, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_ClaimMedFromTransfer, a, "0");
                             }
                         }
 
@@ -640,7 +640,7 @@ namespace ElbeNor
                             EngineManager.SetData (TaxGlobalContants.Table_Children, TaxGlobalContants.Field_ClaimTransferCredit, a, "1");
                             if (EngineManager.IsLinkedReturns)
                             {
-                                EngineManager.SetData (spousIndex, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_ClaimTransferCredit, a, "0");
+                                EngineManager.SetData (spouseReturnId, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_ClaimTransferCredit, a, "0");
                             }
 
                             EngineManager.SetData (TaxGlobalContants.Table_Children, TaxGlobalContants.Field_TransferExpenses1, a, children[i].transfer.fedLine2);
@@ -663,7 +663,7 @@ namespace ElbeNor
 
                             if (EngineManager.IsLinkedReturns)
                             {
-                                EngineManager.SetData (spousIndex, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_ClaimTransferCredit, a, "1");
+                                EngineManager.SetData (spouseReturnId, TaxGlobalContants.Table_Children, TaxGlobalContants.Field_ClaimTransferCredit, a, "1");
                             }
 
                             EngineManager.SetData (TaxGlobalContants.Table_Children, TaxGlobalContants.Field_TransferExpenses1, a, 0.0);
@@ -806,7 +806,7 @@ namespace ElbeNor
             EngineManager.SetData(tableName, formName, index, value);
             if (EngineManager.IsLinkedReturns)
             {
-                EngineManager.SetData (spousIndex, tableName, formName, index, value);
+                EngineManager.SetData (spouseReturnId, tableName, formName, index, value);
             }
         }
         /// <summary>
@@ -820,7 +820,7 @@ namespace ElbeNor
             EngineManager.SetData(tableName,formName,value);
             if (EngineManager.IsLinkedReturns)
             {
-                EngineManager.SetData (spousIndex, tableName, formName,value);
+                EngineManager.SetData (spouseReturnId, tableName, formName,value);
             }
         }
         /// <summary>

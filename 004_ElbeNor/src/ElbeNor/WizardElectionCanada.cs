@@ -41,18 +41,18 @@ namespace ElbeNor
 		/// Read on every access, so the page always works against whichever engine manager is
 		/// current at that moment.
 		/// </summary>
-		TaxEngineManager OH 
+		TaxEngineManager EngineManager 
 		{
 			get { return TaxApplication.CurrentEngineManager; }
 		}
 
 		[Action ("CanadianCitizen:")]
-		void CanadianCitizen (NSObject Q)
+		void CanadianCitizen (NSObject sender)
 		{
 		}
 
 		[Action ("ElectionCanada:")]
-		void ElectionCanada (NSObject Q)
+		void ElectionCanada (NSObject sender)
 		{
 		}
 		#region Events
@@ -220,7 +220,7 @@ namespace ElbeNor
 	
 			// Only the yes and no values the engine's NETFILE file reads (GQK.CZ) select a button.
 			// Any other stored value shows the question unanswered.
-			string checkItVoila = OH.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN).ToString ();
+			string checkItVoila = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN).ToString ();
 			if (checkItVoila.Equals (Profile.PROFILE_DATA_CITIZEN_YES)) {
 			
 				_citizenYes.State = NSCellStateValue.On;
@@ -238,7 +238,7 @@ namespace ElbeNor
 			}
 	
 			// Same mapping as citizenship, with the election's own yes and no values.
-			checkItVoila = OH.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS).ToString ();
+			checkItVoila = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS).ToString ();
 			if (checkItVoila.Equals (Profile.PROFILE_DATA_ELECTIONS_YES)) 
 			{
 
@@ -269,26 +269,26 @@ namespace ElbeNor
 			// clears it in the return.
 			if (_electionYes.State == NSCellStateValue.On) {
 
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, Profile.PROFILE_DATA_ELECTIONS_YES);
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, Profile.PROFILE_DATA_ELECTIONS_YES);
 			} else if (_electionNo.State == NSCellStateValue.On) {
 			
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, Profile.PROFILE_DATA_ELECTIONS_NO);
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, Profile.PROFILE_DATA_ELECTIONS_NO);
 			} else {
 			
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, "");
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS, 0, "");
 			}
 
 			// Same three-way mapping as the election: yes, no, or empty when nothing is
 			// selected.
 			if (_citizenYes.State == NSCellStateValue.On) {
 			
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, Profile.PROFILE_DATA_CITIZEN_YES);
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, Profile.PROFILE_DATA_CITIZEN_YES);
 			} else if (_citizenNo.State == NSCellStateValue.On) {
 			
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, Profile.PROFILE_DATA_CITIZEN_NO);
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, Profile.PROFILE_DATA_CITIZEN_NO);
 			} else {
 			
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, "");
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN, "");
 			}
 
 		}

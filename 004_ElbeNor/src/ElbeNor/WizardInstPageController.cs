@@ -27,7 +27,7 @@ namespace ElbeNor
         #endregion
         
         #region Private Methods
-        private TaxEngineManager OH
+        private TaxEngineManager EngineManager
         {
             get { return TaxApplication.CurrentEngineManager; }
         }

@@ -44,7 +44,7 @@ namespace ElbeNor
 		/// <summary>
 		/// Read on every access, so the page follows the currently loaded return.
 		/// </summary>
-		TaxEngineManager OH 
+		TaxEngineManager EngineManager 
 		{
 			get { return TaxApplication.CurrentEngineManager; }
 		}
@@ -217,8 +217,8 @@ namespace ElbeNor
 				// unless a stored answer is unrecognised.
 				m_EnableNext(this,!newReturn);
 			}
-			string dataLanguageCrossedFromEnglish = OH.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE).ToString();
-			string foreignProperty = OH.GetData ("ReturnSpecial", "ForeignProperty").ToString();
+			string dataLanguageCrossedFromEnglish = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE).ToString();
+			string foreignProperty = EngineManager.GetData ("ReturnSpecial", "ForeignProperty").ToString();
 
 			if (m_EnableNext != null )// need this validation because Language select or not validate controls
 			{
@@ -275,17 +275,17 @@ namespace ElbeNor
 		{
 			// Stored value read before any write, so it can be compared with the current selection
 			// below.
-			string forignPropCheck = OH.GetString ("ReturnSpecial", "ForeignProperty");
+			string forignPropCheck = EngineManager.GetString ("ReturnSpecial", "ForeignProperty");
 
 			// With neither language selected, nothing is written and the stored language stays as
 			// it was.
 			if (_languageEnglish.State == NSCellStateValue.On) {
 			
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE, 0, Profile.PROFILE_DATA_LANGUAGE_ENGLISH);
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE, 0, Profile.PROFILE_DATA_LANGUAGE_ENGLISH);
 
 			} else if (_languageFrench.State == NSCellStateValue.On) {
 
-				OH.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE, 0, Profile.PROFILE_DATA_LANGUAGE_FRENCH);
+				EngineManager.SetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE, 0, Profile.PROFILE_DATA_LANGUAGE_FRENCH);
 			}
 
 			// Written only when nothing is stored yet or the selection contradicts the stored
@@ -297,10 +297,10 @@ namespace ElbeNor
 
 				if (_foreignYes.State == NSCellStateValue.On)
 				{
-					OH.SetData ("ReturnSpecial", "ForeignProperty", 0, "Yes");
+					EngineManager.SetData ("ReturnSpecial", "ForeignProperty", 0, "Yes");
 				} else if (_foreignNo.State == NSCellStateValue.On) {
 
-					OH.SetData ("ReturnSpecial", "ForeignProperty", 0, "No");
+					EngineManager.SetData ("ReturnSpecial", "ForeignProperty", 0, "No");
 				}
 			}
 		}
@@ -337,19 +337,19 @@ namespace ElbeNor
 		/// Next.
 		/// </summary>
 		[Action ("ForeignProperty:")]
-		void ForeignProperty (NSObject Q)
+		void ForeignProperty (NSObject sender)
 		{
 			CanadianGstHst ();
 		}
 
 		[Action ("GST_HST_Set:")]
-		void GST_HST_Set (NSObject Q)
+		void GST_HST_Set (NSObject sender)
 		{
 			CanadianGstHst ();
 		}
 
 		[Action ("LanguageSet:")]
-		void LanguageSet (NSObject Q)
+		void LanguageSet (NSObject sender)
 		{
 			CanadianGstHst ();
 		}

@@ -220,12 +220,12 @@ namespace ElbeNor
 	
 			// Only the yes and no values the engine's NETFILE file reads (GQK.CZ) select a button.
 			// Any other stored value shows the question unanswered.
-			string checkItVoila = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN).ToString ();
-			if (checkItVoila.Equals (Profile.PROFILE_DATA_CITIZEN_YES)) {
+			string storedAnswer = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_CITIZEN).ToString ();
+			if (storedAnswer.Equals (Profile.PROFILE_DATA_CITIZEN_YES)) {
 			
 				_citizenYes.State = NSCellStateValue.On;
 				_citizenNo.State = NSCellStateValue.Off;
-			} else if (checkItVoila.Equals (Profile.PROFILE_DATA_CITIZEN_NO)) {
+			} else if (storedAnswer.Equals (Profile.PROFILE_DATA_CITIZEN_NO)) {
 			
 				_citizenYes.State = NSCellStateValue.Off;
 				_citizenNo.State = NSCellStateValue.On;
@@ -238,14 +238,14 @@ namespace ElbeNor
 			}
 	
 			// Same mapping as citizenship, with the election's own yes and no values.
-			checkItVoila = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS).ToString ();
-			if (checkItVoila.Equals (Profile.PROFILE_DATA_ELECTIONS_YES)) 
+			storedAnswer = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_ELECTIONS).ToString ();
+			if (storedAnswer.Equals (Profile.PROFILE_DATA_ELECTIONS_YES)) 
 			{
 
 				_electionYes.State = NSCellStateValue.On;
 				_electionNo.State = NSCellStateValue.Off;
 
-			} else if (checkItVoila.Equals (Profile.PROFILE_DATA_ELECTIONS_NO))
+			} else if (storedAnswer.Equals (Profile.PROFILE_DATA_ELECTIONS_NO))
 			{
 				_electionYes.State = NSCellStateValue.Off;
 				_electionNo.State = NSCellStateValue.On;

@@ -217,7 +217,7 @@ namespace ElbeNor
 				// unless a stored answer is unrecognised.
 				m_EnableNext(this,!newReturn);
 			}
-			string dataLanguageCrossedFromEnglish = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE).ToString();
+			string storedLanguage = EngineManager.GetData (Profile.PROFILE_DATA_USER, Profile.PROFILE_DATA_LANGUAGE).ToString();
 			string foreignProperty = EngineManager.GetData ("ReturnSpecial", "ForeignProperty").ToString();
 
 			if (m_EnableNext != null )// need this validation because Language select or not validate controls
@@ -229,12 +229,12 @@ namespace ElbeNor
 			}
 			// Only the two values the engine reads select a button. Any other stored value leaves
 			// both language buttons off and Next disabled.
-			if (dataLanguageCrossedFromEnglish.Equals (Profile.PROFILE_DATA_LANGUAGE_ENGLISH)) {
+			if (storedLanguage.Equals (Profile.PROFILE_DATA_LANGUAGE_ENGLISH)) {
 			
 				_languageEnglish.State = NSCellStateValue.On;
 				_languageFrench.State = NSCellStateValue.Off;
 			}
-			else if (dataLanguageCrossedFromEnglish.Equals(Profile.PROFILE_DATA_LANGUAGE_FRENCH)) {
+			else if (storedLanguage.Equals(Profile.PROFILE_DATA_LANGUAGE_FRENCH)) {
 			
 				_languageEnglish.State = NSCellStateValue.Off;
 				_languageFrench.State = NSCellStateValue.On;
@@ -275,7 +275,7 @@ namespace ElbeNor
 		{
 			// Stored value read before any write, so it can be compared with the current selection
 			// below.
-			string forignPropCheck = EngineManager.GetString ("ReturnSpecial", "ForeignProperty");
+			string storedForeignProperty = EngineManager.GetString ("ReturnSpecial", "ForeignProperty");
 
 			// With neither language selected, nothing is written and the stored language stays as
 			// it was.
@@ -291,9 +291,9 @@ namespace ElbeNor
 			// Written only when nothing is stored yet or the selection contradicts the stored
 			// value. Example: stored "Yes" with Yes still selected skips the write. Stored
 			// non-empty with neither button on also skips it.
-			if (forignPropCheck.Length == 0
-				|| (_foreignNo.State == NSCellStateValue.On && forignPropCheck.Equals ("Yes"))
-				|| (_foreignYes.State == NSCellStateValue.On && forignPropCheck.Equals ("No"))) {
+			if (storedForeignProperty.Length == 0
+				|| (_foreignNo.State == NSCellStateValue.On && storedForeignProperty.Equals ("Yes"))
+				|| (_foreignYes.State == NSCellStateValue.On && storedForeignProperty.Equals ("No"))) {
 
 				if (_foreignYes.State == NSCellStateValue.On)
 				{
@@ -318,7 +318,7 @@ namespace ElbeNor
 		/// Enables Next once both the foreign property and language groups have a selection. It
 		/// never disables Next, so deselecting relies on PageEnter's checks.
 		/// </summary>
-		void CanadianGstHst()
+		void EnableNextWhenAnswered()
 		{
 			if (_foreignYes.State == NSCellStateValue.On || _foreignNo.State == NSCellStateValue.On) {
 				if (_languageFrench.State == NSCellStateValue.On || _languageEnglish.State == NSCellStateValue.On) {
@@ -339,19 +339,19 @@ namespace ElbeNor
 		[Action ("ForeignProperty:")]
 		void ForeignProperty (NSObject sender)
 		{
-			CanadianGstHst ();
+			EnableNextWhenAnswered ();
 		}
 
 		[Action ("GST_HST_Set:")]
 		void GST_HST_Set (NSObject sender)
 		{
-			CanadianGstHst ();
+			EnableNextWhenAnswered ();
 		}
 
 		[Action ("LanguageSet:")]
 		void LanguageSet (NSObject sender)
 		{
-			CanadianGstHst ();
+			EnableNextWhenAnswered ();
 		}
 		#endregion methods // Interface Methods, Wizard property and Events
 

@@ -644,18 +644,18 @@ namespace ElbeNor
         /// </summary>
         private void ModifyUI2transmit()
         {
-            var TotalIncome = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.GetValue(
+            var balanceOwing = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.GetValue(
                 TaxGlobalContants.Table_TaxResult, TaxGlobalContants.Field_BalanceOwing);
-            var AmountOwingPaid = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.GetValue(
+            var refund = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.GetValue(
                 TaxGlobalContants.Table_TaxResult, TaxGlobalContants.Field_Refund);
 
-            if (TotalIncome > (double)2)
+            if (balanceOwing > (double)2)
             {
                 this._transOptionsBalanceBox.Hidden = false;
                 this._transDDbox.Hidden = true;
                 this._transOptionsBalanceBox.SetFrameOrigin(new CGPoint(this._transOptionsBalanceBox.Frame.X, this._transDDbox.Frame.Y));
             }
-            else if (AmountOwingPaid > (double)2)
+            else if (refund > (double)2)
             {
                 this._transDDbox.Hidden = false;
                 this._transOptionsBalanceBox.Hidden = true;

@@ -28,7 +28,7 @@ namespace ElbeNor
         /// </summary>
         private int wizardIndex = -1;
         /// <summary>
-        /// The link that LinkPressBnt opens. EventHandler overwrites it with the
+        /// The link that LinkPressBnt opens. TermsRequestCompleted overwrites it with the
         /// terms-and-conditions link returned by the web service, so the button only opens that
         /// link after the request has completed.
         /// </summary>
@@ -742,7 +742,7 @@ namespace ElbeNor
         /// <summary>
         /// Starts the asynchronous request for the terms text. Next stays disabled until the link
         /// has been opened and the acknowledgement box is ticked. The result arrives through
-        /// EventHandler or EventErrorHandler.
+        /// TermsRequestCompleted or TermsRequestFailed.
         /// </summary>
         private void RequestTermAndCondition()
         {
@@ -754,8 +754,8 @@ namespace ElbeNor
                 _TermCondLinkBnt.ResetCursorRects();
                 _TermCondLinkBnt.AddCursorRect(_TermCondLinkBnt.Bounds, NSCursor.PointingHandCursor);
                 WorkingProgressCircular(true);
-                craWebService.TasKCompleted += new CRAWebServiceHandler.TasKCompletedEventHandler(EventHandler);
-                craWebService.TaskException += new CRAWebServiceHandler.TaskExceptionEventHandler(EventErrorHandler);
+                craWebService.TasKCompleted += new CRAWebServiceHandler.TasKCompletedEventHandler(TermsRequestCompleted);
+                craWebService.TaskException += new CRAWebServiceHandler.TaskExceptionEventHandler(TermsRequestFailed);
                 Task task = CRAWebServiceHandler.RequestTermAndCondition(craWebService, _worker);
             }
             catch (Exception ex)

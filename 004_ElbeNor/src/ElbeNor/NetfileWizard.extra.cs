@@ -15,7 +15,7 @@ namespace ElbeNor
         /// Called when the terms request has completed. The link title and target come from the
         /// service, and the target also replaces adobeURL, which LinkPressBnt opens.
         /// </summary>
-        private void EventHandler(CRAWebServiceHandler source)
+        private void TermsRequestCompleted(CRAWebServiceHandler source)
         {
             this._termCndLabel.StringValue = source.TermAndConditionLabel;
             this._termCndLink.StringValue = source.TermAndConditionLinkTitle;
@@ -28,7 +28,7 @@ namespace ElbeNor
         /// Called when the terms request fails. An error dialog is shown only when no news could be
         /// shown instead.
         /// </summary>
-        private void EventErrorHandler(string exception)
+        private void TermsRequestFailed(string exception)
         {
             WorkingProgressCircular(false);
 

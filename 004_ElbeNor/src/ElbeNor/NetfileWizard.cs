@@ -148,12 +148,12 @@ namespace ElbeNor
                 // Entering the exclusion page removes every page added later by UpdateNetfileLine.
                 // Leaving it forward then rebuilds the list from the current answers without
                 // creating duplicates.
-                case kHighInterestTooltip:
+                case kExclusionTooltip:
                     UpdateTextButton();
                     break;
                 case kErrorsTooltip:
                     break;
-                case kErrorWarningTooltip:
+                case kPromptsTooltip:
                     break;
                 case kFilePathTooltip:
                     break;
@@ -214,7 +214,7 @@ namespace ElbeNor
                     break;
                 // Leaving the exclusion page, in either direction, runs the eligibility and
                 // validation pass that builds the rest of the page list.
-                case kHighInterestTooltip:
+                case kExclusionTooltip:
                     this.UpdateNetfileLine();
                     break;
             }
@@ -236,8 +236,8 @@ namespace ElbeNor
                     return kStepChangeInfo;
                 case kWithInTimeBenifitTooltip:
                     return kStepBenifit;
-                case kHighInterestTooltip:
-                    return kStepHighInterest;
+                case kExclusionTooltip:
+                    return kStepExclusion;
                 // The errors page also serves as the warnings page, so the subtitle depends on
                 // whether validation found errors.
                 case kErrorsTooltip:
@@ -246,8 +246,8 @@ namespace ElbeNor
                         return kStepErrorEligible;
                     }
                     return kStepEligibleView;
-                case kErrorWarningTooltip:
-                    return kStepErrorWarning;
+                case kPromptsTooltip:
+                    return kStepPrompts;
                 case kFilePathTooltip:
                     return kStepFilePath;
                 // This case returns the tooltip text itself, because no separate step text exists
@@ -375,13 +375,13 @@ namespace ElbeNor
             _gstIncHighPage.WantsLayer = true;
             _gstIncHighPage.ToolTip = kWithInTimeBenifitTooltip;
             _netfileExclusionPage.WantsLayer = true;
-            _netfileExclusionPage.ToolTip = kHighInterestTooltip;
+            _netfileExclusionPage.ToolTip = kExclusionTooltip;
             _errorsPage.WantsLayer = true;
             _errorsPage.ToolTip = kErrorsTooltip;
             _paymentPage.WantsLayer = true;
             _paymentPage.ToolTip = kPaymentTooltip;
             _prmtPage.WantsLayer = true;
-            _prmtPage.ToolTip = kErrorWarningTooltip;
+            _prmtPage.ToolTip = kPromptsTooltip;
 
             // The payment and welcome texts are HTML files from the install directory and are
             // rendered as attributed strings. A missing file throws here and stops the wizard from

@@ -20,9 +20,9 @@ namespace ElbeNor
         private const string kTransmitOptionTooltip = "Transmission options";
         private const string kChangeInfoTooltip = "Changes to your information";
         private const string kWithInTimeBenifitTooltip = "Working income tax benefit";
-        private const string kHighInterestTooltip = "NETFILE exclusions";
+        private const string kExclusionTooltip = "NETFILE exclusions";
         private const string kErrorsTooltip = "Errors and warnings";
-        private const string kErrorWarningTooltip = "Additional questions";
+        private const string kPromptsTooltip = "Additional questions";
         private const string kFilePathTooltip = "NETFILE file";
         private const string kTermAndConditionTooltip = "Terms and conditions";
         private const string kNetfileLinkTooltip = "Transmit your return";
@@ -38,10 +38,10 @@ namespace ElbeNor
         private const string kStepTransmit = "Choose how to transmit your return";
         private const string kStepChangeInfo = "Confirm changes to your information";
         private const string kStepBenifit = "Working income tax benefit advance payments";
-        private const string kStepHighInterest = "Check whether your return can be filed by NETFILE";
+        private const string kStepExclusion = "Check whether your return can be filed by NETFILE";
         private const string kStepErrorEligible = "Your return contains errors";
         private const string kStepEligibleView = "Please review the warnings";
-        private const string kStepErrorWarning = "Please answer the following questions";
+        private const string kStepPrompts = "Please answer the following questions";
         private const string kStepFilePath = "Choose where to save your NETFILE file";
         private const string kStepNetfileLink = "Transmit your return to the CRA";
         private const string kStepNetfileMyAccount = "Your NETFILE file is ready";

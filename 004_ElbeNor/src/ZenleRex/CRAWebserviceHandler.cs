@@ -27,7 +27,7 @@ namespace ZenleRex
 		string m_confirmation="";
 		string m_CRAMessage="";
 		string m_assessment="";
-		bool payment1=false;
+		bool isError16=false;
 		bool isT1135=false;
 		
 		public static string TermsAndConditionsRequest = AU.D(173822);
@@ -380,7 +380,7 @@ namespace ZenleRex
 								{
 									// The error flag is overwritten by every qualifying warning,
 									// so it reflects only the last one.
-									payment1 = children[0].InnerText.TrimEnd().Equals(AU.D(91722));
+									isError16 = children[0].InnerText.TrimEnd().Equals(AU.D(91722));
 									m_assessment += AU.D(166948) + children[0].InnerText + AU.D(170246);
 									XmlNodeList trows = children[isEnglish ? 1 : 2].ChildNodes;
 									m_assessment += AU.D(170364);
@@ -575,7 +575,7 @@ namespace ZenleRex
 		{
 			get 
 			{
-				return payment1;
+				return isError16;
 			}
 		}
 		
@@ -585,7 +585,7 @@ namespace ZenleRex
 		
 			m_assessment = "";
 			m_confirmation = "";
-			payment1 = false;
+			isError16 = false;
 			try
 			{
 				string bn = Convert.ToString(em.GetInt(AU.D(319), AU.D(4251))).TrimEnd();

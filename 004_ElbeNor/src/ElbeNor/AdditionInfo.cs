@@ -50,7 +50,7 @@ namespace ElbeNor
 			if (str == null)
 				return 0;
 			string value = str.ToString().Replace(MissingNLS.Comma, "").Replace(MissingNLS.Currency, "").Trim();
-			return (str == null || !double.TryParse(value, out d)) ? (double)0 : d;
+			return (str == null || !double.TryParse(value, out d)) ? 0 : d;
 		}
 
 		public override void AwakeFromNib ()
@@ -72,7 +72,7 @@ namespace ElbeNor
 		}
 		private void InitTopView()
 		{
-			int yPos = (int)25;
+			int yPos = 25;
 			
 			NSFont panelTitlefont = NSFontManager.SharedFontManager.FontWithFamily("Times-Roman", NSFontTraitMask.Unbold, 2, 16);
 			NSFont amountFont = NSFontManager.SharedFontManager.FontWithFamily("Helvetica", NSFontTraitMask.Unbold, 2, 12);

@@ -649,13 +649,13 @@ namespace ElbeNor
             var refund = ZenleRex.TaxEngine.TaxApplication.CurrentEngineManager.GetValue(
                 TaxGlobalContants.Table_TaxResult, TaxGlobalContants.Field_Refund);
 
-            if (balanceOwing > (double)2)
+            if (balanceOwing > 2)
             {
                 this._transOptionsBalanceBox.Hidden = false;
                 this._transDDbox.Hidden = true;
                 this._transOptionsBalanceBox.SetFrameOrigin(new CGPoint(this._transOptionsBalanceBox.Frame.X, this._transDDbox.Frame.Y));
             }
-            else if (refund > (double)2)
+            else if (refund > 2)
             {
                 this._transDDbox.Hidden = false;
                 this._transOptionsBalanceBox.Hidden = true;
@@ -993,7 +993,7 @@ namespace ElbeNor
             sv.FloatingPanel = true;
             sv.AllowedFileTypes = new string[] { "ind" };
 
-            string filepath = (string)ApplicationStorage.TaxFileSaveDir;
+            string filepath = ApplicationStorage.TaxFileSaveDir;
             try
             {
                 if (filepath != null)

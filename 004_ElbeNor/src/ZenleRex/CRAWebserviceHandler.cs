@@ -287,10 +287,8 @@ namespace ZenleRex
 				
 				String refund = TaxApplication.CurrentEngineManager.GetString(AU.D(319), AU.D(167024));
 				
-				// These casts throw if the engine returns a non-double; the catch below then
-				// replaces the whole message with the fallback text.
-				double line147 = (double)em.GetValue(AU.D(32394), AU.D(167035));
-				double line150 = (double)em.GetValue(AU.D(32394), AU.D(167050));
+				double line147 = em.GetValue(AU.D(32394), AU.D(167035));
+				double line150 = em.GetValue(AU.D(32394), AU.D(167050));
 				// The refund text is appended only when the engine string is longer than four
 				// characters.
 				if(refund.Length>4)

@@ -82,11 +82,11 @@ namespace A
 		private static void CopyToSummaryTable(int dependantRow, ZenleRex.TaxEngine.TaxEngineManager engine)
 		{
 			engine.StartTransaction();
-			engine.SetData(AU.D(89985), AU.D(90106), 0, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(AU.D(89985), AU.D(90157), 0, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
-			engine.SetData(AU.D(89985), AU.D(90189), 0, (object)engine.GetData(AU.D(90127), AU.D(90208), dependantRow));
-			engine.SetData(AU.D(89985), AU.D(90219), 0, (object)engine.GetData(AU.D(90127), AU.D(90238), dependantRow));
-			engine.SetData(AU.D(89985), AU.D(90249), 0, (object)engine.GetData(AU.D(90127), AU.D(90268), dependantRow));
+			engine.SetData(AU.D(89985), AU.D(90106), 0, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(AU.D(89985), AU.D(90157), 0, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(AU.D(89985), AU.D(90189), 0, engine.GetData(AU.D(90127), AU.D(90208), dependantRow));
+			engine.SetData(AU.D(89985), AU.D(90219), 0, engine.GetData(AU.D(90127), AU.D(90238), dependantRow));
+			engine.SetData(AU.D(89985), AU.D(90249), 0, engine.GetData(AU.D(90127), AU.D(90268), dependantRow));
 			engine.CommitTransaction();
 			engine.RefreshTable(AU.D(89985));
 		}
@@ -94,11 +94,11 @@ namespace A
 		private static void CopyToDetailTable(int dependantRow, ZenleRex.TaxEngine.TaxEngineManager engine)
 		{
 			engine.StartTransaction();
-			engine.SetData(AU.D(89978), AU.D(90279), 0, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(AU.D(89978), AU.D(90302), 0, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
-			engine.SetData(AU.D(89978), AU.D(90325), 0, (object)engine.GetData(AU.D(90127), AU.D(90346), dependantRow));
-			engine.SetData(AU.D(89978), AU.D(90357), 0, (object)engine.GetData(AU.D(90127), AU.D(90378), dependantRow));
-			engine.SetData(AU.D(89978), AU.D(90389), 0, (object)engine.GetData(AU.D(90127), AU.D(90410), dependantRow));
+			engine.SetData(AU.D(89978), AU.D(90279), 0, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(AU.D(89978), AU.D(90302), 0, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(AU.D(89978), AU.D(90325), 0, engine.GetData(AU.D(90127), AU.D(90346), dependantRow));
+			engine.SetData(AU.D(89978), AU.D(90357), 0, engine.GetData(AU.D(90127), AU.D(90378), dependantRow));
+			engine.SetData(AU.D(89978), AU.D(90389), 0, engine.GetData(AU.D(90127), AU.D(90410), dependantRow));
 			engine.CommitTransaction();
 			engine.RefreshTable(AU.D(89978));
 		}
@@ -114,7 +114,7 @@ namespace A
 
 			columnName = component.ColumnName;
 			engine.StartTransaction();
-			engine.SetData(AU.D(89965), columnName, (object)(engine.GetData(AU.D(90127), AU.D(90146), dependantRow) + AU.D(5416) + engine.GetData(AU.D(90127), AU.D(90178), dependantRow)));
+			engine.SetData(AU.D(89965), columnName, engine.GetData(AU.D(90127), AU.D(90146), dependantRow) + AU.D(5416) + engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
 			birthDate = engine.GetString(AU.D(90127), AU.D(90421), dependantRow);
 			// A birth date of any other length is skipped, so the date parts keep their previous
 			// values. The name cell is still written.
@@ -124,9 +124,9 @@ namespace A
 				// characters. For example, a picked column ending in "2" writes the three date
 				// columns that end in "2".
 				string columnSuffix = columnName.Substring(4);
-				engine.SetData(AU.D(89965), AU.D(9216) + columnSuffix, (object)birthDate.Substring(0, 4));
-				engine.SetData(AU.D(89965), AU.D(90428) + columnSuffix, (object)birthDate.Substring(4, 2));
-				engine.SetData(AU.D(89965), AU.D(25379) + columnSuffix, (object)birthDate.Substring(6, 2));
+				engine.SetData(AU.D(89965), AU.D(9216) + columnSuffix, birthDate.Substring(0, 4));
+				engine.SetData(AU.D(89965), AU.D(90428) + columnSuffix, birthDate.Substring(4, 2));
+				engine.SetData(AU.D(89965), AU.D(25379) + columnSuffix, birthDate.Substring(6, 2));
 			}
 			engine.CommitTransaction();
 			engine.RefreshTable(AU.D(89965));
@@ -148,8 +148,8 @@ namespace A
 			{
 				prefix = AU.D(90440);
 			}
-			engine.SetData(AU.D(89950), prefix + AU.D(90449), row, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(AU.D(89950), prefix + AU.D(90454), row, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(AU.D(89950), prefix + AU.D(90449), row, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(AU.D(89950), prefix + AU.D(90454), row, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
 			engine.CommitTransaction();
 			// This refreshes the numbered-columns table, not the table that was written to.
 			engine.RefreshTable(AU.D(9219));
@@ -248,8 +248,8 @@ namespace A
 				{
 					suffix = System.Convert.ToString(number);
 				}
-				engine.SetData(AU.D(9219), prefix + AU.D(90449) + suffix, 0, (object)name);
-				engine.SetData(AU.D(9219), prefix + AU.D(90454) + suffix, 0, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+				engine.SetData(AU.D(9219), prefix + AU.D(90449) + suffix, 0, name);
+				engine.SetData(AU.D(9219), prefix + AU.D(90454) + suffix, 0, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
 				engine.CommitTransaction();
 				engine.RefreshTable(AU.D(9219));
 			}
@@ -261,35 +261,35 @@ namespace A
 		/// </summary>
 		private static void CopyToRow(string tableName, int row, int dependantRow, ZenleRex.TaxEngine.TaxEngineManager engine)
 		{
-			engine.SetData(tableName, AU.D(90512), row, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(tableName, AU.D(90523), row, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
-			engine.SetData(tableName, AU.D(90534), row, (object)engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
-			engine.SetData(tableName, AU.D(90554), row, (object)engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
-			engine.SetData(tableName, AU.D(90561), row, (object)engine.GetData(AU.D(90127), AU.D(90568), dependantRow));
+			engine.SetData(tableName, AU.D(90512), row, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(tableName, AU.D(90523), row, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(tableName, AU.D(90534), row, engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
+			engine.SetData(tableName, AU.D(90554), row, engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
+			engine.SetData(tableName, AU.D(90561), row, engine.GetData(AU.D(90127), AU.D(90568), dependantRow));
 			if (tableName == AU.D(90027))
 			{
-				engine.SetData(tableName, AU.D(8993), row, (object)engine.GetData(AU.D(90127), AU.D(90579), dependantRow));
+				engine.SetData(tableName, AU.D(8993), row, engine.GetData(AU.D(90127), AU.D(90579), dependantRow));
 			}
 			else if (tableName == AU.D(90040))
 			{
-				engine.SetData(tableName, AU.D(90590), row, (object)engine.GetData(AU.D(90127), AU.D(90603), dependantRow));
+				engine.SetData(tableName, AU.D(90590), row, engine.GetData(AU.D(90127), AU.D(90603), dependantRow));
 			}
 			else if (tableName == AU.D(90053))
 			{
-				engine.SetData(tableName, AU.D(90618), row, (object)engine.GetData(AU.D(90127), AU.D(90579), dependantRow));
+				engine.SetData(tableName, AU.D(90618), row, engine.GetData(AU.D(90127), AU.D(90579), dependantRow));
 			}
 			else if (tableName == AU.D(90066))
 			{
-				engine.SetData(tableName, AU.D(90631), row, (object)engine.GetData(AU.D(90127), AU.D(90644), dependantRow));
+				engine.SetData(tableName, AU.D(90631), row, engine.GetData(AU.D(90127), AU.D(90644), dependantRow));
 			}
 		}
 
 		private static void CopyToSelectionTable(ZenleRex.Graphics.TaxFormWinFormComponent component, int dependantRow, ZenleRex.TaxEngine.TaxEngineManager engine)
 		{
 			engine.StartTransaction();
-			engine.SetData(component.TableName, AU.D(89253), 0, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(component.TableName, AU.D(88796), 0, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
-			engine.SetData(component.TableName, AU.D(90661), 0, (object)engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
+			engine.SetData(component.TableName, AU.D(89253), 0, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(component.TableName, AU.D(88796), 0, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(component.TableName, AU.D(90661), 0, engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
 			engine.CommitTransaction();
 			engine.RefreshTable(component.TableName);
 		}
@@ -364,14 +364,14 @@ namespace A
 				a4 = AU.D(90788);
 				a5 = AU.D(90799);
 			}
-			engine.SetData(AU.D(90079), a1, 0, (object)engine.GetData(AU.D(90127), AU.D(90568), dependantRow));
-			engine.SetData(AU.D(90079), a2, 0, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(AU.D(90079), columnName, 0, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
-			engine.SetData(AU.D(90079), a3, 0, (object)engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
-			engine.SetData(AU.D(90079), a4, 0, (object)engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
+			engine.SetData(AU.D(90079), a1, 0, engine.GetData(AU.D(90127), AU.D(90568), dependantRow));
+			engine.SetData(AU.D(90079), a2, 0, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(AU.D(90079), columnName, 0, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(AU.D(90079), a3, 0, engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
+			engine.SetData(AU.D(90079), a4, 0, engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
 			// This column is read with GetValue, so it is stored as a number. The clear path
 			// resets it with 0d.
-			engine.SetData(AU.D(90079), a5, 0, (object)engine.GetValue(AU.D(90127), AU.D(90579), dependantRow));
+			engine.SetData(AU.D(90079), a5, 0, engine.GetValue(AU.D(90127), AU.D(90579), dependantRow));
 		}
 
 		private static void ClearEligibleColumns(ZenleRex.Graphics.TaxFormWinFormComponent component, ZenleRex.TaxEngine.TaxEngineManager engine)
@@ -396,7 +396,7 @@ namespace A
 			engine.SetData(component.TableName, component.ColumnName, 0, "");
 			engine.SetData(component.TableName, a3, 0, "");
 			engine.SetData(component.TableName, a4, 0, "");
-			engine.SetData(component.TableName, a5, 0, (object)0d);
+			engine.SetData(component.TableName, a5, 0, 0d);
 			engine.CommitTransaction();
 			engine.RefreshTable(component.TableName);
 		}
@@ -423,11 +423,11 @@ namespace A
 				c4 += columnSuffix;
 				c5 += columnSuffix;
 			}
-			engine.SetData(component.TableName, c1, 0, (object)engine.GetData(AU.D(90127), AU.D(90568), dependantRow));
-			engine.SetData(component.TableName, c2, 0, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(component.TableName, c3, 0, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
-			engine.SetData(component.TableName, c4, 0, (object)engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
-			engine.SetData(component.TableName, c5, 0, (object)engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
+			engine.SetData(component.TableName, c1, 0, engine.GetData(AU.D(90127), AU.D(90568), dependantRow));
+			engine.SetData(component.TableName, c2, 0, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(component.TableName, c3, 0, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(component.TableName, c4, 0, engine.GetData(AU.D(90127), AU.D(90543), dependantRow));
+			engine.SetData(component.TableName, c5, 0, engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
 			engine.CommitTransaction();
 			engine.RefreshTable(component.TableName);
 		}
@@ -477,9 +477,9 @@ namespace A
 			c3 = AU.D(90872) + columnSuffix;
 			// The second dependant field goes into the prefixed column itself, and the first field
 			// goes into its sibling column.
-			engine.SetData(component.TableName, c2, 0, (object)engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
-			engine.SetData(component.TableName, c1, 0, (object)engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
-			engine.SetData(component.TableName, c3, 0, (object)engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
+			engine.SetData(component.TableName, c2, 0, engine.GetData(AU.D(90127), AU.D(90146), dependantRow));
+			engine.SetData(component.TableName, c1, 0, engine.GetData(AU.D(90127), AU.D(90178), dependantRow));
+			engine.SetData(component.TableName, c3, 0, engine.GetData(AU.D(90127), AU.D(90421), dependantRow));
 			engine.CommitTransaction();
 			engine.RefreshTable(component.TableName);
 		}
@@ -561,24 +561,24 @@ namespace A
 				engine.StartTransaction();
 				engine.SetData(component.TableName, AU.D(90512), component.RowId, "");
 				engine.SetData(component.TableName, AU.D(90523), component.RowId, "");
-				engine.SetData(component.TableName, AU.D(90534), component.RowId, (object)0);
+				engine.SetData(component.TableName, AU.D(90534), component.RowId, 0);
 				engine.SetData(component.TableName, AU.D(90554), component.RowId, "");
 				engine.SetData(component.TableName, AU.D(90561), component.RowId, "");
 				if (component.TableName == AU.D(90027))
 				{
-					engine.SetData(AU.D(90027), AU.D(8993), component.RowId, (object)0d);
+					engine.SetData(AU.D(90027), AU.D(8993), component.RowId, 0d);
 				}
 				else if (component.TableName == AU.D(90040))
 				{
-					engine.SetData(AU.D(90040), AU.D(90590), component.RowId, (object)0d);
+					engine.SetData(AU.D(90040), AU.D(90590), component.RowId, 0d);
 				}
 				else if (component.TableName == AU.D(90053))
 				{
-					engine.SetData(AU.D(90053), AU.D(90618), component.RowId, (object)0d);
+					engine.SetData(AU.D(90053), AU.D(90618), component.RowId, 0d);
 				}
 				else if (component.TableName == AU.D(90066))
 				{
-					engine.SetData(AU.D(90066), AU.D(90631), component.RowId, (object)0d);
+					engine.SetData(AU.D(90066), AU.D(90631), component.RowId, 0d);
 				}
 				engine.CommitTransaction();
 				engine.RefreshTable(component.TableName);
@@ -588,7 +588,7 @@ namespace A
 				engine.StartTransaction();
 				engine.SetData(component.TableName, AU.D(89253), 0, "");
 				engine.SetData(component.TableName, AU.D(88796), 0, "");
-				engine.SetData(component.TableName, AU.D(90661), 0, (object)0);
+				engine.SetData(component.TableName, AU.D(90661), 0, 0);
 				engine.CommitTransaction();
 				engine.RefreshTable(component.TableName);
 			}
@@ -660,24 +660,24 @@ namespace A
 					{
 						engine.SetData(tableName, AU.D(90512), row, "");
 						engine.SetData(tableName, AU.D(90523), row, "");
-						engine.SetData(tableName, AU.D(90534), row, (object)0);
+						engine.SetData(tableName, AU.D(90534), row, 0);
 						engine.SetData(tableName, AU.D(90554), row, "");
 						engine.SetData(tableName, AU.D(90561), row, "");
 						if (tableName == AU.D(90027))
 						{
-							engine.SetData(tableName, AU.D(8993), row, (object)0d);
+							engine.SetData(tableName, AU.D(8993), row, 0d);
 						}
 						else if (tableName == AU.D(90040))
 						{
-							engine.SetData(tableName, AU.D(90590), row, (object)0d);
+							engine.SetData(tableName, AU.D(90590), row, 0d);
 						}
 						else if (tableName == AU.D(90053))
 						{
-							engine.SetData(tableName, AU.D(90618), row, (object)0d);
+							engine.SetData(tableName, AU.D(90618), row, 0d);
 						}
 						else if (tableName == AU.D(90066))
 						{
-							engine.SetData(tableName, AU.D(90631), row, (object)0d);
+							engine.SetData(tableName, AU.D(90631), row, 0d);
 						}
 					}
 					engine.CommitTransaction();
@@ -696,7 +696,7 @@ namespace A
 					engine.StartTransaction();
 					engine.SetData(AU.D(90018), AU.D(89253), 0, "");
 					engine.SetData(AU.D(90018), AU.D(88796), 0, "");
-					engine.SetData(AU.D(90018), AU.D(90661), 0, (object)0);
+					engine.SetData(AU.D(90018), AU.D(90661), 0, 0);
 					engine.CommitTransaction();
 					engine.RefreshTable(AU.D(90018));
 				}
@@ -722,7 +722,7 @@ namespace A
 						engine.SetData(AU.D(90079), AU.D(90687), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90898), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90696), 0, "");
-						engine.SetData(AU.D(90079), AU.D(90707), 0, (object)0);
+						engine.SetData(AU.D(90079), AU.D(90707), 0, 0);
 						engine.SetData(AU.D(90079), AU.D(90718), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90909), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90922), 0, "");
@@ -730,7 +730,7 @@ namespace A
 						engine.SetData(AU.D(90079), AU.D(90948), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90961), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90974), 0, "");
-						engine.SetData(AU.D(90079), AU.D(90729), 0, (object)0d);
+						engine.SetData(AU.D(90079), AU.D(90729), 0, 0d);
 					}
 					engine.CommitTransaction();
 					engine.RefreshTable(AU.D(90079));
@@ -754,7 +754,7 @@ namespace A
 						engine.SetData(AU.D(90079), AU.D(90757), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90746), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90766), 0, "");
-						engine.SetData(AU.D(90079), AU.D(90777), 0, (object)0);
+						engine.SetData(AU.D(90079), AU.D(90777), 0, 0);
 						engine.SetData(AU.D(90079), AU.D(90788), 0, "");
 						engine.SetData(AU.D(90079), AU.D(90987), 0, "");
 						engine.SetData(AU.D(90079), AU.D(91000), 0, "");
@@ -762,7 +762,7 @@ namespace A
 						engine.SetData(AU.D(90079), AU.D(91026), 0, "");
 						engine.SetData(AU.D(90079), AU.D(91039), 0, "");
 						engine.SetData(AU.D(90079), AU.D(91052), 0, "");
-						engine.SetData(AU.D(90079), AU.D(90799), 0, (object)0d);
+						engine.SetData(AU.D(90079), AU.D(90799), 0, 0d);
 					}
 					engine.CommitTransaction();
 					engine.RefreshTable(AU.D(90079));

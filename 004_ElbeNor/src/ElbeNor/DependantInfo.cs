@@ -1696,7 +1696,7 @@ namespace ElbeNor
         /// <param name="Field">Field.</param>
         private void HandleOnTotalMed(NSTextField Field)
         {
-            double total = 0.0,  totalP = 0.0,v1=0.0,v2=0.0,v3=0.0;
+            double total = 0.0,  totalP = 0.0,amount=0.0,fedAmount=0.0,provAmount=0.0;
             try
             {
                 if (Field != null)
@@ -1705,9 +1705,9 @@ namespace ElbeNor
                     // parse is reset to "0.00".
                     Field.StringValue = Field.StringValue.Replace(TaxGlobalContants.CurrencySymbol, "");
                     
-                    double v4;
+                    double parsed;
                     
-                    if (!double.TryParse(Field.StringValue, out v4))
+                    if (!double.TryParse(Field.StringValue, out parsed))
                     {
                         Field.StringValue = "0.00";
                     }
@@ -1715,29 +1715,29 @@ namespace ElbeNor
                 
                 if (_medAttend.StringValue.Length != 0)
                 {
-                    v1 = AdditionInfo.ConvertToDouble(_medAttend.StringValue);
-                    double v11 = v1 > TaxGlobalContants.MedicalExpAtt ? TaxGlobalContants.MedicalExpAtt : v1;
-                    v3 = v11;
-                    v2 = v11;
+                    amount = AdditionInfo.ConvertToDouble(_medAttend.StringValue);
+                    double capped = amount > TaxGlobalContants.MedicalExpAtt ? TaxGlobalContants.MedicalExpAtt : amount;
+                    provAmount = capped;
+                    fedAmount = capped;
                     if (medAov.State == NSCellStateValue.On){
-                        v2 = v3 = v1; 
+                        fedAmount = provAmount = amount; 
                     }
                     
                     if (medAov.State != NSCellStateValue.On && useOntarioLimits)
                     {
-                        v3 = v1 > TaxGlobalContants.MedicalExpONAtt ? TaxGlobalContants.MedicalExpONAtt : v1;
+                        provAmount = amount > TaxGlobalContants.MedicalExpONAtt ? TaxGlobalContants.MedicalExpONAtt : amount;
                     }
                     
-                    totalP += v3;
-                    total += v2;
-                    _medAttendFed.StringValue = string.Format(TaxGlobalContants.AmountFormat, v2);
+                    totalP += provAmount;
+                    total += fedAmount;
+                    _medAttendFed.StringValue = string.Format(TaxGlobalContants.AmountFormat, fedAmount);
                     // A right-side currency code is appended when the formatted amount carries no
                     // left-side one.
                     if (_medAttendFed.StringValue.IndexOf(TaxGlobalContants.LCurrentCode) == - 1)
                     {
                         _medAttendFed.StringValue += TaxGlobalContants.RCurrentCode;
                     }
-                    _medAttendProv.StringValue = string.Format(TaxGlobalContants.AmountFormat, v3);
+                    _medAttendProv.StringValue = string.Format(TaxGlobalContants.AmountFormat, provAmount);
                     if (_medAttendProv.StringValue.IndexOf(TaxGlobalContants.LCurrentCode) == -1)
                     {
                         _medAttendProv.StringValue += TaxGlobalContants.RCurrentCode;
@@ -1746,23 +1746,23 @@ namespace ElbeNor
                 
                 if (_medVan.StringValue.Length != 0)
                 {
-                    v1 = AdditionInfo.ConvertToDouble(_medVan.StringValue);
-                    double v12 = v1 > TaxGlobalContants.MedicalExpVan ? TaxGlobalContants.MedicalExpVan : v1;
-                    v3 = v12;
-                    v2 = v12;
+                    amount = AdditionInfo.ConvertToDouble(_medVan.StringValue);
+                    double capped = amount > TaxGlobalContants.MedicalExpVan ? TaxGlobalContants.MedicalExpVan : amount;
+                    provAmount = capped;
+                    fedAmount = capped;
                     if (useOntarioLimits)
                     {
-                        v3 = v1 > TaxGlobalContants.MedicalExpONVan ? TaxGlobalContants.MedicalExpONVan : v1;
+                        provAmount = amount > TaxGlobalContants.MedicalExpONVan ? TaxGlobalContants.MedicalExpONVan : amount;
                     }
                     
-                    totalP += v3;
-                    total += v2;
-                    _medVanFed.StringValue = string.Format(TaxGlobalContants.AmountFormat, v2);
+                    totalP += provAmount;
+                    total += fedAmount;
+                    _medVanFed.StringValue = string.Format(TaxGlobalContants.AmountFormat, fedAmount);
                     if (_medVanFed.StringValue.IndexOf(TaxGlobalContants.LCurrentCode) == -1)
                     {
                         _medVanFed.StringValue += TaxGlobalContants.RCurrentCode;
                     }
-                    _medVanProv.StringValue = string.Format(TaxGlobalContants.AmountFormat, v3);
+                    _medVanProv.StringValue = string.Format(TaxGlobalContants.AmountFormat, provAmount);
                     if (_medVanProv.StringValue.IndexOf(TaxGlobalContants.LCurrentCode) == -1)
                     {
                         _medVanProv.StringValue += TaxGlobalContants.RCurrentCode;
@@ -1771,24 +1771,24 @@ namespace ElbeNor
                 
                 if (_medMov.StringValue.Length != 0)
                 {
-                    v1 = AdditionInfo.ConvertToDouble(_medMov.StringValue);
-                    double v13 = v1 > TaxGlobalContants.MedicalExpMov ? TaxGlobalContants.MedicalExpMov : v1;
-                    v3 = v13;
-                    v2 = v13;
+                    amount = AdditionInfo.ConvertToDouble(_medMov.StringValue);
+                    double capped = amount > TaxGlobalContants.MedicalExpMov ? TaxGlobalContants.MedicalExpMov : amount;
+                    provAmount = capped;
+                    fedAmount = capped;
                     
                     if (useOntarioLimits)
                     {
-                        v3 = v1 > TaxGlobalContants.MedicalExpONMov ? TaxGlobalContants.MedicalExpONMov : v1;
+                        provAmount = amount > TaxGlobalContants.MedicalExpONMov ? TaxGlobalContants.MedicalExpONMov : amount;
                     }
                     
-                    totalP += v3;
-                    total += v2;
-                    _medMovFed.StringValue = string.Format(TaxGlobalContants.AmountFormat, v2);
+                    totalP += provAmount;
+                    total += fedAmount;
+                    _medMovFed.StringValue = string.Format(TaxGlobalContants.AmountFormat, fedAmount);
                     if (_medMovFed.StringValue.IndexOf(TaxGlobalContants.LCurrentCode) == -1)
                     {
                         _medMovFed.StringValue += TaxGlobalContants.RCurrentCode;
                     }
-                    _medMovProv.StringValue = string.Format(TaxGlobalContants.AmountFormat, v3);
+                    _medMovProv.StringValue = string.Format(TaxGlobalContants.AmountFormat, provAmount);
                     if (_medMovProv.StringValue.IndexOf(TaxGlobalContants.LCurrentCode) == -1)
                     {
                         _medMovProv.StringValue += TaxGlobalContants.RCurrentCode;
@@ -1797,9 +1797,9 @@ namespace ElbeNor
                 
                 if (_medOth.StringValue.Length != 0)
                 {
-                    v2 = AdditionInfo.ConvertToDouble(_medOth.StringValue);
-                    total += v2;
-                    totalP += v2;
+                    fedAmount = AdditionInfo.ConvertToDouble(_medOth.StringValue);
+                    total += fedAmount;
+                    totalP += fedAmount;
                     _medOthFed.StringValue = _medOth.StringValue;
                     _medOthProv.StringValue = _medOth.StringValue;
                 }

@@ -57,21 +57,21 @@ namespace ElbeNor
 		/// </summary>
 		public void InitGrid(double otherAmount)
 		{
-			bool initializing = true;
+			bool noRowLoaded = true;
 			for (int ii = 0; ii < _taxMan.RowCount(_tabName); ii++)
 			{
-				double num = _taxMan.GetValue (_tabName, ZenleRexIRS.c1FiDtlAmt, ii);
-				if (num < 0.0001 && num > -0.0001)
+				double amount = _taxMan.GetValue (_tabName, ZenleRexIRS.c1FiDtlAmt, ii);
+				if (amount < 0.0001 && amount > -0.0001)
 					continue;
 					
 				List<NSString>objKeys = new List<NSString>{(Foundation.NSString)_taxMan.GetString(_tabName, ZenleRexIRS.c1FiDtlDescText, ii), 
-					(Foundation.NSString)string.Format("{0:n2}", num)};
+					(Foundation.NSString)string.Format("{0:n2}", amount)};
 				NSMutableDictionary row = NSMutableDictionary.FromObjectsAndKeys (objKeys.ToArray(), keys.ToArray());
 				_arrayControler.AddObject(row);
-				initializing = false;
+				noRowLoaded = false;
 			}
 			// The first row is selected only when at least one row was loaded.
-			if(!initializing)
+			if(!noRowLoaded)
 				_arrayControler.SelectionIndex = 0;
 			
 			UpdateTotal();

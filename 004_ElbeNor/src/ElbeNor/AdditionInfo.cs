@@ -225,7 +225,7 @@ namespace ElbeNor
 		public bool ShowModal(NSWindow NewParent)
 		{
 			NSApplication.SharedApplication.BeginSheet(Window, NewParent);
-			int ret = (int)NSApplication.SharedApplication.RunModalForWindow(Window);
+			NSApplication.SharedApplication.RunModalForWindow(Window);
 			return _ok;			
 		}
 		/// <summary>

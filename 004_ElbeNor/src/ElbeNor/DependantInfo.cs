@@ -850,7 +850,7 @@ namespace ElbeNor
             // Opens the add/modify panel as a sheet on the expenses panel. AddOkBnt or CancelBnt
             // ends the modal loop.
             NSApplication.SharedApplication.BeginSheet(_expAddPanel, _expPanel);
-            var result = NSApplication.SharedApplication.RunModalForWindow(_expPanel);
+            NSApplication.SharedApplication.RunModalForWindow(_expPanel);
         }
         /// <summary>
         /// Adds the ok BNT.
@@ -946,7 +946,7 @@ namespace ElbeNor
             
             NSApplication.SharedApplication.BeginSheet(_expAddPanel, _expPanel);
             
-            var result = NSApplication.SharedApplication.RunModalForWindow(_expPanel);
+            NSApplication.SharedApplication.RunModalForWindow(_expPanel);
         }
 
         /// <summary>
@@ -1193,7 +1193,7 @@ namespace ElbeNor
 
             NSApplication.SharedApplication.BeginSheet(_depNamePanel, _mainWindow);
             
-            var result = NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
+            NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
         }
         /// <summary>
         /// Okbnts the handler.
@@ -1381,7 +1381,7 @@ namespace ElbeNor
             
             NSApplication.SharedApplication.BeginSheet(_disabilityTrsfPanel, _mainWindow);
             
-            var result = NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
+            NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
         }
         /// <summary>
         /// Diss the trsf cancel.
@@ -1479,7 +1479,7 @@ namespace ElbeNor
             
             NSApplication.SharedApplication.BeginSheet(_expPanel, _mainWindow);
             
-            var result = NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
+            NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
         }
 
         /// <summary>
@@ -1644,7 +1644,7 @@ namespace ElbeNor
 
             NSApplication.SharedApplication.BeginSheet(_medicalExpWindow, _mainWindow);
             
-            var result = NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
+            NSApplication.SharedApplication.RunModalForWindow(_mainWindow);
         }
         
         /// <summary>

@@ -60,7 +60,7 @@ namespace ElbeNor
 
             // Blocks until CancelClick or OkClick calls StopModal. The return code is unused, so
             // callers learn the outcome from DialogResult.
-            nint retVal = NSApplication.SharedApplication.RunModalForWindow (Window);
+            NSApplication.SharedApplication.RunModalForWindow (Window);
 
             // Null when there were no starting values and OK did not produce a valid amount.
             return _data;

@@ -56,7 +56,7 @@ namespace ElbeNor
             NSApplication.SharedApplication.BeginSheet (Window, NewParent);
 
             // Returns once OKClick or CancelClick stops the modal session.
-            nint retVal = NSApplication.SharedApplication.RunModalForWindow (Window);
+            NSApplication.SharedApplication.RunModalForWindow (Window);
 
             return _dialogResult;
         }

@@ -452,31 +452,31 @@ namespace ElbeNor
             }
             if (wizards.Contains(_prmtPage))
             {
-                var res = wizards.Remove(_prmtPage);
+                wizards.Remove(_prmtPage);
             }
             if (wizards.Contains(_filePage))
             {
-                var res = wizards.Remove(_filePage);
+                wizards.Remove(_filePage);
             }
             if (wizards.Contains(_termCndPage))
             {
-                var res = wizards.Remove(_termCndPage);
+                wizards.Remove(_termCndPage);
             }
             if (wizards.Contains(_craWebServPage))
             {
-                var res = wizards.Remove(_craWebServPage);
+                wizards.Remove(_craWebServPage);
             }
             if (wizards.Contains(_craNetfileReadPage))
             {
-                var res = wizards.Remove(_craNetfileReadPage);
+                wizards.Remove(_craNetfileReadPage);
             }
             if (wizards.Contains(_paymentPage))
             {
-                var res = wizards.Remove(_paymentPage);
+                wizards.Remove(_paymentPage);
             }
             if (wizards.Contains(_lastErrorPage))
             {
-                var res = wizards.Remove(_lastErrorPage);
+                wizards.Remove(_lastErrorPage);
             }
             if (!_forprint)
             {
@@ -529,7 +529,7 @@ namespace ElbeNor
                     // error is shown and then the last page.
                     if (_netfileExclusionRadioYes.State == NSCellStateValue.On)
                     {
-                        var idx = this.errors.Add("You must first retrieve your Print ID.");
+                        this.errors.Add("You must first retrieve your Print ID.");
                         wizards.Add(_errorsPage);
                         wizards.Add(_lastErrorPage);
                         ShowErrorsSubPanel();
@@ -764,10 +764,10 @@ namespace ElbeNor
                 // The error dialog is only shown when no news text could be fetched and shown.
                 if (this.ShowNewsPane())
                 {
-                    DialogResult dlgResult = Utilities.ShowMessage(this.Window, "Unable to connect to Adobe Reader website. \nError: " + ex.Message
+                    Utilities.ShowMessage(this.Window, "Unable to connect to Adobe Reader website. \nError: " + ex.Message
                                     , "Failed to connect", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                    bool isCheck = Utilities.CheckOsVersion(this.Window);
+                    Utilities.CheckOsVersion(this.Window);
                 }
             }
         }

@@ -82,7 +82,7 @@ namespace ElbeNor
             po.PrintInfo.BottomMargin = 10;
             po.PrintInfo.LeftMargin = 10;
             po.PrintInfo.ScalingFactor = 1.0f;
-            bool printed = po.RunOperation();
+            po.RunOperation();
         }
         /// <summary>
         /// For French profiles the first-filer box has to be ticked before sending. The transmit

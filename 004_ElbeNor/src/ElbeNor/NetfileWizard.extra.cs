@@ -34,10 +34,10 @@ namespace ElbeNor
 
             if (this.ShowNewsPane())
             {
-                DialogResult dlgResult = Utilities.ShowMessage(this.Window, "Unable to connect to Adobe Reader website. \nError: " + exception
+                Utilities.ShowMessage(this.Window, "Unable to connect to Adobe Reader website. \nError: " + exception
                                 , "Failed to connect", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-                bool isCheck = Utilities.CheckOsVersion(this.Window);
+                Utilities.CheckOsVersion(this.Window);
             }
 
         }

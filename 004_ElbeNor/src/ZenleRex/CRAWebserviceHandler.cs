@@ -228,7 +228,7 @@ namespace ZenleRex
 				var reponsestring = (await response.EnsureSuccessStatusCode().Content.ReadAsStringAsync());	
         		// The result is discarded; callers tell acceptance apart from rejection by whether
         		// Confirmation is non-empty after TasKCompleted fires.
-        		var retVal = CRAWebhandler.processTransmissionResponse(reponsestring,isT1135);
+        		CRAWebhandler.processTransmissionResponse(reponsestring,isT1135);
 				CRAWebhandler.OnTasKCompleted(CRAWebhandler);
 			}
 			catch(Exception e)

@@ -199,21 +199,21 @@ namespace A
 			foreach (object obj in this.SL.TP1029_LR1.Rows)
 			{
 				DataRow dataRow = (DataRow)obj;
-				int num;
-				int num2;
+				int firstKey;
+				int lastKey;
 				if (D == 0)
 				{
-					num = 2;
-					num2 = 5;
+					firstKey = 2;
+					lastKey = 5;
 				}
 				else
 				{
-					num = 12;
-					num2 = 15;
+					firstKey = 12;
+					lastKey = 15;
 				}
 				TaxQCDataRep.SSN ssn = dataRow as TaxQCDataRep.SSN;
 				// Keys 2 to 5 (or 12 to 15) count only when both S and U hold non-empty text.
-				if (ssn.K >= num && ssn.K <= num2)
+				if (ssn.K >= firstKey && ssn.K <= lastKey)
 				{
 					if (!ssn.CD() && ssn.S.Length > 0)
 					{
@@ -225,29 +225,29 @@ namespace A
 				}
 				if (D == 0)
 				{
-					num = 5;
-					num2 = 9;
+					firstKey = 5;
+					lastKey = 9;
 				}
 				else
 				{
-					num = 15;
-					num2 = 19;
+					firstKey = 15;
+					lastKey = 19;
 				}
-				if (ssn.K >= num && ssn.K <= num2 && (ssn.Z > 0.0 || ssn.C > 0.0))
+				if (ssn.K >= firstKey && ssn.K <= lastKey && (ssn.Z > 0.0 || ssn.C > 0.0))
 				{
 					return true;
 				}
 				if (D == 0)
 				{
-					num = 7;
-					num2 = 9;
+					firstKey = 7;
+					lastKey = 9;
 				}
 				else
 				{
-					num = 17;
-					num2 = 19;
+					firstKey = 17;
+					lastKey = 19;
 				}
-				if (ssn.K >= num && ssn.K <= num2 && (ssn.MD > 0.0 || ssn.VD > 0.0))
+				if (ssn.K >= firstKey && ssn.K <= lastKey && (ssn.MD > 0.0 || ssn.VD > 0.0))
 				{
 					return true;
 				}
@@ -298,20 +298,20 @@ namespace A
 		/// </summary>
 		private int NID(double D)
 		{
-			double num = 50000.0;
-			double num2 = 120000.0;
-			double num3 = 1186.0;
-			double num4 = 1187.0;
-			double num5 = D;
+			double lowLimit = 50000.0;
+			double highLimit = 120000.0;
+			double narrowStep = 1186.0;
+			double wideStep = 1187.0;
+			double income = D;
 			if (!this.DC)
 			{
-				num5 = D * 2.0;
+				income = D * 2.0;
 			}
-			if (num5 <= num)
+			if (income <= lowLimit)
 			{
 				return 80;
 			}
-			if (num5 > num2)
+			if (income > highLimit)
 			{
 				return 20;
 			}
@@ -319,18 +319,18 @@ namespace A
 			// alternate 1187, 1186, 1187 and so on. For example, 50001 to 51186 gives 79, and
 			// 51187 to 52373 gives 78. Since 59 steps of about 1186.5 add up to about 70000, the
 			// last band ends near 120000.
-			int num6 = 79;
-			double num7 = num3;
-			double num8 = num + num7;
-			bool flag = true;
-			while (num8 < num5)
+			int rate = 79;
+			double step = narrowStep;
+			double bandEnd = lowLimit + step;
+			bool wideNext = true;
+			while (bandEnd < income)
 			{
-				num6--;
-				num7 = ((!flag) ? num3 : num4);
-				num8 += num7;
-				flag = !flag;
+				rate--;
+				step = ((!wideNext) ? narrowStep : wideStep);
+				bandEnd += step;
+				wideNext = !wideNext;
 			}
-			return num6;
+			return rate;
 		}
 
 		private void IID()
@@ -536,128 +536,128 @@ namespace A
 			{
 				yk.RU = num;
 			}
-			// Two passes choose the two flagged groups with the largest capped pair totals. num6
+			// Two passes choose the two flagged groups with the largest capped pair totals. lastGroup
 			// holds the group picked in the previous pass, so the second pass cannot pick it
 			// again. A pass whose winner has a first value of 0 records nothing.
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
-			int num5 = 0;
-			int num6 = 0;
+			int firstPick = 0;
+			int secondPick = 0;
+			int secondGroup = 0;
+			int firstGroup = 0;
+			int lastGroup = 0;
 			for (int i = 0; i < 2; i++)
 			{
-				double num7 = 0.0;
-				int num8 = 0;
-				int num9 = 0;
-				if (num6 != 1)
+				double bestTotal = 0.0;
+				int bestFirst = 0;
+				int bestGroup = 0;
+				if (lastGroup != 1)
 				{
 					if (!yk.QL() && SC(yk.UD))
 					{
-						num7 = (double)yk.SD;
-						num8 = yk.WD;
-						num9 = 1;
+						bestTotal = yk.SD;
+						bestFirst = yk.WD;
+						bestGroup = 1;
 					}
 				}
-				if (num6 != 2)
+				if (lastGroup != 2)
 				{
 					if (!yk.JI() && SC(yk.RD))
 					{
-						if (num7 < (double)yk.GD)
+						if (bestTotal < yk.GD)
 						{
-							num7 = (double)yk.GD;
-							num8 = yk.FD;
-							num9 = 2;
+							bestTotal = yk.GD;
+							bestFirst = yk.FD;
+							bestGroup = 2;
 						}
 					}
 				}
-				if (num6 != 3)
+				if (lastGroup != 3)
 				{
 					if (!yk.KX() && SC(yk.EW))
 					{
-						if (num7 < (double)yk.IW)
+						if (bestTotal < yk.IW)
 						{
-							num7 = (double)yk.IW;
-							num8 = yk.NW;
-							num9 = 3;
+							bestTotal = yk.IW;
+							bestFirst = yk.NW;
+							bestGroup = 3;
 						}
 					}
 				}
-				if (num6 != 4)
+				if (lastGroup != 4)
 				{
 					if (!yk.UY() && SC(yk.HW))
 					{
-						if (num7 < (double)yk.ZW)
+						if (bestTotal < yk.ZW)
 						{
-							num7 = (double)yk.ZW;
-							num8 = yk.GW;
-							num9 = 4;
+							bestTotal = yk.ZW;
+							bestFirst = yk.GW;
+							bestGroup = 4;
 						}
 					}
 				}
-				if (num6 != 5 && !yk.EM() && SC(yk.WS) && num7 < (double)yk.TS)
+				if (lastGroup != 5 && !yk.EM() && SC(yk.WS) && bestTotal < yk.TS)
 				{
-					num7 = (double)yk.TS;
-					num8 = yk.JK;
-					num9 = 5;
+					bestTotal = yk.TS;
+					bestFirst = yk.JK;
+					bestGroup = 5;
 				}
-				if (num6 != 6)
+				if (lastGroup != 6)
 				{
 					if (!yk.MV())
 					{
-						if (SC(yk.FS) && num7 < (double)yk.OS)
+						if (SC(yk.FS) && bestTotal < yk.OS)
 						{
-							num7 = (double)yk.OS;
-							num8 = yk.AS;
-							num9 = 6;
+							bestTotal = yk.OS;
+							bestFirst = yk.AS;
+							bestGroup = 6;
 						}
 					}
 				}
-				if (num6 != 7)
+				if (lastGroup != 7)
 				{
-					if (!yk.QA() && SC(yk.LU) && num7 < (double)yk.UU)
+					if (!yk.QA() && SC(yk.LU) && bestTotal < yk.UU)
 					{
-						num7 = (double)yk.UU;
-						num8 = yk.KU;
-						num9 = 7;
+						bestTotal = yk.UU;
+						bestFirst = yk.KU;
+						bestGroup = 7;
 					}
 				}
-				if (num6 != 8)
+				if (lastGroup != 8)
 				{
-					if (!yk.CB() && SC(yk.ZU) && num7 < (double)yk.RU)
+					if (!yk.CB() && SC(yk.ZU) && bestTotal < yk.RU)
 					{
-						num7 = (double)yk.RU;
-						num8 = yk.FU;
-						num9 = 8;
+						bestTotal = yk.RU;
+						bestFirst = yk.FU;
+						bestGroup = 8;
 					}
 				}
-				// num6 is updated even when num8 is 0. That way a group whose first value is 0 is
+				// lastGroup is updated even when bestFirst is 0. That way a group whose first value is 0 is
 				// still excluded from the next pass.
-				num6 = num9;
-				if (num8 != 0)
+				lastGroup = bestGroup;
+				if (bestFirst != 0)
 				{
-					if (num2 == 0)
+					if (firstPick == 0)
 					{
-						num2 = num8;
-						num5 = num6;
+						firstPick = bestFirst;
+						firstGroup = lastGroup;
 					}
 					else
 					{
-						num3 = num8;
-						num4 = num6;
+						secondPick = bestFirst;
+						secondGroup = lastGroup;
 					}
 				}
 			}
 			// When both passes recorded a group, the pick with the lower group number goes to CW.
 			// Otherwise CW gets the first pick and TK gets the second.
-			if (num4 != 0 && num5 >= num4)
+			if (secondGroup != 0 && firstGroup >= secondGroup)
 			{
-				yk.CW = num3;
-				yk.TK = num2;
+				yk.CW = secondPick;
+				yk.TK = firstPick;
 			}
 			else
 			{
-				yk.CW = num2;
-				yk.TK = num3;
+				yk.CW = firstPick;
+				yk.TK = secondPick;
 			}
 			// IK is 0 when M is 75000 or less, and fixed at 12 when M is 155000 or more. Only the
 			// band between those limits is computed from M.
@@ -716,13 +716,13 @@ namespace A
 			TaxQCDataRep.YKN yk = this.SL.TP_I.Rows[0] as TaxQCDataRep.YKN;
 			for (int i = 1; i <= 8; i++)
 			{
-				string text = Convert.ToString(i);
-				string text2 = NON.W(17251) + text;
-				string text3 = NON.W(17266) + text;
-				string text4 = NON.W(17281) + text;
-				string text5 = NON.W(17296) + text;
-				string text6 = NON.W(17311) + text;
-				if (SC(yk, text2))
+				string groupNumber = Convert.ToString(i);
+				string flagColumn = NON.W(17251) + groupNumber;
+				string text3 = NON.W(17266) + groupNumber;
+				string text4 = NON.W(17281) + groupNumber;
+				string text5 = NON.W(17296) + groupNumber;
+				string text6 = NON.W(17311) + groupNumber;
+				if (SC(yk, flagColumn))
 				{
 					if (HH(this.SL.TP_I, text3) != 0 && ZH(yk, text4).Length != 0)
 					{
@@ -735,7 +735,7 @@ namespace A
 							continue;
 						}
 					}
-					int num = D.Add(SHU.A(WHU.ZH, text));
+					D.Add(SHU.A(WHU.ZH, groupNumber));
 				}
 			}
 		}
@@ -785,8 +785,8 @@ namespace A
 					}
 				}
 			}
-			double num = 0.0;
-			double num2 = 0.0;
+			double keyTotal = 0.0;
+			double total = 0.0;
 			if (ksn != null)
 			{
 				ksn.PD = 3000.0;
@@ -799,11 +799,11 @@ namespace A
 					// second.
 					if (ssn.K < 10)
 					{
-						num += ssn.C;
-						num += ssn.VD;
+						keyTotal += ssn.C;
+						keyTotal += ssn.VD;
 					}
 				}
-				ksn.ED = num;
+				ksn.ED = keyTotal;
 				ksn.YD = JJ(ksn.ED, ksn.XD);
 				ksn.VD = JJ(ksn.PD, ksn.MD);
 				ksn.AD = JJ(ksn.YD, ksn.VD);
@@ -816,10 +816,10 @@ namespace A
 					ksn.ZD = ksn.RD;
 				}
 				ksn.JD = JJ(ksn.ZD, ksn.HD);
-				num2 += ksn.JD;
+				total += ksn.JD;
 			}
-			// num is reset so the second total does not carry over the first.
-			num = 0.0;
+			// keyTotal is reset so the second total does not carry over the first.
+			keyTotal = 0.0;
 			if (ksn2 != null)
 			{
 				ksn2.PD = 3000.0;
@@ -830,11 +830,11 @@ namespace A
 					TaxQCDataRep.SSN ssn2 = dataRow3 as TaxQCDataRep.SSN;
 					if (ssn2.K >= 10)
 					{
-						num += ssn2.C;
-						num += ssn2.VD;
+						keyTotal += ssn2.C;
+						keyTotal += ssn2.VD;
 					}
 				}
-				ksn2.ED = num;
+				ksn2.ED = keyTotal;
 				ksn2.YD = JJ(ksn2.ED, ksn2.XD);
 				ksn2.VD = JJ(ksn2.PD, ksn2.MD);
 				ksn2.AD = JJ(ksn2.YD, ksn2.VD);
@@ -847,9 +847,9 @@ namespace A
 					ksn2.ZD = ksn2.RD;
 				}
 				ksn2.JD = JJ(ksn2.ZD, ksn2.HD);
-				num2 += ksn2.JD;
+				total += ksn2.JD;
 			}
-			return num2;
+			return total;
 		}
 
 		/// <summary>

@@ -148,7 +148,7 @@ namespace A
 		/// </summary>
 		protected override double NQ(double D)
 		{
-			double num = base.NQ(D);
+			double baseRate = base.NQ(D);
 			double result = 0D;
 			if (MD.K<= MD.Q)
 			{
@@ -175,7 +175,7 @@ namespace A
 					}
 				}
 			}
-			return result + num;
+			return result + baseRate;
 		}
 		public override string TQ
 		{
@@ -308,12 +308,12 @@ namespace A
 		}
 		protected override double NR()
 		{
-			double num = XWD.PU(XWD.KS.UserTaxableIncome, NON.W(12073));
-			if (num > MD.Q)
+			double taxableIncome = XWD.PU(XWD.KS.UserTaxableIncome, NON.W(12073));
+			if (taxableIncome > MD.Q)
 			{
 				return CJ(XWD.PU(XWD.KS.P428, NON.W(3826)), 11.376564277588168);
 			}
-			return num;
+			return taxableIncome;
 		}
 		protected override double IR()
 		{
@@ -321,15 +321,15 @@ namespace A
 		}
 		protected override double HR()
 		{
-			double num = 0D;
+			double total = 0D;
 			for (int i = 9; i < 21; i++)
 			{
-				num += RH(NON.W(16225), NON.W(7778) + Convert.ToString(i));
+				total += RH(NON.W(16225), NON.W(7778) + Convert.ToString(i));
 			}
-			num += MD.BK;
-			num += RH(NON.W(7905), NON.W(12872));
-			num += TD.SW;
-			return num;
+			total += MD.BK;
+			total += RH(NON.W(7905), NON.W(12872));
+			total += TD.SW;
+			return total;
 		}
 		public override void YQ(bool D)
 		{
@@ -367,8 +367,8 @@ namespace A
 						// make Convert.ToInt32 throw.
 						if (vdss.U.Length == 8)
 						{
-							int num2 = Convert.ToInt32(vdss.U.Substring(0, 4));
-							if (SBN.W - num2 <= 18)
+							int birthYear = Convert.ToInt32(vdss.U.Substring(0, 4));
+							if (SBN.W - birthYear <= 18)
 							{
 								result += 500.0;
 							}
@@ -406,24 +406,24 @@ namespace A
 			row.FD = 150000;
 			row.RD = 22637;
 			bool prorate = R.OW;
-			double num;
-			num = 1.0;
+			double prorationFactor;
+			prorationFactor = 1.0;
 			if (prorate)
 			{
-				num = TKD;
+				prorationFactor = TKD;
 			}
-			float num2 = DKD;
-			// The basic amount is always scaled by num2, whether or not the return is prorated.
-			row.XW = BasicAmount * (double)num2;
-			double num3 = 0.0;
+			float factor = DKD;
+			// The basic amount is always scaled by factor, whether or not the return is prorated.
+			row.XW = BasicAmount * factor;
+			double amount = 0.0;
 			row.K = KD.AD;
 			row.YW = YD.V;
-			num3 = YD.Q;
-			// The equivalent amount is capped at num2 × EquivalentAmountMax, then scaled by the
+			amount = YD.Q;
+			// The equivalent amount is capped at factor × EquivalentAmountMax, then scaled by the
 			// proration factor.
-			double num4 = CJ(EquivalentAmountMax, (double)num2);
-			row.OW = ((num3 > num4) ? num4 : num3);
-			row.OW = CJ(row.OW, num);
+			double equivalentCap = CJ(EquivalentAmountMax, factor);
+			row.OW = ((amount > equivalentCap) ? equivalentCap : amount);
+			row.OW = CJ(row.OW, prorationFactor);
 			// When the field is user-set, values over the limit are kept if R.WS is set. Otherwise
 			// the computed limit overwrites the value whenever WJ rejects it.
 			if (SC(row, NON.W(38085)))
@@ -462,11 +462,11 @@ namespace A
 			// over, FK is the flat JD when TD.GW is positive.
 			if (AH() < 18)
 			{
-				num3 = YD.HD;
-				if (num3 > 0.0)
+				amount = YD.HD;
+				if (amount > 0.0)
 				{
-					num3 += YD.JD;
-					row.FK = ((num3 > YD.CD) ? YD.CD : num3);
+					amount += YD.JD;
+					row.FK = ((amount > YD.CD) ? YD.CD : amount);
 				} else
 				{
 					row.FK = 0.0;
@@ -511,7 +511,7 @@ namespace A
 			row.SU = DD.M;
 			row.LU = DD.V;
 			row.HK = RH(R.KS.PS11, NON.W(4858));
-			row.TS = CJ(RH(R.KS.PS2, NON.W(7334)), R.OW ? (double)num2 : 1.0);
+			row.TS = CJ(RH(R.KS.PS2, NON.W(7334)), R.OW ? factor : 1.0);
 			row.VS = RH(R.KS.UserSchedule9, NON.W(79024));
 			row.BS = RH(R.KS.UserSchedule9, NON.W(79039));
 			row.WU = UD.Z;
@@ -565,12 +565,12 @@ namespace A
 					}
 				}
 			}
-			// When prorating, the base is left whole here and BW is scaled by num2 after the cap
+			// When prorating, the base is left whole here and BW is scaled by factor after the cap
 			// at 565. Otherwise the base itself is scaled, so the factor is applied once either
 			// way.
 			if (!prorate)
 			{
-				row.PW = CJ(SpouseAmountBase, (double)num2);
+				row.PW = CJ(SpouseAmountBase, factor);
 			} else
 			{
 				row.PW = SpouseAmountBase;
@@ -578,13 +578,13 @@ namespace A
 			if (DC)
 			{
 				row.MW = TD.FD;
-				num3 = row.PW - row.MW;
-				num3 = ((num3 < 0.0) ? 0.0 : num3);
-				row.VW = num3;
-				row.BW = ((num3 > SpouseAmountMax) ? SpouseAmountMax : num3);
+				amount = row.PW - row.MW;
+				amount = ((amount < 0.0) ? 0.0 : amount);
+				row.VW = amount;
+				row.BW = ((amount > SpouseAmountMax) ? SpouseAmountMax : amount);
 				if (prorate)
 				{
-					row.BW = CJ(row.BW, (double)num2);
+					row.BW = CJ(row.BW, factor);
 				}
 				if (!RS)
 				{
@@ -603,28 +603,28 @@ namespace A
 			{
 				row.OW = 0.0;
 			}
-			num3 = C.LW;
+			amount = C.LW;
 			// A negative UD.ND is added back before taking 3 percent, which raises the threshold.
 			// The result is capped at MedicalThresholdMax. For example, 40000 × 0.03 = 1200, which
 			// stays under the 1637 cap.
 			if (UD.ND < 0.0)
 			{
-				num3 -= UD.ND;
+				amount -= UD.ND;
 			}
-			num3 *= 0.03;
-			row.KS = ((num3 < MedicalThresholdMax) ? num3 : MedicalThresholdMax);
+			amount *= 0.03;
+			row.KS = ((amount < MedicalThresholdMax) ? amount : MedicalThresholdMax);
 			row.LS = YD.VW;
 			row.WS = TD.UK;
 			row.SS = JJ(row.WS, row.KS);
 			row.IS = row.SS + row.LS;
-			int num5 = JLD(true);
+			int maxCount = JLD(true);
 			if (!SC(PD, NON.W(7231)))
 			{
 				row.QW = 0;
 				// The count is kept only when R.ZW is off, or when C.LW is below SD.DW.
 				if (!R.ZW || (R.ZW && C.LW < SD.DW))
 				{
-					row.QW = num5;
+					row.QW = maxCount;
 				}
 			}
 			if (R.OW)
@@ -632,37 +632,37 @@ namespace A
 				string s = R.BU(R.KS.UserInfo, NON.W(7925));
 				// Characters 5-6 of the value cap the month count. A value shorter than six
 				// characters makes Substring throw.
-				int num6 = Convert.ToInt32(s.Substring(4, 2));
-				if (row.QW > num6)
+				int monthCap = Convert.ToInt32(s.Substring(4, 2));
+				if (row.QW > monthCap)
 				{
-					row.QW = num6;
+					row.QW = monthCap;
 				}
 			}
 			// Each counted month is worth AmountPerMonth, so 12 months gives 1200.
 			row.BK = (double)row.QW * AmountPerMonth;
-			num3 = row.XW;
-			num3 += row.YW;
-			num3 += row.BW;
-			num3 += row.OW;
-			num3 += row.FW;
-			num3 += row.BK;
-			num3 += row.YK;
-			num3 += row.PK;
-			num3 += row.MK;
-			num3 += row.VK;
-			num3 += TD.SW;
-			num3 += row.AK;
-			num3 += row.FK;
-			num3 += row.GK;
-			num3 += row.RK;
-			num3 += row.ZK;
-			num3 += row.HK;
-			num3 += row.EK;
-			num3 += row.TS;
-			num3 += row.IS;
-			num3 += RH(R.KS.RC269, NON.W(12872));
-			row.XS = num3;
-			row.MS = CJ(num3, 0.0879);
+			amount = row.XW;
+			amount += row.YW;
+			amount += row.BW;
+			amount += row.OW;
+			amount += row.FW;
+			amount += row.BK;
+			amount += row.YK;
+			amount += row.PK;
+			amount += row.MK;
+			amount += row.VK;
+			amount += TD.SW;
+			amount += row.AK;
+			amount += row.FK;
+			amount += row.GK;
+			amount += row.RK;
+			amount += row.ZK;
+			amount += row.HK;
+			amount += row.EK;
+			amount += row.TS;
+			amount += row.IS;
+			amount += RH(R.KS.RC269, NON.W(12872));
+			row.XS = amount;
+			row.MS = CJ(amount, 0.0879);
 			row.AS = CJ(row.VS, 0.0879);
 			row.OS = CJ(row.BS, 0.21);
 			row.QS = row.AS + row.OS;

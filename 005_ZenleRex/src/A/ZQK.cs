@@ -378,10 +378,10 @@ namespace A
                     TaxDataRep.VDS dependant = row as TaxDataRep.VDS;
                     if (dependant.EW() != true && dependant.U.Length == 8)
                     {
-                        int num = Convert.ToInt32(dependant.U.Substring(0, 4));
+                        int birthYear = Convert.ToInt32(dependant.U.Substring(0, 4));
                         // Under 6 means SBN.W - year < 6; for example a 2010 year with SBN.W 2015
                         // gives 5, which qualifies.
-                        if (SBN.W - num < 6)
+                        if (SBN.W - birthYear < 6)
                         {
                             if (dependant.QW() || dependant.A.Length == 0)
                             {
@@ -404,7 +404,7 @@ namespace A
                 // A return of -1 means no count applies, as distinct from a real count of zero.
                 if (!this.DC || ((this.R.ZW) && (line31 > filStatus)))
                 {
-                    int num = 0;
+                    int count = 0;
 
                     // Dependants whose N and L both match these two fixed values are not counted;
                     // a difference in either one is enough to be counted.
@@ -417,19 +417,19 @@ namespace A
 
                         if (vds.EW() != true && vds.U.Length == 8)
                         {
-                            int qp = Convert.ToInt32(vds.U.Substring(0, 4));
+                            int birthYear = Convert.ToInt32(vds.U.Substring(0, 4));
 
                             // This count includes age 18 (<= 18), while FQ and QQ use < 18.
-                            if ((SBN.W - qp) <= 18)
+                            if ((SBN.W - birthYear) <= 18)
                             {
                                 if (!vds.N.Equals(date1) || !vds.L.Equals(date2))
                                 {
-                                    num += 1;
+                                    count += 1;
                                 }
                             }
                         }
                     }
-                    return num;
+                    return count;
                 }
 
                 return -1;
@@ -447,7 +447,7 @@ namespace A
                 // The check reduces to !R.ZW || line31 > filStatus; otherwise -1 is returned.
                 if ((!R.ZW) || ((R.ZW) && (line31 > filStatus)))
                 {
-                    int num = 0;
+                    int count = 0;
 
                     foreach (DataRow dr in R.KS.Dependant.Rows)
                     {
@@ -455,9 +455,9 @@ namespace A
 
                         if (vds.EW() != true && vds.U.Length == 8)
                         {
-                            int qp = Convert.ToInt32(vds.U.Substring(0, 4));
+                            int birthYear = Convert.ToInt32(vds.U.Substring(0, 4));
 
-                            if ((SBN.W - qp) < 18)
+                            if ((SBN.W - birthYear) < 18)
                             {
                                 bool spus = false;
                                 // spus marks a dependant whose N matches hds.B when hds.UD is set
@@ -475,14 +475,14 @@ namespace A
                                     {
                                         if (vds.QW() || vds.A.Length == 0)
                                         {
-                                            num += 1;
+                                            count += 1;
                                         }
                                     }
                                 }
                             }
                         }
                     }
-                    return num;
+                    return count;
                 }
 
                 return -1;
@@ -503,7 +503,7 @@ namespace A
                 double filStatus = SD.DW;
                 if ((!R.ZW) || ((R.ZW) && (line31 > filStatus)))
                 {
-                    int num = 0;
+                    int count = 0;
 
                     foreach (DataRow dr in R.KS.Dependant.Rows)
                     {
@@ -511,9 +511,9 @@ namespace A
 
                         if (vds.EW() != true && vds.U.Length == 8)
                         {
-                            int qp = Convert.ToInt32(vds.U.Substring(0, 4));
+                            int birthYear = Convert.ToInt32(vds.U.Substring(0, 4));
 
-                            if ((SBN.W - qp) < 18)
+                            if ((SBN.W - birthYear) < 18)
                             {
                                 if (!vds.HW() && (vds.O.Equals(NON.W(369)) || vds.O.Equals(NON.W(366))))
                                 {
@@ -533,7 +533,7 @@ namespace A
 
                                             if (!spus)
                                             {
-                                                num += 1;
+                                                count += 1;
                                             }
                                         }
                                     }
@@ -543,7 +543,7 @@ namespace A
 
 
                     }
-                    return num;
+                    return count;
                 }
 
                 return -1;
@@ -898,17 +898,17 @@ namespace A
         /// </summary>
         private float KKD(bool fullYear)
         {
-            string text;
-            string text2;
-            bool flag;
-            DateTime date;
+            string startText;
+            string endText;
+            bool fullShare;
+            DateTime startDate;
             DateTime date2;
             try
             {
-                text = "";
-                text2 = "";
-                flag = false;
-                date = new DateTime(SBN.W, 1, 1);
+                startText = "";
+                endText = "";
+                fullShare = false;
+                startDate = new DateTime(SBN.W, 1, 1);
                 // DU is cleared on every call and set again only on part-year paths, which is why
                 // WKD depends on the latest call.
                 DU = false;
@@ -916,14 +916,14 @@ namespace A
                 {
                     if (!SD.QL())
                     {
-                        text = this.ZH(SD, NON.W(3149));
+                        startText = this.ZH(SD, NON.W(3149));
                         // The date text is read as MMDD; for example "0415" gives 15 April of
                         // SBN.W.
-                        if (text.Length >= 4)
+                        if (startText.Length >= 4)
                         {
-                            int month = Convert.ToInt32(text.Substring(0, 2));
-                            int day = Convert.ToInt32(text.Substring(2, 2));
-                            date = new DateTime(SBN.W, month, day);
+                            int month = Convert.ToInt32(startText.Substring(0, 2));
+                            int day = Convert.ToInt32(startText.Substring(2, 2));
+                            startDate = new DateTime(SBN.W, month, day);
                             double q0th = UD.QK = UD.PK;
                             double qth = UD.GK = UD.MK;
 
@@ -938,7 +938,7 @@ namespace A
 
                             if (result >= 90.0)
                             {
-                                flag = true;
+                                fullShare = true;
                                 BD.LS = NON.W(1759);
                             }
                             else
@@ -993,7 +993,7 @@ namespace A
 
                     if (!SD.RL())
                     {
-                        text2 = this.ZH(SD, NON.W(7813));
+                        endText = this.ZH(SD, NON.W(7813));
                     }
 
 
@@ -1001,65 +1001,65 @@ namespace A
                 }
                 // With no start date, or a 90% share, and no end date and R.OW false, the fraction
                 // is 1 and the cache is not consulted.
-                if (text.Length == 0 || flag)
+                if (startText.Length == 0 || fullShare)
                 {
-                    if (text2.Length == 0 && !R.OW)
+                    if (endText.Length == 0 && !R.OW)
                     {
                         return 1.0f;
                     }
                 }
                 string text3 = this.ZH(SD, NON.W(7925));
 
-                if (text2.Length > 0 && text.Length == 0 && text3.Length == 0)
+                if (endText.Length > 0 && startText.Length == 0 && text3.Length == 0)
                 {
                     DU = true;
                 }
 
-                // The result is cached in HS for the last (text, text2, text3) set; a cached HS of
+                // The result is cached in HS for the last (startText, endText, text3) set; a cached HS of
                 // 0 is never reused.
-                if ((HS > 0) && JS.Equals(text) && CS.Equals(text2) && TU.Equals(text3))
+                if ((HS > 0) && JS.Equals(startText) && CS.Equals(endText) && TU.Equals(text3))
                 {
                     return (float)HS;
                 }
-                JS = text;
-                DateTime date3 = new DateTime(SBN.W, 12, 31);
-                if (text2.Length > 0)
+                JS = startText;
+                DateTime endDate = new DateTime(SBN.W, 12, 31);
+                if (endText.Length > 0)
                 {
-                    int month2 = Convert.ToInt32(text2.Substring(0, 2));
-                    int day2 = Convert.ToInt32(text2.Substring(2, 2));
-                    date3 = new DateTime(SBN.W, month2, day2);
+                    int month2 = Convert.ToInt32(endText.Substring(0, 2));
+                    int day2 = Convert.ToInt32(endText.Substring(2, 2));
+                    endDate = new DateTime(SBN.W, month2, day2);
                 }
-                DateTime date4 = new DateTime(SBN.W, 12, 31);
+                DateTime lastDate = new DateTime(SBN.W, 12, 31);
                 if (R.OW)
                 {
-                    date4 = R.FW;
+                    lastDate = R.FW;
                 }
                 // Days run from the start to the end date, cut to R.FW when that is earlier and
                 // after the start. The count is inclusive, so +1 is added.
-                TimeSpan ts = date3.Subtract(date);
-                if (date4 < date3)
+                TimeSpan ts = endDate.Subtract(startDate);
+                if (lastDate < endDate)
                 {
-                    if (date4 > date)
+                    if (lastDate > startDate)
                     {
-                        ts = date4.Subtract(date);
+                        ts = lastDate.Subtract(startDate);
                     }
 
                 }
-                float num8 = GQK.PJ;
+                float daysInYear = GQK.PJ;
                 // For example, 1 January to 30 June gives 180 days + 1 = 181, divided by GQK.PJ.
-                float num = (ts.Days + 1) / num8;
-                if (num < 0f || num > 1f)
+                float fraction = (ts.Days + 1) / daysInYear;
+                if (fraction < 0f || fraction > 1f)
                 {
-                    num = 1f;
+                    fraction = 1f;
                 }
-                HS = num;
-                CS = text2;
+                HS = fraction;
+                CS = endText;
                 TU = text3;
-                if (CS.Length > 0 && text.Length == 0 && TU.Length == 0)
+                if (CS.Length > 0 && startText.Length == 0 && TU.Length == 0)
                 {
                     DU = true;
                 }
-                return num;
+                return fraction;
             }
             catch (Exception)
             {
@@ -1278,20 +1278,20 @@ namespace A
 
             #region EDUCATION LOGIC
 
-            // An education override can only lower the amount to num8; without an override it
-            // equals num8, and either way it is capped at VW.
-            double num8 = this.UD.S + this.UD.L;
+            // An education override can only lower the amount to educationAmount; without an override it
+            // equals educationAmount, and either way it is capped at VW.
+            double educationAmount = this.UD.S + this.UD.L;
 
             if (SC(jns, NON.W(12776)))
             {
-                if (jns.EW > num8)
+                if (jns.EW > educationAmount)
                 {
-                    jns.EW = num8;
+                    jns.EW = educationAmount;
                 }
             }
             else
             {
-                jns.EW = num8;
+                jns.EW = educationAmount;
             }
 
             if (jns.EW > VW)

@@ -32,36 +32,36 @@ namespace A
 		private void YYD(DataTable D, DataTable W, XmlDocument K)
 		{
 			double amount = 0.0;
-			int num = 0;
+			int number = 0;
 			string strGroupValue = "";
 			XmlElement xmlElement = K.DocumentElement;
 			foreach (DataRow dataRow in D.Rows)
 			{
 				// Set when at least one matching row in W had a data code, so the fallback path is
 				// skipped for this row.
-				bool flag = false;
+				bool expanded = false;
 				if (dataRow[NON.W(22146)].ToString().StartsWith(NON.W(307)))
 				{
 					if (dataRow.IsNull(NON.W(4410)) || dataRow[NON.W(4410)].ToString().Length == 0)
 					{
 						// The marker character is stripped, and the rest selects the matching rows
 						// of W.
-						string text = dataRow[NON.W(22146)].ToString().Substring(1);
-						string text2 = "";
+						string key = dataRow[NON.W(22146)].ToString().Substring(1);
+						string formKind = "";
 						if (!dataRow.IsNull(NON.W(22157)) && dataRow[NON.W(22157)].ToString().Length != 0)
 						{
-							text2 = dataRow[NON.W(22157)].ToString();
+							formKind = dataRow[NON.W(22157)].ToString();
 						}
-						DataRow[] array = W.Select(NON.W(22168) + text);
-						foreach (DataRow dataRow2 in array)
+						DataRow[] matches = W.Select(NON.W(22168) + key);
+						foreach (DataRow dataRow2 in matches)
 						{
 							if (dataRow2[NON.W(4354)].ToString().Length == 0)
 							{
 								continue;
 							}
-							flag = true;
-							string a = dataRow2[NON.W(4361)].ToString();
-							if (a == NON.W(4370) || a == NON.W(4373))
+							expanded = true;
+							string valueKind = dataRow2[NON.W(4361)].ToString();
+							if (valueKind == NON.W(4370) || valueKind == NON.W(4373))
 							{
 								if (dataRow2[NON.W(4380)].Equals(NON.W(4401)))
 								{
@@ -97,34 +97,34 @@ namespace A
 								xmlNode.InnerText = string.Format(NON.W(9059), amount);
 								xmlElement.AppendChild(xmlNode);
 							}
-							else if (a == NON.W(6886))
+							else if (valueKind == NON.W(6886))
 							{
 								if (dataRow2[NON.W(4380)].Equals(NON.W(4401)))
 								{
-									num = (int)FJ(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString());
+									number = (int)FJ(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString());
 								}
 								else
 								{
-									num = HH(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString());
+									number = HH(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString());
 								}
 								// Zero integers are never written, and neither are lines that fail
 								// PH.
-								if (num == 0 || !PH(int.Parse(dataRow2[NON.W(4421)].ToString())))
+								if (number == 0 || !PH(int.Parse(dataRow2[NON.W(4421)].ToString())))
 								{
 									continue;
 								}
-								strGroupValue = Convert.ToString(num);
+								strGroupValue = Convert.ToString(number);
 								XmlNode xmlNode2 = K.CreateElement(QTD(dataRow[NON.W(22185)]));
 								xmlNode2.InnerText = strGroupValue;
 								// When the row carries the override flag, either of the two group
 								// values is written as that flag value instead.
-								if (text2.Equals(NON.W(366)) && (strGroupValue.Equals(NON.W(1806)) || strGroupValue.Equals(NON.W(369))))
+								if (formKind.Equals(NON.W(366)) && (strGroupValue.Equals(NON.W(1806)) || strGroupValue.Equals(NON.W(369))))
 								{
 									xmlNode2.InnerText = NON.W(366);
 								}
 								xmlElement.AppendChild(xmlNode2);
 							}
-							else if (a == NON.W(6889))
+							else if (valueKind == NON.W(6889))
 							{
 								strGroupValue = ZH(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString());
 								if (strGroupValue.Length == 0)
@@ -135,11 +135,11 @@ namespace A
 								xmlNode3.InnerText = strGroupValue;
 								xmlElement.AppendChild(xmlNode3);
 							}
-							else if (a == NON.W(1756))
+							else if (valueKind == NON.W(1756))
 							{
 								if (PH(int.Parse(dataRow2[NON.W(4421)].ToString())))
 								{
-									string a2 = ZH(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString()).ToUpper();
+									string answer = ZH(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString()).ToUpper();
 									// SC takes priority: when it holds, the flag value is written
 									// even if the text also matches the second value.
 									if (SC(dataRow2[NON.W(4410)].ToString(), dataRow2[NON.W(4354)].ToString()))
@@ -148,7 +148,7 @@ namespace A
 										xmlNode4.InnerText = NON.W(366);
 										xmlElement.AppendChild(xmlNode4);
 									}
-									else if (a2.Equals(NON.W(6892)))
+									else if (answer.Equals(NON.W(6892)))
 									{
 										XmlNode xmlNode5 = K.CreateElement(QTD(dataRow[NON.W(22185)]));
 										xmlNode5.InnerText = NON.W(369);
@@ -161,12 +161,12 @@ namespace A
 				}
 				// Fallback path: only rows that W did not expand and that carry both a code and a
 				// data code.
-				if (!flag && !dataRow.IsNull(NON.W(4410)) && !dataRow.IsNull(NON.W(4354)) && dataRow[NON.W(4410)].ToString().Length != 0 && dataRow[NON.W(4354)].ToString().Length != 0)
+				if (!expanded && !dataRow.IsNull(NON.W(4410)) && !dataRow.IsNull(NON.W(4354)) && dataRow[NON.W(4410)].ToString().Length != 0 && dataRow[NON.W(4354)].ToString().Length != 0)
 				{
-					string text3 = "";
+					string formKind = "";
 					if (!dataRow.IsNull(NON.W(22157)) && dataRow[NON.W(22157)].ToString().Length != 0)
 					{
-						text3 = dataRow[NON.W(22157)].ToString();
+						formKind = dataRow[NON.W(22157)].ToString();
 					}
 					else
 					{
@@ -175,7 +175,7 @@ namespace A
 						{
 							continue;
 						}
-						text3 = dataRow[NON.W(22196)].ToString();
+						formKind = dataRow[NON.W(22196)].ToString();
 					}
 					// Lazy, unsynchronised initialisation; concurrent first calls may each build
 					// the map, and the last assignment wins.
@@ -206,7 +206,7 @@ namespace A
 					}
 					int kind;
 					// Unknown kinds are skipped silently rather than raising an error.
-					if (!formKindIndexes.TryGetValue(text3, out kind))
+					if (!formKindIndexes.TryGetValue(formKind, out kind))
 					{
 						continue;
 					}
@@ -217,11 +217,11 @@ namespace A
 					case 0:
 					case 1:
 					case 2:
-						num = R.YU(code, dataCode, (int)dataRow[NON.W(22280)]);
-						if (num != 0)
+						number = R.YU(code, dataCode, (int)dataRow[NON.W(22280)]);
+						if (number != 0)
 						{
 							XmlNode xmlNode6 = K.CreateElement(QTD(dataRow[NON.W(22185)]));
-							xmlNode6.InnerText = Convert.ToString(num);
+							xmlNode6.InnerText = Convert.ToString(number);
 							xmlElement.AppendChild(xmlNode6);
 						}
 						break;
@@ -248,22 +248,22 @@ namespace A
 					case 5:
 						if (code.Equals(NON.W(20818)) && (dataCode.Equals(NON.W(4858)) || dataCode.Equals(NON.W(4175)) || dataCode.Equals(NON.W(4273))))
 						{
-							string text4 = R.BU(code, dataCode);
+							string answer = R.BU(code, dataCode);
 							// An empty answer or the "no answer" value writes nothing.
-							if (text4.Length == 0 || text4.Equals(NON.W(12833)))
+							if (answer.Length == 0 || answer.Equals(NON.W(12833)))
 							{
 								break;
 							}
 							XmlNode xmlNode10 = K.CreateElement(QTD(dataRow[NON.W(22185)]));
-							if (text4.Equals(NON.W(390)) || text4.Equals(NON.W(1759)))
+							if (answer.Equals(NON.W(390)) || answer.Equals(NON.W(1759)))
 							{
 								xmlNode10.InnerText = NON.W(20716);
 							}
-							else if (text4.Equals(NON.W(467)) || text4.Equals(NON.W(6886)))
+							else if (answer.Equals(NON.W(467)) || answer.Equals(NON.W(6886)))
 							{
 								xmlNode10.InnerText = NON.W(6886);
 							}
-							// When text4 matches neither pair, an element with empty text is still
+							// When answer matches neither pair, an element with empty text is still
 							// appended.
 							xmlElement.AppendChild(xmlNode10);
 							break;
@@ -292,9 +292,9 @@ namespace A
 						// value with a maximum of 10 keeps its first 10 characters.
 						if (strGroupValue.Length >= 1)
 						{
-							int val = (int)dataRow[NON.W(22296)];
+							int maxLength = (int)dataRow[NON.W(22296)];
 							XmlNode xmlNode14 = K.CreateElement(QTD(dataRow[NON.W(22185)]));
-							xmlNode14.InnerText = ((strGroupValue.Length <= val) ? strGroupValue : strGroupValue.Substring(0, val));
+							xmlNode14.InnerText = ((strGroupValue.Length <= maxLength) ? strGroupValue : strGroupValue.Substring(0, maxLength));
 							xmlElement.AppendChild(xmlNode14);
 						}
 						break;
@@ -323,8 +323,8 @@ namespace A
 		/// </summary>
 		private void CC(TP1DDeclarationFormulaire_TP1D D, NBN W)
 		{
-			object[] array = new object[6 + 6 + 18 + NEN.EB];
-			int num = 0;
+			object[] forms = new object[6 + 6 + 18 + NEN.EB];
+			int count = 0;
 			byte b = 1;
 			for (int i = 18; i < 24; i++)
 			{
@@ -332,7 +332,7 @@ namespace A
 				if (hVN != null && hVN.FF)
 				{
 					TP1DDeclarationFormulaire_TP1DFederales tP1DDeclarationFormulaire_TP1DFederales = new TP1DDeclarationFormulaire_TP1DFederales();
-					array[num++] = tP1DDeclarationFormulaire_TP1DFederales;
+					forms[count++] = tP1DDeclarationFormulaire_TP1DFederales;
 					hVN.LFD(tP1DDeclarationFormulaire_TP1DFederales, b++);
 					W.D();
 				}
@@ -343,7 +343,7 @@ namespace A
 				if (bBN != null && bBN.FF)
 				{
 					TP1DDeclarationFormulaire_TP1DFederales tP1DDeclarationFormulaire_TP1DFederales2 = new TP1DDeclarationFormulaire_TP1DFederales();
-					array[num++] = tP1DDeclarationFormulaire_TP1DFederales2;
+					forms[count++] = tP1DDeclarationFormulaire_TP1DFederales2;
 					bBN.LFD(tP1DDeclarationFormulaire_TP1DFederales2, b++);
 					W.D();
 				}
@@ -355,7 +355,7 @@ namespace A
 				{
 					TP1DDeclarationFormulaire_TP1DTP_80 tP1DDeclarationFormulaire_TP1DTP_ = new TP1DDeclarationFormulaire_TP1DTP_80();
 					tP1DDeclarationFormulaire_TP1DTP_ = jVN.LFD(tP1DDeclarationFormulaire_TP1DTP_, b++);
-					array[num++] = tP1DDeclarationFormulaire_TP1DTP_;
+					forms[count++] = tP1DDeclarationFormulaire_TP1DTP_;
 					W.D();
 				}
 			}
@@ -365,22 +365,22 @@ namespace A
 				if (lEN != null && lEN.FF)
 				{
 					TP1DDeclarationFormulaire_TP1DTP_128 tP1DDeclarationFormulaire_TP1DTP_2 = new TP1DDeclarationFormulaire_TP1DTP_128();
-					array[num++] = lEN.LFD(tP1DDeclarationFormulaire_TP1DTP_2, b++);
+					forms[count++] = lEN.LFD(tP1DDeclarationFormulaire_TP1DTP_2, b++);
 					W.D();
 				}
 			}
 			// When nothing is filled, the property is left untouched instead of being set to an
 			// empty array.
-			if (num == 0)
+			if (count == 0)
 			{
 				return;
 			}
-			object[] array2 = new object[num];
-			for (int m = 0; m < num; m++)
+			object[] chosen = new object[count];
+			for (int m = 0; m < count; m++)
 			{
-				array2[m] = array[m];
+				chosen[m] = forms[m];
 			}
-			D.Donnees_Financieres_Choisies = array2;
+			D.Donnees_Financieres_Choisies = chosen;
 		}
 
 		/// <summary>

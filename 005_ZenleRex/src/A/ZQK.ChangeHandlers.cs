@@ -25,7 +25,7 @@ namespace A
 				this.FU = false;
 				this.GU = false;
 				R.PS = true;
-				string text = name;
+				string key = name;
 				// RU, ZU and HU hold the field being processed for the handlers called below. The
 				// finally block resets them to "", "" and -1.
 				this.RU = name;
@@ -34,23 +34,23 @@ namespace A
 				GQK handler;
 				// This one name is resolved through QDD with the column and row, not through a
 				// registered handler.
-				if (text.Equals(NON.W(29)))
+				if (key.Equals(NON.W(29)))
 				{
-					text = QDD(column, row);
+					key = QDD(column, row);
 					this.QG();
 				}
 				else
 				{
-					handler = R.YN(text, row);
+					handler = R.YN(key, row);
 					// With no handler, the raw name is used as the key.
 					if (handler != null)
 					{
-						text = handler.OF(name, column);
+						key = handler.OF(name, column);
 					}
 				}
 				// An empty key means nothing to recalculate. The finally block still runs, so the
 				// state is reset and R.PS restored.
-				if (text.Length == 0)
+				if (key.Length == 0)
 				{
 					return;
 				}
@@ -152,7 +152,7 @@ namespace A
 				}
 				int caseIndex;
 				// Keys not in the map go to EQ below.
-				if (buildCaseMap.TryGetValue(text, out caseIndex))
+				if (buildCaseMap.TryGetValue(key, out caseIndex))
 				{
 					switch (caseIndex)
 					{
@@ -609,7 +609,7 @@ namespace A
 				}
 				// EQ always runs for unmatched keys. SKD follows only when EQ returns true and no
 				// batch is active.
-				if (this.EQ(text, column, row) && !this.JU)
+				if (this.EQ(key, column, row) && !this.JU)
 				{
 					this.SKD();
 				}
@@ -647,25 +647,25 @@ namespace A
 				this.FU = false;
 				this.GU = false;
 				R.PS = true;
-				string text = name;
+				string key = name;
 				this.RU = name;
 				this.ZU = column;
 				this.HU = row;
 				GQK handler;
-				if (text.Equals(NON.W(29)))
+				if (key.Equals(NON.W(29)))
 				{
-					text = QDD(column, row);
+					key = QDD(column, row);
 					this.QG();
 				}
 				else
 				{
-					handler = R.YN(text, row);
+					handler = R.YN(key, row);
 					if (handler != null)
 					{
-						text = handler.OF(name, column);
+						key = handler.OF(name, column);
 					}
 				}
-				if (text.Length == 0)
+				if (key.Length == 0)
 				{
 					return;
 				}
@@ -750,7 +750,7 @@ namespace A
 					};
 				}
 				int caseIndex;
-				if (loadCaseMap.TryGetValue(text, out caseIndex))
+				if (loadCaseMap.TryGetValue(key, out caseIndex))
 				{
 					switch (caseIndex)
 					{
@@ -984,7 +984,7 @@ namespace A
 					return;
 				}
 				// Unlike BLD, SKD follows whenever EQ returns true.
-				if (this.EQ(text, column, row))
+				if (this.EQ(key, column, row))
 				{
 					this.SKD();
 				}

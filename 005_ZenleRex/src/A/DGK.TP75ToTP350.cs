@@ -903,22 +903,22 @@ namespace A
             int n = 0;
             int n2 = 0;
             int n3 = 0;
-            string text = "";
+            string identifier = "";
 
             if (!TL_5A.TS())
             {
                 n = TL_5A.VD.Length;
-                text += TL_5A.VD;
+                identifier += TL_5A.VD;
             }
             if (!TL_5A.KS())
             {
                 n2 = TL_5A.AD.Length;
-                text += TL_5A.AD;
+                identifier += TL_5A.AD;
             }
             if (!TL_5A.LS())
             {
                 n3 = TL_5A.BD.Length;
-                text += TL_5A.BD;
+                identifier += TL_5A.BD;
             }
 
             // The three parts together must total either 0 or exactly 15 characters. Any other
@@ -936,11 +936,9 @@ namespace A
 
             // A 15-character identifier must be all hexadecimal digits, in either case. The loop
             // stops after the first bad character, so at most one message is added.
-            if (text.Length == 15)
+            if (identifier.Length == 15)
             {
-                char[] array = text.ToCharArray();
-                char[] array2 = array;
-                foreach (char c in array2)
+                foreach (char c in identifier.ToCharArray())
                 {
                     if (c < '0' || c > '9')
                     {

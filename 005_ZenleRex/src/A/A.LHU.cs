@@ -129,7 +129,7 @@ namespace A
 				// at the 10% rate (MD.B times 10), as the other provinces' JR do at their lowest rate.
 				if (this.KD.AD > this.TD.O)
 					return CJ(this.MD.B, 10);
-				return (double) (this.KD.AD);
+				return this.KD.AD;
 			}
 		}
 

@@ -992,8 +992,7 @@ namespace A
                 // replaces the one built before 367, so only what the document holds at this point
                 // ends up in the return.
                 declaration.Formulaire_TP1D.TP1D_Particulier.Informations_financieres = RTD(document, new XmlSerializer(typeof(TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres))) as TP1DDeclarationFormulaire_TP1DTP1D_ParticulierInformations_financieres;
-                var _ = declaration.Formulaire_TP1D.TP1D_Particulier.Informations_financieres.F9917;
-                if (((object)(declaration.Formulaire_TP1D.TP1D_Particulier.Informations_financieres.F9917)).Equals(NON.W(1806)))
+                if (declaration.Formulaire_TP1D.TP1D_Particulier.Informations_financieres.F9917.Equals(NON.W(1806)))
                 {
                     declaration.Formulaire_TP1D.TP1D_Particulier.Informations_financieres.F9917 = indicateur.Item1;
                 }

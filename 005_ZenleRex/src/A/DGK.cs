@@ -342,7 +342,7 @@ namespace A
 			zsn.OD = 10000.0;
 			zsn.JD = 3000.0;
 			zsn.DD = this.EL.GL;
-			zsn.KD = (double)(this.EL.PN + this.EL.MN) + this.EL.VN;
+			zsn.KD = this.EL.PN + this.EL.MN + this.EL.VN;
 			zsn.WD = CJ(zsn.KD, 0.2);
 			zsn.SD = this.EL.SL + this.EL.BL;
 			zsn.UD = zsn.WD + zsn.SD;

@@ -82,8 +82,7 @@ namespace A
         protected string CTD(byte[] D)
         {
             System.Text.Encoding encoding = System.Text.Encoding.UTF8;
-            string text = encoding.GetString(D);
-            return text;
+            return encoding.GetString(D);
         }
 
         protected byte[] TDD(string D)

@@ -469,11 +469,11 @@ namespace A
             double months = 0.0;
             if (row381.S > 0)
             {
-                months = (double)row381.S;
+                months = row381.S;
             }
             if (rowFS8.K > 0)
             {
-                months = (double)rowFS8.K;
+                months = rowFS8.K;
             }
             // XU prorates rowL.UD by months out of 12. Example: 6 months of 1200 gives 600.
             YL.XU = TC(rowL.UD, months / 12.0);

@@ -284,7 +284,7 @@ namespace A
 				wsn.WD = 20000.0;
 			}
 			wsn.SD = JJ(wsn.WD, wsn.KD);
-			wsn.ND = CJ(wsn.SD, (double)wsn.UD / 100.0);
+			wsn.ND = CJ(wsn.SD, wsn.UD / 100.0);
 			wsn.ED = wsn.TD;
 			wsn.XD = wsn.ND + wsn.ED;
 			wsn.MD = JJ(wsn.XD, wsn.PD);

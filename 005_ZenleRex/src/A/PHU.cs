@@ -639,7 +639,7 @@ namespace A
 				}
 			}
 			// Each counted month is worth AmountPerMonth, so 12 months gives 1200.
-			row.BK = (double)row.QW * AmountPerMonth;
+			row.BK = row.QW * AmountPerMonth;
 			amount = row.XW;
 			amount += row.YW;
 			amount += row.BW;

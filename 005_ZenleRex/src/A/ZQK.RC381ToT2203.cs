@@ -241,7 +241,7 @@ namespace A
         protected double LND(double value)
         {
             int scale = 100000;
-            int truncated = (int)(System.Math.Truncate((double)(scale * value)));
+            int truncated = (int)(System.Math.Truncate(scale * value));
             return truncated / 100000d;
         }
 

@@ -229,7 +229,7 @@ namespace A
         }
         protected override void HG()
         {
-            double w;
+            double amount;
             YKS r = (R.KS.P428.Rows[Z] as YKS);
             if (r==null) return;            
             // Clears the grid cells for rows 2 to 7 and columns 2 to 8, skipping column 5, so
@@ -245,11 +245,11 @@ namespace A
             r.VD=6010.0;
             r.RD=8300.0;
             r.DW=14982.0;
-            // TK stays 1 unless R.OW is set; only then is the proration factor TKD applied to r.OW
+            // prorationFactor stays 1 unless R.OW is set; only then is TKD applied to r.OW
             // below.
-            bool u=R.OW;double TK= 1;if(u)TK=TKD;
-            double dkd =DKD;
-            r.XW=CJ(GV,dkd);
+            bool prorated=R.OW;double prorationFactor= 1;if(prorated)prorationFactor=TKD;
+            double factor =DKD;
+            r.XW=CJ(GV,factor);
             r.K=RH(NON.W(5608),NON.W(12073));
             // Each bracket takes the excess over its lower threshold, multiplies it by that
             // bracket's rate and adds the fixed tax on lower brackets. For example, with income
@@ -262,22 +262,22 @@ namespace A
             else if (r.K <=r.JD && r.K>r.FD){r.OD =r.K;r.QD=r.OD -r.FD;r.GD =CJ(r.QD,0.1470);r.ZD=r.GD+r.RD;r.HS =r.ZD;}
             else                           {r.HD =r.K;r.CD=r.HD -r.JD;r.TW =CJ(r.CD,0.1680);r.WW=r.TW+r.DW;r.HS =r.WW;}
             r.YW =YD.V;
-            if(!u){r.PW =CJ(RV,dkd);}else{r.PW=RV;}
+            if(!prorated){r.PW =CJ(RV,factor);}else{r.PW=RV;}
             if(DC)
             {
-                r.MW=TD.FD;w=JJ(r.PW, r.MW);
+                r.MW=TD.FD;amount=JJ(r.PW, r.MW);
                 // The amount is capped at ZV before any proration.
-                r.BW=w >ZV?   ZV: w;
-                if(u){r.BW=CJ(r.BW,dkd);}
+                r.BW=amount >ZV?   ZV: amount;
+                if(prorated){r.BW=CJ(r.BW,factor);}
                 if (!RS) r.BW =0;
             }
             else 
             {
                  r.BW=r.MW=0;
             }
-            w = YD.Q;
-            double TMP =CJ(HV,dkd);
-            r.OW =w >TMP ? TMP:w;
+            amount = YD.Q;
+            double equivalentCap =CJ(HV,factor);
+            r.OW =amount >equivalentCap ? equivalentCap:amount;
             // Only one of r.BW and r.OW is kept: r.OW wins only if it is larger and TD.GD exceeds
             // TD.OD; otherwise it is zeroed.
             if (r.OW > r.BW && TD.GD > TD.OD) {
@@ -285,7 +285,7 @@ namespace A
             } else {
                 r.OW = 0;
             }
-            r.OW = CJ(r.OW, TK);
+            r.OW = CJ(r.OW, prorationFactor);
             // If the user has not overridden the field, it follows YD.WD. If it is overridden, a
             // value above YD.WD is still pulled back down unless R.WS is set. The same pattern is
             // used for r.AK and r.GK.
@@ -313,10 +313,10 @@ namespace A
                 if (!R.WS) r.AK = YD.OD;    
             }
             if (AH() < 18) {
-                w = YD.HD;
+                amount = YD.HD;
                 // Under 18 the amount is YD.HD plus YD.JD, capped at YD.CD, or zero when YD.HD is
                 // not positive. Otherwise it is YD.JD only when TD.GW is positive.
-                if (w > 0) {w += YD.JD;r.FK = w > YD.CD ? YD.CD : w;} else{ r.FK = 0;}}
+                if (amount > 0) {amount += YD.JD;r.FK = amount > YD.CD ? YD.CD : amount;} else{ r.FK = 0;}}
                 else r.FK = TD.GW > 0 ? YD.JD : 0;
                 r.FK = CJ(r.FK , TKD);
 
@@ -330,14 +330,14 @@ namespace A
             }
             r.ZK =TD.HW;
             r.HK =RH(R.KS.PS11,NON.W(4858));
-            r.TS =CJ(RH(R.KS.PS2,NON.W(7334)),R.OW ?dkd:1);
+            r.TS =CJ(RH(R.KS.PS2,NON.W(7334)),R.OW ?factor:1);
             r.WS =TD.UK;
-            w = C.LW;
+            amount = C.LW;
             // A negative UD.ND raises the base before the 3% is taken; the result is capped at
             // YD.AW, which is 2066.
-            if (UD.ND < 0) w -= UD.ND;            
-            w *=0.03;
-            r.KS = w > YD.AW ? YD.AW : w;
+            if (UD.ND < 0) amount -= UD.ND;            
+            amount *=0.03;
+            r.KS = amount > YD.AW ? YD.AW : amount;
             r.SS =JJ(r.WS, r.KS);            
             r.LS=YD.VW;
             r.IS =r.SS+r.LS;
@@ -345,31 +345,31 @@ namespace A
             if (r.GP() || !SC(r.JW)) { 
                 bool x = !DC || !R.ZW || R.ZW && C.LW > SD.DW;
                 double wp = ZS;
-                bool ap = R.AS;
+                bool savedAS = R.AS;
                 // R.AS is forced on only while r.HW is written, then restored, so the automatic
                 // write is not treated as a user edit.
                 R.AS = true;
                 if (x) { if (!WJ(r.HW, wp)) r.HW = wp; } else if (!WJ(r.HW, 0)) r.HW = 0;
-                R.AS = ap;
+                R.AS = savedAS;
             } else { if (r.HW > 0.0) { if (ZU.Equals(NON.W(38142))) { R.PN(DHU.D, WHU.PA, NON.W(12561));ZU = string.Empty; }}}                        
-            w = 0;
+            amount = 0;
             r.KK =r.HW/2;
             // Pays 500 unless r.EM() is true or r.NK is not set.
             r.UK =r.EM() || !SC(r.NK) ? 0 : 500;
             // Sums rows 9 through 22 plus the listed credits, giving the credit base taxed at the
             // lowest rate of 5.06%.
-            for (int W=9 ;W <=22;W++) { w +=Convert.ToDouble(r[NON.W(7778)+W]);}
-            w +=r.EK;
-            w +=r.TS;
-            w +=TD.SW;
-            w +=r.HW;
-            w +=r.KK;
-            w +=TD.PS;
-            w +=r.UK;
-            w +=r.IS;
-            w +=r.CW;
-            w +=RH(R.KS.RC269,NON.W(12872));
-            r.XS =w;
+            for (int W=9 ;W <=22;W++) { amount +=Convert.ToDouble(r[NON.W(7778)+W]);}
+            amount +=r.EK;
+            amount +=r.TS;
+            amount +=TD.SW;
+            amount +=r.HW;
+            amount +=r.KK;
+            amount +=TD.PS;
+            amount +=r.UK;
+            amount +=r.IS;
+            amount +=r.CW;
+            amount +=RH(R.KS.RC269,NON.W(12872));
+            r.XS =amount;
             r.MS =CJ(r.XS, 0.0506);
             r.VS =RH(R.KS.UserSchedule9,NON.W(79024));
             r.AS =CJ(r.VS, 0.0506);
@@ -391,8 +391,8 @@ namespace A
             // division by zero.
             r.UU = r.EL > 0 ? r.IL / r.EL * r.WL : 0;
             r.XU =r.DU +r.KU +r.UU +r.IU;
-            w =r.CS -r.XU;
-            r.YU = w>0 ? w : 0;
+            amount =r.CS -r.XU;
+            r.YU = amount>0 ? amount : 0;
             r.MU =JH(RH(R.KS.T691,NON.W(5740))) ? JJ(RH(R.KS.T691,NON.W(66038)),RH(R.KS.T691,NON.W(66065))) : 0;
             r.PU =CJ(r.MU, 0.3370);
             r.AU =r.YU+r.PU;
@@ -450,7 +450,7 @@ namespace A
             EDS rxk = R.KS.BCT1014_2.Rows[Z] as EDS;
             if (r == null) return;
             r.ND=JJ(C.LW,CKD);
-            double w;
+            double age;
             bool z = false;
             double D = JJ(C.LW, CKD);
             if (MBD)
@@ -486,14 +486,14 @@ namespace A
                         R.JW.RS(NON.W(5248), NON.W(37854), 0, NON.W(6886));                    
                     }
                 }
-                w = 19;
+                age = 19;
                 if (r.BL() && !r.ML() && r.R.Equals(NON.W(1759)) || !r.BL() && r.Z.Equals(NON.W(1759)))
                 {
                     // Age 19 or over qualifies. Under that age, DC must be set and the age must
                     // still be at least 14.
-                    if ((w = AH()) >= 19 || DC)
+                    if ((age = AH()) >= 19 || DC)
                     {
-                        if (w >= 14)
+                        if (age >= 14)
                         {
                             r.BD = 75;
                             // The benefit is reduced by 2% of income above the threshold r.VD; for
@@ -521,8 +521,8 @@ namespace A
                 r.OD = r.BD = r.RD = 0;
             }
             r.FD = r.BD + r.OD;
-            double TKD = r.FD - r.RD;
-            r.JD = TKD > 0 ? TKD:0;
+            double netBenefit = r.FD - r.RD;
+            r.JD = netBenefit > 0 ? netBenefit:0;
             r.ND=KID();
             r.ED =CJ(r.ND, 0.10);
             r.UW = r.CD + r.DW + r.WW;
@@ -572,7 +572,7 @@ namespace A
             // The claim may not exceed MD.KL, the tax left at that point.
             if (r.V > r.M)r.V = r.M;
             if(!SC(r,NON.W(1649824)) || r.A > r.V && !R.WS)
-            {bool p=R.AS;R.AS =true;    r.A =r.V;R.AS=p;}
+            {bool savedAS=R.AS;R.AS =true;    r.A =r.V;R.AS=savedAS;}
             MD.SL =r.A;
             r.O =r.L;
             r.Q =r.A;

@@ -187,7 +187,7 @@ namespace A
 							{
 								if (index < 5)
 								{
-									HJ(dataRep.TP128, targetField, BB, RH(dataRep.TP128, targetField, BB) * share);
+									HJ(dataRep.TP128, targetField, formIndex, RH(dataRep.TP128, targetField, formIndex) * share);
 								}
 							}
 						}
@@ -235,7 +235,7 @@ namespace A
 									{
 										if (index < 5)
 										{
-											HJ(dataRep.TP128, targetField, BB, RH(dataRep.TP128, targetField, BB) * share);
+											HJ(dataRep.TP128, targetField, formIndex, RH(dataRep.TP128, targetField, formIndex) * share);
 										}
 									}
 								}
@@ -368,9 +368,9 @@ namespace A
 				this.ApplyMapping();
 				this.mappingApplied = true;
 			}
-			bool[] classUsed = new bool[LEN.YB.Length];
+			bool[] classUsed = new bool[LEN.ccaClasses.Length];
 			int index;
-			for (index = 0; index < LEN.YB.Length; index++)
+			for (index = 0; index < LEN.ccaClasses.Length; index++)
 			{
 				classUsed[index] = false;
 			}
@@ -382,14 +382,14 @@ namespace A
 				double classNumber = this.HOD(NON.W(22303), NON.W(23213) + index);
 				if (JH(classNumber))
 				{
-					for (int i = 0; i < LEN.YB.Length; i++)
+					for (int i = 0; i < LEN.ccaClasses.Length; i++)
 					{
-						if (!classUsed[i] && classNumber == LEN.YB[i])
+						if (!classUsed[i] && classNumber == LEN.ccaClasses[i])
 						{
 							classUsed[i] = true;
 							this.ZOD(NON.W(22303), NON.W(65304) + index, this.ROD(classNumber));
 						}
-						else if (classUsed[i] && classNumber == LEN.YB[i])
+						else if (classUsed[i] && classNumber == LEN.ccaClasses[i])
 						{
 							R.PN(DHU.K, WHU.HV, Convert.ToString(classNumber));
 							this.ZOD(NON.W(22303), NON.W(23213) + index, 0.0);
@@ -436,9 +436,9 @@ namespace A
 					try
 					{
 						R.AS = true;
-						if (!this.WJ(rows.Rows[BB][NON.W(65309) + index], allowance))
+						if (!this.WJ(rows.Rows[formIndex][NON.W(65309) + index], allowance))
 						{
-							rows.Rows[BB][NON.W(65309) + index] = allowance;
+							rows.Rows[formIndex][NON.W(65309) + index] = allowance;
 						}
 					}
 					finally
@@ -454,9 +454,9 @@ namespace A
 					try
 					{
 						R.AS = true;
-						if (!this.WJ(rows.Rows[BB][NON.W(65309) + index], allowance))
+						if (!this.WJ(rows.Rows[formIndex][NON.W(65309) + index], allowance))
 						{
-							rows.Rows[BB][NON.W(65309) + index] = allowance;
+							rows.Rows[formIndex][NON.W(65309) + index] = allowance;
 						}
 					}
 					finally

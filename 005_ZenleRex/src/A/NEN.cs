@@ -16,7 +16,7 @@ namespace A {
 			PB.DD=NON.W(1867866);
 			PB.U=SBN.K+NON.W(17030);
 			PB.N=SBN.K+NON.W(17044);
-			BB=row;
+			formIndex=row;
 		}
 		public static int EB=12;
 		/// <summary>
@@ -28,11 +28,11 @@ namespace A {
 		/// Asset classes accepted for depreciation. Fractional entries such as 10.1, 43.1 and 43.2
 		/// are separate classes and must be matched exactly, not truncated.
 		/// </summary>
-		protected static double[] YB={1,2,3,4,5,6,7,8,9,10,10.1,11,12,13,14,16,17,18,20,21,22,
+		protected static double[] ccaClasses={1,2,3,4,5,6,7,8,9,10,10.1,11,12,13,14,16,17,18,20,21,22,
 				23,25,26,27,28,29,30,31,32,33,34,35,37,38,39,40,41,42,43,43.1,43.2,44,45,46,50,52};
 		protected VNS PB;
 		private ANS ccaRow;
-		protected int BB;
+		protected int formIndex;
 		/// <summary>
 		/// Each entry holds the filing line code, the source column and a selector. The selector
 		/// NON.W(366) reads the column from the income row; any other value reads it from the
@@ -73,7 +73,7 @@ namespace A {
 			};
 		protected int PO {
 			get {
-				return BB;
+				return formIndex;
 			}
 		}
 		protected virtual bool DZ {
@@ -312,10 +312,10 @@ namespace A {
 			}
 		}
 		protected void ZOD(string table, string column, double value) {
-			HJ(table, column, BB, value);
+			HJ(table, column, formIndex, value);
 		}
 		protected double HOD(string table, string column) {
-			return RH(table, column, BB);
+			return RH(table, column, formIndex);
 		}
 		protected virtual void WZ(string column, double value) {
 			return;
@@ -411,8 +411,8 @@ namespace A {
 			ccaRow.AU=JJ(ccaRow.EU, ccaRow.PU);
 			ccaRow.BU=JJ(ccaRow.XU, ccaRow.MU);
 			ccaRow.OU=ccaRow.VU+ccaRow.AU+ccaRow.BU;
-			bool[] classSeen=new bool[YB.Length];
-			for(int i=0; i<YB.Length; i++)
+			bool[] classSeen=new bool[ccaClasses.Length];
+			for(int i=0; i<ccaClasses.Length; i++)
 				classSeen[i]=false;
 			// The first row with a given class sums that class's additions and dispositions and
 			// sets its rate. A later row with the same class is reported, and its class is zeroed
@@ -420,14 +420,14 @@ namespace A {
 			for(int row=1; row<=XB; row++) {
 				double ccaClass=HOD(NON.W(27691), NON.W(23213)+row);
 				if(JH(ccaClass)) {
-					for(int i=0; i<YB.Length; i++) {
-						if(!classSeen[i]&&ccaClass==YB[i]) {
+					for(int i=0; i<ccaClasses.Length; i++) {
+						if(!classSeen[i]&&ccaClass==ccaClasses[i]) {
 							classSeen[i]=true;
 							SumAdditions(ccaClass, row);
 							SumDispositions(ccaClass, row);
 							ZOD(NON.W(27691), NON.W(65304)+row, ROD(ccaClass));
 						}
-						else if(classSeen[i]&&ccaClass==YB[i]) {
+						else if(classSeen[i]&&ccaClass==ccaClasses[i]) {
 							R.PN(DHU.K, WHU.HV, Convert.ToString(ccaClass));
 							ZOD(NON.W(27691), NON.W(23213)+row, 0);
 							break;
@@ -463,8 +463,8 @@ namespace A {
 						// Writes are made with R.AS set, and the old value is restored in finally
 						// even if the write throws.
 						R.AS=true;
-						if(!WJ(ccaTable.Rows[BB][NON.W(65309)+row], cca))
-							ccaTable.Rows[BB][NON.W(65309)+row]=cca;
+						if(!WJ(ccaTable.Rows[formIndex][NON.W(65309)+row], cca))
+							ccaTable.Rows[formIndex][NON.W(65309)+row]=cca;
 					}
 					finally {
 						R.AS=oldState;
@@ -475,8 +475,8 @@ namespace A {
 						bool previousState=R.AS;
 						try {
 							R.AS=true;
-							if(!WJ(ccaTable.Rows[BB][NON.W(65309)+row], cca))
-								ccaTable.Rows[BB][NON.W(65309)+row]=cca;
+							if(!WJ(ccaTable.Rows[formIndex][NON.W(65309)+row], cca))
+								ccaTable.Rows[formIndex][NON.W(65309)+row]=cca;
 						}
 						finally {
 							R.AS=previousState;
@@ -587,8 +587,8 @@ namespace A {
 						bool oldState=R.AS;
 						try {
 							R.AS=true;
-							if(!WJ(ccaTable.Rows[BB][NON.W(65309)+row], left))
-								ccaTable.Rows[BB][NON.W(65309)+row]=left;
+							if(!WJ(ccaTable.Rows[formIndex][NON.W(65309)+row], left))
+								ccaTable.Rows[formIndex][NON.W(65309)+row]=left;
 							ZOD(NON.W(27691), NON.W(21377)+row, HOD(NON.W(27691), NON.W(47121)+row)-HOD(NON.W(27691), NON.W(65309)+row));
 							left=0.0;
 						}
@@ -647,7 +647,7 @@ namespace A {
 				StringCollection errors=new StringCollection();
 				if(!FF)
 					return errors;
-				int rowNumber=BB+1;
+				int rowNumber=formIndex+1;
 				VC(errors, ZH((DataRow)PB, NON.W(17021)), ZH((DataRow)PB, NON.W(17039)), SC((DataRow)PB, NON.W(58535)), NON.W(1867886)+rowNumber+NON.W(2057));
 				string value=ZH((DataRow)PB, NON.W(66668));
 				if(value.Length!=0) {

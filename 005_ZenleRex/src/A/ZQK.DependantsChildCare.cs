@@ -998,7 +998,7 @@ namespace A
             GQK page = R.YN("T4A", 18);
             if (page != null)
             {
-                string text = page.OF();
+                page.OF();
             }
         }
         private void LLD(string box)
@@ -1008,7 +1008,7 @@ namespace A
                 GQK page = R.YN("T4A", 6);
                 if (page != null)
                 {
-                    string text = page.OF();
+                    page.OF();
                 }
             }
             else
@@ -1018,7 +1018,7 @@ namespace A
                     GQK page = R.YN("T4A", 0);
                     if (page != null)
                     {
-                        string text = page.OF();
+                        page.OF();
                     }
                 }
                 else
@@ -1028,7 +1028,7 @@ namespace A
                         GQK page = R.YN("T4A", 12);
                         if (page != null)
                         {
-                            string text = page.OF();
+                            page.OF();
                         }
                     }
                     else
@@ -1040,7 +1040,7 @@ namespace A
                                 GQK page = R.YN("T4A", 6);
                                 if (page != null)
                                 {
-                                    string text = page.OF();
+                                    page.OF();
                                 }
                             }
                             if (FJ(R.KS.UserT4A, "R53") > 0)
@@ -1048,7 +1048,7 @@ namespace A
                                 GQK page = R.YN("T4A", 0);
                                 if (page != null)
                                 {
-                                    string text = page.OF();
+                                    page.OF();
                                 }
                             }
                             if (FJ(R.KS.UserT4A, "R32") > 0)
@@ -1056,7 +1056,7 @@ namespace A
                                 GQK page = R.YN("T4A", 12);
                                 if (page != null)
                                 {
-                                    string text = page.OF();
+                                    page.OF();
                                 }
                             }
                         }

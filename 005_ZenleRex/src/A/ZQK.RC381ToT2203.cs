@@ -898,7 +898,7 @@ namespace A
             form.YD = JJ(form.UD, form.XD);
             GQK field = R.YN("T2TF90080ExpertiseAReporter", 0);
             if ((field != null)) {
-                string text = field.OF();
+                field.OF();
             }
         }
 
@@ -1043,11 +1043,11 @@ namespace A
             }
             GQK field = R.YN("Variationnetteauxpoctesdepensescommunesetcellesdescentresdadmicpourenfantshandicaps", 0);
             if ((field != null)) {
-                string text = field.OF();
+                field.OF();
             }
             field = R.YN("T1TF30560TotalauxL1Similairesapayer", 0);
             if ((field != null)) {
-                string text = field.OF();
+                field.OF();
             }
         }
 

@@ -161,27 +161,27 @@ namespace A
         /// </remarks>
         void UQD()
         {
-            DataTable MIF = SQD;
-            string MQD = "";
+            DataTable map = SQD;
+            string doc = "";
             string senario = "";
-            string OQD = "";
-            string PQD = "";
-            foreach (DataRow QQD in MIF.Rows)
+            string source = "";
+            string dest = "";
+            foreach (DataRow mapRow in map.Rows)
             {
-                MQD = (string)QQD["doc"];
-                senario = (string)QQD["senario"];
-                OQD = (string)QQD["source"];
-                PQD = (string)QQD["dest"];
+                doc = (string)mapRow["doc"];
+                senario = (string)mapRow["senario"];
+                source = (string)mapRow["source"];
+                dest = (string)mapRow["dest"];
                 // An "info" row is skipped when BU returns nothing for it, so an empty source
                 // never overwrites the destination cell.
                 if (senario.Equals("info"))
                 {
-                    if (R.BU(MQD, senario, PO).Length == 0)
+                    if (R.BU(doc, senario, PO).Length == 0)
                     {
                         continue;
                     }
                 }
-                R.RS(OQD, PQD, PO, R.FU(MQD, senario, PO));
+                R.RS(source, dest, PO, R.FU(doc, senario, PO));
             }
             // The computed 106-380 cells are refreshed after the mapped copies so they reflect the
             // values just loaded.
@@ -202,7 +202,7 @@ namespace A
         //b06
         public override string OF(string pAs, string pName)
         {
-            string FQK = base.OF();
+            string result = base.OF();
             // A change on a "106-340" item clears HB, so the next NFD call reloads every mapped
             // cell.
             if (pAs.StartsWith("106-340"))
@@ -217,36 +217,36 @@ namespace A
             }
             else
             {
-                DataTable MIF = SQD;
-                string TQD = "";
-                string UQD = "";
-                string VQD = "";
-                string WQD = "";
-                foreach (DataRow XQD in MIF.Rows)
+                DataTable map = SQD;
+                string doc = "";
+                string senario = "";
+                string source = "";
+                string dest = "";
+                foreach (DataRow mapRow in map.Rows)
                 {
-                    TQD = (string)XQD["doc"];
-                    UQD = (string)XQD["senario"];
-                    if (UQD.Equals(pName) && TQD.Equals(pAs))
+                    doc = (string)mapRow["doc"];
+                    senario = (string)mapRow["senario"];
+                    if (senario.Equals(pName) && doc.Equals(pAs))
                     {
-                        VQD = (string)XQD["source"];
-                        WQD = (string)XQD["dest"];
-                        R.RS(VQD, WQD, PO, R.FU(TQD, UQD, PO));
+                        source = (string)mapRow["source"];
+                        dest = (string)mapRow["dest"];
+                        R.RS(source, dest, PO, R.FU(doc, senario, PO));
                         break;
                     }
                 }
             }
             // Every change ends with a full recalculation through NFD.
             NFD();
-            return FQK;
+            return result;
         }
 
         //cf 2011
         //b06
         public override string OF()
         {
-            string FQK = base.OF();
+            string result = base.OF();
             NFD();
-            return FQK;
+            return result;
         }
         #endregion
 
@@ -939,85 +939,85 @@ namespace A
         //cf 09QC
         void YYD(DataTable pTable, StreamWriter pST, ref int j)
         {
-            double FQK = 0;
-            int KQD = 0;
-            string LQD = "";
-            foreach (DataRow MQD in pTable.Rows)
+            double amount = 0;
+            int number = 0;
+            string text = "";
+            foreach (DataRow mapRow in pTable.Rows)
             {
                 // A row is used only if both signe and element are present and non-empty. It also
                 // needs either a form or a type, and form takes priority. When form is used, "/"
                 // is inserted between the tag name and the value.
-                if (!MQD.IsNull("signe"))
+                if (!mapRow.IsNull("signe"))
                 {
-                    if (!MQD.IsNull("element"))
+                    if (!mapRow.IsNull("element"))
                     {
                         //cf 2013
-                        if (MQD["signe"].ToString().Length != 0)
+                        if (mapRow["signe"].ToString().Length != 0)
                         {
-                            if (MQD["element"].ToString().Length != 0)
+                            if (mapRow["element"].ToString().Length != 0)
                             {
 
-                                string NQD = "";
-                                string OQD = "";
-                                if (!MQD.IsNull("form") && MQD["form"].ToString().Length != 0)
+                                string separator = "";
+                                string kind = "";
+                                if (!mapRow.IsNull("form") && mapRow["form"].ToString().Length != 0)
                                 {
-                                    NQD = "/";
-                                    OQD = MQD["form"].ToString();
+                                    separator = "/";
+                                    kind = mapRow["form"].ToString();
                                 }
-                                else if (MQD.IsNull("type") || MQD["type"].ToString().Length == 0)
+                                else if (mapRow.IsNull("type") || mapRow["type"].ToString().Length == 0)
                                 {
                                     continue;
                                 }
                                 else
                                 {
-                                    NQD = "";
-                                    OQD = MQD["type"].ToString();
+                                    separator = "";
+                                    kind = mapRow["type"].ToString();
                                 }
                                 //cf 2013
                                 //m01
-                                switch (OQD)
+                                switch (kind)
                                 {
                                     case "I_COL1":
                                     case "9_COL1":
                                     case "X_COL1":
-                                        KQD = HH((string)MQD["signe"], (string)MQD["element"], (int)MQD["ligne"]);
+                                        number = HH((string)mapRow["signe"], (string)mapRow["element"], (int)mapRow["ligne"]);
                                         // Integer fields equal to zero are left out of the file.
-                                        if (KQD == 0)
+                                        if (number == 0)
                                         {
                                             continue;
                                         }
-                                        pST.Write("<" + MQD["nom"] + NQD + Convert.ToString(KQD) + PN);
+                                        pST.Write("<" + mapRow["nom"] + separator + Convert.ToString(number) + PN);
                                         j++;
                                         continue;
                                     case "B_LN1":
                                     case "D_LN1":
-                                        if (MQD["fonction"].Equals("5_LN1_QKQ"))
+                                        if (mapRow["fonction"].Equals("5_LN1_QKQ"))
                                         {
-                                            FQK = FJ((string)MQD["signe"], (string)MQD["element"]);
+                                            amount = FJ((string)mapRow["signe"], (string)mapRow["element"]);
                                         }
                                         else
                                         {
-                                            FQK = RH((string)MQD["signe"], (string)MQD["element"], (int)MQD["ligne"]);
+                                            amount = RH((string)mapRow["signe"], (string)mapRow["element"], (int)mapRow["ligne"]);
                                         }
                                         // Amounts are rounded to cents. Anything within ±0.02
                                         // after rounding is treated as zero and left out.
-                                        FQK = Math.Round(FQK, 2);
-                                        if (!JH(FQK) || !(FQK > 0.02 || FQK < -0.02))
+                                        amount = Math.Round(amount, 2);
+                                        if (!JH(amount) || !(amount > 0.02 || amount < -0.02))
                                         {
                                             continue;
                                         }
-                                        LQD = GQK.YTD(FQK);
-                                        pST.Write("<" + MQD["nom"] + NQD + LQD + PN);
+                                        text = GQK.YTD(amount);
+                                        pST.Write("<" + mapRow["nom"] + separator + text + PN);
                                         j++;
                                         continue;
                                     case "E_LN1":
                                         // Checkbox fields are written as "1" only when checked.
                                         // Unchecked boxes write nothing.
-                                        if (!SC((string)MQD["signe"], (string)MQD["element"]))
+                                        if (!SC((string)mapRow["signe"], (string)mapRow["element"]))
                                         {
                                             continue;
                                         }
-                                        pST.Write("<" + MQD["nom"] + NQD + "1" + PN);
+                                        pST.Write("<" + mapRow["nom"] + separator + "1" + PN);
                                         j++;
                                         continue;
                                     case "F_LN1":
@@ -1026,10 +1026,10 @@ namespace A
                                     case "T_COL1":
                                     case "Y_COL1":
                                     case "Z_COL1":
-                                        LQD = ZH((string)MQD["signe"], (string)MQD["element"], (int)MQD["ligne"]);
-                                        if (LQD.Length != 0)
+                                        text = ZH((string)mapRow["signe"], (string)mapRow["element"], (int)mapRow["ligne"]);
+                                        if (text.Length != 0)
                                         {
-                                            pST.Write("<" + MQD["nom"] + NQD + LQD + PN);
+                                            pST.Write("<" + mapRow["nom"] + separator + text + PN);
                                             j++;
                                         }
                                         continue;
@@ -1164,7 +1164,7 @@ namespace A
                 tmp.U38Specified = true;
             }
 
-            int LQK = 1;
+            int partnerCount = 1;
 
             if (JH(NO.LU))
             {
@@ -1185,7 +1185,7 @@ namespace A
                     // The *Specified flags make the serializer emit the two amounts.
                     tmp = GTD(tmp, NON.W(1937962), NO.LU) as ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80;
                     tmp = GTD(tmp, NON.W(1937971), NO.IU) as ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80;
-                    LQK++;
+                    partnerCount++;
                     //cf cs2007
                     tmp.U470Specified = true;
                     tmp.U471Specified = true;
@@ -1211,7 +1211,7 @@ namespace A
                     //cf cs2007
                     tmp.U472Specified = true;
                     tmp.U473Specified = true;
-                    LQK++;
+                    partnerCount++;
                 }
             }
             if (JH(NO.AU))
@@ -1233,7 +1233,7 @@ namespace A
                     //cf cs2007
                     tmp.U474Specified = true;
                     tmp.U475Specified = true;
-                    LQK++;
+                    partnerCount++;
                 }
             }
             if (JH(NO.GU))
@@ -1251,7 +1251,7 @@ namespace A
                     //cf cs2007
                     tmp.U476Specified = true;
                     tmp.U477Specified = true;
-                    LQK++;
+                    partnerCount++;
                 }
             }
 
@@ -1420,123 +1420,123 @@ namespace A
 
             }
 
-            // MQK is 2 for a partial share strictly between 0 and 100. It is 1 for no share, for
+            // shareCode is 2 for a partial share strictly between 0 and 100. It is 1 for no share, for
             // zero, and for a full 100.
-            int MQK = 1;
+            int shareCode = 1;
             if (PB.XD > 0)
             {
                 if (PB.XD < 100)
                 {
-                    MQK = 2;
+                    shareCode = 2;
                 }
             }
-            tmp.U50 = Convert.ToString(MQK);
+            tmp.U50 = Convert.ToString(shareCode);
 
             ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres IT = new ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres();
             tmp.Informations_financieres = IT;
 
-            QCNetfileDS MIF = DGK.ZYD;
+            QCNetfileDS map = DGK.ZYD;
             // The financial section starts out empty and is serialized to an XmlDocument. Elements
             // are appended to it for each mapping row, and the result is deserialized back into
             // the typed object after the loop.
-            XmlDocument KQK = GQK.ZTD(HTD(tmp.Informations_financieres));
+            XmlDocument document = GQK.ZTD(HTD(tmp.Informations_financieres));
 
 
-            XmlElement NQK = KQK.DocumentElement;
+            XmlElement root = document.DocumentElement;
 
-            double NQD = 0;
-            int KQD = 0;
+            double amount = 0;
+            int number = 0;
 
-            foreach (DataRow YQD in MIF.TP80.Rows)
+            foreach (DataRow mapRow in map.TP80.Rows)
             {
-                if (!YQD.IsNull("signe"))
+                if (!mapRow.IsNull("signe"))
                 {
-                    if (!YQD.IsNull("element"))
+                    if (!mapRow.IsNull("element"))
                     {
                         //cf 2013
-                        if (YQD["signe"].ToString().Length != 0)
+                        if (mapRow["signe"].ToString().Length != 0)
                         {
-                            if (YQD["element"].ToString().Length != 0)
+                            if (mapRow["element"].ToString().Length != 0)
                             {
-                                string PQD = "";
-                                if (!YQD.IsNull("form") && YQD["form"].ToString().Length != 0)
+                                string kind = "";
+                                if (!mapRow.IsNull("form") && mapRow["form"].ToString().Length != 0)
                                 {
-                                    PQD = YQD["form"].ToString();
+                                    kind = mapRow["form"].ToString();
                                 }
-                                else if (YQD.IsNull("type") || YQD["type"].ToString().Length == 0)
+                                else if (mapRow.IsNull("type") || mapRow["type"].ToString().Length == 0)
                                 {
                                     continue;
                                 }
                                 else
                                 {
-                                    PQD = YQD["type"].ToString();
+                                    kind = mapRow["type"].ToString();
                                 }
                                 //cf 2013
                                 //m01
-                                switch (PQD)
+                                switch (kind)
                                 {
                                     case "I_COL1":
                                     case "9_COL1":
                                     case "X_COL1":
-                                        KQD = HH((string)YQD["signe"], (string)YQD["element"], PO);
-                                        if (KQD == 0)
+                                        number = HH((string)mapRow["signe"], (string)mapRow["element"], PO);
+                                        if (number == 0)
                                         {
                                             continue;
                                         }
-                                        XmlNode aXmlNode = KQK.CreateElement((string)YQD["nom"]);
-                                        aXmlNode.InnerText = Convert.ToString(KQD);
-                                        XmlNode bXmlNode = NQK.AppendChild(aXmlNode);
+                                        XmlNode aXmlNode = document.CreateElement((string)mapRow["nom"]);
+                                        aXmlNode.InnerText = Convert.ToString(number);
+                                        XmlNode bXmlNode = root.AppendChild(aXmlNode);
                                         continue;
                                     case "A_LN1":
-                                        NQD = RH((string)YQD["signe"], (string)YQD["element"], PO);
+                                        amount = RH((string)mapRow["signe"], (string)mapRow["element"], PO);
                                         // The rates 10.1 and 8.1 are encoded as 101 and 81. Any
                                         // other value is truncated to an integer, and zero is left
                                         // out.
-                                        if (WJ(NQD, 10.1))
+                                        if (WJ(amount, 10.1))
                                         {
-                                            KQD = 101;
+                                            number = 101;
                                         }
                                         //cf cs2007
-                                        else if (WJ(NQD, 8.1))
+                                        else if (WJ(amount, 8.1))
                                         {
-                                            KQD = 81;
+                                            number = 81;
                                         }
                                         else
                                         {
-                                            KQD = (int)NQD;
+                                            number = (int)amount;
                                         }
-                                        if (KQD == 0)
+                                        if (number == 0)
                                         {
                                             continue;
                                         }
-                                        XmlNode cXmlNode = KQK.CreateElement((string)YQD["nom"]);
-                                        cXmlNode.InnerText = Convert.ToString(KQD);
-                                        XmlNode dXmlNode = NQK.AppendChild(cXmlNode);
+                                        XmlNode cXmlNode = document.CreateElement((string)mapRow["nom"]);
+                                        cXmlNode.InnerText = Convert.ToString(number);
+                                        XmlNode dXmlNode = root.AppendChild(cXmlNode);
                                         continue;
                                     case "B_LN1":
                                     case "D_LN1":
-                                        NQD = RH((string)YQD["signe"], (string)YQD["element"], PO);
-                                        NQD = Math.Round(NQD, 2);
+                                        amount = RH((string)mapRow["signe"], (string)mapRow["element"], PO);
+                                        amount = Math.Round(amount, 2);
                                         // The same ±0.02 threshold as the line file applies, so
                                         // both outputs leave out the same near-zero amounts.
-                                        if (!JH(NQD) || !(NQD > 0.02 || NQD < -0.02))
+                                        if (!JH(amount) || !(amount > 0.02 || amount < -0.02))
                                         {
                                             continue;
                                         }
-                                        XmlNode eXmlNode = KQK.CreateElement((string)YQD["nom"]);
+                                        XmlNode eXmlNode = document.CreateElement((string)mapRow["nom"]);
                                         // Amounts use a plain invariant format with two decimals,
                                         // so the text does not depend on the current culture.
-                                        eXmlNode.InnerText = NQD.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
-                                        NQK.AppendChild(eXmlNode);
+                                        eXmlNode.InnerText = amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+                                        root.AppendChild(eXmlNode);
                                         continue;
                                     case "E_LN1":
-                                        if (!SC((string)YQD["signe"], (string)YQD["element"], PO))
+                                        if (!SC((string)mapRow["signe"], (string)mapRow["element"], PO))
                                         {
                                             continue;
                                         }
-                                        XmlNode fXmlNode = KQK.CreateElement((string)YQD["nom"]);
+                                        XmlNode fXmlNode = document.CreateElement((string)mapRow["nom"]);
                                         fXmlNode.InnerText = "1";
-                                        NQK.AppendChild(fXmlNode);
+                                        root.AppendChild(fXmlNode);
                                         continue;
                                     case "F_LN1":
                                     case "G_LN1":
@@ -1544,14 +1544,14 @@ namespace A
                                     case "2_COL1":
                                     case "T_COL1":
                                     case "Z_COL1":
-                                        tmpstr = ZH((string)YQD["signe"], (string)YQD["element"], PO);
+                                        tmpstr = ZH((string)mapRow["signe"], (string)mapRow["element"], PO);
                                         if (tmpstr.Length != 0)
                                         {
-                                            XmlNode gXmlNode = KQK.CreateElement((string)YQD["nom"]);
+                                            XmlNode gXmlNode = document.CreateElement((string)mapRow["nom"]);
                                             // Text values are trimmed for XML, while the line file
                                             // writes them as they are.
                                             gXmlNode.InnerText = tmpstr.Trim();
-                                            NQK.AppendChild(gXmlNode);
+                                            root.AppendChild(gXmlNode);
                                         }
                                         continue;
                                     default:
@@ -1563,7 +1563,7 @@ namespace A
                 }
             }
             //cf 2013
-            tmp.Informations_financieres = RTD(KQK, new XmlSerializer(typeof(ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres))) as ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres;
+            tmp.Informations_financieres = RTD(document, new XmlSerializer(typeof(ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres))) as ZenleRex.TaxEngine2015.MRQXML.TP1DDeclarationFormulaire_TP1DTP_80Informations_financieres;
             return tmp;
         }
 
@@ -1577,21 +1577,21 @@ namespace A
             {
                 StringCollection tmp = base.GF;
                 //cf 2013
-                string FQK = "";
+                string pageLabel = "";
                 // PO is the zero-based page index. Subtracting the variant base of 0, 6 or 12 and
                 // adding 1 gives a page number from 1 to 3. For example, PO = 7 in the VFD variant
                 // gives page 2.
                 if (MFD)
                 {
-                    FQK = "(page " + (PO + 1) + " de 3)";
+                    pageLabel = "(page " + (PO + 1) + " de 3)";
                 }
                 else if (VFD)
                 {
-                    FQK = "(page " + (PO - 6 + 1) + " de 3)";
+                    pageLabel = "(page " + (PO - 6 + 1) + " de 3)";
                 }
                 else if (AFD)
                 {
-                    FQK = "(page " + (PO - 12 + 1) + " de 3)";
+                    pageLabel = "(page " + (PO - 12 + 1) + " de 3)";
                 }
 
 
@@ -1615,45 +1615,45 @@ namespace A
                     {
                         if (!WJ(QFD, 1))
                         {
-                            int FQK1 = tmp.Add(SHU.V(WHU.KQ));
+                            tmp.Add(SHU.V(WHU.KQ));
                         }
                     }
                 }
 
                 if (ZH(PB, "SM").Length == 0)
                 {
-                    int FQK1 = tmp.Add(SHU.V(WHU.DQ));
+                    tmp.Add(SHU.V(WHU.DQ));
                 }
 
                 // A date of 8 characters whose first four differ from SBN.K is flagged. Shorter or
                 // empty dates are not checked here.
                 if ((!PB.TS() && PB.SD.Length == 8 && !PB.SD.Substring(0, 4).Equals(SBN.K)) || (!PB.KS() && PB.UD.Length == 8 && !PB.UD.Substring(0, 4).Equals(SBN.K)))
                 {
-                    int FQK1 = tmp.Add(SHU.V(WHU.TQ));
+                    tmp.Add(SHU.V(WHU.TQ));
                 }
                 #endregion
 
                 #region report
-                string FQK2 = ZH(PB, "PS");
-                if (FQK2.Length == 0)
+                string text = ZH(PB, "PS");
+                if (text.Length == 0)
                 {
-                    int FQK1 = tmp.Add(SHU.A(WHU.ZF, NON.W(1938073) + FQK + NON.W(2057)));
+                    tmp.Add(SHU.A(WHU.ZF, NON.W(1938073) + pageLabel + NON.W(2057)));
                 }
                 if (ZH(PB, "T1").Length == 0)
                 {
-                    tmp.Add(SHU.A(WHU.HF, NON.W(1938073) + FQK + NON.W(2057)));
+                    tmp.Add(SHU.A(WHU.HF, NON.W(1938073) + pageLabel + NON.W(2057)));
                 }
 
                 // UM must be exactly 2 characters and EP exactly 6. Any other length, including
                 // empty, is reported.
                 if (ZH(PB, "UM").Length != 2)
                 {
-                    int FQK1 = tmp.Add(SHU.A(WHU.JF, NON.W(1938073) + FQK + NON.W(2057)));
+                    tmp.Add(SHU.A(WHU.JF, NON.W(1938073) + pageLabel + NON.W(2057)));
                 }
 
                 if (ZH(PB, "EP").Length != 6)
                 {
-                    tmp.Add(SHU.A(WHU.CF, NON.W(1938073) + FQK + NON.W(2057)));
+                    tmp.Add(SHU.A(WHU.CF, NON.W(1938073) + pageLabel + NON.W(2057)));
                 }
                 #endregion
 

@@ -258,10 +258,10 @@ namespace A
         {
             int K;
             string pt;
-            double KQD;
-            double LQD;
-            double MQD;
-            bool NQD;
+            double ccaClass;
+            double netAdditions;
+            double maximum;
+            bool savedAS;
 
             // K runs 1, 11, 21, … 81, which gives nine class blocks. Class 1 uses the prefix
             // "CA01_" rather than "CA1_", so the columns are named CA01_, CA11_, CA21_ … CA81_.
@@ -273,17 +273,17 @@ namespace A
                 {
                     pt = "CA0" + K + "_";
                 }
-                KQD = (double)NO[pt + "FD"];
+                ccaClass = (double)NO[pt + "FD"];
 
-                NO[pt + "TD"] = ROD(KQD);
+                NO[pt + "TD"] = ROD(ccaClass);
 
                 NO[pt + "WD"] = (double)NO[pt + "KD"] + (double)NO[pt + "PW"] - (double)NO[pt + "ZW"];
-                LQD = JJ((double)NO[pt + "PW"], (double)NO[pt + "ZW"]);
-                if (GOD(KQD, LQD))
+                netAdditions = JJ((double)NO[pt + "PW"], (double)NO[pt + "ZW"]);
+                if (GOD(ccaClass, netAdditions))
                 {
-                    // Half of LQD goes into IK only when GOD(KQD, LQD) holds; otherwise IK is
-                    // zero. LQD is JJ of the additions PW and the disposals ZW.
-                    NO[pt + "IK"] = LQD / 2;
+                    // Half of netAdditions goes into IK only when GOD(ccaClass, netAdditions) holds; otherwise IK is
+                    // zero. netAdditions is JJ of the additions PW and the disposals ZW.
+                    NO[pt + "IK"] = netAdditions / 2;
                 }
                 else
                 {
@@ -293,25 +293,25 @@ namespace A
                 NO[pt + "QK"] = JJ((double)NO[pt + "WD"], (double)NO[pt + "IK"]);
                 // The rate in TD is stored as a percentage, so it is divided by 100. For example,
                 // a TD of 30 applies 0.30 to QK.
-                MQD = CJ((double)NO[pt + "QK"], (double)NO[pt + "TD"] / 100);
+                maximum = CJ((double)NO[pt + "QK"], (double)NO[pt + "TD"] / 100);
                 if (!SC(NO, "180"))
                 {
-                    // R.AS is forced on so this write goes through even when MQD differs from the
+                    // R.AS is forced on so this write goes through even when maximum differs from the
                     // stored value. The previous setting is restored right after so the override
                     // does not carry on to later writes.
-                    NQD = R.AS;
+                    savedAS = R.AS;
                     R.AS = true;//pour éviter erreur sur valeur différente de la table. on force l'écriture if true
-                    if (!WJ(NO[pt + "BS"], MQD))
+                    if (!WJ(NO[pt + "BS"], maximum))
                     {
-                        NO[pt + "BS"] = MQD;
+                        NO[pt + "BS"] = maximum;
                     }
-                    R.AS = NQD;
+                    R.AS = savedAS;
                 }
-                // BS can never exceed the computed maximum MQD, even when its "180" flag marks it
+                // BS can never exceed the computed maximum, even when its "180" flag marks it
                 // as user-entered and the block above was skipped.
-                if (MQD < (double)NO[pt + "BS"])
+                if (maximum < (double)NO[pt + "BS"])
                 {
-                    NO[pt + "BS"] = MQD;
+                    NO[pt + "BS"] = maximum;
                 }
                 NO[pt + "SS"] = (double)NO[pt + "WD"] - (double)NO[pt + "BS"];
 
@@ -320,21 +320,21 @@ namespace A
             NO.WU = NO.FD + NO.WW + NO.PW + NO.ZW + NO.IK + NO.QK + NO.SS + NO.BS + NO.TU;
             NO.SU = JJ(NO.WU, NO.KU);
 
-            double FQK = NO.SU;
+            double remaining = NO.SU;
             //cf 2012
-            bool JQD = R.WS;
+            bool capOff = R.WS;
             // The deduction IO.WD is capped at the remaining SU. R.WS turns the cap off, so a
             // larger user entry is kept instead of being overwritten.
-            if (IO.WD > FQK && !JQD)
+            if (IO.WD > remaining && !capOff)
             {
-                IO.WD = FQK;
+                IO.WD = remaining;
             }
-            FQK = JJ(FQK, IO.WD);
+            remaining = JJ(remaining, IO.WD);
 
             //b06 actualise les tables pour report
             NO.KN = NO.JU + NO.TN + NO.WN;
             VB.EW = NO.KN;
-            VB.CD = FQK;
+            VB.CD = remaining;
 
             //b06
             if (RB != null)
@@ -561,16 +561,16 @@ namespace A
             IO.Q = IO.L + IO.M + IO.V + IO.A + IO.B;
             IO.C = JJ(IO.Q, IO.R);
             // By default only half of C counts. The "fin" flag makes the full amount count.
-            double KQD = CJ(IO.C, 0.5);
+            double limit = CJ(IO.C, 0.5);
             if (SC(IO, "fin"))
             {
-                KQD = IO.C;
+                limit = IO.C;
             }
             // While the "nw:finMilitaire" flag is set, DD keeps the user's value and is not reset
-            // to KQD. The clamp below can still lower it unless R.WS is set.
+            // to limit. The clamp below can still lower it unless R.WS is set.
             if (!SC(IO, "nw:finMilitaire"))
             {
-                IO.DD = KQD;
+                IO.DD = limit;
             }
 
             //cf 2011
@@ -578,11 +578,11 @@ namespace A
             //un certaine valeur. il ne faut pas que le pointeur soit automatiquement remis à la bonne valeur
             //mais bien qu'il y ai un message qui apparaisse
 
-            if (IO.DD > KQD)
+            if (IO.DD > limit)
             {
                 if (!R.WS)
                 {
-                    IO.DD = KQD;
+                    IO.DD = limit;
                 }
             }
 
@@ -657,12 +657,12 @@ namespace A
             // OF() is run with R.PS forced on so that the recalculation happens under that mode.
             // The previous value is restored right after so the flag does not stay set for the
             // rest of the export.
-            bool JQD = R.PS;
+            bool savedPS = R.PS;
             R.PS = true;
 
             //r[2]
             OF();
-            R.PS = JQD;
+            R.PS = savedPS;
 
             string KQD = Convert.ToString(pid);
 
@@ -813,16 +813,16 @@ namespace A
                 pI++;
             }
 
-            // KQK counts the partner blocks written below, starting from 1. Each partner test here
+            // partnerCount counts the partner blocks written below, starting from 1. Each partner test here
             // must stay identical to the matching test before a YQD call, or the Q2 count will not
             // match the number of blocks written.
-            int KQK = 1;
+            int partnerCount = 1;
             if (JH(NO.LU))
             {
                 //cf cs2007
                 if (JH(NO.IU))
                 {
-                    KQK++;
+                    partnerCount++;
                 }
             }
             if (JH(NO.YU))
@@ -830,7 +830,7 @@ namespace A
                 //cf cs2007
                 if (JH(NO.PU))
                 {
-                    KQK++;
+                    partnerCount++;
                 }
             }
             if (JH(NO.AU))
@@ -838,7 +838,7 @@ namespace A
                 //cf cs2007
                 if (JH(NO.BU))
                 {
-                    KQK++;
+                    partnerCount++;
                 }
             }
             if (JH(NO.GU))
@@ -846,22 +846,22 @@ namespace A
                 //cf cs2007
                 if (JH(NO.RU))
                 {
-                    KQK++;
+                    partnerCount++;
                 }
             }
-            pST.Write("<Q2>" + KQK + PN);
+            pST.Write("<Q2>" + partnerCount + PN);
             pI++;
 
 
-            // LQK numbers the partner blocks in the order written, so a skipped partner does not
+            // partnerNumber numbers the partner blocks in the order written, so a skipped partner does not
             // leave a gap in the numbering.
-            int LQK = 1;
+            int partnerNumber = 1;
             if (JH(NO.LU))
             {
                 //cf cs2007
                 if (JH(NO.IU))
                 {
-                    pI = YQD(pST, pI, LQK++, NO.LU, NO.IU);
+                    pI = YQD(pST, pI, partnerNumber++, NO.LU, NO.IU);
                 }
             }
             if (JH(NO.YU))
@@ -869,7 +869,7 @@ namespace A
                 //cf cs2007
                 if (JH(NO.PU))
                 {
-                    pI = YQD(pST, pI, LQK++, NO.YU, NO.PU);
+                    pI = YQD(pST, pI, partnerNumber++, NO.YU, NO.PU);
                 }
             }
             if (JH(NO.AU))
@@ -877,7 +877,7 @@ namespace A
                 //cf cs2007
                 if (JH(NO.BU))
                 {
-                    pI = YQD(pST, pI, LQK++, NO.AU, NO.BU);
+                    pI = YQD(pST, pI, partnerNumber++, NO.AU, NO.BU);
                 }
             }
             if (JH(NO.GU))
@@ -885,7 +885,7 @@ namespace A
                 //cf cs2007
                 if (JH(NO.RU))
                 {
-                    pI = YQD(pST, pI, LQK++, NO.GU, NO.RU);
+                    pI = YQD(pST, pI, partnerNumber++, NO.GU, NO.RU);
                 }
             }
 

@@ -11,8 +11,8 @@ namespace A
         private double FA = 7201;
         private double QA = 6546;
         private double OA = 6294;
-        private double MV = 1678;
-        private double IB = 12500;
+        private double MedicalThresholdMax = 1678;
+        private double SurtaxThreshold = 12500;
         private double VV = 3764;
         private double AV = 28019;
         private double BV = 6923;
@@ -552,10 +552,10 @@ namespace A
                 {
                     amount -= UD.ND;
                 }
-                // This is 3% of C.LW, with any negative UD.ND added back, capped at MV (1678).
+                // This is 3% of C.LW, with any negative UD.ND added back, capped at MedicalThresholdMax (1678).
                 // Example: 40000 * 0.03 = 1200, which is under the cap, so SS = 1200.
                 amount *= 0.03;
-                form.SS = (amount < this.MV) ? amount : this.MV;
+                form.SS = (amount < this.MedicalThresholdMax) ? amount : this.MedicalThresholdMax;
                 form.KS = TD.UK;
                 form.LS = base.JJ(form.KS, form.SS);
                 form.XS = form.LS + form.IS;
@@ -626,9 +626,9 @@ namespace A
                 }
                 form.AU = base.CJ(form.VU, 0.575);
                 form.BU = form.PU + form.AU;
-                // The surtax is 10% of basic tax above IB (12500). Example: BU = 15000 gives 2500
+                // The surtax is 10% of basic tax above SurtaxThreshold (12500). Example: BU = 15000 gives 2500
                 // * 0.1 = 250, so GU = 15250.
-                form.OU = base.CJ(base.JJ(form.BU, this.IB), 0.1);
+                form.OU = base.CJ(base.JJ(form.BU, this.SurtaxThreshold), 0.1);
                 form.GU = form.BU + form.OU;
                 // When DC is off, a positive RU is cleared. The pending ZU message is raised once,
                 // and ZU is then emptied so it is not shown again.

@@ -43,16 +43,16 @@ namespace A
             WN.W = 200.0;
             WN.K = 5000.0;
         }
-        private static double GV = 9938.0;
-        private static double RV = 9360.0;
-        private static double ZV = 8509.0;
-        private static double HV = 8509.0;
-        private static double VV = 4457.0;
-        private static double AV = 33174.0;
-        private static double BV = 9360.0;
-        private static double OV = 11275.0;
-        private static double FV = 19066.0;
-        private static double QV = 7454.0;
+        private static double BasicAmount = 9938.0;
+        private static double SpouseAmountBase = 9360.0;
+        private static double SpouseAmountMax = 8509.0;
+        private static double EquivalentAmountMax = 8509.0;
+        private static double ArAmount = 4457.0;
+        private static double BrAmount = 33174.0;
+        private static double OrAmount = 9360.0;
+        private static double FrAmount = 11275.0;
+        private static double QrAmount = 19066.0;
+        private static double GrAmount = 7454.0;
         public override void MQ()
         {
             MD.TK = string.Empty;
@@ -80,27 +80,27 @@ namespace A
         }
         protected override double AR
         {
-            get { return VV; }
+            get { return ArAmount; }
         }
         protected override double BR
         {
-            get { return AV; }
+            get { return BrAmount; }
         }
         protected override double OR
         {
-            get { return BV; }
+            get { return OrAmount; }
         }
         protected override double FR
         {
-            get { return OV; }
+            get { return FrAmount; }
         }
         protected override double QR
         {
-            get { return FV; }
+            get { return QrAmount; }
         }
         protected override double GR
         {
-            get { return QV; }
+            get { return GrAmount; }
         }
         protected override bool ZF
         {
@@ -249,7 +249,7 @@ namespace A
             // below.
             bool prorated=R.OW;double prorationFactor= 1;if(prorated)prorationFactor=TKD;
             double factor =DKD;
-            r.XW=CJ(GV,factor);
+            r.XW=CJ(BasicAmount,factor);
             r.K=RH(NON.W(5608),NON.W(12073));
             // Each bracket takes the excess over its lower threshold, multiplies it by that
             // bracket's rate and adds the fixed tax on lower brackets. For example, with income
@@ -262,12 +262,12 @@ namespace A
             else if (r.K <=r.JD && r.K>r.FD){r.OD =r.K;r.QD=r.OD -r.FD;r.GD =CJ(r.QD,0.1470);r.ZD=r.GD+r.RD;r.HS =r.ZD;}
             else                           {r.HD =r.K;r.CD=r.HD -r.JD;r.TW =CJ(r.CD,0.1680);r.WW=r.TW+r.DW;r.HS =r.WW;}
             r.YW =YD.V;
-            if(!prorated){r.PW =CJ(RV,factor);}else{r.PW=RV;}
+            if(!prorated){r.PW =CJ(SpouseAmountBase,factor);}else{r.PW=SpouseAmountBase;}
             if(DC)
             {
                 r.MW=TD.FD;amount=JJ(r.PW, r.MW);
-                // The amount is capped at ZV before any proration.
-                r.BW=amount >ZV?   ZV: amount;
+                // The amount is capped at SpouseAmountMax before any proration.
+                r.BW=amount >SpouseAmountMax?   SpouseAmountMax: amount;
                 if(prorated){r.BW=CJ(r.BW,factor);}
                 if (!RS) r.BW =0;
             }
@@ -276,7 +276,7 @@ namespace A
                  r.BW=r.MW=0;
             }
             amount = YD.Q;
-            double equivalentCap =CJ(HV,factor);
+            double equivalentCap =CJ(EquivalentAmountMax,factor);
             r.OW =amount >equivalentCap ? equivalentCap:amount;
             // Only one of r.BW and r.OW is kept: r.OW wins only if it is larger and TD.GD exceeds
             // TD.OD; otherwise it is zeroed.

@@ -27,7 +27,7 @@ namespace A
             tN.A = 0.3333;
             tN.B = 300.0;
             var yD = YD;
-            yD.AW = MV; yD.BW = 100000000D;
+            yD.AW = MedicalThresholdMax; yD.BW = 100000000D;
             yD.JD = ZQK.ZK;
             yD.CD = ZQK.HK;
             var dN = DN;
@@ -41,8 +41,8 @@ namespace A
             var mD = MD;
             mD.YK = 0.0;
         }
-        static double WA = 11327.0;
-        static double MV = 2208.0;
+        static double BasicAmount = 11327.0;
+        static double MedicalThresholdMax = 2208.0;
         public override void MQ()
         {
             // global reset
@@ -506,7 +506,7 @@ namespace A
                 }
 
                 float FS = DKD;
-                GS1D.XW = CJ(WA, FS);
+                GS1D.XW = CJ(BasicAmount, FS);
                 GS1D.YW = TD.AD;
                 GS1D.BW = TD.OD;
                 GS1D.OW = TD.GD;
@@ -547,9 +547,9 @@ namespace A
                     KK -= UD.ND;
 
                 KK *= 0.03;
-                // The amount is 3% of the base, capped at MV (2208). For example, a base of 100000
+                // The amount is 3% of the base, capped at MedicalThresholdMax (2208). For example, a base of 100000
                 // gives 3000, which is capped to 2208.
-                GS1D.IS = KK < MV ? KK : MV;
+                GS1D.IS = KK < MedicalThresholdMax ? KK : MedicalThresholdMax;
                 GS1D.XS = JJ(GS1D.LS, GS1D.IS);
                 GS1D.PS = TD.KS;
                 GS1D.MS = GS1D.XS + GS1D.PS;

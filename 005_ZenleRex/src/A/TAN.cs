@@ -88,22 +88,22 @@ namespace A
         }
         protected override double NQ(double D)
         {
-            double v = base.NQ(D);
-            double s = 0.0;
+            double baseRate = base.NQ(D);
+            double result = 0.0;
             // Marginal rate is chosen from the same thresholds HG writes (Q, KD, YD, FD), so HG
             // must have run first or the thresholds are stale. The result is added to the rate
             // from the base class.
             if (MD.K <= MD.Q)
-                s = 6.4;
+                result = 6.4;
             else if (MD.K <= MD.KD && MD.K > MD.Q)
-                s = 9.0;
+                result = 9.0;
             else if (MD.K <= MD.YD && MD.K > MD.KD)
-                s = 10.9;
+                result = 10.9;
             else if (MD.K <= MD.FD && MD.K > MD.YD)
-                s = 12.8;
+                result = 12.8;
             else
-                s = 15.0;
-            return s + v;
+                result = 15.0;
+            return result + baseRate;
         }
         protected override double WG
         {
@@ -220,8 +220,8 @@ namespace A
         }
         protected override double NR()
         {
-            double RD = XWD.PU(XWD.KS.UserTaxableIncome, NON.W(12073));
-            if (RD > MD.Q)
+            double taxableIncome = XWD.PU(XWD.KS.UserTaxableIncome, NON.W(12073));
+            if (taxableIncome > MD.Q)
             {
                 // Above the first threshold the value is rebuilt from another line divided by
                 // 0.0704. For example, 704 gives 704 × 14.2045 ≈ 10000. When CJ scales by this
@@ -229,7 +229,7 @@ namespace A
                 // returned.
                 return CJ(XWD.PU(XWD.KS.P428, NON.W(4906)), 14.204545454545453);
             }
-            return RD;
+            return taxableIncome;
         }
         protected override double IR()
         {
@@ -247,22 +247,22 @@ namespace A
         }
         protected override double HR()
         {
-            double SD = 0.0;
+            double total = 0.0;
 
             // tax credits
             for (int i = 9; i < 24; i++)
             {
-                SD += RH(NON.W(16225), NON.W(7778) + Convert.ToString(i));
+                total += RH(NON.W(16225), NON.W(7778) + Convert.ToString(i));
             }
             // other taxes
-            SD += MD.CW;
-            SD += TD.PS;
-            SD += TD.CD;
-            SD += TD.SW;
+            total += MD.CW;
+            total += TD.PS;
+            total += TD.CD;
+            total += TD.SW;
             //payments
-            SD += RH(NON.W(7905), NON.W(12872));
+            total += RH(NON.W(7905), NON.W(12872));
 
-            return SD;
+            return total;
         }
         public override void YQ(bool D)
         {
@@ -326,58 +326,58 @@ namespace A
                 mS2D.JW = mS2D.HK;
                 mS2D.CW = mS2D.ND + mS2D.ZW + mS2D.JW;
                 mS1D.FD = mS2D.CW;
-                double UU = mS2D.AD - mS2D.RD;
-                mS2D.PW = UU;
+                double unused = mS2D.AD - mS2D.RD;
+                mS2D.PW = unused;
                 // The unused amount is handed to JD, then CD, then DW in that order. Once one of
                 // them takes up the remainder, the later ones are zeroed. R.WS skips this
                 // allocation.
                 if (!R.WS)
                 {
-                    if (mS2D.JD > UU)
+                    if (mS2D.JD > unused)
                     {
-                        mS2D.JD = UU;
+                        mS2D.JD = unused;
                         mS2D.CD = 0.0;
                         mS2D.DW = 0.0;
                     }
                     else
                     {
-                        UU -= mS2D.JD;
-                        if (mS2D.CD > UU)
+                        unused -= mS2D.JD;
+                        if (mS2D.CD > unused)
                         {
-                            mS2D.CD = UU;
+                            mS2D.CD = unused;
                             mS2D.DW = 0.0;
                         }
                         else
                         {
-                            UU -= mS2D.CD;
-                            if (mS2D.DW > UU)
-                                mS2D.DW = UU;
+                            unused -= mS2D.CD;
+                            if (mS2D.DW > unused)
+                                mS2D.DW = unused;
                         }
                     }
                 }
-                UU = mS2D.LW - mS2D.YW;
-                mS2D.MW = UU;
+                unused = mS2D.LW - mS2D.YW;
+                mS2D.MW = unused;
                 // The same ordered allocation for AW, BW and FW, out of the amount LW minus YW.
                 // This one runs whatever R.WS is.
-                if (mS2D.AW > UU)
+                if (mS2D.AW > unused)
                 {
-                    mS2D.AW = UU;
+                    mS2D.AW = unused;
                     mS2D.BW = 0.0;
                     mS2D.FW = 0.0;
                 }
                 else
                 {
-                    UU -= mS2D.AW;
-                    if (mS2D.BW > UU)
+                    unused -= mS2D.AW;
+                    if (mS2D.BW > unused)
                     {
-                        mS2D.BW = UU;
+                        mS2D.BW = unused;
                         mS2D.FW = 0.0;
                     }
                     else
                     {
-                        UU -= mS2D.BW;
-                        if (mS2D.FW > UU)
-                            mS2D.FW = UU;
+                        unused -= mS2D.BW;
+                        if (mS2D.FW > unused)
+                            mS2D.FW = unused;
                     }
                 }
                 NKD();
@@ -400,8 +400,8 @@ namespace A
         {
             if (W)
             {
-                float S = DKD;
-                D.R = CJ(XWD.PU(XWD.KS.UserFederalTax, NON.W(14181)), S);
+                float factor = DKD;
+                D.R = CJ(XWD.PU(XWD.KS.UserFederalTax, NON.W(14181)), factor);
                 base.YR(D, W);
             }
             else
@@ -505,8 +505,8 @@ namespace A
                     GS1D.DU = GS1D.ZD;
                 }
 
-                float FS = DKD;
-                GS1D.XW = CJ(BasicAmount, FS);
+                float factor = DKD;
+                GS1D.XW = CJ(BasicAmount, factor);
                 GS1D.YW = TD.AD;
                 GS1D.BW = TD.OD;
                 GS1D.OW = TD.GD;
@@ -525,7 +525,7 @@ namespace A
                 GS1D.TS = TD.HW;
                 GS1D.WS = RH(NON.W(6139), NON.W(4858));
 
-                GS1D.SS = CJ(RH(R.KS.PS2, NON.W(7334)), R.OW ? FS : 1.0);
+                GS1D.SS = CJ(RH(R.KS.PS2, NON.W(7334)), R.OW ? factor : 1.0);
 
                 // Only the larger of OW and BW is kept and the other is zeroed. When they are
                 // equal, OW is the one dropped.
@@ -540,36 +540,36 @@ namespace A
 
                 GS1D.LS = TD.UK;
 
-                double KK = C.LW;
+                double amount = C.LW;
                 // A negative ND is added back to the base, because subtracting a negative
-                // increases KK.
+                // increases amount.
                 if (UD.ND < 0.0)
-                    KK -= UD.ND;
+                    amount -= UD.ND;
 
-                KK *= 0.03;
+                amount *= 0.03;
                 // The amount is 3% of the base, capped at MedicalThresholdMax (2208). For example, a base of 100000
                 // gives 3000, which is capped to 2208.
-                GS1D.IS = KK < MedicalThresholdMax ? KK : MedicalThresholdMax;
+                GS1D.IS = amount < MedicalThresholdMax ? amount : MedicalThresholdMax;
                 GS1D.XS = JJ(GS1D.LS, GS1D.IS);
                 GS1D.PS = TD.KS;
                 GS1D.MS = GS1D.XS + GS1D.PS;
 
-                double TS = 0.0;
+                double total = 0.0;
                 // tax credits
                 for (int i = 9; i <= 25; i++)
                 {
-                    TS += Convert.ToDouble(GS1D[NON.W(7778) + i]);
+                    total += Convert.ToDouble(GS1D[NON.W(7778) + i]);
                 }
-                TS += GS1D.EK;
-                TS += GS1D.SS;
-                TS += TD.SW;
-                TS += TD.PS;
-                TS += TD.CD;
-                TS += GS1D.MS;
-                TS += RH(NON.W(7905), NON.W(12872));
+                total += GS1D.EK;
+                total += GS1D.SS;
+                total += TD.SW;
+                total += TD.PS;
+                total += TD.CD;
+                total += GS1D.MS;
+                total += RH(NON.W(7905), NON.W(12872));
 
-                GS1D.AS = TS;
-                GS1D.QS = CJ(TS, 0.064);
+                GS1D.AS = total;
+                GS1D.QS = CJ(total, 0.064);
 
                 double US = CJ(RH(NON.W(4983), NON.W(79024)), 0.064);
                 double VS = CJ(RH(NON.W(4983), NON.W(79039)), 0.128);

@@ -552,14 +552,14 @@ namespace A
             {
                 // R.AS is raised for the assignment and then restored to its earlier value. It
                 // must be restored even on this path, so it cannot leak into later steps.
-                bool ac = R.AS;
+                bool savedAS = R.AS;
                 R.AS = true;
                 TL.TD = TL.Z;
                 if (TL.TD > TL.C)
                 {
                     TL.TD = TL.C;
                 }
-                R.AS = ac;
+                R.AS = savedAS;
             }
 
             EL.LU = TL.TD;
@@ -1116,10 +1116,10 @@ namespace A
                 if (!SC(TL_17, "tp350_1_r58:auto"))
                 {
                     // R.AS is set only while KXD runs and is then restored.
-                    bool e = R.AS;
+                    bool savedAS = R.AS;
                     R.AS = true;
                     KXD(TL_17);
-                    R.AS = e;
+                    R.AS = savedAS;
                 }
                 else
                 {

@@ -252,11 +252,11 @@ namespace A
 									else
 									{
 										R.EN(DHU.K, WHU.TK);
-										bool cancel = R.AS;
+										bool savedAS = R.AS;
 										R.AS = true;
 										R.RS(NON.W(14673), NON.W(14712), loop, "");
 										R.RS(NON.W(14673), NON.W(14725), loop, "");
-										R.AS = cancel;
+										R.AS = savedAS;
 									}
 								}
 							}
@@ -278,11 +278,11 @@ namespace A
 									else
 									{
 										R.EN(DHU.K, WHU.TK);
-										bool e = R.AS;
+										bool savedAS = R.AS;
 										R.AS = true;
 										R.RS(NON.W(14673), NON.W(14738), loop, "");
 										R.RS(NON.W(14673), NON.W(14751), loop, "");
-										R.AS = e;
+										R.AS = savedAS;
 									}
 								}
 							}
@@ -618,13 +618,13 @@ namespace A
 			}
 			else
 			{
-				bool cancel = R.AS;
+				bool savedAS = R.AS;
 				R.AS = true;
 				if (!WJ(formRow.MD, transferTotal))
 				{
 					formRow.MD = transferTotal;
 				}
-				R.AS = cancel;
+				R.AS = savedAS;
 			}
 
 			if (SC(formRow, NON.W(14798)))
@@ -639,13 +639,13 @@ namespace A
 			}
 			else
 			{
-				bool cancel = R.AS;
+				bool savedAS = R.AS;
 				R.AS = true;
 				if (!WJ(formRow.BD, caregiverTotal))
 				{
 					formRow.BD = caregiverTotal;
 				}
-				R.AS = cancel;
+				R.AS = savedAS;
 			}
 
 			formRow.FD = federalTotal;

@@ -126,79 +126,79 @@ namespace A
         }
 
         /// <summary>
-        /// The order of the checks sets the priority. num2 keeps adding amounts across groups and
-        /// never resets, so once an earlier group has a non-zero amount, JH(num2) stays true for
-        /// every later check. The first group that matches wins because of the num == 0 guard.
+        /// The order of the checks sets the priority. amountTotal keeps adding amounts across groups and
+        /// never resets, so once an earlier group has a non-zero amount, JH(amountTotal) stays true for
+        /// every later check. The first group that matches wins because of the activityType == 0 guard.
         /// Example: when BD is non-zero the result is 1, whatever the business or fishing amounts
         /// are. The result is 0 when nothing matches.
         /// </summary>
         private int GetActivityType(INS slip)
         {
-            int num = 0;
-            double num2 = 0.0;
+            int activityType = 0;
+            double amountTotal = 0.0;
             if (!slip.IsNull(NON.W(6186)))
             {
-                num2 += slip.BD;
+                amountTotal += slip.BD;
             }
             if (!slip.IsNull(NON.W(4621)))
             {
-                num2 += slip.MD;
+                amountTotal += slip.MD;
             }
-            if ((JH(num2) || (!slip.IsNull(NON.W(3760)) && JH(slip.FD))) && (num == 0))
+            if ((JH(amountTotal) || (!slip.IsNull(NON.W(3760)) && JH(slip.FD))) && (activityType == 0))
             {
-                num = 1;
+                activityType = 1;
             }
             if (!slip.IsNull(NON.W(10963)))
             {
-                num2 += slip.QD;
+                amountTotal += slip.QD;
             }
-            if ((JH(num2) || (!slip.IsNull(NON.W(10976)) && JH(slip.VW))) && (num == 0))
+            if ((JH(amountTotal) || (!slip.IsNull(NON.W(10976)) && JH(slip.VW))) && (activityType == 0))
             {
-                num = 2;
+                activityType = 2;
             }
             if (!slip.IsNull(NON.W(3826)))
             {
-                num2 += slip.GD;
+                amountTotal += slip.GD;
             }
-            if ((JH(num2) || (!slip.IsNull(NON.W(10991)) && JH(slip.AW))) && (num == 0))
+            if ((JH(amountTotal) || (!slip.IsNull(NON.W(10991)) && JH(slip.AW))) && (activityType == 0))
             {
-                num = 3;
+                activityType = 3;
             }
             if (!slip.IsNull(NON.W(3839)))
             {
-                num2 += slip.RD;
+                amountTotal += slip.RD;
             }
             // This second check can only yield 2. It catches a slip whose first non-zero amount is
             // RD, because that amount is added only after the type-3 check.
-            if ((JH(num2) || (!slip.IsNull(NON.W(10976)) && JH(slip.VW))) && (num == 0))
+            if ((JH(amountTotal) || (!slip.IsNull(NON.W(10976)) && JH(slip.VW))) && (activityType == 0))
             {
-                num = 2;
+                activityType = 2;
             }
             if (!slip.IsNull(NON.W(4175)))
             {
-                num2 += slip.ED;
+                amountTotal += slip.ED;
             }
             if (!slip.IsNull(NON.W(11665)))
             {
-                num2 += slip.ZD;
+                amountTotal += slip.ZD;
             }
-            if ((JH(num2) || (!slip.IsNull(NON.W(11021)) && JH(slip.OW))) && (num == 0))
+            if ((JH(amountTotal) || (!slip.IsNull(NON.W(11021)) && JH(slip.OW))) && (activityType == 0))
             {
-                num = 5;
+                activityType = 5;
             }
             if (!slip.IsNull(NON.W(4273)))
             {
-                num2 += slip.YD;
+                amountTotal += slip.YD;
             }
             if (!slip.IsNull(NON.W(11678)))
             {
-                num2 += slip.HD;
+                amountTotal += slip.HD;
             }
-            if ((JH(num2) || (!slip.IsNull(NON.W(11036)) && JH(slip.GW))) && (num == 0))
+            if ((JH(amountTotal) || (!slip.IsNull(NON.W(11036)) && JH(slip.GW))) && (activityType == 0))
             {
-                num = 4;
+                activityType = 4;
             }
-            return num;
+            return activityType;
         }
 
         /// <summary>
@@ -271,40 +271,40 @@ namespace A
         protected override void WQ(ZenleRex.TaxEngine2015.CRAXML.SelectedFinancialDataType data, int index)
         {
             INS ins = this.slipTable.Rows[index] as INS;
-            double num = 0.0;
+            double income = 0.0;
             switch (this.GetActivityType(ins))
             {
                 case 1:
-                    num += ins.BD;
-                    num += ins.MD;
-                    data.Item = this.CreateRentalData(ins, num);
+                    income += ins.BD;
+                    income += ins.MD;
+                    data.Item = this.CreateRentalData(ins, income);
                     data.ItemElementName = ZenleRex.TaxEngine2015.CRAXML.ItemChoiceType.RealEstateRentalData;
                     break;
 
                 case 2:
-                    num += ins.QD;
-                    num += ins.RD;
-                    data.Item = this.CreateBusinessData(ins, num);
+                    income += ins.QD;
+                    income += ins.RD;
+                    data.Item = this.CreateBusinessData(ins, income);
                     data.ItemElementName = ZenleRex.TaxEngine2015.CRAXML.ItemChoiceType.BusinessActivityData;
                     break;
 
                 case 3:
-                    num += ins.GD;
-                    data.Item = this.CreateProfessionalData(ins, num);
+                    income += ins.GD;
+                    data.Item = this.CreateProfessionalData(ins, income);
                     data.ItemElementName = ZenleRex.TaxEngine2015.CRAXML.ItemChoiceType.ProfessionalActivityData;
                     break;
 
                 case 4:
-                    num += ins.YD;
-                    num += ins.HD;
-                    data.Item = this.CreateFishingData(ins, num);
+                    income += ins.YD;
+                    income += ins.HD;
+                    data.Item = this.CreateFishingData(ins, income);
                     data.ItemElementName = ZenleRex.TaxEngine2015.CRAXML.ItemChoiceType.FishingActivityData;
                     break;
 
                 case 5:
-                    num += ins.ED;
-                    num += ins.ZD;
-                    data.Item = this.CreateFarmingData(ins, num);
+                    income += ins.ED;
+                    income += ins.ZD;
+                    data.Item = this.CreateFarmingData(ins, income);
                     data.ItemElementName = ZenleRex.TaxEngine2015.CRAXML.ItemChoiceType.FarmingActivityData;
                     break;
             }
@@ -326,20 +326,20 @@ namespace A
             }
             type.FiscalPeriodStartDate = FTD(slip.U);
             type.FiscalPeriodEndDate = FTD(slip.N);
-            string str = UTD(ZH(slip, NON.W(11715)));
-            string str2 = ZH(slip, NON.W(11726));
+            string street = UTD(ZH(slip, NON.W(11715)));
+            string postalCode = ZH(slip, NON.W(11726));
             // The address is written only when the street text is non-empty and the postal code
             // has exactly 6 characters. The street is cut to 30 characters to fit the field.
-            if ((str.Length != 0) && (str2.Length == 6))
+            if ((street.Length != 0) && (postalCode.Length == 6))
             {
-                if (str.Length > 30)
+                if (street.Length > 30)
                 {
-                    str = str.Substring(0, 30);
+                    street = street.Substring(0, 30);
                 }
                 type.BusinessAddress = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressType();
-                type.BusinessAddress.AddressPostalCode = str2;
+                type.BusinessAddress.AddressPostalCode = postalCode;
                 type.BusinessAddress.BusinessAddressStreetText = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressStreetText();
-                type.BusinessAddress.BusinessAddressStreetText.Value = str;
+                type.BusinessAddress.BusinessAddressStreetText.Value = street;
             }
             if (SC(slip, NON.W(11064)))
             {
@@ -351,14 +351,14 @@ namespace A
             // when the pad is "0". A value of 100 or more gives 5 or more digits and is left out.
             if (JH(slip.UD))
             {
-                int num = (int) (slip.UD * 100.0);
-                string str3 = Convert.ToString(num);
-                for (; str3.Length < 4; str3 = NON.W(100) + str3)
+                int scaledPercent = (int) (slip.UD * 100.0);
+                string ownershipPercent = Convert.ToString(scaledPercent);
+                for (; ownershipPercent.Length < 4; ownershipPercent = NON.W(100) + ownershipPercent)
                 {
                 }
-                if (str3.Length == 4)
+                if (ownershipPercent.Length == 4)
                 {
-                    type.BusinessOwnershipPercent = str3;
+                    type.BusinessOwnershipPercent = ownershipPercent;
                     type.BusinessOwnershipPercentSpecified = true;
                 }
             }
@@ -366,12 +366,12 @@ namespace A
             // A zero income is sent as 1.0 and not left out, so the line is always present. The
             // same placeholder applies to the net amount below when FD is null or fails JH.
             type.ReturnLine[0] = VTD(NON.W(10945), JH(income) ? income : 1.0);
-            double num2 = 1.0;
+            double netAmount = 1.0;
             if (!slip.IsNull(NON.W(3760)) && JH(slip.FD))
             {
-                num2 = slip.FD;
+                netAmount = slip.FD;
             }
-            type.ReturnLine[1] = VTD(NON.W(11731), num2);
+            type.ReturnLine[1] = VTD(NON.W(11731), netAmount);
             return type;
         }
 
@@ -405,15 +405,15 @@ namespace A
                 type.BusinessName.Value = str;
             }
             str = UTD(ZH(slip, NON.W(11715)));
-            string str2 = ZH(slip, NON.W(11726));
-            if ((str.Length != 0) && (str2.Length == 6))
+            string postalCode = ZH(slip, NON.W(11726));
+            if ((str.Length != 0) && (postalCode.Length == 6))
             {
                 if (str.Length > 30)
                 {
                     str = str.Substring(0, 30);
                 }
                 type.BusinessAddress = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressType();
-                type.BusinessAddress.AddressPostalCode = str2;
+                type.BusinessAddress.AddressPostalCode = postalCode;
                 type.BusinessAddress.BusinessAddressStreetText = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressStreetText();
                 type.BusinessAddress.BusinessAddressStreetText.Value = str;
             }
@@ -424,31 +424,31 @@ namespace A
             }
             if (JH(slip.UD))
             {
-                int num = (int) (slip.UD * 100.0);
-                string str3 = Convert.ToString(num);
-                for (; str3.Length < 4; str3 = NON.W(100) + str3)
+                int scaledPercent = (int) (slip.UD * 100.0);
+                string ownershipPercent = Convert.ToString(scaledPercent);
+                for (; ownershipPercent.Length < 4; ownershipPercent = NON.W(100) + ownershipPercent)
                 {
                 }
-                if (str3.Length == 4)
+                if (ownershipPercent.Length == 4)
                 {
-                    type.BusinessOwnershipPercent = str3;
+                    type.BusinessOwnershipPercent = ownershipPercent;
                     type.BusinessOwnershipPercentSpecified = true;
                 }
             }
             // When both net fields pass, VW and BW are added together, as in the fixed-width
             // record in KQ.
-            double num2 = 1.0;
+            double netAmount = 1.0;
             if (!slip.IsNull(NON.W(10976)) && JH(slip.VW))
             {
-                num2 = slip.VW;
+                netAmount = slip.VW;
             }
             if (!slip.IsNull(NON.W(11006)) && JH(slip.BW))
             {
-                num2 = (!slip.IsNull(NON.W(10976)) && JH(slip.VW)) ? (num2 + slip.BW) : slip.BW;
+                netAmount = (!slip.IsNull(NON.W(10976)) && JH(slip.VW)) ? (netAmount + slip.BW) : slip.BW;
             }
             type.ReturnLine = new ZenleRex.TaxEngine2015.CRAXML.GenericReturnLineType[2];
             type.ReturnLine[0] = VTD(NON.W(10945), JH(income) ? income : 1.0);
-            type.ReturnLine[1] = VTD(NON.W(11731), num2);
+            type.ReturnLine[1] = VTD(NON.W(11731), netAmount);
             return type;
         }
 
@@ -482,15 +482,15 @@ namespace A
                 type.BusinessName.Value = str;
             }
             str = UTD(ZH(slip, NON.W(11715)));
-            string str2 = ZH(slip, NON.W(11726));
-            if ((str.Length != 0) && (str2.Length == 6))
+            string postalCode = ZH(slip, NON.W(11726));
+            if ((str.Length != 0) && (postalCode.Length == 6))
             {
                 if (str.Length > 30)
                 {
                     str = str.Substring(0, 30);
                 }
                 type.BusinessAddress = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressType();
-                type.BusinessAddress.AddressPostalCode = str2;
+                type.BusinessAddress.AddressPostalCode = postalCode;
                 type.BusinessAddress.BusinessAddressStreetText = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressStreetText();
                 type.BusinessAddress.BusinessAddressStreetText.Value = str;
             }
@@ -501,25 +501,25 @@ namespace A
             }
             if (JH(slip.UD))
             {
-                int num = (int) (slip.UD * 100.0);
-                string str3 = Convert.ToString(num);
-                for (; str3.Length < 4; str3 = NON.W(100) + str3)
+                int scaledPercent = (int) (slip.UD * 100.0);
+                string ownershipPercent = Convert.ToString(scaledPercent);
+                for (; ownershipPercent.Length < 4; ownershipPercent = NON.W(100) + ownershipPercent)
                 {
                 }
-                if (str3.Length == 4)
+                if (ownershipPercent.Length == 4)
                 {
-                    type.BusinessOwnershipPercent = str3;
+                    type.BusinessOwnershipPercent = ownershipPercent;
                     type.BusinessOwnershipPercentSpecified = true;
                 }
             }
-            double num2 = 1.0;
+            double netAmount = 1.0;
             if (!slip.IsNull(NON.W(10991)) && JH(slip.AW))
             {
-                num2 = slip.AW;
+                netAmount = slip.AW;
             }
             type.ReturnLine = new ZenleRex.TaxEngine2015.CRAXML.GenericReturnLineType[2];
             type.ReturnLine[0] = VTD(NON.W(10945), JH(income) ? income : 1.0);
-            type.ReturnLine[1] = VTD(NON.W(11731), num2);
+            type.ReturnLine[1] = VTD(NON.W(11731), netAmount);
             return type;
         }
 
@@ -559,25 +559,25 @@ namespace A
             }
             if (JH(slip.UD))
             {
-                int num = (int) (slip.UD * 100.0);
-                string str2 = Convert.ToString(num);
-                for (; str2.Length < 4; str2 = NON.W(100) + str2)
+                int scaledPercent = (int) (slip.UD * 100.0);
+                string ownershipPercent = Convert.ToString(scaledPercent);
+                for (; ownershipPercent.Length < 4; ownershipPercent = NON.W(100) + ownershipPercent)
                 {
                 }
-                if (str2.Length == 4)
+                if (ownershipPercent.Length == 4)
                 {
-                    type.BusinessOwnershipPercent = str2;
+                    type.BusinessOwnershipPercent = ownershipPercent;
                     type.BusinessOwnershipPercentSpecified = true;
                 }
             }
-            double num2 = 1.0;
+            double netAmount = 1.0;
             if (!slip.IsNull(NON.W(11036)) && JH(slip.GW))
             {
-                num2 = slip.GW;
+                netAmount = slip.GW;
             }
             type.ReturnLine = new ZenleRex.TaxEngine2015.CRAXML.GenericReturnLineType[2];
             type.ReturnLine[0] = VTD(NON.W(10945), JH(income) ? income : 1.0);
-            type.ReturnLine[1] = VTD(NON.W(11731), num2);
+            type.ReturnLine[1] = VTD(NON.W(11731), netAmount);
             return type;
         }
 
@@ -621,15 +621,15 @@ namespace A
                 type.AccountingMethodCode = ZenleRex.TaxEngine2015.CRAXML.AccountingMethodCode.Item1;
             }
             str = UTD(ZH(slip, NON.W(11715)));
-            string str2 = ZH(slip, NON.W(11726));
-            if ((str.Length != 0) && (str2.Length == 6))
+            string postalCode = ZH(slip, NON.W(11726));
+            if ((str.Length != 0) && (postalCode.Length == 6))
             {
                 if (str.Length > 30)
                 {
                     str = str.Substring(0, 30);
                 }
                 type.FarmAddress = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressType();
-                type.FarmAddress.AddressPostalCode = str2;
+                type.FarmAddress.AddressPostalCode = postalCode;
                 type.FarmAddress.BusinessAddressStreetText = new ZenleRex.TaxEngine2015.CRAXML.BusinessAddressStreetText();
                 type.FarmAddress.BusinessAddressStreetText.Value = str;
             }
@@ -640,27 +640,27 @@ namespace A
             }
             if (JH(slip.UD))
             {
-                int num = (int) (slip.UD * 100.0);
-                string str3 = Convert.ToString(num);
-                for (; str3.Length < 4; str3 = NON.W(100) + str3)
+                int scaledPercent = (int) (slip.UD * 100.0);
+                string ownershipPercent = Convert.ToString(scaledPercent);
+                for (; ownershipPercent.Length < 4; ownershipPercent = NON.W(100) + ownershipPercent)
                 {
                 }
-                if (str3.Length == 4)
+                if (ownershipPercent.Length == 4)
                 {
-                    type.BusinessOwnershipPercent = str3;
+                    type.BusinessOwnershipPercent = ownershipPercent;
                     type.BusinessOwnershipPercentSpecified = true;
                 }
             }
             type.ReturnLine = new ZenleRex.TaxEngine2015.CRAXML.GenericReturnLineType[2];
             type.ReturnLine[0] = VTD(NON.W(10945), JH(income) ? income : 1.0);
-            double num2 = 1.0;
+            double netAmount = 1.0;
             if (!slip.IsNull(NON.W(11021)) && JH(slip.OW))
             {
-                num2 = slip.OW;
+                netAmount = slip.OW;
             }
             // Farming uses a different return-line code (11753) for its net amount than the other
             // activity types use (11731).
-            type.ReturnLine[1] = VTD(NON.W(11753), num2);
+            type.ReturnLine[1] = VTD(NON.W(11753), netAmount);
             return type;
         }
 
@@ -673,41 +673,41 @@ namespace A
         protected override string KQ(int index)
         {
             INS ins = this.slipTable.Rows[index] as INS;
-            double num = 0.0;
-            int num2 = this.GetActivityType(ins);
-            switch (num2)
+            double amount = 0.0;
+            int activityType = this.GetActivityType(ins);
+            switch (activityType)
             {
                 case 1:
-                    num += ins.BD;
-                    num += ins.MD;
+                    amount += ins.BD;
+                    amount += ins.MD;
                     break;
 
                 case 2:
-                    num += ins.QD;
-                    num += ins.RD;
+                    amount += ins.QD;
+                    amount += ins.RD;
                     break;
 
                 case 3:
-                    num += ins.GD;
+                    amount += ins.GD;
                     break;
 
                 case 4:
-                    num += ins.YD;
-                    num += ins.HD;
+                    amount += ins.YD;
+                    amount += ins.HD;
                     break;
 
                 case 5:
-                    num += ins.ED;
-                    num += ins.ZD;
+                    amount += ins.ED;
+                    amount += ins.ZD;
                     break;
             }
-            string str = Convert.ToString(num2);
-            str = (str + NON.W(95)) + (SC(ins, NON.W(11740)) ? NON.W(369) : NON.W(366));
-            string str2 = WTD(ins.A, 6, '0');
-            str = ((str + str2) + SD.W.ToString()) + WTD(STD(ZH(ins, NON.W(11762))), 30);
-            str = ((str + WTD(NON.W(116), 30)) + WTD(NON.W(116), 6, ' ')) + ZH(ins, NON.W(11771));
-            str += ZH(ins, NON.W(11786));
-            str += WTD(ZH(ins, NON.W(5066)), 9, '0');
+            string record = Convert.ToString(activityType);
+            record = (record + NON.W(95)) + (SC(ins, NON.W(11740)) ? NON.W(369) : NON.W(366));
+            string industryCode = WTD(ins.A, 6, '0');
+            record = ((record + industryCode) + SD.W.ToString()) + WTD(STD(ZH(ins, NON.W(11762))), 30);
+            record = ((record + WTD(NON.W(116), 30)) + WTD(NON.W(116), 6, ' ')) + ZH(ins, NON.W(11771));
+            record += ZH(ins, NON.W(11786));
+            record += WTD(ZH(ins, NON.W(5066)), 9, '0');
             string str3 = NON.W(168);
             // The ownership field keeps its default when UD is null, zero, or equal to 100.
             // Otherwise it gets the 4-digit scaled value built the same way as in the XML.
@@ -716,81 +716,81 @@ namespace A
             {
                 if (!WJ(ins.UD, 100.0))
                 {
-                    int num3 = (int) (ins.UD * 100.0);
-                    str3 = Convert.ToString(num3);
+                    int scaledPercent = (int) (ins.UD * 100.0);
+                    str3 = Convert.ToString(scaledPercent);
                     for (; str3.Length < 4; str3 = NON.W(100) + str3)
                     {
                     }
                 }
             }
-            str = str + str3;
-            str += WTD(ZH(ins, NON.W(5155)), 8, '0');
-            str += SC(ins, NON.W(11064)) ? NON.W(366) : NON.W(369);
+            record = record + str3;
+            record += WTD(ZH(ins, NON.W(5155)), 8, '0');
+            record += SC(ins, NON.W(11064)) ? NON.W(366) : NON.W(369);
             string str4 = ZH(ins, NON.W(11801));
-            str += WTD(str4, 15);
+            record += WTD(str4, 15);
             // There are three blocks of fixed filler, each made of two 30-wide blanks and two
             // constant flags.
             for (int i = 0; i < 3; i++)
             {
-                str += WTD(NON.W(116), 30);
-                str += WTD(NON.W(116), 30);
-                str += NON.W(149);
-                str += NON.W(103);
+                record += WTD(NON.W(116), 30);
+                record += WTD(NON.W(116), 30);
+                record += NON.W(149);
+                record += NON.W(103);
             }
             // The income is rounded to 2 decimals and then cast to int, which truncates toward
             // zero. Example: 1234.567 rounds to 1234.57 and is written as 1234. Zero income writes
             // a fixed constant instead.
-            if (JH(num))
+            if (JH(amount))
             {
-                num = Math.Round(num, 2);
-                str = str + NON.W(10945) + Convert.ToString((int) num);
+                amount = Math.Round(amount, 2);
+                record = record + NON.W(10945) + Convert.ToString((int) amount);
             }
             else
             {
-                str += NON.W(11812);
+                record += NON.W(11812);
             }
             str3 = NON.W(366);
-            switch (num2)
+            switch (activityType)
             {
                 case 1:
-                    num = Math.Round(ins.FD, 2);
-                    str3 = Convert.ToString((int) num);
+                    amount = Math.Round(ins.FD, 2);
+                    str3 = Convert.ToString((int) amount);
                     break;
 
                 // For business slips both net amounts are rounded on their own and then added
                 // before the int cast.
                 case 2:
-                    num = Math.Round(ins.VW, 2);
-                    num += Math.Round(ins.BW, 2);
-                    str3 = Convert.ToString((int) num);
+                    amount = Math.Round(ins.VW, 2);
+                    amount += Math.Round(ins.BW, 2);
+                    str3 = Convert.ToString((int) amount);
                     break;
 
                 case 3:
-                    num = Math.Round(ins.AW, 2);
-                    str3 = Convert.ToString((int) num);
+                    amount = Math.Round(ins.AW, 2);
+                    str3 = Convert.ToString((int) amount);
                     break;
 
                 case 4:
-                    num = Math.Round(ins.GW, 2);
-                    str3 = Convert.ToString((int) num);
+                    amount = Math.Round(ins.GW, 2);
+                    str3 = Convert.ToString((int) amount);
                     break;
 
                 case 5:
-                    num = Math.Round(ins.OW, 2);
-                    str3 = Convert.ToString((int) num);
+                    amount = Math.Round(ins.OW, 2);
+                    str3 = Convert.ToString((int) amount);
                     break;
             }
             // Farming writes its net amount under a different prefix, which matches the separate
             // return-line code used in the XML.
-            if (num2 == 5)
+            if (activityType == 5)
             {
-                str = (str + NON.W(11823)) + str3;
+                record = (record + NON.W(11823)) + str3;
             }
             else
             {
-                str = (str + NON.W(11834)) + str3;
+                record = (record + NON.W(11834)) + str3;
             }
-            return (str + NON.W(240));
+            return (record + NON.W(240));
         }
 
         /// <summary>
@@ -801,10 +801,10 @@ namespace A
         {
             if (!isAllocating)
             {
-                double num = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
-                double num2 = FJ(R.KS.T776P1, NON.W(4188)) + UD.HW;
+                double incomeTotal = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
+                double netTotal = FJ(R.KS.T776P1, NON.W(4188)) + UD.HW;
                 NEN nen = null;
-                bool flag = false;
+                bool allocate = false;
                 // The allocation runs only when at least one NEN form has DFD set. Otherwise the
                 // current totals are just copied out.
                 for (int i = 0; i < NEN.EB; i++)
@@ -812,13 +812,13 @@ namespace A
                     nen = R.YN(NON.W(70), i) as NEN;
                     if ((nen != null) && nen.DFD)
                     {
-                        flag = true;
+                        allocate = true;
                         break;
                     }
                 }
                 try
                 {
-                    if (flag)
+                    if (allocate)
                     {
                         isAllocating = true;
                         // Each active form is first given zero, which resets its share before the
@@ -832,38 +832,38 @@ namespace A
                                 nen.WFD(ref zero);
                             }
                         }
-                        num = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
+                        incomeTotal = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
                         // A positive total goes only to forms with DFD set, while a negative total
-                        // goes to every active form. WFD takes num by ref and presumably uses it
-                        // up, so the loop stops handing out once num crosses zero.
-                        if (num > 0.0)
+                        // goes to every active form. WFD takes incomeTotal by ref and presumably uses it
+                        // up, so the loop stops handing out once incomeTotal crosses zero.
+                        if (incomeTotal > 0.0)
                         {
                             for (int k = 0; k < NEN.EB; k++)
                             {
                                 nen = R.YN(NON.W(70), k) as NEN;
-                                if ((nen != null) && (nen.FF && (num > 0.0)))
+                                if ((nen != null) && (nen.FF && (incomeTotal > 0.0)))
                                 {
                                     if (nen.DFD)
                                     {
-                                        nen.WFD(ref num);
+                                        nen.WFD(ref incomeTotal);
                                     }
                                 }
                             }
-                            num = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
+                            incomeTotal = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
                         }
-                        else if (num < 0.0)
+                        else if (incomeTotal < 0.0)
                         {
                             for (int m = 0; m < NEN.EB; m++)
                             {
                                 nen = R.YN(NON.W(70), m) as NEN;
-                                if ((nen != null) && (nen.FF && (num < 0.0)))
+                                if ((nen != null) && (nen.FF && (incomeTotal < 0.0)))
                                 {
-                                    nen.WFD(ref num);
+                                    nen.WFD(ref incomeTotal);
                                 }
                             }
-                            num = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
+                            incomeTotal = FJ(R.KS.T776P1, NON.W(11845)) + UD.ZW;
                         }
-                        num2 = FJ(R.KS.T776P1, NON.W(4188)) + UD.HW;
+                        netTotal = FJ(R.KS.T776P1, NON.W(4188)) + UD.HW;
                     }
                 }
                 finally
@@ -873,24 +873,24 @@ namespace A
                 // When the combined total meets CH and the other total meets DJ, the derived field
                 // gets the 1.0 placeholder and not the raw value. The mirrored test below does the
                 // same in the other direction.
-                if (CH(num) && DJ(num2))
+                if (CH(incomeTotal) && DJ(netTotal))
                 {
                     UD.XW = 1.0;
                 }
                 else
                 {
-                    UD.XW = num2;
+                    UD.XW = netTotal;
                 }
-                if (DJ(num) && CH(num2))
+                if (DJ(incomeTotal) && CH(netTotal))
                 {
                     UD.UD = 1.0;
                 }
                 else
                 {
-                    UD.UD = num;
+                    UD.UD = incomeTotal;
                 }
-                UD.SD = num;
-                UD.EW = num2;
+                UD.SD = incomeTotal;
+                UD.EW = netTotal;
             }
         }
 
@@ -916,21 +916,21 @@ namespace A
         /// </summary>
         protected double VDD(int start, DataRowCollection rows, string column)
         {
-            double num = 0.0;
+            double total = 0.0;
             for (int i = start; (i < rows.Count) && (i < (start + 6)); i++)
             {
                 try
                 {
                     if (!rows[i].IsNull(column))
                     {
-                        num += Convert.ToDouble(rows[i][column]);
+                        total += Convert.ToDouble(rows[i][column]);
                     }
                 }
                 catch (Exception)
                 {
                 }
             }
-            return num;
+            return total;
         }
 
         protected void ADD()
@@ -1094,18 +1094,18 @@ namespace A
             {
                 // FD is added whenever the slip has any rental amount, even when FD alone would
                 // not pass, so the net total follows the income entries.
-                bool flag = !ins2.IsNull(NON.W(3760)) && JH(ins2.FD);
+                bool hasRentalAmount = !ins2.IsNull(NON.W(3760)) && JH(ins2.FD);
                 if (!ins2.IsNull(NON.W(6186)) && JH(ins2.BD))
                 {
                     num2 += ins2.BD;
-                    flag = true;
+                    hasRentalAmount = true;
                 }
                 if (!ins2.IsNull(NON.W(4621)) && JH(ins2.MD))
                 {
                     num2 += ins2.MD;
-                    flag = true;
+                    hasRentalAmount = true;
                 }
-                if (flag)
+                if (hasRentalAmount)
                 {
                     num += ins2.FD;
                 }
@@ -1155,11 +1155,11 @@ namespace A
                     num11 += ins2.GW;
                 }
             }
-            string str = NON.W(11921);
+            string changedGroup = NON.W(11921);
             if (!WJ(UD.ZW, num2))
             {
                 UD.ZW = num2;
-                str = NON.W(4712);
+                changedGroup = NON.W(4712);
                 this.PDD();
             }
             // PDD may run twice when both rental totals change. The second call sees the updated
@@ -1173,7 +1173,7 @@ namespace A
             if (!WJ(UD.JW, num4))
             {
                 UD.JW = num4;
-                str = NON.W(5789);
+                changedGroup = NON.W(5789);
                 this.ADD();
             }
             if (!WJ(UD.CW, num3))
@@ -1185,7 +1185,7 @@ namespace A
             {
                 UD.TK = num8;
                 this.BDD();
-                str = NON.W(5789);
+                changedGroup = NON.W(5789);
             }
             if (!WJ(UD.DK, num7))
             {
@@ -1196,7 +1196,7 @@ namespace A
             {
                 UD.WK = num6;
                 this.ODD();
-                str = NON.W(5789);
+                changedGroup = NON.W(5789);
             }
             if (!WJ(UD.KK, num5))
             {
@@ -1207,7 +1207,7 @@ namespace A
             {
                 UD.UK = num10;
                 this.MDD();
-                str = NON.W(5789);
+                changedGroup = NON.W(5789);
             }
             if (!WJ(UD.NK, num9))
             {
@@ -1218,14 +1218,14 @@ namespace A
             {
                 UD.IK = num12;
                 this.FDD();
-                str = NON.W(5789);
+                changedGroup = NON.W(5789);
             }
             if (!WJ(UD.EK, num11))
             {
                 UD.EK = num11;
                 this.FDD();
             }
-            return str;
+            return changedGroup;
         }
     }
 }

@@ -67,13 +67,13 @@ namespace A
 
         private bool JD = false;
 
-        private static DataSet TW;
+        private static DataSet genericReturnFieldDefinitions;
 
-        private static int D = 0;
+        private static int validationErrorCount = 0;
 
-        private static string W = "windows-1252";
+        private static string fileEncodingName = "windows-1252";
 
-        private static string K = "";
+        private static string validationMessages = "";
 
         private static bool S = false;
 
@@ -95,7 +95,7 @@ namespace A
 
         protected static string Q = Assembly.GetExecutingAssembly().GetName().Name;
 
-        private static string[] DW = new string[]
+        private static string[] smallAmountCodes = new string[]
         {
             "999999999",
             "999999999",
@@ -106,7 +106,7 @@ namespace A
             "001P001"
         };
 
-        private static string[] WW = new string[]
+        private static string[] negativeAmountCodes = new string[]
         {
             "99P013",
             "99P018",

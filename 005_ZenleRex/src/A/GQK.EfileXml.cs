@@ -941,13 +941,13 @@ namespace A
 
                 // The XML string is parsed into a document and passed to DH before the string is
                 // written out. The text written to the file is the serialized string xml.
-                string xml = JTD(rootObject, Encoding.GetEncoding(GQK.W));
+                string xml = JTD(rootObject, Encoding.GetEncoding(GQK.fileEncodingName));
                 XmlDocument xmlDocument = ZTD(xml);
                 DH(xmlDocument);
-                // FileMode.Create replaces any existing file. The same encoding GQK.W is used here
+                // FileMode.Create replaces any existing file. The same encoding GQK.fileEncodingName is used here
                 // and for serializing, so the declared encoding matches the bytes on disk.
                 FileStream output = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
-                StreamWriter streamWriter = new StreamWriter(output, Encoding.GetEncoding(GQK.W));
+                StreamWriter streamWriter = new StreamWriter(output, Encoding.GetEncoding(GQK.fileEncodingName));
                 streamWriter.Write(xml);
                 streamWriter.Flush();
                 streamWriter.Close();

@@ -124,15 +124,15 @@ namespace A
 		/// <summary>Table D of the generic return field definitions, read once and kept in TW.</summary>
 		protected static DataTable HC(string D)
 		{
-			if (GQK.TW == null)
+			if (GQK.genericReturnFieldDefinitions == null)
 			{
 				Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(GQK.Q + "rGenericReturnFieldDefinitions.xml");
-				GQK.TW = new DataSet();
-				GQK.TW.ReadXml(manifestResourceStream);
+				GQK.genericReturnFieldDefinitions = new DataSet();
+				GQK.genericReturnFieldDefinitions.ReadXml(manifestResourceStream);
 			}
-			if (GQK.TW != null)
+			if (GQK.genericReturnFieldDefinitions != null)
 			{
-				return GQK.TW.Tables[D];
+				return GQK.genericReturnFieldDefinitions.Tables[D];
 			}
 			return null;
 		}

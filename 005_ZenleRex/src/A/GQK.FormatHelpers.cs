@@ -134,10 +134,10 @@ namespace A
 			return text;
 		}
 
-		/// <summary>True for the line codes whose small or negative amounts are still sent (DW).</summary>
+		/// <summary>True for the line codes whose small or negative amounts are still sent (smallAmountCodes).</summary>
 		protected bool ETD(string D)
 		{
-			foreach (string value in GQK.DW)
+			foreach (string value in GQK.smallAmountCodes)
 			{
 				if (value.Equals(D))
 				{
@@ -147,10 +147,10 @@ namespace A
 			return false;
 		}
 
-		/// <summary>True for the line codes that may carry a negative amount (WW).</summary>
+		/// <summary>True for the line codes that may carry a negative amount (negativeAmountCodes).</summary>
 		protected bool MTD(string D)
 		{
-			foreach (string value in GQK.WW)
+			foreach (string value in GQK.negativeAmountCodes)
 			{
 				if (D.Equals(value))
 				{

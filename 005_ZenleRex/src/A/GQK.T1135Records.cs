@@ -651,15 +651,15 @@ namespace A
         #endregion
 
         /// <summary>
-        /// Checks a built document against the schema. Errors are collected through K and D, and if
-        /// any were reported they are raised together as one exception whose message is K.
+        /// Checks a built document against the schema. Errors are collected through validationMessages and validationErrorCount, and if
+        /// any were reported they are raised together as one exception whose message is validationMessages.
         /// </summary>
         public static void UF(XmlDocument document)
         {
             // Both are reset first so that errors from an earlier document do not carry over into
             // this result. They are static, so every call uses the same pair.
-            K = "";
-            GQK.D = 0;
+            validationMessages = "";
+            GQK.validationErrorCount = 0;
             try
             {
                 // Any exception from adding the schema or validating is swallowed. Only problems
@@ -672,9 +672,9 @@ namespace A
             }
             // The exception is thrown only when the handler counted at least one problem. A
             // document with no reported problems returns normally.
-            if (GQK.D > 0)
+            if (GQK.validationErrorCount > 0)
             {
-                throw new Exception(K);
+                throw new Exception(validationMessages);
             }
         }
     }

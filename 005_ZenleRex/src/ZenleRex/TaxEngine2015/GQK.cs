@@ -27,18 +27,18 @@ namespace A
         {
             // The message is appended instead of thrown, so validation keeps going and reports
             // every error at once.
-            K = K + args.Message + NON.W(6881);
-            D++;
+            validationMessages = validationMessages + args.Message + NON.W(6881);
+            validationErrorCount++;
         }
 
         //-----------------------------------
         public static void DH(XmlDocument document)
         //-----------------------------------
         {
-            // K and D are static. They are cleared on each call, so the errors reported belong
+            // validationMessages and validationErrorCount are static. They are cleared on each call, so the errors reported belong
             // only to the most recent validation.
-            K = "";
-            D = 0;
+            validationMessages = "";
+            validationErrorCount = 0;
 
             // Exceptions thrown while adding the schema or validating are swallowed. Only errors
             // passed to TH cause the throw below.
@@ -50,11 +50,11 @@ namespace A
             catch (Exception)
             {
             }
-            if (D > 0)
+            if (validationErrorCount > 0)
             {
                 // Every validation message collected by TH, each followed by NON.W(6881), is
                 // raised in one exception.
-                throw new Exception(K);
+                throw new Exception(validationMessages);
             }
         }
         #endregion

@@ -334,68 +334,68 @@ namespace A
         private string NZ()
         {
             GNS gns = this.R.KS.TL2.Rows[this.Z] as GNS;
-            string text = "<T2BC0>";
-            text += "0";
-            text += "0";
-            text += "<SCO>";
-            text += this.SD.W.ToString();
-            text += WTD("", 30);
-            text += WTD("", 30);
-            text += "0";
-            text += "0";
-            text += "0";
-            text += "0";
-            text += "<MTH>";
-            text += "";
-            text += "0";
-            text += WTD("", 15);
-            text += "9999";
-            text += WTD("", 96);
-            text += WTD("", 96);
-            text += "999999999";
+            string record = "<T2BC0>";
+            record += "0";
+            record += "0";
+            record += "<SCO>";
+            record += this.SD.W.ToString();
+            record += WTD("", 30);
+            record += WTD("", 30);
+            record += "0";
+            record += "0";
+            record += "0";
+            record += "0";
+            record += "<MTH>";
+            record += "";
+            record += "0";
+            record += WTD("", 15);
+            record += "9999";
+            record += WTD("", 96);
+            record += WTD("", 96);
+            record += "999999999";
             for (int i = 0; i < 3; i++)
             {
-                text += WTD("", 30);
-                text += WTD("", 30);
-                text += "0";
-                text += "<SCO>";
+                record += WTD("", 30);
+                record += WTD("", 30);
+                record += "0";
+                record += "<SCO>";
             }
-            // flag is still true only while no amount has been written. It decides whether a ", "
+            // noAmountYet is still true only while no amount has been written. It decides whether a ", "
             // separator goes before the next tagged amount, so the order is always SC310, then
             // SC340, then SC350.
-            bool flag = true;
+            bool noAmountYet = true;
             if (JH(gns.PK))
             {
                 double value = Math.Round(gns.PK, 2);
                 // Rounding to 2 places and then casting to int drops the cents by truncating
                 // toward zero. For example, 1234.567 rounds to 1234.57 and is written as "1234";
                 // -5.9 is written as "-5".
-                string text2 = Convert.ToString((int)value);
-                text = text + "<SC310>" + text2;
-                flag = false;
+                string amount = Convert.ToString((int)value);
+                record = record + "<SC310>" + amount;
+                noAmountYet = false;
             }
             if (JH(gns.GK))
             {
                 double value = Math.Round(gns.GK, 2);
-                string text2 = Convert.ToString((int)value);
-                if (!flag)
+                string amount = Convert.ToString((int)value);
+                if (!noAmountYet)
                 {
-                    text += ", ";
+                    record += ", ";
                 }
-                text = text + "<SC340>" + text2;
-                flag = false;
+                record = record + "<SC340>" + amount;
+                noAmountYet = false;
             }
             if (JH(gns.MK))
             {
                 double value = Math.Round(gns.MK, 2);
-                string text2 = Convert.ToString((int)value);
-                if (!flag)
+                string amount = Convert.ToString((int)value);
+                if (!noAmountYet)
                 {
-                    text += ", ";
+                    record += ", ";
                 }
-                text = text + "<SC350>" + text2;
+                record = record + "<SC350>" + amount;
             }
-            return text + "</MTH></SCO></SCONS></BC101020></T2BC0>";
+            return record + "</MTH></SCO></SCONS></BC101020></T2BC0>";
         }
 
         /// <summary>
@@ -406,24 +406,24 @@ namespace A
             string result;
             try
             {
-                string text = "";
-                text += "<ADJUST_INFO>";
+                string record = "";
+                record += "<ADJUST_INFO>";
                 if (D)
                 {
-                    text += "1";
+                    record += "1";
                 }
                 else
                 {
-                    text += "2";
+                    record += "2";
                 }
-                text += this.UZ(D);
+                record += this.UZ(D);
                 // The length prefix counts its own four characters, so a 96-character body gets
                 // "0100" in front. PadLeft never truncates, so a body of 9996 characters or more
                 // gives a prefix longer than four digits.
-                string @string = Convert.ToString(text.Length + 4);
-                @string = @string.PadLeft(4, '0');
-                text = text.Insert(0, @string);
-                result = text;
+                string lengthPrefix = Convert.ToString(record.Length + 4);
+                lengthPrefix = lengthPrefix.PadLeft(4, '0');
+                record = record.Insert(0, lengthPrefix);
+                result = record;
             }
             catch (Exception ex)
             {
@@ -444,27 +444,27 @@ namespace A
             string result;
             try
             {
-                string text = "";
-                string text2 = "0001";
-                string text3 = "0002";
+                string record = "";
+                string firstVersionCode = "0001";
+                string secondVersionCode = "0002";
                 string name = SBN.K;
                 string text4 = this.SD.W.ToString();
                 string text5 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 DateTime.Now.ToString("yyyyMMddHHmmss");
                 string text6 = BJ(this.ZH(this.SD, "TC")).Trim();
-                bool flag = false;
+                bool hasTaxPayable = false;
                 string text7 = "0";
                 // The two version codes default to "0001" and "0002". They are swapped for other
                 // codes only when S is set or QAN.OD is nonzero.
                 if (GQK.S)
                 {
-                    text2 = "0034";
+                    firstVersionCode = "0034";
                 }
                 if (QAN.OD != 0)
                 {
-                    text3 = "0008";
-                    flag = JH(this.RH("TaxableIncome", "TaxPayable"));
-                    if (flag)
+                    secondVersionCode = "0008";
+                    hasTaxPayable = JH(this.RH("TaxableIncome", "TaxPayable"));
+                    if (hasTaxPayable)
                     {
                         text7 = WTD(QAN.N.R, 8);
                     }
@@ -488,120 +488,120 @@ namespace A
                         this.R.PS = ps;
                     }
                 }
-                text += "1";
-                text += name;
-                text += text7;
-                text += text4;
-                text += this.SD.XD;
-                text += this.TQ;
-                text += this.TQ;
-                text += this.SD.FD;
-                string text9 = "0";
-                string text10 = "9999";
+                record += "1";
+                record += name;
+                record += text7;
+                record += text4;
+                record += this.SD.XD;
+                record += this.TQ;
+                record += this.TQ;
+                record += this.SD.FD;
+                string identifier = "0";
+                string year = "9999";
                 // The identifier and year fields are filled only for FD "1" or "2", or for "R"
                 // when NETFILE NRT is "01". Every other case keeps the defaults "0" and "9999".
                 if (this.SD.FD.Equals("1") || (this.SD.FD.Equals("2") || (this.SD.FD.Equals("R") && this.ZH(this.BD, "NRT").Equals("01"))))
                 {
-                    text9 = Convert.ToString(this.SD.ZD);
+                    identifier = Convert.ToString(this.SD.ZD);
                     // Only a value of exactly nine characters is sent. Anything shorter or longer
                     // becomes "0" rather than a padded or cut value.
-                    if (text9.Length != 9)
+                    if (identifier.Length != 9)
                     {
-                        text9 = "0";
+                        identifier = "0";
                     }
-                    text10 = this.ZH(this.SD, "EY");
+                    year = this.ZH(this.SD, "EY");
                     // An empty year falls back to the sentinel "9999". A non-empty one is passed
                     // through WTD at width 4.
-                    if (text10.Length == 0)
+                    if (year.Length == 0)
                     {
-                        text10 = "9999";
+                        year = "9999";
                     }
                     else
                     {
-                        text10 = WTD(text10, 4);
+                        year = WTD(year, 4);
                     }
                 }
-                text += text9;
-                text += text10;
+                record += identifier;
+                record += year;
                 string text11 = "";
                 if (!this.SD.FK())
                 {
                     text11 = this.SD.L;
                 }
-                text += WTD(this.SD.K + "" + text11, 30);
-                text += WTD(this.SD.S, 30);
+                record += WTD(this.SD.K + "" + text11, 30);
+                record += WTD(this.SD.S, 30);
                 string s = "";
                 if (!this.SD.YS() && this.SD.Z.Length > 0)
                 {
                     s = this.SD.Z;
                 }
-                text += WTD(s, 26);
-                string text12 = "";
+                record += WTD(s, 26);
+                string addressLine = "";
                 if (!this.SD.OS() && this.SD.DD.Length > 0)
                 {
                     // The "APT" prefix is added only if "APT" is not already present in any letter
                     // case, so "apt 4" is not doubled.
                     if (!this.SD.DD.ToUpper().Contains("APT"))
                     {
-                        text12 = "APT" + this.SD.DD;
+                        addressLine = "APT" + this.SD.DD;
                     }
                     else
                     {
-                        text12 = this.SD.DD;
+                        addressLine = this.SD.DD;
                     }
                 }
-                string text13 = "";
+                string box = "";
                 if (!this.SD.AS() && this.SD.TD.Length > 0)
                 {
-                    text13 = UTD(this.SD.TD);
+                    box = UTD(this.SD.TD);
                     // A value that already contains "BOX" or "RR" is kept as entered. Otherwise a
                     // box prefix is added in the language chosen by QAN.L.
-                    if (!text13.ToUpper().Contains("BOX") && !text13.ToUpper().Contains("RR"))
+                    if (!box.ToUpper().Contains("BOX") && !box.ToUpper().Contains("RR"))
                     {
-                        text13 = ((QAN.L == LAN.W) ? ("P.O. Box " + text13) : ("PÍ Box " + text13));
+                        box = ((QAN.L == LAN.W) ? ("P.O. Box " + box) : ("PÍ Box " + box));
                     }
-                    text12 = text12 + "" + text13;
+                    addressLine = addressLine + "" + box;
                 }
-                string text14 = "";
+                string cityLine = "";
                 if (!this.SD.TS())
                 {
                     if (this.SD.B.Length > 0)
                     {
-                        text14 = text14 + this.SD.B + "";
+                        cityLine = cityLine + this.SD.B + "";
                     }
                 }
                 if (!this.SD.JK())
                 {
                     if (this.SD.A.Length > 0)
                     {
-                        text14 = text14 + this.SD.A + "";
+                        cityLine = cityLine + this.SD.A + "";
                     }
                 }
                 if (!this.SD.KS())
                 {
                     if (this.SD.O.Length > 0)
                     {
-                        text14 += this.SD.O;
+                        cityLine += this.SD.O;
                     }
                 }
-                if (text14.Length > 0)
+                if (cityLine.Length > 0)
                 {
-                    text12 = text12 + "" + text14;
+                    addressLine = addressLine + "" + cityLine;
                 }
                 // Unit, box and city-line parts are joined first and only then trimmed, cleaned by
                 // UTD and fitted to 60 characters by WTD. The cut therefore applies to the
                 // combined line, not to each part.
-                text += WTD(UTD(text12.Trim()), 60);
-                text += WTD(UTD(this.SD.WD), 50);
-                text += this.SD.KD;
-                text += this.SD.SD;
-                text += WTD(this.SD.NE() ? "" : this.SD.UK, 75);
+                record += WTD(UTD(addressLine.Trim()), 60);
+                record += WTD(UTD(this.SD.WD), 50);
+                record += this.SD.KD;
+                record += this.SD.SD;
+                record += WTD(this.SD.NE() ? "" : this.SD.UK, 75);
                 string text15 = "0";
                 if (!this.SD.TE() && this.SD.DK.Length == 8)
                 {
                     text15 = this.SD.DK;
                 }
-                text += text15;
+                record += text15;
                 text15 = "0";
                 if (!this.SD.JI())
                 {
@@ -614,7 +614,7 @@ namespace A
                         text15 = "2";
                     }
                 }
-                text += text15;
+                record += text15;
                 // RTXNA is preferred. TXREF is used only when RTXNA is not exactly ten characters,
                 // and if neither is ten characters, the ten-nines sentinel is sent.
                 string text16 = this.ZH(this.SD, "RTXNA");
@@ -626,8 +626,8 @@ namespace A
                 {
                     text16 = "9999999999";
                 }
-                text += text16;
-                text += (this.SD.OD.Equals("Y") ? "1" : "2");
+                record += text16;
+                record += (this.SD.OD.Equals("Y") ? "1" : "2");
                 // EH must run before the tables are read. Both tables then pass through XH before
                 // PTD formats them further down.
                 this.EH();
@@ -666,35 +666,35 @@ namespace A
                     text17 = text17.Substring(0, 9);
                 }
                 text17 = text17.PadLeft(9, '0');
-                text += text17;
+                record += text17;
                 if (text18.Length > 9)
                 {
                     text18 = text18.Substring(0, 9);
                 }
                 text18 = text18.PadLeft(9, '0');
-                text += text18;
+                record += text18;
                 if (text19.Length > 9)
                 {
                     text19 = text19.Substring(0, 9);
                 }
                 text19 = text19.PadLeft(9, '0');
-                text += text19;
+                record += text19;
                 // Each optional block starts with a "1" or "0" presence flag. Its value fields
                 // follow, or "0" placeholders keep the record length consistent when the block is
                 // absent.
                 if (this.R.AW && QAN.OD != 0)
                 {
-                    text += "1";
-                    text += this.SD.VD;
+                    record += "1";
+                    record += this.SD.VD;
                 }
                 else
                 {
-                    text += "0";
-                    text += "0";
+                    record += "0";
+                    record += "0";
                 }
                 if (this.R.OW && QAN.OD != 0)
                 {
-                    text += "1";
+                    record += "1";
                     string text20 = "0";
                     // A zero amount stays "0" and is padded to nine zeros. The second copy of the
                     // amount is written only for TQ "02"; any other type writes a single "0"
@@ -703,67 +703,66 @@ namespace A
                     {
                         text20 = Convert.ToString((int)this.SD.BD);
                     }
-                    text += text20.PadLeft(9, '0');
+                    record += text20.PadLeft(9, '0');
                     if (this.TQ.Equals("02"))
                     {
-                        text += text20.PadLeft(9, '0');
+                        record += text20.PadLeft(9, '0');
                     }
                     else
                     {
-                        text += "0";
+                        record += "0";
                     }
                 }
                 else
                 {
-                    text += "0";
-                    text += "0";
-                    text += "0";
+                    record += "0";
+                    record += "0";
+                    record += "0";
                 }
                 int num = this.SZ;
-                string text22 = "0";
+                string count = "0";
                 // The count field is filled from YC only when SZ is at most 2 and OW is false.
                 // Because SZ returns only 0, 1 or 2, the OW test is the real gate, and then YC is
                 // padded to two digits.
                 if (num <= 2 && !this.R.OW)
                 {
                     num = this.YC;
-                    text22 = Convert.ToString(num);
-                    text22 = text22.PadLeft(2, '0');
+                    count = Convert.ToString(num);
+                    count = count.PadLeft(2, '0');
                 }
-                text += text22;
-                text += text2;
-                text += text3;
+                record += count;
+                record += firstVersionCode;
+                record += secondVersionCode;
                 if (QAN.OD != 0)
                 {
-                    string text23 = ApplicationStorage.Z("firstName");
-                    string text24;
+                    string storedFirstName = ApplicationStorage.Z("firstName");
+                    string firstName;
                     // A missing or empty stored first name is replaced by a fixed placeholder, so
                     // the 37-character field is never blank when QAN.OD is nonzero.
-                    if (text23 == null || text23.Equals(string.Empty))
+                    if (storedFirstName == null || storedFirstName.Equals(string.Empty))
                     {
-                        text24 = "Someone";
+                        firstName = "Someone";
                     }
                     else
                     {
-                        text24 = text23;
+                        firstName = storedFirstName;
                     }
-                    string text25 = text24;
-                    text += WTD(text25, 37);
+                    record += WTD(firstName, 37);
                 }
                 else
                 {
-                    text += WTD("", 37);
+                    record += WTD("", 37);
                 }
-                text += GQK.N;
+                record += GQK.N;
                 // The null test comes before reading LW, so an unset ApprovedUsingSIN column
                 // writes "0" instead of raising on a null value.
                 if (!this.SD.IsNull(this.SD.Table.Columns["ApprovedUsingSIN"]))
                 {
-                    text += (this.SD.LW.Equals("M") ? "1" : "0");
+                    record += (this.SD.LW.Equals("M") ? "1" : "0");
                 }
                 else
                 {
-                    text += "0";
+                    record += "0";
                 }
                 string text26 = "0";
                 // The stored codes map in reverse: ACC "4" becomes "2" and "5" becomes "1". BT
@@ -776,7 +775,7 @@ namespace A
                 {
                     text26 = "1";
                 }
-                text += text26;
+                record += text26;
                 text26 = "0";
                 if (this.ZH(this.SD, "BT").Equals("1"))
                 {
@@ -786,7 +785,7 @@ namespace A
                 {
                     text26 = "1";
                 }
-                text += text26;
+                record += text26;
                 string text27 = "0";
                 string text28 = "0";
                 string text29 = "0";
@@ -846,49 +845,49 @@ namespace A
                 }
                 // The write order is text28, text30, text27, text29. This differs from the order
                 // in which they are computed and sets their positions in the record.
-                text += text28;
-                text += text30;
-                text += text27;
-                text += text29;
+                record += text28;
+                record += text30;
+                record += text27;
+                record += text29;
                 if (text6.Length == 2)
                 {
                     // TC is sent only when it is two characters long and differs from KD. A
                     // matching or malformed value writes "0".
                     if (!text6.Equals(this.SD.KD))
                     {
-                        text += text6;
+                        record += text6;
                     }
                     else
                     {
-                        text += "0";
+                        record += "0";
                     }
                 }
                 else
                 {
-                    text += "0";
+                    record += "0";
                 }
-                text += "<RT616_Ind>";
+                record += "<RT616_Ind>";
                 if (this.UD.K.Equals("Y"))
                 {
-                    text += "1";
+                    record += "1";
                 }
                 else
                 {
-                    text += "2";
+                    record += "2";
                 }
                 if (QAN.BD)
                 {
-                    text += "<Ntc_Rdrct_R17>2016";
+                    record += "<Ntc_Rdrct_R17>2016";
                 }
                 else
                 {
-                    if (flag)
+                    if (hasTaxPayable)
                     {
-                        text += "<Ntc_Rdrct_R17>2013";
+                        record += "<Ntc_Rdrct_R17>2013";
                     }
                     else
                     {
-                        text += "<Ntc_Rdrct_R17>2012";
+                        record += "<Ntc_Rdrct_R17>2012";
                     }
                     string xd = QAN.XD;
                     if (xd.Length == 5)
@@ -903,7 +902,7 @@ namespace A
                                 int num3;
                                 if (int.TryParse(xd.Substring(1), out num3))
                                 {
-                                    text = text + "<ChrtyOrgn>" + xd;
+                                    record = record + "<ChrtyOrgn>" + xd;
                                 }
                             }
                         }
@@ -914,56 +913,56 @@ namespace A
                 }
                 if (this.ZH(this.BD, "BC").Equals("01"))
                 {
-                    text += "<CrntPstYrAmnd>";
+                    record += "<CrntPstYrAmnd>";
                 }
                 if (this.ZH(this.BD, "MA").Equals("01"))
                 {
-                    text += "<RcssmntRqrd>";
+                    record += "<RcssmntRqrd>";
                 }
                 if (this.ZH(this.BD, "MB").Equals("01"))
                 {
-                    text += "<CrctdAssmntWthPnty>";
+                    record += "<CrctdAssmntWthPnty>";
                 }
                 if (this.OC)
                 {
-                    text += "<FnctlCrrncyChngYr>";
+                    record += "<FnctlCrrncyChngYr>";
                 }
                 if (this.DC)
                 {
                     text17 = this.ZH(this.SD, "OS");
                     if (text17.Equals("01") && TJ(this.SD.DW))
                     {
-                        bool flag3 = true;
+                        bool writeTag = true;
                         if (this.ZH(this.BD, "CG").Equals("01"))
                         {
                             // When CG is "01", the PH(5522) result can suppress the tag. FD "1" or
                             // "2" then overrides that and always allows it.
-                            flag3 = this.PH(5522);
+                            writeTag = this.PH(5522);
                         }
                         if (this.SD.FD.Equals("1") || this.SD.FD.Equals("2"))
                         {
-                            flag3 = true;
+                            writeTag = true;
                         }
-                        if (flag3)
+                        if (writeTag)
                         {
-                            text += "<IncmTxClsCnvs>";
+                            record += "<IncmTxClsCnvs>";
                         }
                     }
                 }
-                text += ", ";
-                text += this.PTD(dataTable);
+                record += ", ";
+                record += this.PTD(dataTable);
                 // The export tag takes priority. The manufacturing amount is considered only when
                 // that tag is not written, TQ is "01" and KW passes TJ.
                 double value = this.FJ("T2SCH5", "gttxblincrea");
                 if (JH(value) && TJ(this.BD.SW))
                 {
-                    text += "<ExprtSlsPrcntRt>";
+                    record += "<ExprtSlsPrcntRt>";
                 }
                 else if (this.TQ.Equals("01") && TJ(this.BD.KW))
                 {
                     if (JH(this.BD.SW))
                     {
-                        text = text + "<MnFctrgPrcgPrft>" + Convert.ToString((int)this.BD.SW);
+                        record = record + "<MnFctrgPrcgPrft>" + Convert.ToString((int)this.BD.SW);
                     }
                 }
                 // Each total sums the same column from both schedules. CH decides whether it is
@@ -972,25 +971,25 @@ namespace A
                 double num5 = this.FJ("T2SCH8", "txblincrea2") + this.FJ("T2SCH8A", "txblincrea2");
                 if (CH(num4))
                 {
-                    text = text + "<CntrlYrAmnt>" + Convert.ToString((int)num4);
+                    record = record + "<CntrlYrAmnt>" + Convert.ToString((int)num4);
                 }
                 if (CH(num5))
                 {
-                    text = text + "<PrvsYrAmnt>" + Convert.ToString((int)num5);
+                    record = record + "<PrvsYrAmnt>" + Convert.ToString((int)num5);
                 }
                 CSS t = this.R.KS.T1170.Rows[this.Z] as CSS;
                 if (JH(t.U))
                 {
                     if (TJ(this.RH("T2FS150", "LnzExgErrVa59Ivlc")))
                     {
-                        text += "<LngTrmDbtIncrAmnt>";
+                        record += "<LngTrmDbtIncrAmnt>";
                     }
                 }
                 if (JH(t.L))
                 {
                     if (TJ(this.RH("T2FS150", "LngTrmDbt90Amnt")))
                     {
-                        text += "<LngTrmDbtDcrsAmnt>";
+                        record += "<LngTrmDbtDcrsAmnt>";
                     }
                 }
                 if (this.GC())
@@ -998,17 +997,17 @@ namespace A
                     text15 = this.ZH("T2CompInfo", "MLS");
                     if (text15.Length > 0)
                     {
-                        text = text + "<RcvryTxYrAmnt>" + text15;
+                        record = record + "<RcvryTxYrAmnt>" + text15;
                     }
                     text15 = this.ZH("T2CompInfo", "MRS");
                     if (text15.Length > 0)
                     {
-                        text = text + "<RcvrdOrRfndrdAmnt>" + text15;
+                        record = record + "<RcvrdOrRfndrdAmnt>" + text15;
                     }
                     text15 = this.ZH("T2CompInfo", "MSS");
                     if (text15.Length > 0)
                     {
-                        text = text + "<RptblAmnt>" + text15;
+                        record = record + "<RptblAmnt>" + text15;
                     }
                 }
                 if (QAN.OD != 0)
@@ -1017,11 +1016,11 @@ namespace A
                     {
                         // These comment tags are written only when TaxPayable passes JH. The three
                         // week flags are written back to back after the tag with no separator.
-                        text = text + "<CrrntYrACmnt>" + YTD(this.WD.ZD);
-                        text = text + "<YrDtrmnnCmnt>" + YTD(this.RH("TaxableIncome", "TaxPayable"));
-                        text = string.Concat(new string[]
+                        record = record + "<CrrntYrACmnt>" + YTD(this.WD.ZD);
+                        record = record + "<YrDtrmnnCmnt>" + YTD(this.RH("TaxableIncome", "TaxPayable"));
+                        record = string.Concat(new string[]
                         {
-                            text,
+                            record,
                             "<ExdTwWks>",
                             this.ZH("TaxableIncome", "TwWks"),
                             this.ZH("TaxableIncome", "FvWks"),
@@ -1034,17 +1033,17 @@ namespace A
                 text17 = this.PTD(dataTable2);
                 if (text17.Length > 0)
                 {
-                    text += ", ";
-                    text += text17;
+                    record += ", ";
+                    record += text17;
                 }
-                text += "</MTH></SCO></SCONS></BC101020></T2BC0>";
+                record += "</MTH></SCO></SCONS></BC101020></T2BC0>";
                 // Same self-inclusive length prefix as LZ: a body of 1200 characters is prefixed
                 // with "1204". Nothing may be appended after this point, or the prefix stops
                 // matching the record length.
-                string @string = Convert.ToString(text.Length + 4);
-                @string = @string.PadLeft(4, '0');
-                text = text.Insert(0, @string);
-                result = text;
+                string lengthPrefix = Convert.ToString(record.Length + 4);
+                lengthPrefix = lengthPrefix.PadLeft(4, '0');
+                record = record.Insert(0, lengthPrefix);
+                result = record;
             }
             catch (Exception ex)
             {

@@ -1066,16 +1066,16 @@ namespace A
                 XmlSchemaSet xmlSchemaSet = new XmlSchemaSet();
                 Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(GQK.Q + ".Resources.BK1Schema.xsd");
                 XmlTextReader xmlTextReader = new XmlTextReader(manifestResourceStream);
-                XmlSchema xmlSchema = xmlSchemaSet.Add(null, xmlTextReader);
+                xmlSchemaSet.Add(null, xmlTextReader);
                 manifestResourceStream = executingAssembly.GetManifestResourceStream(GQK.Q + ".Resources.TP1Schema.xsd");
                 xmlTextReader = new XmlTextReader(manifestResourceStream);
                 xmlSchemaSet.Add(null, xmlTextReader);
                 manifestResourceStream = executingAssembly.GetManifestResourceStream(GQK.Q + ".Resources.T183NS_Ver_4_0_27.xsd");
                 xmlTextReader = new XmlTextReader(manifestResourceStream);
-                XmlSchema xmlSchema2 = xmlSchemaSet.Add(null, xmlTextReader);
+                xmlSchemaSet.Add(null, xmlTextReader);
                 manifestResourceStream = executingAssembly.GetManifestResourceStream(GQK.Q + ".Resources.T183_Ver_4_0_27.xsd");
                 xmlTextReader = new XmlTextReader(manifestResourceStream);
-                XmlSchema xmlSchema3 = xmlSchemaSet.Add(null, xmlTextReader);
+                xmlSchemaSet.Add(null, xmlTextReader);
                 manifestResourceStream = executingAssembly.GetManifestResourceStream(GQK.Q + ".Resources.RT616NS_Ver_3_0_34.xsd");
                 xmlTextReader = new XmlTextReader(manifestResourceStream);
                 xmlSchemaSet.Add(null, xmlTextReader);
@@ -1096,7 +1096,7 @@ namespace A
             // run only when V is present.
             if (t.QX() || (!t.V.Equals("2") && !t.V.Equals("3")))
             {
-                int num = stringCollection.Add(SHU.V(WHU.UH));
+                stringCollection.Add(SHU.V(WHU.UH));
             }
             if (!t.QX())
             {
@@ -1108,7 +1108,7 @@ namespace A
                     {
                         if (TJ(t.KD) && (t.OY() || !t.SD.StartsWith("N")))
                         {
-                            int num2 = stringCollection.Add(SHU.V(WHU.PH));
+                            stringCollection.Add(SHU.V(WHU.PH));
                         }
                         // The limit is strict, so a total of exactly 250000 raises no message
                         // here.
@@ -1118,11 +1118,11 @@ namespace A
                         }
                         if ((t.RX() || !t.A.StartsWith("N")) && (t.HX() || !t.B.StartsWith("N")) && (t.CX() || !t.O.StartsWith("N")) && (t.DY() || !t.Q.StartsWith("N")) && (t.KY() || !t.R.StartsWith("N")) && (t.UY() || !t.Z.StartsWith("N")) && (t.LY() || !t.C.StartsWith("N")))
                         {
-                            int num3 = stringCollection.Add(SHU.V(WHU.XH));
+                            stringCollection.Add(SHU.V(WHU.XH));
                         }
                         if ((t.EY() || t.TD.Length != 3) && (t.YY() || t.DD.Length != 3) && (t.MY() || t.WD.Length != 3))
                         {
-                            int num4 = stringCollection.Add(SHU.V(WHU.YH));
+                            stringCollection.Add(SHU.V(WHU.YH));
                         }
                     }
                     else if (JH(t.KD))
@@ -1137,7 +1137,7 @@ namespace A
                 {
                     if (TJ(t.JD) && TJ(t.RW) && TJ(t.TS) && TJ(t.UU) && TJ(t.QN) && TJ(t.JL) && TJ(t.KE))
                     {
-                        int num5 = stringCollection.Add(SHU.V(WHU.NH));
+                        stringCollection.Add(SHU.V(WHU.NH));
                     }
                     // For the detailed part, amounts entered in the simplified fields KD or UD are
                     // reported.
@@ -1147,7 +1147,7 @@ namespace A
                     }
                     if (!this.XZ("T1135_AT1") || !this.XZ((DataTable)this.R.KS.T1135_AT1))
                     {
-                        int num6 = stringCollection.Add(SHU.A(WHU.MH, "1"));
+                        stringCollection.Add(SHU.A(WHU.MH, "1"));
                     }
                     if (!this.XZ("T1135_AT2") || !this.XZ((DataTable)this.R.KS.T1135_AT2))
                     {
@@ -1155,30 +1155,30 @@ namespace A
                     }
                     if (!this.XZ("T1135_AT3") || !this.XZ((DataTable)this.R.KS.T1135_AT3))
                     {
-                        int num7 = stringCollection.Add(SHU.A(WHU.MH, "R"));
+                        stringCollection.Add(SHU.A(WHU.MH, "R"));
                     }
                     if (!this.XZ("T1135_AT4") || !this.XZ((DataTable)this.R.KS.T1135_AT4))
                     {
-                        int num8 = stringCollection.Add(SHU.A(WHU.MH, "Rights"));
+                        stringCollection.Add(SHU.A(WHU.MH, "Rights"));
                     }
                     if (!this.XZ("T1135_AT5") || !this.XZ((DataTable)this.R.KS.T1135_AT5))
                     {
-                        int num9 = stringCollection.Add(SHU.A(WHU.MH, "Type5"));
+                        stringCollection.Add(SHU.A(WHU.MH, "Type5"));
                     }
                     if (!this.XZ("T1135_AT6") || !this.XZ((DataTable)this.R.KS.T1135_AT6))
                     {
-                        int num10 = stringCollection.Add(SHU.A(WHU.MH, "Type6"));
+                        stringCollection.Add(SHU.A(WHU.MH, "Type6"));
                     }
                     if (!this.XZ("T1135_AT7") || !this.XZ((DataTable)this.R.KS.T1135_AT7))
                     {
-                        int num11 = stringCollection.Add(SHU.A(WHU.MH, "Type7"));
+                        stringCollection.Add(SHU.A(WHU.MH, "Type7"));
                     }
                 }
             }
             // This is checked regardless of V, so a missing HE is always reported.
             if (t.AWD() || t.HE.Length == 0)
             {
-                int num12 = stringCollection.Add(SHU.V(WHU.VH));
+                stringCollection.Add(SHU.V(WHU.VH));
             }
             return stringCollection;
         }

@@ -1145,31 +1145,31 @@ namespace A
                     {
                         stringCollection.Add(SHU.V(WHU.EH));
                     }
-                    if (!this.XZ("T1135_AT1") || !this.XZ((DataTable)this.R.KS.T1135_AT1))
+                    if (!this.XZ("T1135_AT1") || !this.XZ(this.R.KS.T1135_AT1))
                     {
                         stringCollection.Add(SHU.A(WHU.MH, "1"));
                     }
-                    if (!this.XZ("T1135_AT2") || !this.XZ((DataTable)this.R.KS.T1135_AT2))
+                    if (!this.XZ("T1135_AT2") || !this.XZ(this.R.KS.T1135_AT2))
                     {
                         stringCollection.Add(SHU.A(WHU.MH, "2"));
                     }
-                    if (!this.XZ("T1135_AT3") || !this.XZ((DataTable)this.R.KS.T1135_AT3))
+                    if (!this.XZ("T1135_AT3") || !this.XZ(this.R.KS.T1135_AT3))
                     {
                         stringCollection.Add(SHU.A(WHU.MH, "R"));
                     }
-                    if (!this.XZ("T1135_AT4") || !this.XZ((DataTable)this.R.KS.T1135_AT4))
+                    if (!this.XZ("T1135_AT4") || !this.XZ(this.R.KS.T1135_AT4))
                     {
                         stringCollection.Add(SHU.A(WHU.MH, "Rights"));
                     }
-                    if (!this.XZ("T1135_AT5") || !this.XZ((DataTable)this.R.KS.T1135_AT5))
+                    if (!this.XZ("T1135_AT5") || !this.XZ(this.R.KS.T1135_AT5))
                     {
                         stringCollection.Add(SHU.A(WHU.MH, "Type5"));
                     }
-                    if (!this.XZ("T1135_AT6") || !this.XZ((DataTable)this.R.KS.T1135_AT6))
+                    if (!this.XZ("T1135_AT6") || !this.XZ(this.R.KS.T1135_AT6))
                     {
                         stringCollection.Add(SHU.A(WHU.MH, "Type6"));
                     }
-                    if (!this.XZ("T1135_AT7") || !this.XZ((DataTable)this.R.KS.T1135_AT7))
+                    if (!this.XZ("T1135_AT7") || !this.XZ(this.R.KS.T1135_AT7))
                     {
                         stringCollection.Add(SHU.A(WHU.MH, "Type7"));
                     }

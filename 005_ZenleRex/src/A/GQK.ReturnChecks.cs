@@ -61,7 +61,7 @@ public abstract partial class GQK : QQK
 
             if (DC)
             {
-                string code = ZH((DataRow)SD, NON.W(546));
+                string code = ZH(SD, NON.W(546));
                 if (!code.StartsWith(NON.W(1759)) && TJ(SD.DW))
                 {
                     messages.Add(SHU.V(WHU.FS));
@@ -92,9 +92,9 @@ public abstract partial class GQK : QQK
                         messages.Add(SHU.V(WHU.FJ));
                     }
                 }
-                if (SC((DataRow)TD, NON.W(3271)) || SC((DataTable)R.JW.KS.UserFederalTax, NON.W(3271)))
+                if (SC(TD, NON.W(3271)) || SC(R.JW.KS.UserFederalTax, NON.W(3271)))
                 {
-                    double claimed = FJ((DataTable)R.KS.UserFedWorkSheet, NON.W(3290)) + R.JW.CU((DataTable)R.JW.KS.UserFedWorkSheet, NON.W(3290));
+                    double claimed = FJ(R.KS.UserFedWorkSheet, NON.W(3290)) + R.JW.CU(R.JW.KS.UserFedWorkSheet, NON.W(3290));
                     double own = TD.RW;
                     double other = R.JW.PU(NON.W(3168), NON.W(3309));
                     double total = own + other;
@@ -132,7 +132,7 @@ public abstract partial class GQK : QQK
             });
 
             long parsed = 0L;
-            string number = ZH((DataRow)SD, NON.W(472));
+            string number = ZH(SD, NON.W(472));
             // Only a 10-character value is tested. A blank or shorter value raises no message
             // here. Any non-digit character makes TryParse fail, so the value is reported.
             if (number.Length == 10)
@@ -142,7 +142,7 @@ public abstract partial class GQK : QQK
                     messages.Add(SHU.V(WHU.B));
                 }
             }
-            number = ZH((DataRow)SD, NON.W(491));
+            number = ZH(SD, NON.W(491));
             if (number.Length == 10)
             {
                 if (!long.TryParse(number, out parsed) || invalidNumbers.Contains(number))
@@ -155,9 +155,9 @@ public abstract partial class GQK : QQK
             // Order and separators do not matter, because the result is only tested for being
             // empty.
             string address = "";
-            if (ZH((DataRow)SD, NON.W(3572)).Length != 0)
+            if (ZH(SD, NON.W(3572)).Length != 0)
             {
-                address = ZH((DataRow)SD, NON.W(3572));
+                address = ZH(SD, NON.W(3572));
             }
             // A is appended only when O is present too. When A is present but O is empty, A is
             // left out of the joined value.
@@ -580,7 +580,7 @@ public abstract partial class GQK : QQK
             {
                 messages.Add(SHU.V(WHU.SX));
             }
-            if (SC((DataRow)BD, NON.W(4017)) && TJ(WD.ZD))
+            if (SC(BD, NON.W(4017)) && TJ(WD.ZD))
             {
                 messages.Add(SHU.V(WHU.GS));
             }
@@ -589,8 +589,8 @@ public abstract partial class GQK : QQK
                 messages.Add(SHU.V(WHU.RS));
             }
             if (ZH(NON.W(799), NON.W(4026)).Equals(NON.W(390))
-                && !ZH((DataRow)BD, NON.W(4047)).Equals(NON.W(390))
-                && !ZH((DataRow)BD, NON.W(1040)).Equals(NON.W(390)))
+                && !ZH(BD, NON.W(4047)).Equals(NON.W(390))
+                && !ZH(BD, NON.W(1040)).Equals(NON.W(390)))
             {
                 messages.Add(SHU.V(WHU.ZS));
             }
@@ -748,8 +748,8 @@ public abstract partial class GQK : QQK
             }
 
             if (!ZH(NON.W(3583), NON.W(4145)).Equals("")
-                && !ZH((DataRow)BD, NON.W(4047)).Equals(NON.W(390))
-                && !ZH((DataRow)BD, NON.W(1040)).Equals(NON.W(390)))
+                && !ZH(BD, NON.W(4047)).Equals(NON.W(390))
+                && !ZH(BD, NON.W(1040)).Equals(NON.W(390)))
             {
                 messages.Add(SHU.V(WHU.HS));
             }
@@ -842,7 +842,7 @@ public abstract partial class GQK : QQK
                 {
                     messages.Add(SHU.V(WHU.BP));
                 }
-                if (SC((DataRow)BD, NON.W(4017)))
+                if (SC(BD, NON.W(4017)))
                 {
                     messages.Add(SHU.V(WHU.OP));
                 }
@@ -896,7 +896,7 @@ public abstract partial class GQK : QQK
 
             if (!D)
             {
-                string previousName = ZH((DataRow)SD, NON.W(4576));
+                string previousName = ZH(SD, NON.W(4576));
                 if (previousName.Length != 0 && !previousName.Equals(SD.UD))
                 {
                     messages.Add(SHU.V(WHU.DU));
@@ -940,7 +940,7 @@ public abstract partial class GQK : QQK
                 {
                     messages.Add(SHU.V(WHU.BL));
                 }
-                if (SC((DataTable)R.KS.T626, NON.W(4634)))
+                if (SC(R.KS.T626, NON.W(4634)))
                 {
                     ENS care = R.KS.T626.Rows[Z] as ENS;
                     if (TJ(care.S) || TJ(care.Q) || TJ(care.PD))
@@ -1126,7 +1126,7 @@ public abstract partial class GQK : QQK
                 }
             }
 
-            double rc383Total = RH((DataTable)R.KS.RC383, NON.W(5032)) + RH((DataTable)R.KS.RC383, NON.W(5043));
+            double rc383Total = RH(R.KS.RC383, NON.W(5032)) + RH(R.KS.RC383, NON.W(5043));
             if (rc383Total > BD.VW)
             {
                 messages.Add(SHU.V(WHU.SG));
@@ -1246,7 +1246,7 @@ public abstract partial class GQK : QQK
             {
                 if (BD.OD == 1)
                 {
-                    if (ZH((DataRow)PD, NON.W(5196)).Length != 0 || ZH((DataRow)PD, NON.W(5207)).Length != 0 || ZH((DataRow)PD, NON.W(5218)).Length != 0)
+                    if (ZH(PD, NON.W(5196)).Length != 0 || ZH(PD, NON.W(5207)).Length != 0 || ZH(PD, NON.W(5218)).Length != 0)
                     {
                         messages.Add(SHU.V(WHU.GN));
                     }
@@ -1257,7 +1257,7 @@ public abstract partial class GQK : QQK
 
             if (TQ.Equals(NON.W(330)))
             {
-                if (S && JH(UD.SW) && JH(WD.FD) && ZH((DataRow)PD, NON.W(5229)).Length == 0)
+                if (S && JH(UD.SW) && JH(WD.FD) && ZH(PD, NON.W(5229)).Length == 0)
                 {
                     messages.Add(SHU.V(WHU.VS));
                 }
@@ -1305,7 +1305,7 @@ public abstract partial class GQK : QQK
             {
                 messages.Add(SHU.V(WHU.AX));
             }
-            if (SC((DataRow)fs6, NON.W(5287)))
+            if (SC(fs6, NON.W(5287)))
             {
                 if (JH(BD.VW) && TJ(fs6.M))
                 {
@@ -1497,7 +1497,7 @@ public abstract partial class GQK : QQK
             }
 
             // Child errors are reported only when the SD field is empty.
-            if (hasChildErrors && ZH((DataRow)SD, NON.W(4576)).Length == 0)
+            if (hasChildErrors && ZH(SD, NON.W(4576)).Length == 0)
             {
                 messages.Add(SHU.V(WHU.KY));
             }

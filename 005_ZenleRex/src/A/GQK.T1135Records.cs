@@ -74,30 +74,30 @@ namespace A
         private CanadianHeldForeignPropertyRecordType PZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string suffix)
         {
             CanadianHeldForeignPropertyRecordType canadianHeldForeignPropertyRecordType = new CanadianHeldForeignPropertyRecordType();
-            string str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_120001" + suffix);
+            string str = ZH(row, "ActivityT1135ManualPlugValue_120001" + suffix);
             if (str.Length > 0)
             {
                 canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertySecurityDealerTrustCompanyName = new NameDescription();
                 canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertySecurityDealerTrustCompanyName.Value = str;
             }
-            str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_150001" + suffix);
+            str = ZH(row, "ActivityT1135ManualPlugValue_150001" + suffix);
             if (str.Length > 0)
             {
                 canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertyCountryCode = str;
             }
             // This amount is set on every record, so zero is written as "0".
-            canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmount = Convert.ToString((int)RH((DataTable)R.KS.T1135, "OPS021Amt" + suffix));
-            int num = (int)RH((DataTable)R.KS.T1135, "OPS022Amt" + suffix);
+            canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertyMaximumYearlyFairMarketValueAmount = Convert.ToString((int)RH(R.KS.T1135, "OPS021Amt" + suffix));
+            int num = (int)RH(R.KS.T1135, "OPS022Amt" + suffix);
             if (num != 0)
             {
                 canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertyYearEndFairMarketValueAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS023Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS023Amt" + suffix);
             if (num != 0)
             {
                 canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertyIncomeAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS024Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS024Amt" + suffix);
             if (num != 0)
             {
                 canadianHeldForeignPropertyRecordType.CanadianHeldForeignPropertyDispositionGainLossAmount = Convert.ToString(num);
@@ -152,29 +152,29 @@ namespace A
         private OtherForeignPropertyRecordType MZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string suffix)
         {
             OtherForeignPropertyRecordType otherForeignPropertyRecordType = new OtherForeignPropertyRecordType();
-            string str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_110001" + suffix);
+            string str = ZH(row, "ActivityT1135ManualPlugValue_110001" + suffix);
             if (str.Length > 0)
             {
                 otherForeignPropertyRecordType.OtherForeignPropertyDescription = new NameDescription();
                 otherForeignPropertyRecordType.OtherForeignPropertyDescription.Value = str;
             }
-            str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_160001" + suffix);
+            str = ZH(row, "ActivityT1135ManualPlugValue_160001" + suffix);
             if (str.Length > 0)
             {
                 otherForeignPropertyRecordType.OtherForeignPropertyCountryCode = str;
             }
-            otherForeignPropertyRecordType.OtherForeignPropertyMaximumYearlyCostAmount = Convert.ToString((int)RH((DataTable)R.KS.T1135, "OPS031Amt" + suffix));
-            int num = (int)RH((DataTable)R.KS.T1135, "OPS032Amt" + suffix);
+            otherForeignPropertyRecordType.OtherForeignPropertyMaximumYearlyCostAmount = Convert.ToString((int)RH(R.KS.T1135, "OPS031Amt" + suffix));
+            int num = (int)RH(R.KS.T1135, "OPS032Amt" + suffix);
             if (num != 0)
             {
                 otherForeignPropertyRecordType.OtherForeignPropertyYearEndCostAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS033Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS033Amt" + suffix);
             if (num != 0)
             {
                 otherForeignPropertyRecordType.OtherForeignPropertyIncomeAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS034Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS034Amt" + suffix);
             if (num != 0)
             {
                 otherForeignPropertyRecordType.OtherForeignPropertyDispositionGainLossAmount = Convert.ToString(num);
@@ -225,29 +225,29 @@ namespace A
         private ForeignRealPropertyRecordType VZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string suffix)
         {
             ForeignRealPropertyRecordType foreignRealPropertyRecordType = new ForeignRealPropertyRecordType();
-            string str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_100001" + suffix);
+            string str = ZH(row, "ActivityT1135ManualPlugValue_100001" + suffix);
             if (str.Length > 0)
             {
                 foreignRealPropertyRecordType.ForeignRealPropertyDescription = new NameDescription();
                 foreignRealPropertyRecordType.ForeignRealPropertyDescription.Value = str;
             }
-            str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_170001" + suffix);
+            str = ZH(row, "ActivityT1135ManualPlugValue_170001" + suffix);
             if (str.Length > 0)
             {
                 foreignRealPropertyRecordType.ForeignRealPropertyCountryCode = str;
             }
-            foreignRealPropertyRecordType.ForeignRealPropertyMaximumYearlyCostAmount = Convert.ToString((int)RH((DataTable)R.KS.T1135, "OPS041Amt" + suffix));
-            int num = (int)RH((DataTable)R.KS.T1135, "OPS042Amt" + suffix);
+            foreignRealPropertyRecordType.ForeignRealPropertyMaximumYearlyCostAmount = Convert.ToString((int)RH(R.KS.T1135, "OPS041Amt" + suffix));
+            int num = (int)RH(R.KS.T1135, "OPS042Amt" + suffix);
             if (num != 0)
             {
                 foreignRealPropertyRecordType.ForeignRealPropertyYearEndCostAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS043Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS043Amt" + suffix);
             if (num != 0)
             {
                 foreignRealPropertyRecordType.ForeignRealPropertyIncomeAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS044Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS044Amt" + suffix);
             if (num != 0)
             {
                 foreignRealPropertyRecordType.ForeignRealPropertyDispositionGainLossAmount = Convert.ToString(num);
@@ -300,34 +300,34 @@ namespace A
         private NonResidentTrustInterestRecordType AZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string suffix)
         {
             NonResidentTrustInterestRecordType nonResidentTrustInterestRecordType = new NonResidentTrustInterestRecordType();
-            string str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_200001" + suffix);
+            string str = ZH(row, "ActivityT1135ManualPlugValue_200001" + suffix);
             if (str.Length > 0)
             {
                 nonResidentTrustInterestRecordType.NonResidentTrustInterestName = new NameDescription();
                 nonResidentTrustInterestRecordType.NonResidentTrustInterestName.Value = str;
             }
-            str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_250001" + suffix);
+            str = ZH(row, "ActivityT1135ManualPlugValue_250001" + suffix);
             if (str.Length > 0)
             {
                 nonResidentTrustInterestRecordType.NonResidentTrustInterestCountryCode = str;
             }
-            nonResidentTrustInterestRecordType.NonResidentTrustInterestMaximumYearlyCostAmount = Convert.ToString((int)RH((DataTable)R.KS.T1135, "OPS051Amt" + suffix));
-            int num = (int)RH((DataTable)R.KS.T1135, "OPS052Amt" + suffix);
+            nonResidentTrustInterestRecordType.NonResidentTrustInterestMaximumYearlyCostAmount = Convert.ToString((int)RH(R.KS.T1135, "OPS051Amt" + suffix));
+            int num = (int)RH(R.KS.T1135, "OPS052Amt" + suffix);
             if (num != 0)
             {
                 nonResidentTrustInterestRecordType.NonResidentTrustInterestYearEndCostAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS053Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS053Amt" + suffix);
             if (num != 0)
             {
                 nonResidentTrustInterestRecordType.NonResidentTrustInterestIncomeReceivedAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS054Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS054Amt" + suffix);
             if (num != 0)
             {
                 nonResidentTrustInterestRecordType.NonResidentTrustInterestCapitalReceivedAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS055Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS055Amt" + suffix);
             if (num != 0)
             {
                 nonResidentTrustInterestRecordType.NonResidentTrustInterestDispositionGainLossAmount = Convert.ToString(num);
@@ -384,29 +384,29 @@ namespace A
         private NonResidentIndebtednessRecordType BZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string suffix)
         {
             NonResidentIndebtednessRecordType residentIndebtednessRecordType = new NonResidentIndebtednessRecordType();
-            string str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_300001" + suffix);
+            string str = ZH(row, "ActivityT1135ManualPlugValue_300001" + suffix);
             if (str.Length > 0)
             {
                 residentIndebtednessRecordType.NonResidentIndebtednessDescription = new NameDescription();
                 residentIndebtednessRecordType.NonResidentIndebtednessDescription.Value = str;
             }
-            str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_350001" + suffix);
+            str = ZH(row, "ActivityT1135ManualPlugValue_350001" + suffix);
             if (str.Length > 0)
             {
                 residentIndebtednessRecordType.NonResidentIndebtednessCountryCode = str;
             }
-            residentIndebtednessRecordType.NonResidentIndebtednessMaximumYearlyCostAmount = Convert.ToString((int)RH((DataTable)R.KS.T1135, "OPS061Amt" + suffix));
-            int num = (int)RH((DataTable)R.KS.T1135, "OPS062Amt" + suffix);
+            residentIndebtednessRecordType.NonResidentIndebtednessMaximumYearlyCostAmount = Convert.ToString((int)RH(R.KS.T1135, "OPS061Amt" + suffix));
+            int num = (int)RH(R.KS.T1135, "OPS062Amt" + suffix);
             if (num != 0)
             {
                 residentIndebtednessRecordType.NonResidentIndebtednessYearEndCostAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS063Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS063Amt" + suffix);
             if (num != 0)
             {
                 residentIndebtednessRecordType.NonResidentIndebtednessIncomeAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS064Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS064Amt" + suffix);
             if (num != 0)
             {
                 residentIndebtednessRecordType.NonResidentIndebtednessDispositionGainLossAmount = Convert.ToString(num);
@@ -457,29 +457,29 @@ namespace A
         private NonResidentCorporationShareRecordType OZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string suffix)
         {
             NonResidentCorporationShareRecordType corporationShareRecordType = new NonResidentCorporationShareRecordType();
-            string str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_400001" + suffix);
+            string str = ZH(row, "ActivityT1135ManualPlugValue_400001" + suffix);
             if (str.Length > 0)
             {
                 corporationShareRecordType.NonResidentCorporationName = new NameDescription();
                 corporationShareRecordType.NonResidentCorporationName.Value = str;
             }
-            str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_450001" + suffix);
+            str = ZH(row, "ActivityT1135ManualPlugValue_450001" + suffix);
             if (str.Length > 0)
             {
                 corporationShareRecordType.NonResidentCorporationCountryCode = str;
             }
-            corporationShareRecordType.NonResidentCorporationShareMaximumYearlyCostAmount = Convert.ToString((int)RH((DataTable)R.KS.T1135, "OPS071Amt" + suffix));
-            int num = (int)RH((DataTable)R.KS.T1135, "OPS072Amt" + suffix);
+            corporationShareRecordType.NonResidentCorporationShareMaximumYearlyCostAmount = Convert.ToString((int)RH(R.KS.T1135, "OPS071Amt" + suffix));
+            int num = (int)RH(R.KS.T1135, "OPS072Amt" + suffix);
             if (num != 0)
             {
                 corporationShareRecordType.NonResidentCorporationShareYearEndCostAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS073Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS073Amt" + suffix);
             if (num != 0)
             {
                 corporationShareRecordType.NonResidentCorporationShareIncomeAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS074Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS074Amt" + suffix);
             if (num != 0)
             {
                 corporationShareRecordType.NonResidentCorporationShareDispositionGainLossAmount = Convert.ToString(num);
@@ -530,25 +530,25 @@ namespace A
         private ForeignFundsRecordType FZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string suffix)
         {
             ForeignFundsRecordType foreignFundsRecordType = new ForeignFundsRecordType();
-            string str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_500001" + suffix);
+            string str = ZH(row, "ActivityT1135ManualPlugValue_500001" + suffix);
             if (str.Length > 0)
             {
                 foreignFundsRecordType.ForeignFundsBankEntityName = new NameDescription();
                 foreignFundsRecordType.ForeignFundsBankEntityName.Value = str;
             }
-            str = ZH((DataRow)row, "ActivityT1135ManualPlugValue_550001" + suffix);
+            str = ZH(row, "ActivityT1135ManualPlugValue_550001" + suffix);
             if (str.Length > 0)
             {
                 foreignFundsRecordType.ForeignFundsCountryCode = str;
             }
             // The maximum held amount is always written, even when it is zero.
-            foreignFundsRecordType.ForeignFundsMaximumYearlyHeldAmount = Convert.ToString((int)RH((DataTable)R.KS.T1135, "OPS081Amt" + suffix));
-            int num = (int)RH((DataTable)R.KS.T1135, "OPS082Amt" + suffix);
+            foreignFundsRecordType.ForeignFundsMaximumYearlyHeldAmount = Convert.ToString((int)RH(R.KS.T1135, "OPS081Amt" + suffix));
+            int num = (int)RH(R.KS.T1135, "OPS082Amt" + suffix);
             if (num != 0)
             {
                 foreignFundsRecordType.ForeignFundsHeldYearEndAmount = Convert.ToString(num);
             }
-            num = (int)RH((DataTable)R.KS.T1135, "OPS083Amt" + suffix);
+            num = (int)RH(R.KS.T1135, "OPS083Amt" + suffix);
             if (num != 0)
             {
                 foreignFundsRecordType.ForeignFundsIncomeAmount = Convert.ToString(num);
@@ -597,19 +597,19 @@ namespace A
         private int QZ(ZenleRex.TaxEngine2015.TaxDataRep.VSS row, string prefix)
         {
             int num = 0;
-            if ((int)RH((DataTable)R.KS.T1135, prefix + "OPS022Amt") != 0)
+            if ((int)RH(R.KS.T1135, prefix + "OPS022Amt") != 0)
             {
                 num++;
             }
-            if ((int)RH((DataTable)R.KS.T1135, prefix + "OPS032Amt") != 0)
+            if ((int)RH(R.KS.T1135, prefix + "OPS032Amt") != 0)
             {
                 num++;
             }
-            if ((int)RH((DataTable)R.KS.T1135, prefix + "OPS042Amt") != 0)
+            if ((int)RH(R.KS.T1135, prefix + "OPS042Amt") != 0)
             {
                 num++;
             }
-            if ((int)RH((DataTable)R.KS.T1135, prefix + "OPS052Amt") != 0)
+            if ((int)RH(R.KS.T1135, prefix + "OPS052Amt") != 0)
             {
                 num++;
             }

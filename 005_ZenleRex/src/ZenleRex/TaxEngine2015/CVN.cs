@@ -1222,7 +1222,7 @@ namespace ZenleRex.TaxEngine2015
 
 
 
-            dr.XS = (double)TD.KS;
+            dr.XS = TD.KS;
 
 
 
@@ -1307,7 +1307,7 @@ namespace ZenleRex.TaxEngine2015
 
 
             // The credit base times the 11 % lowest rate gives the non-refundable credit total.
-            dr.OS = (double)(amount * 0.11);
+            dr.OS = amount * 0.11;
 
 
 

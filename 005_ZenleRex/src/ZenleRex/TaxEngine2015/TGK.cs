@@ -80,8 +80,8 @@ namespace ZenleRex.TaxEngine2015
 
         protected virtual double UR()
         {
-            if (XWD.BU((DataTable)XWD.KS.PS11, NON.W(7840)).Equals(NON.W(1759))) {
-                return XWD.PU((DataTable)XWD.KS.PS11, NON.W(4175));
+            if (XWD.BU(XWD.KS.PS11, NON.W(7840)).Equals(NON.W(1759))) {
+                return XWD.PU(XWD.KS.PS11, NON.W(4175));
             }
             return 0d;
         }
@@ -113,7 +113,7 @@ namespace ZenleRex.TaxEngine2015
                 page.M = 0;
                 page.V = 0;
                 return;
-            } else if (SC((DataTable)R.KS.UserSchedule2, NON.W(14134))) {
+            } else if (SC(R.KS.UserSchedule2, NON.W(14134))) {
                 DR(false);
                 page.K = 0;
                 page.U = 0;
@@ -220,7 +220,7 @@ namespace ZenleRex.TaxEngine2015
             bool exempt = !R.RW(NON.W(6954), NON.W(7528));
             bool print61 = TQ.Equals(NON.W(5181)) && SC(PD, NON.W(7231));
             if (!WC && !exempt && !R.WS) {
-                if (!SC((DataTable)R.KS.NETFILE, NON.W(7528))) {
+                if (!SC(R.KS.NETFILE, NON.W(7528))) {
                     if (JH(page.K + page.S + page.U + page.N)
                         || JH(page.M + page.V)) {
                         string oos = NON.W(17068);

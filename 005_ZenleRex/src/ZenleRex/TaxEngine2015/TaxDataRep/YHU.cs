@@ -444,12 +444,12 @@ namespace ZenleRex.TaxEngine2015
             double creditFactor = 1;
             if (overrideMode) creditFactor = TKD;
 
-            YKSTable.XW = CJ(basicPersonalAmount, (float)DKD);
+            YKSTable.XW = CJ(basicPersonalAmount, DKD);
             double amount = 0;
             YKSTable.K = RH(NON.W(5608), NON.W(12073));
             YKSTable.YW = YD.V;
             amount = YD.Q;
-            double limit = CJ(spouseAmountLimit, (float)DKD);
+            double limit = CJ(spouseAmountLimit, DKD);
             YKSTable.OW = (amount > limit) ? limit : amount;
             YKSTable.OW = CJ(YKSTable.OW, creditFactor);
 
@@ -549,7 +549,7 @@ namespace ZenleRex.TaxEngine2015
 
             YKSTable.HK = RH(R.KS.PS11, NON.W(4858));
 
-            YKSTable.TS = CJ(RH(R.KS.PS2, NON.W(7334)), R.OW ? (float)DKD : 1);
+            YKSTable.TS = CJ(RH(R.KS.PS2, NON.W(7334)), R.OW ? DKD : 1);
             YKSTable.VS = RH(R.KS.UserSchedule9, NON.W(79024));
             YKSTable.BS = RH(R.KS.UserSchedule9, NON.W(79039));
 
@@ -598,7 +598,7 @@ namespace ZenleRex.TaxEngine2015
             // after the limit, so DKD is applied exactly once on either path.
             if (!overrideMode)
             {
-                YKSTable.PW = CJ(dependantAmountBase, (float)DKD);
+                YKSTable.PW = CJ(dependantAmountBase, DKD);
             }
             else
             {
@@ -614,7 +614,7 @@ namespace ZenleRex.TaxEngine2015
                 YKSTable.BW = amount > dependantAmountLimit ? dependantAmountLimit : amount;
                 if (overrideMode)
                 {
-                    YKSTable.BW = CJ(YKSTable.BW, (float)DKD);
+                    YKSTable.BW = CJ(YKSTable.BW, DKD);
                 }
                 if (!this.RS)
                 {

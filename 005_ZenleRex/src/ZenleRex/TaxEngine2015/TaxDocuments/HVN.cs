@@ -2360,7 +2360,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             // Web addresses count only if longer than 5 characters. The array is sized in a first
             // pass and filled in a second pass with the same tests, so the two passes must change
             // together. Otherwise the array ends with null entries or overflows.
-            int num = 0;
+            int webAddressCount = 0;
             if (!pageOne.GL())
             {
                 if (pageOne.XD.Length != 0)
@@ -2396,12 +2396,12 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                 }
             }
 
-            num = 0;
+            webAddressCount = 0;
             if (!pageOne.ZL())
             {
                 if (pageOne.YD.Length > 5)
                 {
-                    num++;
+                    webAddressCount++;
                 }
             }
 
@@ -2409,7 +2409,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.PD.Length > 5)
                 {
-                    num++;
+                    webAddressCount++;
                 }
             }
 
@@ -2417,7 +2417,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.MD.Length > 5)
                 {
-                    num++;
+                    webAddressCount++;
                 }
             }
 
@@ -2425,7 +2425,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.VD.Length > 5)
                 {
-                    num++;
+                    webAddressCount++;
                 }
             }
 
@@ -2433,20 +2433,20 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.AD.Length > 5)
                 {
-                    num++;
+                    webAddressCount++;
                 }
             }
 
-            bat.WebPageAddressText = new CRAXML.WebPageAddressText[num];
-            num = 0;
+            bat.WebPageAddressText = new CRAXML.WebPageAddressText[webAddressCount];
+            webAddressCount = 0;
 
             if (!pageOne.ZL())
             {
                 if (pageOne.YD.Length > 5)
                 {
-                    bat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                    bat.WebPageAddressText[num].Value = pageOne.YD;
-                    num++;
+                    bat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                    bat.WebPageAddressText[webAddressCount].Value = pageOne.YD;
+                    webAddressCount++;
                 }
             }
 
@@ -2454,9 +2454,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.PD.Length > 5)
                 {
-                    bat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                    bat.WebPageAddressText[num].Value = pageOne.PD;
-                    num++;
+                    bat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                    bat.WebPageAddressText[webAddressCount].Value = pageOne.PD;
+                    webAddressCount++;
                 }
             }
 
@@ -2464,9 +2464,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.MD.Length > 5)
                 {
-                    bat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                    bat.WebPageAddressText[num].Value = pageOne.MD;
-                    num++;
+                    bat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                    bat.WebPageAddressText[webAddressCount].Value = pageOne.MD;
+                    webAddressCount++;
                 }
             }
 
@@ -2474,9 +2474,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.VD.Length > 5)
                 {
-                    bat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                    bat.WebPageAddressText[num].Value = pageOne.VD;
-                    num++;
+                    bat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                    bat.WebPageAddressText[webAddressCount].Value = pageOne.VD;
+                    webAddressCount++;
                 }
             }
 
@@ -2484,8 +2484,8 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
             {
                 if (pageOne.AD.Length > 5)
                 {
-                    bat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                    bat.WebPageAddressText[num].Value = pageOne.AD;
+                    bat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                    bat.WebPageAddressText[webAddressCount].Value = pageOne.AD;
                 }
             }
 
@@ -2679,7 +2679,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                 }
             }
 
-            int num = 0;
+            int webAddressCount = 0;
             if (!pageOne.GL())
             {
                 if (pageOne.XD.Length != 0)
@@ -2720,12 +2720,12 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
 
 
 
-                            num = 0;
+                            webAddressCount = 0;
                             if (!pageOne.ZL())
                             {
                                 if (pageOne.YD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2733,7 +2733,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.PD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2741,7 +2741,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.MD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2749,7 +2749,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.VD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2757,20 +2757,20 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.AD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
-                            pat.WebPageAddressText = new CRAXML.WebPageAddressText[num];
-                            num = 0;
+                            pat.WebPageAddressText = new CRAXML.WebPageAddressText[webAddressCount];
+                            webAddressCount = 0;
 
                             if (!pageOne.ZL())
                             {
                                 if (pageOne.YD.Length > 5)
                                 {
-                                    pat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    pat.WebPageAddressText[num].Value = pageOne.YD;
-                                    num++;
+                                    pat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    pat.WebPageAddressText[webAddressCount].Value = pageOne.YD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2778,9 +2778,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.PD.Length > 5)
                                 {
-                                    pat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    pat.WebPageAddressText[num].Value = pageOne.PD;
-                                    num++;
+                                    pat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    pat.WebPageAddressText[webAddressCount].Value = pageOne.PD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2788,9 +2788,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.MD.Length > 5)
                                 {
-                                    pat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    pat.WebPageAddressText[num].Value = pageOne.MD;
-                                    num++;
+                                    pat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    pat.WebPageAddressText[webAddressCount].Value = pageOne.MD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2798,9 +2798,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.VD.Length > 5)
                                 {
-                                    pat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    pat.WebPageAddressText[num].Value = pageOne.VD;
-                                    num++;
+                                    pat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    pat.WebPageAddressText[webAddressCount].Value = pageOne.VD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -2808,8 +2808,8 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.AD.Length > 5)
                                 {
-                                    pat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    pat.WebPageAddressText[num].Value = pageOne.AD;
+                                    pat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    pat.WebPageAddressText[webAddressCount].Value = pageOne.AD;
                                 }
                             }
                         }
@@ -2990,7 +2990,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                 }
             }
 
-            int num = 0;
+            int webAddressCount = 0;
             if (!pageOne.GL())
             {
                 if (pageOne.XD.Length != 0)
@@ -3030,12 +3030,12 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
 
 
 
-                            num = 0;
+                            webAddressCount = 0;
                             if (!pageOne.ZL())
                             {
                                 if (pageOne.YD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3043,7 +3043,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.PD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3051,7 +3051,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.MD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3059,7 +3059,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.VD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3067,20 +3067,20 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.AD.Length > 5)
                                 {
-                                    num++;
+                                    webAddressCount++;
                                 }
                             }
 
-                            fat.WebPageAddressText = new CRAXML.WebPageAddressText[num];
-                            num = 0;
+                            fat.WebPageAddressText = new CRAXML.WebPageAddressText[webAddressCount];
+                            webAddressCount = 0;
 
                             if (!pageOne.ZL())
                             {
                                 if (pageOne.YD.Length > 5)
                                 {
-                                    fat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    fat.WebPageAddressText[num].Value = pageOne.YD;
-                                    num++;
+                                    fat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    fat.WebPageAddressText[webAddressCount].Value = pageOne.YD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3088,9 +3088,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.PD.Length > 5)
                                 {
-                                    fat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    fat.WebPageAddressText[num].Value = pageOne.PD;
-                                    num++;
+                                    fat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    fat.WebPageAddressText[webAddressCount].Value = pageOne.PD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3098,9 +3098,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.MD.Length > 5)
                                 {
-                                    fat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    fat.WebPageAddressText[num].Value = pageOne.MD;
-                                    num++;
+                                    fat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    fat.WebPageAddressText[webAddressCount].Value = pageOne.MD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3108,9 +3108,9 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.VD.Length > 5)
                                 {
-                                    fat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    fat.WebPageAddressText[num].Value = pageOne.VD;
-                                    num++;
+                                    fat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    fat.WebPageAddressText[webAddressCount].Value = pageOne.VD;
+                                    webAddressCount++;
                                 }
                             }
 
@@ -3118,8 +3118,8 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                             {
                                 if (pageOne.AD.Length > 5)
                                 {
-                                    fat.WebPageAddressText[num] = new CRAXML.WebPageAddressText();
-                                    fat.WebPageAddressText[num].Value = pageOne.AD;
+                                    fat.WebPageAddressText[webAddressCount] = new CRAXML.WebPageAddressText();
+                                    fat.WebPageAddressText[webAddressCount].Value = pageOne.AD;
                                 }
                             }
                         }
@@ -3487,7 +3487,7 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
 
 			// Line items are written as code followed by amount. The separator goes only between
 			// items, and negative amounts get a marker before the absolute value.
-			bool flag = true;
+			bool firstItem = true;
 			for(int k = 0; k < lineMap.GetLength(0); k++)
 			{
                 System.Data.DataRow col;
@@ -3516,13 +3516,13 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
                     d1 = System.Math.Round(d1, 2);
                     if ((int)d1 != 0)
                     {
-                        if (!flag)
+                        if (!firstItem)
                         {
                             t += NON.W(219);
                         }
                         else
                         {
-                            flag = false;
+                            firstItem = false;
                         }
 
                         string t4 = System.Convert.ToString((int)System.Math.Abs(d1));
@@ -3768,15 +3768,15 @@ namespace ZenleRex.TaxEngine2015.TaxDocuments
 				v.MS(NON.W(40));
 				foreach (System.Data.DataColumn sh in dataRej.Table.Columns)
 				{
-					bool flag = false;
+					bool excluded = false;
 					foreach (string st in pax)
 					{
 						if (st.Equals(sh.ColumnName))
 						{
-							flag = true;
+							excluded = true;
 						}
 					}
-					if (!flag)
+					if (!excluded)
 					{
 						v.RS(NON.W(40), sh.ColumnName, slotNum, calc.FU(NON.W(40), sh.ColumnName, slotNum));
 					}

@@ -54,11 +54,11 @@ namespace A
 			{
 				return false;
 			}
-			int num = 0;
+			int count = 0;
 			for (int i = 0; i < dataTable.Rows.Count; i++)
 			{
 				// The count is already enough at two, so the remaining rows are not read.
-				if (num > 1)
+				if (count > 1)
 				{
 					break;
 				}
@@ -66,7 +66,7 @@ namespace A
 				{
 					if (JH((double)dataTable.Rows[i][columnName]))
 					{
-						num++;
+						count++;
 					}
 				}
 				catch (Exception)
@@ -75,7 +75,7 @@ namespace A
 					{
 						if (JH(Convert.ToDouble(dataTable.Rows[i][columnName])))
 						{
-							num++;
+							count++;
 						}
 					}
 					catch (Exception)
@@ -84,7 +84,7 @@ namespace A
 					}
 				}
 			}
-			return num > 1;
+			return count > 1;
 		}
 		protected double FJ(string tableName, string columnName)
 		{
@@ -101,7 +101,7 @@ namespace A
 			{
 				return 0.0;
 			}
-			double num = 0.0;
+			double sum = 0.0;
 			DataColumn dataColumn = null;
 			try
 			{
@@ -118,21 +118,21 @@ namespace A
 				{
 					if (!table.Rows[i].IsNull(dataColumn))
 					{
-						num += (double)table.Rows[i][dataColumn.Ordinal];
+						sum += (double)table.Rows[i][dataColumn.Ordinal];
 					}
 				}
 				catch (Exception)
 				{
 					try
 					{
-						num += Convert.ToDouble(table.Rows[i][dataColumn.Ordinal]);
+						sum += Convert.ToDouble(table.Rows[i][dataColumn.Ordinal]);
 					}
 					catch (Exception)
 					{
 					}
 				}
 			}
-			return num;
+			return sum;
 		}
 		protected int QJ(DataTable table, string columnName)
 		{
@@ -140,28 +140,28 @@ namespace A
 			{
 				return 0;
 			}
-			int num = 0;
+			int sum = 0;
 			for (int i = 0; i < table.Rows.Count; i++)
 			{
 				try
 				{
 					if (!table.Rows[i].IsNull(table.Columns[columnName]))
 					{
-						num += (int)table.Rows[i][columnName];
+						sum += (int)table.Rows[i][columnName];
 					}
 				}
 				catch (Exception)
 				{
 					try
 					{
-						num += Convert.ToInt32(table.Rows[i][columnName]);
+						sum += Convert.ToInt32(table.Rows[i][columnName]);
 					}
 					catch (Exception)
 					{
 					}
 				}
 			}
-			return num;
+			return sum;
 		}
 		/// <summary>
 		/// Returns the largest value in the column, never less than 0. If every value is negative
@@ -173,14 +173,14 @@ namespace A
 			{
 				return 0;
 			}
-			int num = 0;
+			int max = 0;
 			for (int i = 0; i < table.Rows.Count; i++)
 			{
 				try
 				{
-					if (!table.Rows[i].IsNull(table.Columns[columnName]) && (int)table.Rows[i][columnName] > num)
+					if (!table.Rows[i].IsNull(table.Columns[columnName]) && (int)table.Rows[i][columnName] > max)
 					{
-						num = (int)table.Rows[i][columnName];
+						max = (int)table.Rows[i][columnName];
 					}
 				}
 				catch (Exception)
@@ -188,9 +188,9 @@ namespace A
 					try
 					{
 						int value = Convert.ToInt32(table.Rows[i][columnName]);
-						if (value > num)
+						if (value > max)
 						{
-							num = value;
+							max = value;
 						}
 					}
 					catch (Exception)
@@ -198,7 +198,7 @@ namespace A
 					}
 				}
 			}
-			return num;
+			return max;
 		}
 		/// <summary>
 		/// Same sum as FJ, but it reads the table from the data set that QAN.OW returns for the
@@ -206,9 +206,9 @@ namespace A
 		/// </summary>
 		protected double FJ(int index, string tableName, string columnName)
 		{
-			double num = 0.0;
-			SBN oW = QAN.OW(index);
-			DataTable dataTable = oW.IS(tableName);
+			double sum = 0.0;
+			SBN session = QAN.OW(index);
+			DataTable dataTable = session.IS(tableName);
 			if (dataTable == null)
 			{
 				return 0.0;
@@ -219,21 +219,21 @@ namespace A
 				{
 					if (!dataTable.Rows[i].IsNull(dataTable.Columns[columnName]))
 					{
-						num += (double)dataTable.Rows[i][columnName];
+						sum += (double)dataTable.Rows[i][columnName];
 					}
 				}
 				catch (Exception)
 				{
 					try
 					{
-						num += Convert.ToDouble(dataTable.Rows[i][columnName]);
+						sum += Convert.ToDouble(dataTable.Rows[i][columnName]);
 					}
 					catch (Exception)
 					{
 					}
 				}
 			}
-			return num;
+			return sum;
 		}
 		protected double RJ(string tableName)
 		{
@@ -305,12 +305,12 @@ namespace A
 		/// </summary>
 		protected double JJ(double value, double subtrahend)
 		{
-			double num = value - subtrahend;
-			if (num < 0.0)
+			double difference = value - subtrahend;
+			if (difference < 0.0)
 			{
 				return 0.0;
 			}
-			return num;
+			return difference;
 		}
 		/// <summary>
 		/// Rounds the amount to cents before and after applying the rate, with halves going away
@@ -319,19 +319,19 @@ namespace A
 		/// </summary>
 		protected double CJ(double amount, double rate)
 		{
-			double num = Math.Round(amount, 2, MidpointRounding.AwayFromZero) * rate;
-			return Math.Round(num, 2, MidpointRounding.AwayFromZero);
+			double product = Math.Round(amount, 2, MidpointRounding.AwayFromZero) * rate;
+			return Math.Round(product, 2, MidpointRounding.AwayFromZero);
 		}
 		protected double TC(double amount, double rate)
 		{
 			// The 0.0005 nudge pushes products that sit just under a half cent up to the next
 			// cent. It is skipped when the product is near zero, so it cannot turn 0 into 0.01.
-			double num = Math.Round(amount, 2, MidpointRounding.AwayFromZero) * rate;
-			if (num > 0.001 || num < -0.001)
+			double product = Math.Round(amount, 2, MidpointRounding.AwayFromZero) * rate;
+			if (product > 0.001 || product < -0.001)
 			{
-				num += 0.0005;
+				product += 0.0005;
 			}
-			return Math.Round(num, 2, MidpointRounding.AwayFromZero);
+			return Math.Round(product, 2, MidpointRounding.AwayFromZero);
 		}
 		public bool DC
 		{

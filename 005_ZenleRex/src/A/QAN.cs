@@ -592,13 +592,13 @@ namespace A
 
         public static ZQK ZW(SBN D, int W)
         {
-            string text = D.FU(NON.W(799), NON.W(6546)).ToString();
-            ZQK result = null;
+            string calculatorKey = D.FU(NON.W(799), NON.W(6546)).ToString();
+            ZQK calculator = null;
             // WS stays true while the calculator is built, and is cleared after FLD.
             D.WS = true;
-            if (text != null)
+            if (calculatorKey != null)
             {
-                int num;
+                int calculatorKind;
                 Dictionary<string, int> dictionary;
                 // The lookup table is built once and cached in SON.VD. Some keys share a
                 // calculator type.
@@ -626,69 +626,69 @@ namespace A
                     dictionary.Add(NON.W(1943217), 18);
                     SON.VD = dictionary;
                 }
-                if (SON.VD.TryGetValue(text, out num))
+                if (SON.VD.TryGetValue(calculatorKey, out calculatorKind))
                 {
-                    switch (num)
+                    switch (calculatorKind)
                     {
                         case 0:
-                            result = new AHU(D, W);
+                            calculator = new AHU(D, W);
                             break;
                         case 1:
-                            result = new LHU(D, W);
+                            calculator = new LHU(D, W);
                             break;
                         case 2:
                         case 3:
-                            result = new IHU(D, W);
+                            calculator = new IHU(D, W);
                             break;
                         case 4:
                         case 5:
-                            result = new YHU(D, W);
+                            calculator = new YHU(D, W);
                             break;
                         case 6:
                         case 7:
-                            result = new BHU(D, W);
+                            calculator = new BHU(D, W);
                             break;
                         case 8:
                         case 9:
-                            result = new PHU(D, W);
+                            calculator = new PHU(D, W);
                             break;
                         case 10:
                         case 11:
-                            result = new XHU(D, W);
+                            calculator = new XHU(D, W);
                             break;
                         case 12:
-                            result = new DGK(D, W, true);
+                            calculator = new DGK(D, W, true);
                             break;
                         case 13:
-                            result = new EHU(D, W);
+                            calculator = new EHU(D, W);
                             break;
                         case 14:
-                            result = new CVN(D, W);
+                            calculator = new CVN(D, W);
                             break;
                         case 15:
                         case 16:
-                            result = new VHU(D, W);
+                            calculator = new VHU(D, W);
                             break;
                         case 17:
-                            result = new TAN(D, W);
+                            calculator = new TAN(D, W);
                             break;
                         case 18:
-                            result = new MHU(D, W);
+                            calculator = new MHU(D, W);
                             break;
                     }
                 }
             }
-            if (result == null)
+            if (calculator == null)
             {
                 // Names not in the table fall back to DGK when they match the expected prefix and
                 // suffix. Any other name throws.
-                if (text.StartsWith(NON.W(1943232)) && text.EndsWith(NON.W(1943237)))
+                if (calculatorKey.StartsWith(NON.W(1943232)) && calculatorKey.EndsWith(NON.W(1943237)))
                 {
-                    result = new DGK(D, W, true);
+                    calculator = new DGK(D, W, true);
                 }
                 else
                 {
-                    throw new Exception(NON.W(1943244) + text + NON.W(1943289));
+                    throw new Exception(NON.W(1943244) + calculatorKey + NON.W(1943289));
                 }
             }
             // The dependant schedule is refilled before the FS/QS calls and before FLD loads the
@@ -697,10 +697,10 @@ namespace A
             D.FS(NON.W(5789));
             D.QS();
             D.FS(NON.W(6954));
-            result.FLD(D);
+            calculator.FLD(D);
             D.WS = false;
             D.FS(NON.W(5789));
-            return result;
+            return calculator;
         }
 
         public static void HW()

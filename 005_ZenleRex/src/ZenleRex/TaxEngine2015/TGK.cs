@@ -339,12 +339,12 @@ namespace ZenleRex.TaxEngine2015
                                     int age = System.Convert.ToInt32(page.U.Substring(0, 4));
                                     if (SBN.W - age <= 6 && slot <= 4) {
                                         if (page.QW() || page.A.Length == 0) {
-                                            string num = System.Convert.ToString(slot++);
-                                            page31[NON.W(17150) + num] = page.S;
-                                            page31[NON.W(17155) + num] = page.U.Substring(0, 4);
-                                            page31[NON.W(17160) + num] = page.U.Substring(4, 2);
-                                            page31[NON.W(17165) + num] = page.U.Substring(6, 2);
-                                            page31[NON.W(17170) + num] = page.DK() ? "" : page.R;
+                                            string slotSuffix = System.Convert.ToString(slot++);
+                                            page31[NON.W(17150) + slotSuffix] = page.S;
+                                            page31[NON.W(17155) + slotSuffix] = page.U.Substring(0, 4);
+                                            page31[NON.W(17160) + slotSuffix] = page.U.Substring(4, 2);
+                                            page31[NON.W(17165) + slotSuffix] = page.U.Substring(6, 2);
+                                            page31[NON.W(17170) + slotSuffix] = page.DK() ? "" : page.R;
                                             // When state is true, the stored month counts are
                                             // summed. A child born in the tax year is limited to
                                             // the months from its birth month onward; a January
@@ -358,19 +358,19 @@ namespace ZenleRex.TaxEngine2015
                                                     if (SBN.W == age)
                                                         maxMonths = 12 - System.Convert.ToInt32(page.U.Substring(4, 2)) + 1;
                                                     int value = 0;
-                                                    if (!page31.IsNull(NON.W(17177) + num))
-                                                        value = System.Convert.ToInt32(page31[NON.W(17177) + num]);
+                                                    if (!page31.IsNull(NON.W(17177) + slotSuffix))
+                                                        value = System.Convert.ToInt32(page31[NON.W(17177) + slotSuffix]);
                                                     if (maxMonths > 12) maxMonths = 12;
                                                     if (value > maxMonths) {
                                                         R.MN(DHU.K, WHU.BD, NON.W(100), System.Convert.ToString(maxMonths));
-                                                        page31[NON.W(17177) + num] = 0;
+                                                        page31[NON.W(17177) + slotSuffix] = 0;
                                                     }
                                                     result += value;
                                                 }
                                                 catch (Exception) {}
                                             }
                                             else {
-                                                page31[NON.W(17177) + num] = page.AW() ? "" : page.M;
+                                                page31[NON.W(17177) + slotSuffix] = page.AW() ? "" : page.M;
                                                 // When state is false, the result counts filled
                                                 // slots rather than months.
                                                 result++;
@@ -624,8 +624,8 @@ namespace ZenleRex.TaxEngine2015
                     if (page3 == null) continue;
                     if (!page3.CD() && !page3.HD() && (page3.U.Length > 0) && (page3.S.Length > 0)) {
                         int lineNumber = VH(page3.U, page3.S);
-                        int num = (lineNumber - 1);
-                        page10.C = R.PU(R.KS.Dependant, NON.W(3622), num);
+                        int rowIndex = (lineNumber - 1);
+                        page10.C = R.PU(R.KS.Dependant, NON.W(3622), rowIndex);
                         page10.DD = 0;
                         try {
                             if (page3.U.Equals(sch1.B) && page3.S.Equals(sch1.A)) {

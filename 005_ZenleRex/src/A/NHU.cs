@@ -331,15 +331,14 @@ namespace A
 
         private StringCollection SplitNames(string names)
         {
-            string[] array = names.Split(new char[]
+            string[] parts = names.Split(new char[]
 			{
 				';'
 			});
             StringCollection result = new StringCollection();
-            string[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            for (int i = 0; i < parts.Length; i++)
             {
-                string value = array2[i];
+                string value = parts[i];
                 result.Add(value);
             }
             return result;
@@ -664,19 +663,19 @@ namespace A
                 {
                     // A source row whose columns, other than taxyear, are all zero or empty is not
                     // copied.
-                    bool flag = true;
+                    bool empty = true;
                     for (int i = 0; i < sourceTable.Columns.Count; i++)
                     {
                         if (!sourceTable.Columns[i].ColumnName.Equals("taxyear") && !IsEmpty(dataRow[i], true))
                         {
-                            flag = false;
+                            empty = false;
                             break;
                         }
                     }
-                    if (!flag)
+                    if (!empty)
                     {
-                        DataRow dataRow2 = dataTable.NewRow();
-                        dataRow2["taxyear"] = source.QD;
+                        DataRow copy = dataTable.NewRow();
+                        copy["taxyear"] = source.QD;
                         for (int j = 0; j < dataTable.Columns.Count; j++)
                         {
                             if (!dataTable.Columns[j].ColumnName.Equals("taxyear"))
@@ -686,18 +685,18 @@ namespace A
                                 // present in the source.
                                 if (dataTable.Columns[j].ColumnName.Equals("linenumber"))
                                 {
-                                    dataRow2[j] = dataRow[dataTable.Columns[j].ColumnName];
+                                    copy[j] = dataRow[dataTable.Columns[j].ColumnName];
                                 }
                                 else
                                 {
                                     if (dataRow.Table.Columns.Contains(dataTable.Columns[j].ColumnName) && !IsEmpty(dataRow[dataTable.Columns[j].ColumnName], true))
                                     {
-                                        dataRow2[j] = dataRow[dataTable.Columns[j].ColumnName];
+                                        copy[j] = dataRow[dataTable.Columns[j].ColumnName];
                                     }
                                 }
                             }
                         }
-                        dataTable.Rows.Add(dataRow2);
+                        dataTable.Rows.Add(copy);
                     }
                 }
             }
@@ -773,7 +772,7 @@ namespace A
         {
             DataTable dataTable = row.Table;
             SaveAction effectiveAction = action;
-            bool flag = true;
+            bool empty = true;
             // The row counts as empty when every column except taxyear is zero or, as a text
             // check, an empty string; DBNull also counts as empty here.
             for (int i = 0; i < dataTable.Columns.Count; i++)
@@ -782,12 +781,12 @@ namespace A
                 {
                     if (!this.IsEmpty(row[i], true))
                     {
-                        flag = false;
+                        empty = false;
                         break;
                     }
                 }
             }
-            if (flag)
+            if (empty)
             {
                 // A row in a linked table is empty only if the row at the same index in its linked
                 // table is also empty. The lookup assumes both tables have the same row order and
@@ -796,21 +795,21 @@ namespace A
                 {
                     string linkedName = (string)linkedTables[dataTable.TableName];
                     int rowIndex = dataTable.Rows.IndexOf(row);
-                    DataTable dataTable2 = row.Table.DataSet.Tables[linkedName];
-                    DataRow dataRow = dataTable2.Rows[rowIndex];
-                    for (int j = 0; j < dataTable2.Columns.Count; j++)
+                    DataTable linkedTable = row.Table.DataSet.Tables[linkedName];
+                    DataRow linkedRow = linkedTable.Rows[rowIndex];
+                    for (int j = 0; j < linkedTable.Columns.Count; j++)
                     {
-                        if (!dataTable2.Columns[j].ColumnName.Equals("taxyear"))
+                        if (!linkedTable.Columns[j].ColumnName.Equals("taxyear"))
                         {
-                            if (!this.IsEmpty(dataRow[j], wholeTable || textTables.Contains(tableName)))
+                            if (!this.IsEmpty(linkedRow[j], wholeTable || textTables.Contains(tableName)))
                             {
-                                flag = false;
+                                empty = false;
                                 break;
                             }
                         }
                     }
                 }
-                if (flag)
+                if (empty)
                 {
                     // An emptied row that was Modified is deleted from storage instead of updated.
                     // An empty row with any action other than Delete is skipped, and its table is
@@ -886,11 +885,11 @@ namespace A
                 {
                     case SaveAction.Insert:
                         {
-                            bool flag2 = false;
+                            bool alreadyExists = false;
                             // If the insert reports the row already exists, it is sent again as an
                             // update, so a full write also overwrites stored rows.
-                            this.dataAccess.ED(tableName, row, out flag2);
-                            if (flag2)
+                            this.dataAccess.ED(tableName, row, out alreadyExists);
+                            if (alreadyExists)
                             {
                                 this.dataAccess.XD(tableName, row);
                             }
@@ -1110,12 +1109,12 @@ namespace A
                         }
                         if (hasLineNumber)
                         {
-                            foreach (DataRow dataRow2 in rows)
+                            foreach (DataRow lineRow in rows)
                             {
                                 // Rows with a null linenumber never match a line value.
-                                if (!dataRow2.IsNull("linenumber") && (int)dataRow2["linenumber"] == change.K)
+                                if (!lineRow.IsNull("linenumber") && (int)lineRow["linenumber"] == change.K)
                                 {
-                                    this.CopyFromEngine(dataRow2, change);
+                                    this.CopyFromEngine(lineRow, change);
                                     return;
                                 }
                             }
@@ -1123,8 +1122,8 @@ namespace A
                             {
                                 return;
                             }
-                            DataRow dataRow3 = this.AddRow(dataTable, engineYear, change.K);
-                            dataRow3[change.W] = this.engine.FU(change.D, change.W, change.K);
+                            DataRow newRow = this.AddRow(dataTable, engineYear, change.K);
+                            newRow[change.W] = this.engine.FU(change.D, change.W, change.K);
                             return;
                         }
                         // A value without a line must map to exactly one row for the year. Several

@@ -249,6 +249,22 @@ public class WinFormsDialogTests
 		}
 	}
 
+	[Fact]
+	public void EmailBoxResetClearsTheAddressAndClosesWithCancel()
+	{
+		using (EmailBox box = new EmailBox())
+		{
+			box.Show();
+			Application.DoEvents();
+			box.EmailAddress = "jean.tremblay@example.ca";
+			Field<Button>(Field<OkCancelBar>(box, "analytics"), "resetButton").PerformClick();
+			Assert.Equal(DialogResult.Cancel, box.DialogResult);
+			Assert.False(box.Visible);
+			Assert.Equal("", box.EmailAddress);
+			box.Close();
+		}
+	}
+
 	// ---- OutputFields: the field report of the open return ------------------------------------
 
 	[Fact]

@@ -176,6 +176,7 @@ namespace ZenleRex
 			this.analytics.Size = new System.Drawing.Size(696, 46);
 			this.analytics.TabIndex = 1;
 			this.analytics.OkClick += new System.EventHandler(this.AnalyticsOK);
+			this.analytics.ResetClick += new System.EventHandler(this.AnalyticsReset);
 			//
 			// frmEmailBox
 			//

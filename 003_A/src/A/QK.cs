@@ -325,12 +325,12 @@ namespace A
                     text = GetExplanation(current.Z, current.R);
                     if (text.Length > 0)
                     {
-                        // Each line number may produce only one row across both passes, because
-                        // SortedDictionary.Add throws on a repeated key. Rows come out ordered by
-                        // line number. Columns are explanation, line, old value, new value and
+                        // Rows of values with different codes on the same line number are joined
+                        // under that line across both passes. Rows come out ordered by line
+                        // number. Columns are explanation, line, old value, new value and
                         // difference; an added value shows IT.L(7981) as the old value and its own
                         // amount as the difference.
-                        rows.Add(current.R, string.Format(rowFormat, text, current.R, IT.L(7981), SHU.N(current.D), SHU.N(current.D)));
+                        rows[current.R] = (rows.ContainsKey(current.R) ? rows[current.R] : "") + string.Format(rowFormat, text, current.R, IT.L(7981), SHU.N(current.D), SHU.N(current.D));
                     }
                 }
                 else
@@ -344,7 +344,7 @@ namespace A
                         text = GetExplanation(current.Z, current.R);
                         if (text.Length > 0)
                         {
-                            rows.Add(current.R, string.Format(rowFormat, text, current.R, SHU.N(previous.D), SHU.N(current.D), SHU.N(current.D - previous.D)));
+                            rows[current.R] = (rows.ContainsKey(current.R) ? rows[current.R] : "") + string.Format(rowFormat, text, current.R, SHU.N(previous.D), SHU.N(current.D), SHU.N(current.D - previous.D));
                         }
 
                     }
@@ -365,7 +365,7 @@ namespace A
                         text = GetExplanation(previous.Z, previous.R);
                         if (text.Length > 0)
                         {
-                            rows.Add(previous.R, string.Format(rowFormat, text, previous.R, SHU.N(previous.D), IT.L(7981), SHU.N(previous.D)));
+                            rows[previous.R] = (rows.ContainsKey(previous.R) ? rows[previous.R] : "") + string.Format(rowFormat, text, previous.R, SHU.N(previous.D), IT.L(7981), SHU.N(previous.D));
                         }
                     }
                 }

@@ -215,7 +215,7 @@ namespace A
             {
                 text = codeExplanations[text];
                 if (entryFiling != -1)
-                    text = text + IT.L(39288) + text + IT.L(39291);
+                    text = text + IT.L(39288) + entryFiling + IT.L(39291);
             }
             else
             {

@@ -58,11 +58,12 @@ namespace ZenleRex
 			
 				command.CommandText = "select ServiceLocationCode, ServiceLocationName from ServiceLocations " +
 								" where StateCode = @stateCode"
-												 + " and TaxYear = 2019"
+												 + " and TaxYear = @taxYear"
                                                  + " ORDER BY ServiceLocationCode";
 				// For a non-English UI the rows are stored under a suffixed state code, for
 				// example "NY" becomes "NYIT".
 				command.Parameters.AddWithValue("@stateCode", stateCode + ((language == LAN.W) ? "" : "IT"));
+				command.Parameters.AddWithValue("@taxYear", year);
 
 				SQLiteDataReader reader=command.ExecuteReader();
 
@@ -159,12 +160,13 @@ namespace ZenleRex
                     "[ServiceLocations-PT].ServiceLocationText from [ServiceLocations-PT] INNER JOIN [ServiceLocations] " +
                     " ON [ServiceLocations-PT].[SLocationID] = [ServiceLocations].[SLocationID] ") +
 					 " where ServiceLocations.StateCode = @stateCode"
-					 + " and ServiceLocations.TaxYear = 2019 "
+					 + " and ServiceLocations.TaxYear = @taxYear "
                      + ((language == LAN.W)? "" : " and [ServiceLocations-PT].[StateCode] = @stateCode" +
-                                                                  " and [ServiceLocations-PT].TaxYear = 2019 ")
+                                                                  " and [ServiceLocations-PT].TaxYear = @taxYear ")
                                                                   +" and ServiceLocations.ServiceLocationCode = @code LIMIT 1";
                  command.Parameters.AddWithValue("@stateCode", this.stateCode);
                  command.Parameters.AddWithValue("@code", code);
+                 command.Parameters.AddWithValue("@taxYear", year);
 
 				 SQLiteDataReader reader=command.ExecuteReader();
 

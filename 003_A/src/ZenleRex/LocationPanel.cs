@@ -182,10 +182,10 @@ namespace ZenleRex
 
         private void SelectOK(object sender, System.EventArgs e)
         {
-            string selectedCode = tvServices.SelectedNode.Name.Trim();
+            string selectedCode = tvServices.SelectedNode == null ? "" : tvServices.SelectedNode.Name.Trim();
 
-            // Only full six-character codes are accepted; a prefix node such as "3601" is rejected
-            // with a message.
+            // Only full six-character codes are accepted; no selection (an empty tree) or a prefix
+            // node such as "3601" is rejected with a message.
             if (selectedCode.Length != 6)
             {
                 MessageBox.Show(this, TextResources.GetTextResource(ResourceName.ConstantLocationNotFound), "Por favor, forne\u00e7a seus dados" + AppInfo.UILANGUAGE, MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -360,7 +360,7 @@ namespace A
                     if (table.Columns.Contains(columnName))
                     {
                         bool hasLineNumber = table.Columns.Contains("linenumber");
-                        string filter = "itemid = " + year;
+                        string filter = "taxyear = " + year;
                         if (hasLineNumber)
                         {
                             filter = filter + " and linenumber = " + lineNumber;

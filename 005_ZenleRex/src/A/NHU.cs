@@ -967,7 +967,8 @@ namespace A
                 tableName = (string)tableGroups[table.TableName];
             }
             // Deleted rows are handled first, from a copy made by GetChanges, so a delete and a
-            // re-add of the same key reach storage in that order.
+            // re-add of the same key reach storage in that order. A deleted row's values cannot
+            // be read, so each copy is first put back to its stored values.
             DataTable changes = table.GetChanges(DataRowState.Deleted);
             if (changes != null)
             {
@@ -978,10 +979,17 @@ namespace A
                         DataRowState rowState = dataRow.RowState;
                         if (rowState == DataRowState.Deleted)
                         {
+                            dataRow.RejectChanges();
                             prepared = SaveRow(dataRow, prepared, tableName, wholeTable, SaveAction.Delete);
                         }
                         dataRow.AcceptChanges();
                     }
+                }
+                // The stored deletions are accepted in the table itself, from a snapshot since
+                // accepting removes them, so the loop below does not send them again.
+                foreach (DataRow dataRow in table.Select(null, null, DataViewRowState.Deleted))
+                {
+                    dataRow.AcceptChanges();
                 }
             }
             foreach (DataRow dataRow in table.Rows)

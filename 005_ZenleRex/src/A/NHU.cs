@@ -473,7 +473,8 @@ namespace A
                 foreach (DataTable table in database.Tables)
                 {
                     bool hasLineNumber = table.Columns.Contains("linenumber");
-                    // lineNumber stays -1 for tables without a linenumber column. It is then
+                    // lineNumber stays -1 for tables without a linenumber column, and is -1 for
+                    // a row that carries no line. Such values are pushed without a line and
                     // passed to YN as -1.
                     int lineNumber = -1;
                     // Tables in ignoredTables start out as already reported, so they never show up
@@ -491,7 +492,7 @@ namespace A
                     {
                         if (hasLineNumber)
                         {
-                            lineNumber = (int)dataRow["linenumber"];
+                            lineNumber = dataRow.IsNull("linenumber") ? -1 : (int)dataRow["linenumber"];
                         }
                         foreach (DataColumn dataColumn in table.Columns)
                         {
@@ -502,7 +503,7 @@ namespace A
                                 // has are pushed.
                                 if (engineTable == null || engineTable.Columns.Contains(dataColumn.ColumnName))
                                 {
-                                    if (hasLineNumber)
+                                    if (lineNumber != -1)
                                     {
                                         this.engine.RS(formName, dataColumn.ColumnName, lineNumber, dataRow[dataColumn.ColumnName]);
                                     }

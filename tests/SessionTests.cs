@@ -32,6 +32,38 @@ public class SessionTests
 		public void PD(int commonId) { throw new NotSupportedException(); }
 	}
 
+	// A return file holding one inventory entry under id 5; while Locked, every write fails.
+	private class LockableFile : DAN
+	{
+		public bool Locked;
+		public readonly List<string> Calls = new List<string>();
+		private void Write(string call) { if (Locked) throw new IOException("locked"); Calls.Add(call); }
+		public int Z { get { return NAN.D; } }
+		public int C { get { return NAN.W; } }
+		public string R { get { return ""; } }
+		public void DD() { }
+		public void SD() { }
+		public void KD(DataTable table, int rangeSize)
+		{
+			if (table.TableName != "UserInventory" || table.Rows.Count > 0) return;
+			DataRow entry = table.NewRow();
+			entry["taxyear"] = 5;
+			entry["name"] = "T1135";
+			entry["linenumber"] = 1;
+			table.Rows.Add(entry);
+		}
+		public void KD(string tablename, int startId, DataTable table) { }
+		public void ND(DataTable ImportData) { Write("ND"); }
+		public void ND(string TableName) { Write("ND"); }
+		public void ED(DataRow dataRow) { Write("ED " + dataRow["taxyear"]); }
+		public void ED(string tableName, DataRow dataRow, out bool Violater) { Violater = false; Write("ED"); }
+		public void XD(DataRow dataRow) { Write("XD " + dataRow["taxyear"]); }
+		public void XD(string tableName, DataRow dataRow) { Write("XD"); }
+		public void YD(DataRow dataRow) { Write("YD"); }
+		public void YD(string tableName, DataRow dataRow) { Write("YD"); }
+		public void PD(int commonId) { Write("PD " + commonId); }
+	}
+
 	// The product code as WAN.AD stamps it into a new database for an edition.
 	private static string CodeFor(int edition)
 	{
@@ -139,5 +171,23 @@ public class SessionTests
 		{
 			Directory.Delete(folder, true);
 		}
+	}
+
+	// The taxpayer id changes and the first save fails: the save that follows still drops the
+	// records of the old id (PD) and writes the return anew under the new one.
+	[Fact]
+	public void SaveAfterAFailedSaveUnderANewIdStillRewritesTheReturn()
+	{
+		LockableFile file = new LockableFile();
+		SBN taxReturn = new SBN(file, new SAN("", "", 5, "", file));
+		taxReturn.QD = 881003;
+
+		file.Locked = true;
+		Assert.ThrowsAny<Exception>(() => taxReturn.FK());
+		file.Locked = false;
+		taxReturn.FK();
+
+		Assert.Contains("PD 5", file.Calls);
+		Assert.Contains("ED 881003", file.Calls);
 	}
 }

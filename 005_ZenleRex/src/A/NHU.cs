@@ -944,8 +944,8 @@ namespace A
             finally
             {
                 // The finally block runs even on the early returns above. Inventory changes are
-                // therefore always written (errors swallowed) and loadedTaxYear always catches up
-                // with taxYear, even when nothing was saved or yearMismatch blocked the save.
+                // therefore always written (errors swallowed). loadedTaxYear catches up with
+                // taxYear only in QD's full write, so one that was blocked or failed is made again.
                 try
                 {
                     this.SaveTableChanges(this.database.Tables["UserInventory"]);
@@ -953,7 +953,6 @@ namespace A
                 catch (Exception)
                 {
                 }
-                this.loadedTaxYear = this.taxYear;
             }
             return true;
         }

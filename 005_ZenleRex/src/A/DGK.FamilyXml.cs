@@ -70,16 +70,15 @@ namespace A
                         int dt = HH(NON.W(16411), NON.W(21140), i);
                         if (dt != 0)
                         {
-                            // An 8-digit value that starts with either prefix is written as
-                            // itself, then a separator, then itself again. For example "12345678"
-                            // becomes "12345678" + separator + "12345678". Any other length or
-                            // prefix is written unchanged.
+                            // An 8-digit value that starts with either prefix is a yyyyMMdd date
+                            // and is written as OTD writes the form's other dates. Any other length
+                            // or prefix is written unchanged.
                             string date = System.Convert.ToString(dt);
                             if (date.Length == 8)
                             {
                                 if (date.StartsWith(NON.W(366)) || date.StartsWith(NON.W(21149)))
                                 {
-                                    date = date + NON.W(100) + date;
+                                    date = OTD(date);
                                 }
                             }
                             item.TP224 = date;

@@ -81,4 +81,17 @@ public class QuebecJobsTests
 		Assert.Equal(0, credits.RD, 2);
 		Assert.Equal(0, credits.ZD, 2);
 	}
+
+	// TP772's column L (JD) adds up QD, GD, RD, ZD and HD: a QD of 1,000 alone gives 1,000.
+	[Fact]
+	public void Tp772ColumnLCountsQdOnce()
+	{
+		SBN taxReturn = QAN.XW(true);
+		taxReturn.RS(NON.W(799), NON.W(6546), NON.W(1943061));
+		taxReturn.ZD = QAN.ZW(taxReturn, SBN.W);
+		DataTable tp772 = taxReturn.IS(new TaxQCDataRep().TP772.TableName);
+		taxReturn.RS(tp772, "QD", 0, 1000d);
+
+		Assert.Equal(1000, ((TaxQCDataRep.RSN)tp772.Rows[0]).JD, 2);
+	}
 }

@@ -436,7 +436,7 @@ namespace A
 
             // Column L
 
-            TL_7_2.JD = TL_7_2.QD + TL_7_2.QD + TL_7_2.GD + TL_7_2.RD + TL_7_2.ZD + TL_7_2.HD;
+            TL_7_2.JD = TL_7_2.QD + TL_7_2.GD + TL_7_2.RD + TL_7_2.ZD + TL_7_2.HD;
 
             TL_7_2.CD = JJ(TL_7_2.FD, TL_7_2.JD);
 

@@ -115,4 +115,29 @@ public class EngineJobsTests
 		Assert.NotNull(business);
 		Assert.Equal("5000", business.SelectSingleNode("*[local-name()='ReturnLine'][*[local-name()='FieldCode']='" + NON.W(11731) + "']/*[local-name()='FieldValue']").InnerText);
 	}
+
+	// The AgriStability text export (MBN.SQ, the calculator of T1163) writes the feeder-association
+	// answer once, under its tag NON.W(1944721); the public-office answer has its own lines
+	// (NON.W(1944909), NON.W(1944930)). The export's commodity lines name columns that the return's
+	// T1163 tables lack, so it throws after these lines.
+	[Fact]
+	public void FarmTextExportWritesTheFeederLineOnce()
+	{
+		SBN taxReturn = QAN.XW(true);
+		Attach(taxReturn);
+		taxReturn.RS(taxReturn.KS.T1163P2, "QS", 0, 1000d);
+		MemoryStream stream = new MemoryStream();
+		StreamWriter writer = new StreamWriter(stream);
+		try
+		{
+			taxReturn.YN(NON.W(14), 0).SQ(writer, 0, 1);
+		}
+		catch (ArgumentException)
+		{
+		}
+		writer.Flush();
+		string[] lines = System.Text.Encoding.UTF8.GetString(stream.ToArray()).Split((char)13);
+
+		Assert.Single(lines, line => line.StartsWith(NON.W(1944721)));
+	}
 }

@@ -1524,10 +1524,6 @@ namespace A
             writer.Write(NON.W(1944856) + text + lineEnd);
             lineCount++;
 
-            text = ZH(partOne, NON.W(50028)).Equals(NON.W(467)) ? NON.W(369) : NON.W(366);
-            writer.Write(NON.W(1944721) + text + lineEnd);
-            lineCount++;
-
             if (ZH(partOne, NON.W(50017)).Equals(NON.W(390)))
             {
                 writer.Write(NON.W(1944875) + lineEnd);

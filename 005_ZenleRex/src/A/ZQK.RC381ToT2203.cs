@@ -1029,10 +1029,10 @@ namespace A
             // Otherwise the same fields are written with zeros, so earlier values are cleared.
             if (form.K > 0) {
                 HJ("T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", "T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", form.K);
-                HJ("T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", "T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", form.U);
+                HJ("T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", "T2223Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", form.U);
             } else {
                 HJ("T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", "T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", 0);
-                HJ("T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", "T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", 0);
+                HJ("T2203Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", "T2223Page2Part3Columns5And6EquipementstransfreauprogrammedApprentissage", 0);
             }
             if (form.S > 0) {
                 HJ("Variationnetteauxpoctesdepensescommunesetcellesdescentresdadmicpourenfantshandicaps", "T2203Page3Part5Columns3And4EquipementstransfreauprogrammedApprentissage", form.S);

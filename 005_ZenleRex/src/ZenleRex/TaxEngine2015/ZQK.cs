@@ -368,12 +368,9 @@ namespace A
                         CleanRRSP += esch3.NW;
                 }
 
-                // Only rows that are not flagged contribute to AMTModIncome.
-                if ((!rev))
-                {
-                    AMTModIncome += RevMod;
-
-                }
+                // Every row contributes to AMTModIncome, a flagged row with the value looked up
+                // in its RL1 row.
+                AMTModIncome += RevMod;
 
             }
 

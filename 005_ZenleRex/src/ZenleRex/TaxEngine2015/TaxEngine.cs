@@ -457,13 +457,9 @@ namespace A
 			worksheet.WD = 0d;
 		}
 
-		/// <summary>
-		/// This clears rows in the GSTC1 table, not GSTC3. The column set differs from
-		/// ClearGstCreditWorksheet1, but the row is the same one.
-		/// </summary>
 		private void ClearGstCreditWorksheet3()
 		{
-			KWS worksheet = this.R.KS.GSTC1.Rows[Z] as KWS;
+			UWS worksheet = this.R.KS.GSTC3.Rows[Z] as UWS;
 			if (worksheet == null)
 				return;
 
@@ -474,7 +470,7 @@ namespace A
 			worksheet.B = 0d;
 			worksheet.O = 0d;
 			worksheet.R = 0d;
-			worksheet.Z = 0d;
+			worksheet.TD = 0d;
 			worksheet.C = 0d;
 		}
 

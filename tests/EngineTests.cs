@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Runtime.CompilerServices;
 using A;
 using Xunit;
 using static ZenleRex.TaxEngine2015.TaxDataRep;
@@ -235,5 +236,28 @@ public class EngineTests
 
 		// 15% of net income above 72,809: (96,846 - 72,809) x 15%.
 		Assert.Equal(3605.55, ((TLS)taxReturn.KS.UserFedWorkSheet.Rows[0]).YD, 2);
+	}
+
+	// The return's engine, detached and replaced by a new one: the return's events no longer hold it.
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static WeakReference DetachedEngine(SBN taxReturn)
+	{
+		ZQK engine = (ZQK)taxReturn.ZD;
+		engine.Detach();
+		taxReturn.ZD = QAN.ZW(taxReturn, 0);
+		return new WeakReference(engine);
+	}
+
+	[Fact]
+	public void ADetachedEngineIsNotKeptByItsReturn()
+	{
+		SBN taxReturn = NewReturn(Alberta);
+		WeakReference engine = DetachedEngine(taxReturn);
+
+		GC.Collect();
+		GC.WaitForPendingFinalizers();
+		GC.Collect();
+		Assert.False(engine.IsAlive);
+		GC.KeepAlive(taxReturn);
 	}
 }

@@ -880,11 +880,14 @@ namespace A
 		}
 
 		/// <summary>
-		/// Detach removes three of the five handlers added in the constructor. It also stops
-		/// further calculation through IS.
+		/// Detach removes the handlers added in the constructor. It also stops further
+		/// calculation through IS.
 		/// </summary>
 		public void Detach()
 		{
+			this.R.KD -= new SBN.WBN(this.OnSpouseDataChanged);
+			this.R.DD -= this._BeforeReportHandler;
+			this.R.WD -= this._FormTitleHandler;
 			this.R.R -= this._TaxReportHandler;
 			QAN.ND -= this._FormShowHandler;
 			this.R.TD -= this._FormClassHandler;
